@@ -1,0 +1,39 @@
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Models.GSS;
+
+namespace Wellario.EMS.ClientsControls.CRM
+{
+    /// <summary>
+    /// CRM系统关联的项目资料
+    /// </summary>
+    public class FormProjectCustomer : FormInfo, IFormInfo, IMoreTabButton
+    {
+        static FormProjectCustomer()
+        {
+            // Runs once, before the first use of this form type.
+            global::HappyToLogMsg.Startup();
+        }
+
+        #region 内部属性
+
+        /// <summary>
+        /// 当前的项目资料
+        /// </summary>
+        private ProjectCustomer CurProjectCustomer
+        {
+            get
+            {
+                // The getter reads CurInfoCoded and the setter writes CurBaseInfo; "as" yields
+                // null when the current record is not a ProjectCustomer.
+                return CurInfoCoded as ProjectCustomer;
+            }
+            set
+            {
+                CurBaseInfo = value;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,11 @@
+using Wellario.EMS.BusiWinForms;
+
+namespace Wellario.EMS.ClientsControls.PPM
+{
+    /// <summary>
+    /// Adds no members; it uses the base panel's behaviour as is.
+    /// </summary>
+    public class BenchOutSourcingBillsConditionPanel4Customer : BenchQueryConditonPanel
+    {
+    }
+}

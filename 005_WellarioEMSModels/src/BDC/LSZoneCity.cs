@@ -1,0 +1,269 @@
+using System;
+using System.Data;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using System.ComponentModel;
+using Dalsalia.GTEntRun.Client;
+using Dalsalia.GTEntRun.Attributes;
+using Dalsalia.Data;
+using Dalsalia.Data.Attributes;
+using Dalsalia.GTCore;
+using Dalsalia.GTException;
+using Dalsalia.GTFileHelper;
+using Dalsalia.GTSecurity;
+using Wellario.EMS.Attributes;
+
+namespace Wellario.EMS.Models.BDC
+{
+    /// <summary>
+    /// 地区市
+    /// </summary>
+    [Serializable]
+    [ModelData(
+        DatabaseAppName = "Wellario.EMS.Models",
+        TableName = "BDC_LSZoneCity",
+        TableDescription = "地区市"
+        )]
+    [EMSModelClassBuffer(IsBufferedInClient = true, IsBufferedInServer = true)]
+    [EMSModelClassSyncWhenJoin(IsMustClearLocalBeforeJoin = true)]
+    [EMSModelClassSyncWhenRun(IsEditByBase = true)]
+    public class LSZoneCity : EMSModel
+    {
+        private int mCode = 0;
+        private string mName = string.Empty;
+        private string mNameFPI = string.Empty;
+        private byte mInnerOrder = 0;
+        private int mParentZoneProvinceCode = 0;
+        private bool mIsCapitalCity = false;
+
+        /// <summary>
+        /// 城市编号
+        /// </summary>
+        [ModelPropertyCommon(ChinaName = "城市编号")]
+        [ModelPropertyData(
+            IsPrimaryKey = true,
+            DefaultValue = 0,
+            IsAllowNull = false
+            )]
+        public int Code
+        {
+            get
+            {
+                return mCode;
+            }
+            set
+            {
+                mCode = value;
+            }
+        }
+        /// <summary>
+        /// 城市名称
+        /// </summary>
+        [ModelPropertyCommon(ChinaName = "城市名称")]
+        [ModelPropertyData(
+            DefaultValue = "",
+            DataLength = 30,
+            IsAllowNull = false
+            )]
+        public string Name
+        {
+            get
+            {
+                return mName;
+            }
+            set
+            {
+                mName = value;
+            }
+        }
+        /// <summary>
+        /// 拼音码
+        /// </summary>
+        [ModelPropertyCommon(ChinaName = "拼音码")]
+        [ModelPropertyData(
+            DefaultValue = "",
+            DataLength = 30,
+            IsAllowNull = false
+            )]
+        public string NameFPI
+        {
+            get
+            {
+                return mNameFPI;
+            }
+            set
+            {
+                mNameFPI = value;
+            }
+        }
+        /// <summary>
+        /// 排序编号
+        /// </summary>
+        [ModelPropertyCommon(ChinaName = "排序编号")]
+        [ModelPropertyData(
+            IsAllowNull = false
+            )]
+        public byte InnerOrder
+        {
+            get
+            {
+                return mInnerOrder;
+            }
+            set
+            {
+                mInnerOrder = value;
+            }
+        }
+        /// <summary>
+        /// 所属省份
+        /// </summary>
+        [ModelPropertyCommon(ChinaName = "所属省份")]
+        [ModelPropertyData(
+            DefaultValue = 0,
+            IsAllowNull = false
+            )]
+        public int ParentZoneProvinceCode
+        {
+            get
+            {
+                return mParentZoneProvinceCode;
+            }
+            set
+            {
+                mParentZoneProvinceCode = value;
+            }
+        }
+        /// <summary>
+        /// 是否省会
+        /// </summary>
+        [ModelPropertyCommon(ChinaName = "是否省会")]
+        [ModelPropertyData(
+            DefaultValue = false,
+            IsAllowNull = false
+            )]
+        public bool IsCapitalCity
+        {
+            get
+            {
+                return mIsCapitalCity;
+            }
+            set
+            {
+                mIsCapitalCity = value;
+            }
+        }
+        public override string ToString()
+        {
+            return Name;
+        }
+
+        public static LSZoneCity AE_GetModelInstance(DataRow row)
+        {
+            try
+            {
+                LSZoneCity item = new LSZoneCity();
+                item.IsNew = false;
+                item.Code = (int)row["Code"];
+                item.Name = row["Name"].ToString();
+                item.NameFPI = row["NameFPI"].ToString();
+                item.InnerOrder = DataConvertHelper.StoneConvert(row["InnerOrder"], (byte)0);
+                item.ParentZoneProvinceCode = (int)row["ParentZoneProvinceCode"];
+                item.IsCapitalCity = (bool)row["IsCapitalCity"];
+                return item;
+
+            }
+            catch (Exception ex)
+            {
+                ExceptionHelper.RecordException(ex, "BDC_LSZoneCity.AE_GetModelInstance");
+                return null;
+            }
+        }
+        public static ArrayList AE_GetModelInstance(DataTable table)
+        {
+            try
+            {
+                ArrayList list = new ArrayList();
+                foreach (DataRow dr in table.Rows)
+                {
+                    list.Add(AE_GetModelInstance(dr));
+                }
+                return list;
+            }
+            catch (Exception ex)
+            {
+                ExceptionHelper.RecordException(ex, "BDC_LSZoneCity.AE_GetModelInstance(DataTable table)");
+                return null;
+            }
+        }
+        public static IList<LSZoneCity> AE_GetModelInstanceIList(DataTable table)
+        {
+            try
+            {
+                IList<LSZoneCity> list = new List<LSZoneCity>();
+                foreach (DataRow dr in table.Rows)
+                {
+                    list.Add(AE_GetModelInstance(dr));
+                }
+                return list;
+            }
+            catch (Exception ex)
+            {
+                ExceptionHelper.RecordException(ex, "BDC_LSZoneCity.AE_GetModelInstanceIList");
+                return null;
+            }
+        }
+        /// <summary>
+        /// 获取插入语句
+        /// </summary>
+        /// <returns>插入语句字符串</returns>
+        public override string AE_GetInsertSqlString()
+        {
+            return "INSERT INTO [BDC_LSZoneCity] ([Code],[Name],[NameFPI],[InnerOrder],[ParentZoneProvinceCode],[IsCapitalCity]) VALUES (@Code,@Name,@NameFPI,@InnerOrder,@ParentZoneProvinceCode,@IsCapitalCity)";
+        }
+        /// <summary>
+        /// 获取插入语句参数
+        /// </summary>
+        /// <returns>插入语句参数</returns>
+        public override SqlParameter[] AE_GetInsertSqlParameters()
+        {
+            SqlParameter[] parameters = new SqlParameter[]{
+				new SqlParameter("Code", mCode),
+				new SqlParameter("Name", mName),
+				new SqlParameter("NameFPI", mNameFPI),
+				new SqlParameter("InnerOrder", mInnerOrder),
+				new SqlParameter("ParentZoneProvinceCode", mParentZoneProvinceCode),
+				new SqlParameter("IsCapitalCity", mIsCapitalCity)
+			};
+            return parameters;
+        }
+        /// <summary>
+        /// 获取删除语句
+        /// </summary>
+        /// <returns>删除语句字符串</returns>
+        public override string AE_GetDeleteSqlString()
+        {
+            return string.Format("Delete From [BDC_LSZoneCity] Where {0}", AE_GetPrimaryKeySqlString());
+        }
+        /// <summary>
+        /// 获取主键语句参数
+        /// </summary>
+        /// <returns>主键语句参数</returns>
+        public override SqlParameter[] AE_GetPrimaryKeySqlParameters()
+        {
+            SqlParameter[] parameters = new SqlParameter[]{
+				new SqlParameter("PK_Code", mCode)
+			};
+            return parameters;
+        }
+        /// <summary>
+        /// 获取主键语句
+        /// </summary>
+        /// <returns>主键语句字符串</returns>
+        public override string AE_GetPrimaryKeySqlString()
+        {
+            return "[Code]=@PK_Code";
+        }
+    }
+}

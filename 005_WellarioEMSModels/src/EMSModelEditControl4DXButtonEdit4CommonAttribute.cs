@@ -1,0 +1,21 @@
+using System;
+
+namespace Wellario.EMS.Models
+{
+    #region DevExpress-ButtonEdit
+    /// <summary>
+    /// 数据表数据列对应——通用——ButtonEdit显示控件特性类
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = true)]
+    public class EMSModelEditControl4DXButtonEdit4CommonAttribute : EMSModelEditControlAttribute
+    {
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        public EMSModelEditControl4DXButtonEdit4CommonAttribute()
+            : base()
+        {
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,359 @@
+using System;
+using Dalsalia.Data.Attributes;
+
+namespace Wellario.EMS.Models.FAM
+{
+    #region - [MD_ModelDefine_RuntimeView] -
+
+    [Serializable()]
+    [ModelDataAttribute(DatabaseAppName = "Wellario.EMS.Models", TableName = "FAM_OutgoingBillView", TableDescription = "支出记录", QueryNoLock = true)]
+    [EMSModelViewTable(KeyColumnName = "支出单号", OrderByString = "Sys4CreateTime DESC", IsEnablePaging = true)]
+    [EMSModelViewTableBand(BandDisplayOrder = 0, BandName = "基础", BandColumns = new string[] { "连锁门店", "支出单号", "业务日期", "业务摘要" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "支出", BandColumns = new string[] { "出账科目", "成本科目", "支出金额", "支付方式" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 2, BandName = "客户", BandColumns = new string[] { "客户编号", "客户名称", "联络人员" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 3, BandName = "更多", BandColumns = new string[] { "已收发票", "票据信息", "详细说明" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 4, BandName = "其他", BandColumns = new string[] { "经手", "审核", "审核时间", "打印次数", "出纳对账", "说明备注" })]
+    [EMSModelViewTable4FormatCondition4StrongFont(Expression = "IsNullOrEmpty([审核])=True")]
+    /// 支出金额为负数的行显示为红色
+    /// </summary>
+    [EMSModelViewTable4FormatCondition4BackColor(Expression = " [支出金额] < 0 ", ColorName = "Red")]
+    public class OutgoingBillView : EMSModelView
+    {
+        /// <summary>
+        /// 连锁门店
+        /// </summary>
+        private string m连锁门店 = string.Empty;
+        /// <summary>
+        /// 连锁门店
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn2Hidden4Version(VersionString = "V-*")]
+        [EMSModelViewColumn2Translate(TypeString = "Wellario.EMS.Models.GSS.Shop")]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 120)]
+        public string 连锁门店
+        {
+            get { return m连锁门店; }
+        }
+        /// <summary>
+        /// 支出单号
+        /// </summary>
+        private string m支出单号 = string.Empty;
+        /// <summary>
+        /// 支出单号
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 160, ColumnForceBringToClient = true)]
+        public string 支出单号
+        {
+            get { return m支出单号; }
+        }
+        /// <summary>
+        /// 业务日期
+        /// </summary>
+        private string m业务日期 = string.Empty;
+        /// <summary>
+        /// 业务日期
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        public string 业务日期
+        {
+            get { return m业务日期; }
+        }
+        /// <summary>
+        /// 业务摘要
+        /// </summary>
+        private string m业务摘要 = string.Empty;
+        /// <summary>
+        /// 业务摘要
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 200)]
+        public string 业务摘要
+        {
+            get { return m业务摘要; }
+        }
+        /// <summary>
+        /// 出账科目
+        /// </summary>
+        private string m出账科目 = string.Empty;
+        /// <summary>
+        /// 出账科目
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 180)]
+        public string 出账科目
+        {
+            get { return m出账科目; }
+        }
+        /// <summary>
+        /// 成本科目
+        /// </summary>
+        private string m成本科目 = string.Empty;
+        /// <summary>
+        /// 成本科目
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 250)]
+        public string 成本科目
+        {
+            get { return m成本科目; }
+        }
+        /// <summary>
+        /// 支出金额
+        /// </summary>
+        private decimal m支出金额 = 0.00M;
+        /// <summary>
+        /// 支出金额
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
+        [EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
+        public decimal 支出金额
+        {
+            get { return m支出金额; }
+        }
+        /// <summary>
+        /// 支付方式
+        /// </summary>
+        private string m支付方式 = string.Empty;
+        /// <summary>
+        /// 支付方式
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        [EMSModelViewColumn2Translate(TypeString = "Wellario.EMS.Models.BDC.EnumItem")]
+        public string 支付方式
+        {
+            get { return m支付方式; }
+        }
+        /// <summary>
+        /// 客户编号
+        /// </summary>
+        private string m客户编号 = string.Empty;
+        /// <summary>
+        /// 客户编号
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 70, ColumnShowInDefault = false, ColumnForceBringToClient = true)]
+        [EMSModelViewColumn2Hidden4Version(VersionString = "3-5;3-7;5-5;5-7;V-5;V-7")]
+        [EMSModelViewColumn2Hidden4MuZi(MuZiCode = "FAM_OutgoingBill_IsEnableCustomerAndProceeding", MuZiValue = "1")]
+        public string 客户编号
+        {
+            get { return m客户编号; }
+        }
+        /// <summary>
+        /// 客户名称
+        /// </summary>
+        private string m客户名称 = string.Empty;
+        /// <summary>
+        /// 客户名称
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 170)]
+        [EMSModelViewColumn2Hidden4Version(VersionString = "3-5;3-7;5-5;5-7;V-5;V-7")]
+        [EMSModelViewColumn2Hidden4MuZi(MuZiCode = "FAM_OutgoingBill_IsEnableCustomerAndProceeding", MuZiValue = "1")]
+        [EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_Customer")]
+        public string 客户名称
+        {
+            get { return m客户名称; }
+        }
+        /// <summary>
+        /// 联络人员
+        /// </summary>
+        private string m联络人员 = string.Empty;
+        /// <summary>
+        /// 联络人员
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 75)]
+        [EMSModelViewColumn2Hidden4Version(VersionString = "3-5;3-7;5-5;5-7;V-5;V-7")]
+        [EMSModelViewColumn2Hidden4MuZi(MuZiCode = "FAM_OutgoingBill_IsEnableCustomerAndProceeding", MuZiValue = "1")]
+        public string 联络人员
+        {
+            get { return m联络人员; }
+        }
+        /// <summary>
+        /// 已收发票
+        /// </summary>
+        private string m已收发票 = string.Empty;
+        /// <summary>
+        /// 已收发票
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
+        [EMSModelViewColumn2Align4Middle()]
+        public string 已收发票
+        {
+            get { return m已收发票; }
+        }
+        /// <summary>
+        /// 票据信息
+        /// </summary>
+        private string m票据信息 = string.Empty;
+        /// <summary>
+        /// 票据信息
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        public string 票据信息
+        {
+            get { return m票据信息; }
+        }
+        /// <summary>
+        /// 详细说明
+        /// </summary>
+        private string m详细说明 = string.Empty;
+        /// <summary>
+        /// 详细说明
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 200, ColumnShowInDefault = false)]
+        public string 详细说明
+        {
+            get { return m详细说明; }
+        }
+        /// <summary>
+        /// 经手
+        /// </summary>
+        private string m经手 = string.Empty;
+        /// <summary>
+        /// 经手
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 65)]
+        public string 经手
+        {
+            get { return m经手; }
+        }
+        /// <summary>
+        /// 审核
+        /// </summary>
+        private string m审核 = string.Empty;
+        /// <summary>
+        /// 审核
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 65, ColumnForceBringToClient = true)]
+        public string 审核
+        {
+            get { return m审核; }
+        }
+        /// <summary>
+        /// 审核时间
+        /// </summary>
+        private string m审核时间 = string.Empty;
+        /// <summary>
+        /// 审核时间
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 130, ColumnForceBringToClient = true)]
+        public string 审核时间
+        {
+            get { return m审核时间; }
+        }
+        /// <summary>
+        /// 打印次数
+        /// </summary>
+        private long m打印次数 = 0;
+        /// <summary>
+        /// 打印次数
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 45, ColumnShowInDefault = false)]
+        public long 打印次数
+        {
+            get { return m打印次数; }
+        }
+        /// <summary>
+        /// 出纳对账
+        /// </summary>
+        private string m出纳对账 = string.Empty;
+        /// <summary>
+        /// 出纳对账
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 200)]
+        [EMSModelViewColumn2Hidden4Version(VersionString = "3-3;3-5;3-7;5-3;5-5;5-7;V-3;V-5;V-7")]
+        public string 出纳对账
+        {
+            get { return m出纳对账; }
+        }
+        /// <summary>
+        /// 说明备注
+        /// </summary>
+        private string m说明备注 = string.Empty;
+        /// <summary>
+        /// 说明备注
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 200, ColumnForceBringToClient = true)]
+        public string 说明备注
+        {
+            get { return m说明备注; }
+        }
+
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        private DateTime mSys4CreateTime = new DateTime();
+
+        /// <summary>
+        /// 审核时间
+        /// </summary>
+        private string mSys4CheckTime = string.Empty;
+
+        /// <summary>
+        /// 开单人员
+        /// </summary>
+        private string mChargeUserCode = string.Empty;
+
+        /// <summary>
+        /// 审核人员
+        /// </summary>
+        private string mCheckUserCode = string.Empty;
+
+        /// <summary>
+        /// 最后更新人员
+        /// </summary>
+        private string mSys4LastUpdateUserCode = string.Empty;
+
+        /// <summary>
+        /// 是否已审核
+        /// </summary>
+        private bool mIsChecked = false;
+
+        /// <summary>
+        /// 贷方科目编号
+        /// </summary>
+        private string mCreditAccountCode = string.Empty;
+
+        /// <summary>
+        /// 已收发票
+        /// </summary>
+        private bool mIsInvoiced = false;
+
+        /// <summary>
+        /// 借方科目编号
+        /// </summary>
+        private string mDebitAccountCode = string.Empty;
+
+        /// <summary>
+        /// 财务状态
+        /// </summary>
+        private int mSys4CorporateStatus = 0;
+
+        /// <summary>
+        /// 财务状态
+        /// </summary>
+        [ModelPropertyDataAttribute()]
+        [EMSModelViewColumn2Hidden()]
+        public int Sys4CorporateStatus
+        {
+            get { return mSys4CorporateStatus; }
+        }
+
+    }
+
+    #endregion
+}

@@ -1,0 +1,86 @@
+using System;
+using Dalsalia.Data;
+using Dalsalia.Data.Attributes;
+using Dalsalia.Data.SQLUpdates;
+using Dalsalia.Common;
+
+namespace Wellario.EMS.Models.GSS
+{
+    [Serializable]
+    [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "GSS_RoleCenter4Common4UserToolBar4OperationApplysMyApplyView", TableDescription = "", QueryNoLock = true)]
+    [EMSModelViewTable(KeyColumnName = "Id", OrderByString = "时间 DESC", IsEnablePaging = true, PagingSize = 50)]
+    [EMSModelViewTable4FormatCondition4BackColor(Expression = "[状态] ='被驳回'", ColorName = "Red")]
+    [EMSModelViewTable4FormatCondition4BackColor(Expression = "[状态] ='已处理'", ColorName = "Green")]
+    public class RoleCenter4Common4UserToolBar4OperationApplysMyApplyView : EMSModelViewWithId
+    {
+        public RoleCenter4Common4UserToolBar4OperationApplysMyApplyView()
+        {
+        }
+
+        private string m时间 = string.Empty;
+        [ModelPropertyData]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 130)]
+        public string 时间
+        {
+            get { return m时间; }
+        }
+
+        private string m客户名称 = string.Empty;
+        [ModelPropertyData]
+        [EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_Customer")]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 130)]
+        public string 客户名称
+        {
+            get { return m客户名称; }
+        }
+
+        private string m紧急 = string.Empty;
+        [ModelPropertyData]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
+        [EMSModelViewColumn2Align4Middle]
+        public string 紧急
+        {
+            get { return m紧急; }
+        }
+
+        private string m处理 = string.Empty;
+        [ModelPropertyData]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 65)]
+        public string 处理
+        {
+            get { return m处理; }
+        }
+
+        private string m状态 = string.Empty;
+        [ModelPropertyData]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        public string 状态
+        {
+            get { return m状态; }
+        }
+
+        private string m操作 = string.Empty;
+        [ModelPropertyData]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        public string 操作
+        {
+            get { return m操作; }
+        }
+
+        private string m对象 = string.Empty;
+        [ModelPropertyData]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        public string 对象
+        {
+            get { return m对象; }
+        }
+
+        private string m说明 = string.Empty;
+        [ModelPropertyData]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth = 300)]
+        public string 说明
+        {
+            get { return m说明; }
+        }
+    }
+}

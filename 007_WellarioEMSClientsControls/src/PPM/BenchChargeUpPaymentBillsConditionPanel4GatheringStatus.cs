@@ -1,0 +1,58 @@
+using DevExpress.XtraEditors.Repository;
+using System;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.Models.PPM;
+
+namespace Wellario.EMS.ClientsControls.PPM
+{
+    /// <summary>
+    /// 记账付款单查询条件面板（收款状态）
+    /// </summary>
+    public class BenchChargeUpPaymentBillsConditionPanel4GatheringStatus : BenchQueryConditonPanel
+    {
+        static BenchChargeUpPaymentBillsConditionPanel4GatheringStatus()
+        {
+            HappyToLogMsg.Startup();
+        }
+
+        #region 公有、保护属性和方法重载列表
+
+        /// <summary>
+        /// Setting the flag is the whole activation; no condition values are reset or reloaded
+        /// here.
+        /// </summary>
+        public override void OnActive()
+        {
+            IsActived = true;
+        }
+
+        #endregion 公有、保护属性和方法重载列表
+
+        #region 事件处理程序列表
+
+        /// <summary>
+        /// 已收款复选框选中.
+        /// </summary>
+        /// <param name="sender">事件源.</param>
+        /// <param name="e">事件源参数.</param>
+        private void edBBGatheringed_CheckedChanged(object sender, EventArgs e)
+        {
+            // Fires on both checking and clearing, so listeners must read the box state
+            // themselves.
+            InformConditionChanged();
+        }
+
+        /// <summary>
+        /// 已到付款日复选框选中.
+        /// </summary>
+        /// <param name="sender">事件源.</param>
+        /// <param name="e">事件源参数.</param>
+        private void edBBPayHappened_CheckedChanged(object sender, EventArgs e)
+        {
+            // Fires on both checking and clearing, like the gathered-payment box.
+            InformConditionChanged();
+        }
+
+        #endregion 事件处理程序列表
+    }
+}

@@ -1,0 +1,214 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+
+using Dalsalia.Common.Interoperation;
+using Dalsalia.Common.Utilities;
+using Dalsalia.Data.Models;
+using Dalsalia.UI.WinForms4DXperience;
+
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models;
+using Wellario.EMS.Models.BDC;
+using Wellario.EMS.Models.CPS;
+using Wellario.EMS.Models.ESM;
+using Wellario.EMS.Models.GSS;
+using Wellario.EMS.Models.INM;
+using Wellario.EMS.Models.KMS;
+using Wellario.EMS.Models.PPM;
+using Wellario.EMS.Models.QPM;
+using Wellario.EMS.Models.WPSC;
+using Wellario.EMS.Utilities;
+
+using Wellario.EMS.BusiWinForms.GSS;
+
+namespace Wellario.EMS.BusiWinForms
+{
+    /// <summary>
+    /// 【业务事项操作窗体】
+    /// </summary>
+    public partial class FormProceeding : DXFrm
+    {
+        #region ======【静态字段】======
+
+        /// <summary>原始数据窗体类型--四维表</summary>
+        private static IDictionary<string, Type> mFormTypes = new Dictionary<string, Type>();
+
+        #endregion
+
+        #region ======【填充字段】======
+
+        private PopupControlContainer popupControlContainer1;
+
+        #endregion
+
+        #region ======【方法】======
+
+        /// <summary>
+        /// 设置状态的描叙
+        /// </summary>
+        private string StatusText
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// 设置删除按钮是否可用
+        /// </summary>
+        public void EnableDelete(bool enabled)
+        {
+            barbtnDelete.Enabled = enabled;
+        }
+        #endregion
+
+        #region ======【事件】======
+        public event EventHandler OnProceedingInserted;
+        public event EventHandler OnProceedingUpdated;
+        public event EventHandler OnProceedingDeleted;
+        #endregion
+
+        #region ======【属性】======
+
+        /// <summary>
+        /// 标题
+        /// </summary>
+        [Description("业务事项名称")]
+        public string ProceedingName
+        {
+            get { return this.mProceedingName; }
+            set { this.mProceedingName = value; }
+        }
+
+        /// <summary>
+        /// 状态进度值
+        /// </summary>
+        private int StatusProgressValue
+        {
+            set
+            {
+            }
+        }
+        #endregion
+
+        #region ======【当前单据】======
+
+        /// <summary>业务事项名称</summary>
+        private string mProceedingName = "";
+
+        /// <summary>
+        /// 获得目前所关联的事项
+        /// </summary>
+        [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
+        public Proceeding CurProceeding
+        {
+            get { return this.mProceeding; }
+        }
+
+        /// <summary>当前业务事项</summary>
+        private Proceeding mProceeding = null;
+
+        #endregion
+
+        #region ======【当前排序】======
+
+        /// <summary>
+        /// 当前排序的列
+        /// </summary>
+        private int mSortedColIndex = 0;
+
+        /// <summary>
+        /// 当前排序的类型
+        /// </summary>
+        private Type mSortedColType;
+
+        /// <summary>
+        /// 当前的排序次序
+        /// </summary>
+        private bool mDescSorting = false;
+
+        #endregion
+
+        #region ======【事件处理】======
+
+        #region 刷新组
+        private void On_barbtnRefreshAll_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DoRefresh(0);
+        }
+
+        private void On_barbtnRefresh_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DoRefresh(1);
+        }
+
+        private void On_barbtnRefreshBarcode_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DoRefresh(2);
+        }
+        #endregion
+
+        #region 编辑组
+
+        private void On_barbtnProceedingProcess_Safety(object sender, DXSafetyClickEventArgs e)
+        {
+        }
+        #endregion
+
+        #region 界面格局设置
+        private void On_LayoutSetting_Changed(object sender, System.EventArgs e)
+        {
+        }
+        #endregion
+        #endregion
+
+        #region ======【组件资源】======
+
+        private System.ComponentModel.IContainer components;
+        private RibbonControl ribbonControl1;
+        private BarSubItem barSubItem1;
+        private BarButtonItem barButtonItem1;
+        private BarStaticItem barStaticItem1;
+        private BarButtonItem barButtonItem2;
+        private BarButtonItem barButtonItem3;
+        private BarButtonItem barButtonItem4;
+        private BarButtonItem barbtnDelete;
+        private BarButtonItem barButtonItem5;
+        private BarButtonItem barButtonItem6;
+        private BarButtonItem barButtonItem7;
+        private BarButtonItem barButtonItem8;
+        private BarStaticItem barStaticItem2;
+        private BarStaticItem barStaticItem3;
+        private BarStaticItem barStaticItem4;
+        private RibbonPage ribbonPage1;
+        private RibbonPageGroup ribbonPageGroup1;
+        private RibbonPageGroup ribbonPageGroup2;
+        private RibbonPageGroup ribbonPageGroup3;
+        private RibbonStatusBar ribbonStatusBar1;
+        private RibbonPageGroup ribbonPageGroup4;
+        private RibbonPageGroup ribbonPageGroup5;
+        private RibbonPageGroup ribbonPageGroup6;
+        private RibbonPageGroup ribbonPageGroup7;
+        private BarSubItem barSubItem2;
+        private BarStaticItem barStaticItem5;
+        private RibbonPageGroup ribbonPageGroup8;
+        private RibbonGalleryBarItem ribbonGalleryBarItem1;
+        private BarButtonItem barButtonItem9;
+        private BarButtonItem barButtonItem10;
+        private BarButtonItem barButtonItem11;
+        private PopupMenu popupMenu1;
+        private RibbonPageGroup ribbonPageGroup9;
+        private BarButtonItem barButtonItem12;
+        private BarButtonItem barButtonItem13;
+
+        #endregion
+    }
+}

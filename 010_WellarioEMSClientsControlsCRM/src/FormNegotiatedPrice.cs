@@ -1,0 +1,71 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using Dalsalia.UI.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsControls.GSS;
+using Wellario.EMS.Facades;
+using Wellario.EMS.FacadesClient;
+using Wellario.EMS.Models;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Models.RSM;
+using Dalsalia.Data.Models;
+using Wellario.EMS.Models.GSS;
+using Dalsalia.Common.Utilities;
+using Dalsalia.UI.WinForms4DXperience.Controls.Virtual;
+using Wellario.EMS.Models.IMM;
+using Dalsalia.Data.Tree;
+using Wellario.EMS.ClientsControls.IMM;
+using Wellario.EMS.Services.Faults;
+using Wellario.EMS.Services.DataContracts;
+using Wellario.EMS.BusiWinForms.GOO;
+using DevExpress.Utils;
+
+namespace Wellario.EMS.ClientsControls.CRM
+{
+    /// <summary>
+    /// 协议定价信息窗体。
+    /// </summary>
+    public sealed partial class FormNegotiatedPrice : FormInfo, IFormInfo
+    {
+        /// <summary>
+        /// Empty on purpose, so the negotiated price form shows no flow-history labels.
+        /// </summary>
+        void IFormInfo.OnBuildInfoFlowHistoryLabels()
+        {
+            // 暂时无需显示【信息流程历史记录】信息。
+        }
+
+        /// <summary>
+        /// 当前合同报价。
+        /// </summary>
+        public BusinessSub CurBusinessSub
+        {
+            // Read-only, and returns the backing field as is, so it may be null until the field is
+            // assigned.
+            get
+            {
+                return this.businessSub;
+            }
+        }
+
+        /// <summary>
+        /// 当前协议定价。
+        /// </summary>
+        private NegotiatedPrice CurNegotiatedPrice
+        {
+            get
+            {
+                // Casts with "as", so the getter returns null when the current record is missing
+                // or is not a NegotiatedPrice.
+                return this.CurInfoNoneCode as NegotiatedPrice;
+            }
+            set
+            {
+                // Writes to CurBaseInfo but reads back through CurInfoNoneCode, so the two must
+                // stay linked in the base class.
+                this.CurBaseInfo = value;
+            }
+        }
+    }
+}

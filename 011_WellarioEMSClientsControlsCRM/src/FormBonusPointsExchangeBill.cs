@@ -1,0 +1,69 @@
+using System;
+using System.Windows.Forms;
+using Dalsalia.Data.Models;
+using Dalsalia.UI.WinForms4DXperience;
+using Dalsalia.CLRCore.QueryModels;
+using Dalsalia.CLRCore;
+using Dalsalia.Common;
+using Dalsalia.Common.Components;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Models.GSS;
+using Wellario.EMS.DataAccess.EPA;
+using Wellario.EMS.DataAccess.CRM;
+using Wellario.EMS.BusiWinForms;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid;
+
+namespace Wellario.EMS.ClientsControls.CRM
+{
+    /// <summary>
+    /// 积分兑换单。
+    /// </summary>
+    public sealed class FormBonusPointsExchangeBill : FormBill, IFormBill
+    {
+        #region 私有字段和内部属性
+
+        /// <summary>
+        /// Typed view of CurBill. The getter yields null when the current bill is null or not a
+        /// BonusPointsExchangeBill, so callers must check for null before use.
+        /// </summary>
+        private BonusPointsExchangeBill CurBonusPointsExchangeBill
+        {
+            get { return CurBill as BonusPointsExchangeBill; }
+            set { CurBill = value; }
+        }
+
+        #endregion
+
+        #region 防作弊检查实现
+
+        /// <summary>
+        /// The anti-cheat check always passes for exchange bills; returning true lets the base form
+        /// proceed.
+        /// </summary>
+        bool IFormBill.OnAntiCheckVerifying()
+        {
+            return true;
+        }
+
+        #endregion
+
+        #region 程序入口，事件处理方法
+
+        #region InitializeControlsEvent 事件
+
+        /// <summary>
+        /// Handler for InitializeControlsEvent; it currently sets up no controls.
+        /// </summary>
+        private void FrmBonusPointsExchangeBill_InitializeControlsEvent(object sender, EventArgs e)
+        {
+
+        }
+
+
+
+        #endregion
+        #endregion
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using Wellario.Common.Utilities;
+namespace Wellario.Common.WinForms4DXperience
+{
+    public class DXDgvEditor : XtraUserControl
+    {
+        private IContainer components;
+        private GridControl gridControl;
+        private BandedGridView bandedGridView;
+        public bool IsSystemFilling;
+        public bool IsCompleteIniting;
+        private EventHandler<CellValueChangedEventArgs> cellValueChangedHandler;
+        private EventHandler<EventArgs> newArrayListItemHandler;
+        private EventHandler<EventArgs> newDataRowItemHandler;
+        private EventHandler<EventArgs> focusedRowChangedHandler;
+        private EventHandler<DXDgvEditorCmsMenuOperationEventArgs> cmsMenuOperationHandler;
+        private EventHandler<EventArgs> cmsOpenningHandler;
+        private EventHandler<DXDgvViewerLayoutExportEventArgs> layoutExportHandler;
+        private ContextMenuStrip contextMenuStrip;
+        private bool isShowFooter;
+        private bool isShowBand;
+        private bool isShowIndicator;
+        private bool isColumnAutoWidth;
+        private NewItemRowPosition newItemRowPosition;
+        private bool readOnly;
+        private string defaultLayoutString;
+        public event EventHandler<CellValueChangedEventArgs> OnCellValueChanged;
+        public event EventHandler<EventArgs> OnNewArrayListItem;
+        public event EventHandler<EventArgs> OnNewDataRowItem;
+        public event EventHandler<EventArgs> OnFocusedRowChanged;
+        public event EventHandler<DXDgvEditorCmsMenuOperationEventArgs> OnCmsMenuOperation;
+        public event EventHandler<EventArgs> OnCmsOpenning;
+        public event EventHandler<DXDgvViewerLayoutExportEventArgs> OnLayoutExport;
+        public BandedGridView CurView { get; }
+        public bool IsShowFooter { get; set; }
+        public bool IsShowBand { get; set; }
+        public bool IsShowIndicator { get; set; }
+        public bool IsColumnAutoWidth { get; set; }
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataTable DataSourceAsDataTable { get; set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ArrayList DataSourceAsArrayList { get; set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool ReadOnly { get; set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int FocusedRowHandle { get; set; }
+        public string DefaultLayoutString { get; set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool IsDataSourceValidateOK { get; }
+
+        static DXDgvEditor()
+        {
+            HappyToLogMsg.Startup();
+        }
+
+        private void IgnoreEvent(object sender, EventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,125 @@
+/*
+ * A base form that adds a painted header text and commit and cancel buttons to DXFrm. Each resize
+ * recomputes the buttons' Left so they stay tied to the right edge. The header label paints
+ * HeaderText with a shared font and brush. The commit button runs Commit() and the cancel button
+ * closes the form.
+ */
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+namespace Wellario.Common.WinForms4DXperience
+{
+    /// <summary>
+    /// 表示系列窗体的带提交左顶部标题块按钮的基类
+    /// </summary>
+    public partial class DXFrmTitle : DXFrm
+    {
+        /// <summary>
+        /// Static, so every title form shares one font, read from DXUIStyle.ReFontHeader when the
+        /// class is first used.
+        /// </summary>
+        private static Font mFontHeader = DXUIStyle.ReFontHeader;
+        /// <summary>
+        /// The header text is drawn 5 pixels right of and 5 pixels below the header label's
+        /// top-left corner.
+        /// </summary>
+        private static Point mPointHeader = new Point(5, 5);
+
+        private IContainer components;
+        private DXButton myBtnCommit;
+        private DXButton myBtnCancel;
+        private Label myHeader;
+
+        private void DXFrmTitle_SizeChanged(object sender, EventArgs e)
+        {
+            // Offsets are measured from the form width. For an 800-pixel-wide form, commit sits at
+            // x=540 and cancel at x=670, 130 pixels apart.
+            myBtnCommit.Left = this.Width - 260;
+            myBtnCancel.Left = this.Width - 130;
+        }
+
+
+        /// <summary>
+        /// 当顶部数据块发生绘制时候发生的事件
+        /// </summary>
+        private void myHeader_Paint(object sender, PaintEventArgs e)
+        {
+            // The setter of HeaderText does not repaint anything, so a new text appears only when
+            // myHeader is next painted.
+            e.Graphics.DrawString(this.HeaderText, mFontHeader, DXUIStyle.PreBrush4DarkDarkDark, mPointHeader);
+        }
+        /// <summary>
+        /// 提交表单修改
+        /// </summary>
+        private void myBtnCommit_Click(object sender, EventArgs e)
+        {
+            Commit();
+        }
+
+
+        private void myBtnCancel_Click(object sender, EventArgs e)
+        {
+            // Closing goes through the normal FormClosing path, so close handlers still run.
+            this.Close();
+        }
+
+        private Image mHeaderImage;
+        private string mManualIdString;
+        private string mHeaderText;
+        private bool mIsCommitting;
+        /// <summary>
+        /// Defaults to false and can be read and written freely.
+        /// </summary>
+        private bool mManulUnable = false;
+        /// <summary>
+        /// 顶部的区域文本
+        /// </summary>
+        public string ManulIdString
+        {
+            set { mManualIdString = value; }
+        }
+        /// <summary>
+        /// 手册是否不可用
+        /// </summary>
+        public bool ManulUnable
+        {
+            get { return mManulUnable; }
+            set { mManulUnable = value; }
+        }
+        /// <summary>
+        /// 是否正在提交数据库操作
+        /// </summary>
+        public bool IsCommitting
+        {
+            // Read-only from outside; only this class changes the committing flag.
+            get { return mIsCommitting; }
+        }
+        /// <summary>
+        /// 窗口标题
+        /// </summary>
+        public string HeaderText
+        {
+            get { return mHeaderText; }
+            set { mHeaderText = value; }
+        }
+
+        /// <summary>
+        /// 窗口顶部图案
+        /// </summary>
+        public Image HeaderImage
+        {
+            get { return mHeaderImage; }
+            set { mHeaderImage = value; }
+        }
+        /// <summary>
+        /// 提交按钮的提示文字
+        /// </summary>
+        public string CommitButtonText
+        {
+            get;
+            set;
+        }
+    }
+}

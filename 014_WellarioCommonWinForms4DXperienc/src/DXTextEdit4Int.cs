@@ -1,0 +1,52 @@
+/*
+ * A prompt text edit for whole numbers with settable lower and upper bounds, a flag for negatives
+ * and the current Value.
+ */
+using System.ComponentModel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+namespace Wellario.Common.WinForms4DXperience
+{
+    /// <summary>
+    /// 限制只能输入整数的编辑框
+    /// </summary>
+    public class DXTextEdit4Int : DXTextEdit
+    {
+        private IContainer components;
+        /// <summary>
+        /// The bounds start at the full int range, so without MiniValue or MaxValue every 32-bit
+        /// value falls inside them.
+        /// </summary>
+        private int mMiniValue = int.MinValue;
+        private int mMaxValue = int.MaxValue;
+        private bool mIsAllowNegative = false;
+        /// <summary>
+        /// 限制输入的最小数
+        /// </summary>
+        public int MiniValue
+        {
+            set { mMiniValue = value; }
+        }
+        /// <summary>
+        /// 限制输入的最大数
+        /// </summary>
+        public int MaxValue
+        {
+            set { mMaxValue = value; }
+        }
+        /// <summary>
+        /// 可接受负数
+        /// </summary>
+        public bool IsAllowNegative
+        {
+            get; set;
+        }
+        /// <summary>
+        /// 编辑框的数值
+        /// </summary>
+        public int Value
+        {
+            get; set;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+#region Using
+
+
+using System.Windows.Forms;
+using System.ComponentModel;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraTreeList.Columns;
+
+#endregion
+
+namespace Wellario.Common.WinForms4DXperience
+{
+	public class DXTreeView : DevExpress.XtraTreeList.TreeList
+    {
+		/// <summary>
+		/// The components.
+		/// </summary>
+		private System.ComponentModel.IContainer components;
+
+		/// <summary>
+		/// The column.
+		/// </summary>
+		private DevExpress.XtraTreeList.Columns.TreeListColumn tlColumn;
+
+		/// <summary>
+		/// Initializes static members of the <see cref="DXTreeView"/> class.
+		/// </summary>
+		static DXTreeView()
+		{
+			HappyToLogMsg.Startup();
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using DevExpress.XtraEditors.Registrator;
+using DevExpress.XtraEditors.Repository;
+using Wellario.Common.Utilities;
+namespace Wellario.Common.WinForms4DXperience
+{
+    [UserRepositoryItem("Register")]
+    public partial class RepositoryItemDXPopupContainerEdit : RepositoryItemPopupContainerEdit
+    {
+        static RepositoryItemDXPopupContainerEdit()
+        {
+            HappyToLogMsg.Startup();
+            InitializeStatic();
+        }
+
+        private static void InitializeStatic()
+        {
+            Register();
+        }
+
+        public RepositoryItemDXPopupContainerEdit()
+        {
+        }
+
+        public override string EditorTypeName
+        {
+            get { return "DXPopupContainerEdit"; }
+        }
+
+    }
+}

@@ -1,0 +1,15 @@
+using Wellario.Common.AppShared;
+
+namespace Wellario.Common.Interoperation
+{
+	/// <summary>
+	/// 帮助类
+	/// </summary>
+	internal static class Helper
+	{
+		static Helper()
+		{
+			HappyToLogMsg.Startup();
+		}
+	}
+}

@@ -1,0 +1,105 @@
+namespace Wellario.Common.Interoperation
+{
+	public static class Results
+	{
+		private static Result mUnlawfulAccess;
+
+		private static Result mPurviewValidateFailed;
+
+		private static Result mOperationFailed;
+
+		private static Result mOperationTimeout;
+
+		private static Result mObsoleteVersion;
+
+		private static Result mSupportFailed;
+
+		private static Result mNotOnline;
+
+		private static Result mWrongCurrentTime;
+
+		private static Result mUnknown;
+
+		private static Result mSucceed;
+
+		public static Result Succeed
+		{
+			get
+			{
+				return mSucceed;
+			}
+		}
+
+		public static Result SupportFailed
+		{
+			get
+			{
+				return mSupportFailed;
+			}
+		}
+
+		public static Result ObsoleteVersion
+		{
+			get
+			{
+				return mObsoleteVersion;
+			}
+		}
+
+		public static Result OperationFailed
+		{
+			get
+			{
+				return mOperationFailed;
+			}
+		}
+
+		public static Result OperationTimeout
+		{
+			get
+			{
+				return mOperationTimeout;
+			}
+		}
+
+		public static Result PurviewValidateFailed
+		{
+			get
+			{
+				return mPurviewValidateFailed;
+			}
+		}
+
+		public static Result UnlawfulAccess
+		{
+			get
+			{
+				return mUnlawfulAccess;
+			}
+		}
+
+		public static Result NotOnline
+		{
+			get
+			{
+				return mNotOnline;
+			}
+		}
+
+		public static Result WrongCurrentTime
+		{
+			get
+			{
+				return mWrongCurrentTime;
+			}
+		}
+
+		public static Result Unknown
+		{
+			get
+			{
+				return mUnknown;
+			}
+		}
+	}
+}

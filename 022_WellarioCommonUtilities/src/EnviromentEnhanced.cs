@@ -1,0 +1,126 @@
+using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+
+namespace Wellario.Common.Utilities {
+    public static class EnviromentEnhanced {
+        public const int LOCALE_SCURRENCY = 20;
+        public const int LOCALE_SINTLSYMBOL = 21;
+        public const int LOCALE_SMONDECIMALSEP = 22;
+        public const int LOCALE_SMONTHOUSANDSEP = 23;
+        public const int LOCALE_SMONGROUPING = 24;
+        public const int LOCALE_ICURRDIGITS = 25;
+        public const int LOCALE_IINTLCURRDIGITS = 26;
+        public const int LOCALE_ICURRENCY = 27;
+        public const int LOCALE_INEGCURR = 28;
+        public const int LOCALE_IPOSSIGNPOSN = 82;
+        public const int LOCALE_INEGSIGNPOSN = 83;
+        public const int LOCALE_IPOSSYMPRECEDES = 84;
+        public const int LOCALE_IPOSSEPBYSPACE = 85;
+        public const int LOCALE_INEGSYMPRECEDES = 86;
+        public const int LOCALE_INEGSEPBYSPACE = 87;
+        public const int LOCALE_FONTSIGNATURE = 88;
+        public const int LOCALE_SENGCURRNAME = 4103;
+        public const int LOCALE_SNATIVECURRNAME = 4104;
+
+        public const int LOCALE_ILANGUAGE = 1;
+        public const int LOCALE_SLANGUAGE = 2;
+        public const int LOCALE_SENGLANGUAGE = 4097;
+        public const int LOCALE_SABBREVLANGNAME = 3;
+        public const int LOCALE_SNATIVELANGNAME = 4;
+        public const int LOCALE_ICOUNTRY = 5;
+        public const int LOCALE_SCOUNTRY = 6;
+        public const int LOCALE_SENGCOUNTRY = 4098;
+        public const int LOCALE_SABBREVCTRYNAME = 7;
+        public const int LOCALE_SNATIVECTRYNAME = 8;
+        public const int LOCALE_IDEFAULTLANGUAGE = 9;
+        public const int LOCALE_IDEFAULTCOUNTRY = 10;
+        public const int LOCALE_IDEFAULTCODEPAGE = 11;
+        public const int LOCALE_SLIST = 12;
+        public const int LOCALE_IDEFAULTANSICODEPAGE = 4100;
+        public const int LOCALE_IDEFAULTMACCODEPAGE = 4113;
+        public const int LOCALE_IMEASURE = 13;
+        public const int LOCALE_SDECIMAL = 14;
+        public const int LOCALE_STHOUSAND = 15;
+        public const int LOCALE_SGROUPING = 16;
+        public const int LOCALE_IDIGITS = 17;
+        public const int LOCALE_ILZERO = 18;
+        public const int LOCALE_SNATIVEDIGITS = 19;
+        public const int LOCALE_SISO639LANGNAME = 89;
+        public const int LOCALE_SISO3166CTRYNAME = 90;
+        public const int LOCALE_IDEFAULTEBCDICCODEPAGE = 4114;
+        public const int LOCALE_SSORTNAME = 4115;
+        public const int LOCALE_INEGNUMBER = 4112;
+        public const int LOCALE_SDATE = 29;
+        public const int LOCALE_STIME = 30;
+        public const int LOCALE_SSHORTDATE = 31;
+        public const int LOCALE_SLONGDATE = 32;
+        public const int LOCALE_STIMEFORMAT = 4099;
+        public const int LOCALE_IDATE = 33;
+        public const int LOCALE_ILDATE = 34;
+        public const int LOCALE_ITIME = 35;
+        public const int LOCALE_ITIMEMARKPOSN = 4101;
+        public const int LOCALE_ICENTURY = 36;
+        public const int LOCALE_ITLZERO = 37;
+        public const int LOCALE_IDAYLZERO = 38;
+        public const int LOCALE_IMONLZERO = 39;
+        public const int LOCALE_S1159 = 40;
+        public const int LOCALE_S2359 = 41;
+        public const int LOCALE_ICALENDARTYPE = 4105;
+        public const int LOCALE_IPAPERSIZE = 4106;
+        public const int LOCALE_IOPTIONALCALENDAR = 4107;
+        public const int LOCALE_IFIRSTDAYOFWEEK = 4108;
+        public const int LOCALE_IFIRSTWEEKOFYEAR = 4109;
+        public const int LOCALE_SDAYNAME1 = 42;
+        public const int LOCALE_SDAYNAME2 = 43;
+        public const int LOCALE_SDAYNAME3 = 44;
+        public const int LOCALE_SDAYNAME4 = 45;
+        public const int LOCALE_SDAYNAME5 = 46;
+        public const int LOCALE_SDAYNAME6 = 47;
+        public const int LOCALE_SDAYNAME7 = 48;
+        public const int LOCALE_SABBREVDAYNAME1 = 49;
+        public const int LOCALE_SABBREVDAYNAME2 = 50;
+        public const int LOCALE_SABBREVDAYNAME3 = 51;
+        public const int LOCALE_SABBREVDAYNAME4 = 52;
+        public const int LOCALE_SABBREVDAYNAME5 = 53;
+        public const int LOCALE_SABBREVDAYNAME6 = 54;
+        public const int LOCALE_SABBREVDAYNAME7 = 55;
+        public const int LOCALE_SMONTHNAME1 = 56;
+        public const int LOCALE_SMONTHNAME2 = 57;
+        public const int LOCALE_SMONTHNAME3 = 58;
+        public const int LOCALE_SMONTHNAME4 = 59;
+        public const int LOCALE_SMONTHNAME5 = 60;
+        public const int LOCALE_SMONTHNAME6 = 61;
+        public const int LOCALE_SMONTHNAME7 = 62;
+        public const int LOCALE_SMONTHNAME8 = 63;
+        public const int LOCALE_SMONTHNAME9 = 64;
+        public const int LOCALE_SMONTHNAME10 = 65;
+        public const int LOCALE_SMONTHNAME11 = 66;
+        public const int LOCALE_SMONTHNAME12 = 67;
+        public const int LOCALE_SMONTHNAME13 = 4110;
+        public const int LOCALE_SABBREVMONTHNAME1 = 68;
+        public const int LOCALE_SABBREVMONTHNAME2 = 69;
+        public const int LOCALE_SABBREVMONTHNAME3 = 70;
+        public const int LOCALE_SABBREVMONTHNAME4 = 71;
+        public const int LOCALE_SABBREVMONTHNAME5 = 72;
+        public const int LOCALE_SABBREVMONTHNAME6 = 73;
+        public const int LOCALE_SABBREVMONTHNAME7 = 74;
+        public const int LOCALE_SABBREVMONTHNAME8 = 75;
+        public const int LOCALE_SABBREVMONTHNAME9 = 76;
+        public const int LOCALE_SABBREVMONTHNAME10 = 77;
+        public const int LOCALE_SABBREVMONTHNAME11 = 78;
+        public const int LOCALE_SABBREVMONTHNAME12 = 79;
+        public const int LOCALE_SABBREVMONTHNAME13 = 4111;
+        public const int LOCALE_SPOSITIVESIGN = 80;
+        public const int LOCALE_SNEGATIVESIGN = 81;
+        public const int LOCALE_SYEARMONTH = 4102;
+        public const int LOCALE_IDIGITSUBSTITUTION = 4116;
+        [DllImport("kernel32.dll", EntryPoint = "GetSystemDefaultLCID")]
+        public static extern int GetSystemDefaultLCID();
+
+        [DllImport("kernel32.dll", EntryPoint = "SetLocaleInfoA")]
+        public static extern int SetLocaleInfo(int locale, int lcType, string lcData);
+        static EnviromentEnhanced() {
+            HappyToLogMsg.Startup();
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Wellario.Common.Utilities {
+    public static class ExceptionEnhanced {
+        static ExceptionEnhanced() {
+            HappyToLogMsg.Startup();
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace Wellario.Common.Utilities {
+    public struct HICON___ {
+        public int unused;
+    }
+}

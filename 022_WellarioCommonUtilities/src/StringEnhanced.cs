@@ -1,0 +1,7 @@
+namespace Wellario.Common.Utilities {
+    public static class StringEnhanced {
+        static StringEnhanced() {
+            HappyToLogMsg.Startup();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Wellario.EMS.ClientsControls.RSM
+{
+    using DevExpress.XtraEditors;
+    using Dalsalia.UI.WinForms4DXperience;
+    using System.ComponentModel;
+    using Wellario.EMS.ClientsCore;
+
+    public class FormBusinessUnite : DXFrmTitle, IDXFrmTitle
+    {
+        private IContainer components;
+        private LabelControl lblSource;
+        private DXTextEdit txtSource;
+        private DXTextEdit txtTarget;
+        private LabelControl lblTarget;
+        private DXMemoEdit txtRemark;
+
+        static FormBusinessUnite()
+        {
+            HappyToLogMsg.Startup();
+        }
+
+        bool IDXFrmTitle.OnConfirmClose()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using DevExpress.XtraEditors;
+using BillM = Wellario.EMS.Models.GSS;
+using System.Windows.Forms;
+using QuaveroUHMSClient.GSS.Resources;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.BusiWinForms;
+using DXGrid = DevExpress.XtraGrid;
+using DXGridCols = DevExpress.XtraGrid.Columns;
+using CommonControls = Dalsalia.Common.Utilities.BasedForPresent.Win.Controls;
+
+namespace Wellario.EMS.ClientsControls.PPM
+{
+    /// <summary>
+    /// 门诊充值操作
+    /// </summary>
+    public class BenchChargeUpGatheringBillsConditionPanel4GatheringStatus : BenchQueryConditonPanel
+    {
+        /// <summary>
+        /// Only marks the panel active; no query is run and no filter is reset here.
+        /// </summary>
+        public override void OnActive()
+        {
+            // Sets the base flag directly, so anything the base OnActive does is skipped.
+            base.IsActived = true;
+        }
+        /// <summary>
+        /// 未能正确执行的充值操作
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void OnChxUnPosGatheringBills_CheckedChanged(object sender, EventArgs e)
+        {
+            // Each toggle of this option tells the base panel at once, and the results are
+            // refreshed.
+            base.InformConditionChanged();
+        }
+        /// <summary>
+        /// 已全额退费的充值操作
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void OnChxAllRefundGatheringBills_CheckedChanged(object sender, EventArgs e)
+        {
+            // Same notice as the other check box; both options go through one change path.
+            base.InformConditionChanged();
+        }
+    }
+}

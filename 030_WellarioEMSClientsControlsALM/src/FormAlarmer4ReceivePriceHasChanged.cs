@@ -1,0 +1,23 @@
+namespace Wellario.EMS.ClientsControls.ALM
+{
+    public class FormAlarmer4ReceivePriceHasChanged : Dalsalia.UI.WinForms4DXperience.DXFrmTitle, Dalsalia.UI.WinForms4DXperience.IDXFrmTitle
+    {
+        private System.ComponentModel.IContainer components = null;
+        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dxDgvViewer1;
+
+        void Dalsalia.UI.WinForms4DXperience.IDXFrmTitle.OnCommit()
+        {
+
+        }
+
+        bool Dalsalia.UI.WinForms4DXperience.IDXFrmTitle.OnConfirmClose()
+        {
+            return true;
+        }
+
+        private void BtnDownload_Click1(object sender, System.EventArgs e)
+        {
+
+        }
+    }
+}

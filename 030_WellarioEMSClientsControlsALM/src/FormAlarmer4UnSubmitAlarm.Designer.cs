@@ -1,0 +1,19 @@
+namespace Wellario.EMS.ClientsControls.ALM
+{
+    public class FormAlarmer4UnSubmitAlarm : Dalsalia.UI.WinForms4DXperience.DXFrmTitle, Dalsalia.UI.WinForms4DXperience.IDXFrmTitle
+    {
+        private System.ComponentModel.IContainer components = null;
+        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dxDgvViewer1;
+        private Dalsalia.UI.WinForms4DXperience.DXButton dxButton1;
+
+        void Dalsalia.UI.WinForms4DXperience.IDXFrmTitle.OnCommit()
+        {
+
+        }
+
+        bool Dalsalia.UI.WinForms4DXperience.IDXFrmTitle.OnConfirmClose()
+        {
+            return true;
+        }
+    }
+}

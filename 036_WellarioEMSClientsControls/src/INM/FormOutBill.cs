@@ -1,0 +1,50 @@
+using System.Windows.Forms;
+using Wellario.EMS.Models.GSS;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.Models.INM;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsCore.EMSBuffers.INM;
+
+namespace Wellario.EMS.ClientsControls.INM
+{
+    /// <summary>
+    /// 业务表单：出库单
+    /// </summary>
+    public sealed class FormOutBill : FormBill, IFormBill
+    {
+        #region 辅助属性
+
+        //当前正编辑或浏览的出库单
+        private OutBill CurOutBill
+        {
+            // Null when CurBill is not an OutBill; callers must check before use.
+            get { return CurBill as OutBill; }
+            set { CurBill = value; }
+        }
+
+        #endregion
+
+        #region 重写基类方法，以满足本地化业务的特殊需求
+
+        //清单引用的物资信息，可能会有些许改动，重新核对有助于避免错误。
+        bool IFormBill.OnCheckVerifying()
+        {
+            // Drops the cached material list so approval rereads current material data instead of
+            // stale entries.
+            INMMaterial.Clear();
+            return true;
+        }
+
+        //清单引用的物资信息，可能会有些许改动，重新核对有助于避免错误。
+        bool IFormBill.OnAntiCheckVerifying()
+        {
+            // Same reload before un-approving, since material data may have changed after
+            // approval.
+            INMMaterial.Clear();
+            return true;
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,46 @@
+using Wellario.Common.Utilities;
+using Wellario.Common.WinForms;
+using Wellario.Common.WinForms.UIPermission;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsControls.Workbenches;
+using Wellario.EMS.ClientsControls.Workbenches.Models;
+using Wellario.EMS.ClientsControls.Workbenches.Queries;
+using Wellario.EMS.ClientsCore.EMSBuffers.CRM;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.ModelsEnums;
+using Wellario.EMS.ModelsEnums.CRM;
+using Wellario.Service.Proxy4WCFs;
+using System.Windows.Forms;
+
+namespace Wellario.EMS.ClientsControls.CRM
+{
+    /// <summary>
+    /// 积分兑换单
+    /// </summary>
+    public sealed class FormBonusPointsExchangeBill : FormBill, IFormBill
+    {
+        /// <summary>
+        /// 审核
+        /// </summary>
+        /// <returns></returns>
+        bool IFormBill.OnCheckVerifying()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 弃审
+        /// </summary>
+        /// <returns></returns>
+        bool IFormBill.OnAntiCheckVerifying()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 当前积分兑换单
+        /// </summary>
+        BonusPointsExchangeBill CurBonusPointsExchangeBill { get => CurBill as BonusPointsExchangeBill; set => CurBill = value; }
+    }
+}

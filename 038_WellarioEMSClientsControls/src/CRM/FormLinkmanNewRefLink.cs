@@ -1,0 +1,52 @@
+namespace Wellario.EMS.ClientsControls.CRM
+{
+    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.EMS.BusiWinForms;
+    using Wellario.EMS.Models.CRM;
+    using Wellario.EMS.ServiceInterface.CRM;
+    using Wellario.EMS.ServiceProxy;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraEditors.DXErrorProvider;
+    using DevExpress.XtraEditors.Repository;
+    using DevExpress.XtraEditors.ViewInfo;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Base.ViewInfo;
+    using Dalsalia.Common.Types.EventsOnControl;
+    using Dalsalia.Common.Types.EventsOnData;
+    using Dalsalia.Common.Utilities.EventsOnControl;
+    using Dalsalia.Common.Utilities.EventsOnData;
+    using Dalsalia.Common.Verify;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Dialog for linking contacts between two customers, picked with sltCustomerFrom and
+    /// sltCustomerHere, with the contacts listed in a checked list.
+    /// </summary>
+    public class FormLinkmanNewRefLink : DXFrmTitle, IDXFrmTitle
+    {
+        private IContainer components;
+        private CheckedListBox ckl;
+        private DXLabTip dXLabTip1;
+        private DXLabTip dXLabTip2;
+        private DXButton DXButton1;
+        private DXButton DXButton2;
+        private DXButton DXButton3;
+        private LabelControl labelControl1;
+        private LabelControl labelControl2;
+        private SltCustomer sltCustomerFrom;
+        private SltCustomer sltCustomerHere;
+
+        /// <summary>
+        /// Always allows closing, with no confirmation prompt.
+        /// </summary>
+        bool IDXFrmTitle.OnConfirmClose()
+        {
+            return true;
+        }
+
+        static FormLinkmanNewRefLink() {
+            HappyToLogMsg.Startup();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.Models.GSS;
+using Wellario.EMS.BusiWinForms;
+namespace Wellario.EMS.ClientsControls.HRM {
+    public class UsersSelectedEventArgs : EventArgs
+    {
+        // Fields
+    	private DataGridViewCell mCurrentCell;
+    	private Wellario.EMS.Models.HRM.UserSimplified mUserSimplified;
+    
+        // Properties
+        public DataGridViewCell CurrentCell
+        {
+            get
+            {
+                return this.mCurrentCell;
+            }
+        }
+
+        public Wellario.EMS.Models.HRM.UserSimplified UserSimplified
+        {
+            get
+            {
+                return this.mUserSimplified;
+            }
+        }
+
+        static UsersSelectedEventArgs ()
+        {
+            HappyToLogMsg.Startup();
+        }
+    }
+}

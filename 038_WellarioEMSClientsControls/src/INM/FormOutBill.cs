@@ -1,0 +1,58 @@
+using DevExpress.XtraLayout;
+using Wellario.Common.Utilities;
+using Wellario.Common.WinForms;
+using Wellario.Common.WinForms.UIPermission;
+using Wellario.Common.WinForms.Util;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsControls.GSS.Utils;
+using Wellario.EMS.ClientsControls.Utils;
+using Wellario.EMS.ClientsControls.Workbenches;
+using Wellario.EMS.ClientsControls.Workbenches.Queries;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.ClientsCore.EMSBuffers;
+using Wellario.EMS.ClientsCore.EMSBuffers.INM;
+using Wellario.EMS.Models;
+using Wellario.EMS.Models.INM;
+using Wellario.EMS.Models.QueryCriterias;
+using Wellario.EMS.ModelsEnums;
+using Wellario.EMS.ModelsEnums.INM;
+using Wellario.Service.Proxy4WCFs;
+using Wellario.Service.WCFServices.ServiceContacts;
+using System.Windows.Forms;
+
+namespace Wellario.EMS.ClientsControls.INM
+{
+    /// <summary>
+    /// 出库单
+    /// </summary>
+    public sealed class FormOutBill : FormBill, IFormBill
+    {
+        /// <summary>
+        /// 出库单
+        /// </summary>
+        OutBill CurOutBill { get => CurBill as OutBill; set => CurBill = value; }
+
+        /// <summary>
+        /// 审核
+        /// </summary>
+        /// <returns></returns>
+        bool IFormBill.OnCheckVerifying()
+        {
+            INMMaterial.Clear();
+
+            return true;
+        }
+
+        /// <summary>
+        /// 弃审
+        /// </summary>
+        /// <returns></returns>
+        bool IFormBill.OnAntiCheckVerifying()
+        {
+            INMMaterial.Clear();
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraNavBar;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.Models;
+using Wellario.EMS.BusiWinForms;
+using Wellario.Common.Models;
+using Wellario.EMS.ClientsCore;
+
+namespace Wellario.EMS.ClientsControls.PIM
+{
+    /// <summary>
+    /// 通知书的业务窗口类。
+    /// </summary>
+    /// <remarks>
+    /// <para>
+    ///     <note type="important">
+    ///         本类继承自FormProceeding类。
+    ///     </note>
+    /// </para>
+    /// </remarks>
+    public class FormInform : FormProceeding, Wellario.EMS.BusiWinForms.GSS.IFormProceeding
+    {
+        #region 组件设计器生成的代码 生命周期相关的内容。
+
+        private IContainer components;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txeTaskCreatorName;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txeSubject;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private Wellario.Common.WinForms4DXperience.DXMemoEdit medContent;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+
+
+        #region 窗口显示及退出前的程序与程序员自我检查
+
+        #region IFormBussiness IFormProceeding IFormNotable IFormBussinessEntranceGuard等接口的实现。
+
+        void Wellario.EMS.BusiWinForms.GSS.IFormProceeding.OnPrint(grproLib.GridppReport aReport)
+        {
+        }
+        #endregion
+
+        private Wellario.EMS.Models.PIM.Inform CurInform
+        {
+            get
+            {
+                return this.CurProceeding as Wellario.EMS.Models.PIM.Inform;
+            }
+            set
+            {
+                this.CurProceeding = value;
+            }
+        }
+
+        bool Wellario.EMS.BusiWinForms.GSS.IFormProceeding.OnOpenable()
+        {
+            return true;
+        }
+
+        #endregion
+
+        #endregion
+        static FormInform()
+        {
+            Wellario.EMS.ClientsControls.HappyToLogMsg.Startup();
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+
+using System.Windows.Forms;
+
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.ClientsControls.Localization;
+
+using Wellario.EMS.Models.GSS;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
+using Wellario.EMS.ClientsCore.EMSWebAPIs;
+using Wellario.EMS.Models.BDC;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models.Local;
+using Wellario.EMS.ClientsCore.LocalHelps;
+using Wellario.Common.Models.Help;
+
+namespace Wellario.EMS.ClientsControls.PPM
+{
+    /// <summary>
+    /// 窗体：作业单
+    /// </summary>
+    public sealed class FormJobBill : FormBill, IFormBill, IMoreTabButton
+    {
+        /// <summary>
+        /// 当前作业单
+        /// </summary>
+        private global::Wellario.EMS.Models.PPM.JobBill CurJobBill
+        {
+            get { return CurBill as global::Wellario.EMS.Models.PPM.JobBill; }
+        }
+
+        bool IFormBill.OnAntiCheckVerifying()
+        {
+            return true;
+        }
+
+        private static void bbiNewLine_ItemClick(object sender, EventArgs e)
+        {
+            FormJobBillNew.Present();
+        }
+    }
+}

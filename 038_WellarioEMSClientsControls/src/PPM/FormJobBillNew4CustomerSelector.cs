@@ -1,0 +1,28 @@
+namespace Wellario.EMS.ClientsControls.PPM
+{
+    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.EMS.BusiWinForms.Const;
+    using Wellario.EMS.Models.PPM;
+    using Wellario.EMS.Models;
+    using Wellario.EMS.ServiceProxy;
+    using System;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+
+    public partial class FormJobBillNew4CustomerSelector : DXFrmTitle, IDXFrmTitle
+    {
+        /// <summary>
+        /// Customer picker used when creating a job bill. The confirm button commits the selection.
+        /// </summary>
+        private IContainer components;
+        private DXDgvViewer dxDgvViewer;
+        private void DXButton1_Click(object sender, EventArgs e)
+        {
+            this.Commit();
+        }
+
+        static FormJobBillNew4CustomerSelector() {
+            HappyToLogMsg.Startup();
+        }
+    }
+}

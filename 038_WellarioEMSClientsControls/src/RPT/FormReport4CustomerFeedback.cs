@@ -1,0 +1,65 @@
+namespace Wellario.EMS.ClientsControls.RPT
+{
+    using DevExpress.Data;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraLayout;
+    using DevExpress.XtraLayout.Utils;
+    using DevExpress.XtraPivotGrid;
+    using System;
+    using System.Resources;
+    using System.Windows.Forms;
+    using Wellario.Common.WinForms;
+    using Wellario.Common.WinForms.ComponentEx;
+    using Wellario.Common.WinForms.DataBinding;
+    using Wellario.Common.WinForms4DXperience;
+    using Wellario.EMS.BusiWinForms;
+    using Wellario.EMS.BusiWinForms.Models;
+    using Wellario.EMS.ClientsCore;
+    using Wellario.EMS.ClientsCore.Reports;
+    using Wellario.EMS.Models;
+    using Wellario.EMS.Models.SRM;
+
+    public partial class FormReport4CustomerFeedback : DXFrmTitle, IDXFrmTitle
+    {
+        private void CommitHandler1(object sender, EventArgs e)
+        {
+            Commit();
+        }
+
+        bool IDXFrmTitle.OnConfirmClose()
+        {
+            return true;
+        }
+
+        private void CommitHandler2(object sender, EventArgs e)
+        {
+            Commit();
+        }
+
+        private void CommitHandler3(object sender, EventArgs e)
+        {
+            Commit();
+        }
+
+        private void CommitHandler4(object sender, EventArgs e)
+        {
+            Commit();
+        }
+
+        private void CommitHandler5(object sender, EventArgs e)
+        {
+            Commit();
+        }
+
+        private void ResetAndCommitHandler(object sender, EventArgs e)
+        {
+            ResetConditions();
+            Commit();
+        }
+
+        static FormReport4CustomerFeedback()
+        {
+            HappyToLogMsg.Startup();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.ClientsControls.Localization;
+using Wellario.EMS.Models.GSS;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
+using Wellario.EMS.ClientsCore.EMSWebAPIs;
+using Wellario.EMS.Models.BDC;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models.Local;
+using Wellario.EMS.ClientsCore.LocalHelps;
+using Wellario.Common.Models.Help;
+using Wellario.EMS.BusiWinForms;
+
+namespace Wellario.EMS.ClientsControls.SRM
+{
+    [EMSCaption("供应商账款")]
+    class FormSupplierAccount : DXFrmTitle, IDXFrmTitle
+    {
+        void IDXFrmTitle.OnCommit()
+        {
+        }
+
+        bool IDXFrmTitle.OnConfirmClose()
+        {
+            return true;
+        }
+    }
+}

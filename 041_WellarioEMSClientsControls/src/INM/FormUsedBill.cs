@@ -1,0 +1,50 @@
+namespace Wellario.EMS.ClientsControls.INM
+{
+    using Wellario.EMS.BusiWinForms;
+    using Wellario.EMS.BusiWinForms.GSS;
+    using Wellario.EMS.ClientsCore.EMSBuffers.INM;
+    using Wellario.EMS.Models.INM;
+
+    public sealed class FormUsedBill : FormBill, IFormBill, IMoreTabButton
+    {
+        static FormUsedBill()
+        {
+            HappyToLogMsg.Startup();
+        }
+
+        /// <summary>
+        /// Null when the current bill is not a UsedBill.
+        /// </summary>
+        private UsedBill CurUsedBill
+        {
+            get
+            {
+                return (base.CurBill as UsedBill);
+            }
+            set
+            {
+                base.CurBill =  value;
+            }
+        }
+
+        /// <summary>
+        /// Clears the cached material list before a check so stock data is reloaded; returning true
+        /// never blocks the check.
+        /// </summary>
+        bool IFormBill.OnCheckVerifying()
+        {
+            INMMaterial.Clear();
+            return true;
+        }
+
+        /// <summary>
+        /// Un-checking also changes stock, so the cached material list is cleared here too; it
+        /// always returns true.
+        /// </summary>
+        bool IFormBill.OnAntiCheckVerifying()
+        {
+            INMMaterial.Clear();
+            return true;
+        }
+    }
+}
