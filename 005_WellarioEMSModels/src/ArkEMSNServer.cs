@@ -1,5 +1,4 @@
-using Dalsalia.Data;
-using Dalsalia.Data.Common;
+using Dalsalia.Data.Models;
 using System;
 using Dalsalia.Data.Attributes;
 

@@ -1,6 +1,5 @@
-using Dalsalia.Data;
+using Dalsalia.Data.Models;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Common;
 using Newtonsoft.Json.Linq;
 using System;
 

@@ -1,6 +1,6 @@
 namespace Wellario.EMS.Models
 {
-    using Dalsalia.Data;
+    using Dalsalia.Data.Models;
     using Dalsalia.Data.Attributes;
     using Dalsalia.GTCore;
     using System;
@@ -13,6 +13,10 @@ namespace Wellario.EMS.Models
         public EMSModel()
         {
             this.mId = UuidHelper.NewUuid();
+        }
+
+        public EMSModel(System.Data.IDataReader reader) : base(reader)
+        {
         }
 
         [ModelPropertyCommon(ChinaName="索引编号")]

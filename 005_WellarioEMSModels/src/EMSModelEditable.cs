@@ -20,6 +20,10 @@ namespace Wellario.EMS.Models
             this.mSys4EditVersion = 1;
         }
 
+        public EMSModelEditable(System.Data.IDataReader reader) : base(reader)
+        {
+        }
+
         /// <summary>
         /// 创建时间
         /// </summary>

@@ -1,6 +1,6 @@
 namespace Wellario.EMS.Models
 {
-    using Dalsalia.Data;
+    using Dalsalia.Data.Models;
     using Dalsalia.Data.Attributes;
     using System;
 

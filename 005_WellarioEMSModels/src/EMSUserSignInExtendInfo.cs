@@ -1,4 +1,3 @@
-using Dalsalia.Data.Common;
 using System;
 
 namespace Wellario.EMS.Models

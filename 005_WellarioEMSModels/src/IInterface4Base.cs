@@ -3,8 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalsalia.Data;
 using Dalsalia.Data.SQL;
-using Dalsalia.GTResult;
-using Dalsalia.Reflection;
+using Dalsalia.Common.Interoperation;
 
 namespace Wellario.EMS.Models
 {

@@ -1,10 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalsalia.Data;
+using Dalsalia.Data.Models;
 using Dalsalia.Data.SQL;
-using Dalsalia.GTResult;
-using Dalsalia.Reflection;
+using Dalsalia.Common.Interoperation;
 using Wellario.EMS.Models._Core;
 
 namespace Wellario.EMS.Models

@@ -17,6 +17,10 @@ namespace Wellario.EMS.Models
             this.mEPAFileRootPath = string.Empty;
         }
 
+        public Info(System.Data.IDataReader reader) : base(reader)
+        {
+        }
+
         [ModelPropertyCommon(ChinaName="说明备注")]
         [ModelPropertyData(DefaultValue="", DataLength=500)]
         [EMSModelEditControl4DXTextEdit]

@@ -1,4 +1,3 @@
-using Dalsalia.Data.Common;
 
 namespace Wellario.EMS.Models
 {

@@ -1,4 +1,3 @@
-using Dalsalia.Reflection;
 
 namespace Wellario.EMS.Models
 {

@@ -1,14 +1,11 @@
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Dalsalia.Common;
 using Dalsalia.Common.Interoperation;
-using Dalsalia.Common.Utilities;
+using Wellario.Common.Utilities;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.ClientsCore.Global;
 using Wellario.EMS.Models;
 using System.Drawing.Printing;
 using System.IO.Compression;
-using Wellario.EMS.ClientsCore.Logics;
 using Dalsalia.Data.Models;
 
 namespace Wellario.EMS.BusiWinForms

@@ -15,6 +15,54 @@ namespace Wellario.EMS.BusiWinForms
         /// </summary>
         private System.ComponentModel.IContainer components;
 
+        /// <summary>
+        /// 面板顶部的条件标题条
+        /// </summary>
+        protected DevExpress.XtraEditors.PanelControl pnlCondition;
+
+        /// <summary>
+        /// 面板内各条件输入控件共用的提示控制器
+        /// </summary>
+        protected DevExpress.Utils.ToolTipController toolTipController1;
+
+        public BenchQueryConditonPanel()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.pnlCondition = new DevExpress.XtraEditors.PanelControl();
+            this.toolTipController1 = new DevExpress.Utils.ToolTipController(this.components);
+            this.SuspendLayout();
+            // 
+            // pnlCondition
+            // 
+            this.pnlCondition.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlCondition.Height = 4;
+            this.pnlCondition.Name = "pnlCondition";
+            // 
+            // BenchQueryConditonPanel
+            // 
+            this.Controls.Add(this.pnlCondition);
+            this.Name = "BenchQueryConditonPanel";
+            this.Size = new System.Drawing.Size(210, 120);
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 通知宿主查询台：本面板的查询条件已改变（参数无意义，为null）
+        /// </summary>
+        protected void InformConditionChanged()
+        {
+            if (OnConditionsChanged != null)
+                OnConditionsChanged(this, null);
+        }
+
         #region 字段和属性
         /// <summary>
         /// The workbench that hosts this panel. It is set at run time, so it can be null in the

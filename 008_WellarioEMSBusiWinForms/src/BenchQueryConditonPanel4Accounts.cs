@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Wellario.EMS.ClientsCore.EMSBuffers.FAM;
-using Wellario.EMS.ClientsCore.EMSCommon;
-using Wellario.EMS.ClientsCore.EMSOperations;
+using static Wellario.EMS.ClientsCore.EMSBuffers.FAM;
 using Wellario.EMS.BusiWinForms.Benchs;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
@@ -49,6 +47,28 @@ namespace Wellario.EMS.BusiWinForms {
         private void OnAccountsSelectedItemChanged(object sender, System.EventArgs e) {
             // Any change to the account selection counts as a change in the query condition.
             InformConditionChanged();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.pnlAccounts = new Wellario.EMS.BusiWinForms.PnlAccounts();
+            this.SuspendLayout();
+            // 
+            // pnlAccounts
+            // 
+            this.pnlAccounts.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlAccounts.Name = "pnlAccounts";
+            this.pnlAccounts.OnSelectedItemChanged += new System.EventHandler<System.EventArgs>(this.OnAccountsSelectedItemChanged);
+            // 
+            // BenchQueryConditonPanel4Accounts
+            // 
+            this.Controls.Add(this.pnlAccounts);
+            this.Name = "BenchQueryConditonPanel4Accounts";
+            this.Controls.SetChildIndex(this.pnlAccounts, 0);
+            this.ResumeLayout(false);
         }
     }
 }

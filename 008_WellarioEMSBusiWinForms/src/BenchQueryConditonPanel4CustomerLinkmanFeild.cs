@@ -2,11 +2,9 @@ using System.Windows.Forms;
 
 using Wellario.EMS.Models;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.ClientsCore.Logics;
-using Wellario.EMS.ClientsCore.Global;
 
-using Dalsalia.Common.Utilities;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.Utilities;
+using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.BusiWinForms
 {

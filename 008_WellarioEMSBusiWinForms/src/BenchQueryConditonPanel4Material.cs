@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Wellario.EMS.ClientsCore.EMSCommon;
-using Wellario.EMS.ClientsCore.EMSOperations;
 using Wellario.EMS.BusiWinForms.Benchs;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
@@ -27,6 +25,32 @@ namespace Wellario.EMS.BusiWinForms {
             // Forwards the change so the base panel can tell listeners that the query condition
             // has changed.
             InformConditionChanged();
+        }
+
+        public BenchQueryConditonPanel4Material() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.ropDevExpChk4Material = new Wellario.EMS.BusiWinForms.SltMaterial();
+            this.SuspendLayout();
+            // 
+            // ropDevExpChk4Material
+            // 
+            this.ropDevExpChk4Material.Location = new System.Drawing.Point(4, 8);
+            this.ropDevExpChk4Material.Name = "ropDevExpChk4Material";
+            this.ropDevExpChk4Material.Size = new System.Drawing.Size(200, 21);
+            this.ropDevExpChk4Material.OnSelectedChanged += new System.EventHandler(this.OnMaterialSelectedChanged);
+            // 
+            // BenchQueryConditonPanel4Material
+            // 
+            this.Controls.Add(this.ropDevExpChk4Material);
+            this.Name = "BenchQueryConditonPanel4Material";
+            this.ResumeLayout(false);
         }
     }
 }

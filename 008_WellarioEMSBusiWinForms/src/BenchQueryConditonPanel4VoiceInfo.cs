@@ -20,5 +20,42 @@ namespace Wellario.EMS.BusiWinForms
         /// </summary>
         private void ChkCondition1_CheckedChanged(object sender, EventArgs e) { this.InformConditionChanged(); }
         private void ChkCondition2_CheckedChanged(object sender, EventArgs e) { this.InformConditionChanged(); }
+
+        public BenchQueryConditonPanel4VoiceInfo()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.chkCondition1 = new DevExpress.XtraEditors.CheckEdit();
+            this.chkCondition2 = new DevExpress.XtraEditors.CheckEdit();
+            this.SuspendLayout();
+            // 
+            // chkCondition1
+            // 
+            this.chkCondition1.Location = new System.Drawing.Point(4, 8);
+            this.chkCondition1.Name = "chkCondition1";
+            this.chkCondition1.Text = "条件一";
+            this.chkCondition1.CheckedChanged += new System.EventHandler(this.ChkCondition1_CheckedChanged);
+            // 
+            // chkCondition2
+            // 
+            this.chkCondition2.Location = new System.Drawing.Point(4, 32);
+            this.chkCondition2.Name = "chkCondition2";
+            this.chkCondition2.Text = "条件二";
+            this.chkCondition2.CheckedChanged += new System.EventHandler(this.ChkCondition2_CheckedChanged);
+            // 
+            // BenchQueryConditonPanel4VoiceInfo
+            // 
+            this.Controls.Add(this.chkCondition1);
+            this.Controls.Add(this.chkCondition2);
+            this.Name = "BenchQueryConditonPanel4VoiceInfo";
+            this.ResumeLayout(false);
+        }
     }
 }

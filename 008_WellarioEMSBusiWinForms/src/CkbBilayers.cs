@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using Dalsalia.UI.WinForms4DXperience;
-using Dalsalia.Common.Utilities;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.Common.Utilities;
 
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.BDC;
@@ -33,6 +33,12 @@ namespace Wellario.EMS.BusiWinForms
 
         /// <summary>选中的副层次集合</summary>
         private IList<string> mCheckedBilayerSubCodes;
+
+        /// <summary>层次编码到节点信息的表</summary>
+        private IDictionary<string, MicaNodeInfo4GSS> mTemMatrix = new Dictionary<string, MicaNodeInfo4GSS>();
+
+        /// <summary>选中的层次编码（不重复）</summary>
+        private readonly HashSet<string> CheckedBilayerSubCodeHashSet = new HashSet<string>();
 
         #endregion
 
@@ -107,6 +113,85 @@ namespace Wellario.EMS.BusiWinForms
         #endregion
 
         #region ======【方法】======
+
+        public CkbBilayers()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>取消全部选中</summary>
+        private void UnCheckedAll()
+        {
+            foreach (MicaNodeInfo4GSS vInfo in this.mTemMatrix.Values)
+                vInfo.IsChecked = false;
+            this.CheckedBilayerSubCodeHashSet.Clear();
+            PostIconImageIndex();
+        }
+
+        /// <summary>把节点信息的选中状态显示到树上</summary>
+        private void PostIconImageIndex()
+        {
+            PostChecked(this.Nodes);
+        }
+
+        private void PostChecked(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode vNode in nodes)
+            {
+                MicaNodeInfo4GSS vInfo = vNode.Tag as MicaNodeInfo4GSS;
+                if (vInfo != null) vNode.Checked = vInfo.IsChecked;
+                PostChecked(vNode.Nodes);
+            }
+        }
+
+        /// <summary>展开树</summary>
+        private void Expand()
+        {
+            this.ExpandAll();
+        }
+
+        /// <summary>折叠树</summary>
+        private void Collapse()
+        {
+            this.CollapseAll();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextMenuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem1,
+            this.toolStripSeparator1,
+            this.toolStripMenuItem2,
+            this.toolStripMenuItem3});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.toolStripMenuItem1.Text = "逻辑层次";
+            this.toolStripMenuItem2.Text = "展开";
+            this.toolStripMenuItem2.Click += new System.EventHandler(this.On_tsmiExpand_Click);
+            this.toolStripMenuItem3.Text = "折叠";
+            this.toolStripMenuItem3.Click += new System.EventHandler(this.On_tsmiCollapse_Click);
+            // 
+            // CkbBilayers
+            // 
+            this.CheckBoxes = true;
+            this.ContextMenuStrip = this.contextMenuStrip1;
+            this.Name = "CkbBilayers";
+            this.contextMenuStrip1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
 
         #endregion
 

@@ -3,12 +3,8 @@ using System.Windows.Forms;
 
 using System.ComponentModel;
 
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
-using Wellario.EMS.Models.SAM;
-using Wellario.EMS.ClientsCore.EMSCache;
-using Wellario.EMS.ClientsCore.EMSCommon;
-using Wellario.EMS.ClientsCore.EMSOperations;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
@@ -58,6 +54,85 @@ namespace Wellario.EMS.BusiWinForms {
             // highlighted as the default state.
             base.UnCheckAll();
             base.UnSelectAll();
+        }
+
+        public CkbShops() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 第一次显示时从EMSBuffers加载门店
+        /// </summary>
+        protected override void OnCreateControl() {
+            base.OnCreateControl();
+            if (base.Items.Count > 0 || !PickItem.CanLoad(this)) return;
+            foreach (Wellario.EMS.Models.GSS.Shop oShop in Wellario.EMS.ClientsCore.EMSBuffers.GSS.Shops)
+                base.Items.Add(new PickItem(oShop.Code, oShop.Name, oShop));
+        }
+
+        /// <summary>
+        /// 勾选改变时更新被选择的门店
+        /// </summary>
+        protected override void OnItemCheck(ItemCheckEventArgs ice) {
+            SelectedShopCodes = PickItem.JoinChecked(this, ice, false);
+            base.OnItemCheck(ice);
+        }
+
+        /// <summary>
+        /// 反选
+        /// </summary>
+        private void OnInvertItemClick(object sender, EventArgs e) {
+            for (int i = 0; i < base.Items.Count; i++)
+                base.SetItemChecked(i, !base.GetItemChecked(i));
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.反选ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.全选ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.默认ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextMenuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.全选ToolStripMenuItem,
+            this.反选ToolStripMenuItem,
+            this.toolStripSeparator1,
+            this.默认ToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            // 
+            // 全选ToolStripMenuItem
+            // 
+            this.全选ToolStripMenuItem.Name = "全选ToolStripMenuItem";
+            this.全选ToolStripMenuItem.Text = "全选";
+            this.全选ToolStripMenuItem.Click += new System.EventHandler(this.OnCheckAllItemClick);
+            // 
+            // 反选ToolStripMenuItem
+            // 
+            this.反选ToolStripMenuItem.Name = "反选ToolStripMenuItem";
+            this.反选ToolStripMenuItem.Text = "反选";
+            this.反选ToolStripMenuItem.Click += new System.EventHandler(this.OnInvertItemClick);
+            // 
+            // 默认ToolStripMenuItem
+            // 
+            this.默认ToolStripMenuItem.Name = "默认ToolStripMenuItem";
+            this.默认ToolStripMenuItem.Text = "默认";
+            this.默认ToolStripMenuItem.Click += delegate { this.SelectDefault(); };
+            // 
+            // CkbShops
+            // 
+            this.CheckOnClick = true;
+            this.ContextMenuStrip = this.contextMenuStrip1;
+            this.Name = "CkbShops";
+            this.contextMenuStrip1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }

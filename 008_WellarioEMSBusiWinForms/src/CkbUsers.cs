@@ -38,6 +38,57 @@ namespace Wellario.EMS.BusiWinForms
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.CheckOnClick = true;
+        }
+
+        /// <summary>
+        /// 当前单据对应的门市代码，大于0时只列出该门市的用户
+        /// </summary>
+        public long ShopCode
+        {
+            get { return this.shopCode; }
+            set
+            {
+                this.shopCode = value;
+                if (this.isDataInitialized) this.LoadUsers();
+            }
+        }
+
+        /// <summary>
+        /// 第一次显示时从EMSBuffers加载用户
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (!this.isDataInitialized && PickItem.CanLoad(this)) this.LoadUsers();
+        }
+
+        private void LoadUsers()
+        {
+            this.Items.Clear();
+            foreach (Wellario.EMS.Models.HRM.User vUser in Wellario.EMS.ClientsCore.EMSBuffers.HRM.Users)
+            {
+                if (this.shopCode > 0 && vUser.ShopCode != this.shopCode) continue;
+                this.Items.Add(new PickItem(vUser.Code, vUser.Name, vUser));
+            }
+            if (!string.IsNullOrEmpty(this.SelectedUserCodes))
+                PickItem.CheckValues(this, this.SelectedUserCodes.Split(','));
+            this.isDataInitialized = true;
+        }
+
+        /// <summary>
+        /// 勾选改变时更新被选中的用户编码与名称
+        /// </summary>
+        protected override void OnItemCheck(System.Windows.Forms.ItemCheckEventArgs ice)
+        {
+            this.SelectedUserCodes = PickItem.JoinChecked(this, ice, false);
+            this.SelectedUserNames = PickItem.JoinChecked(this, ice, true);
+            base.OnItemCheck(ice);
+        }
+
+        private void CkbUsers_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.OnSelectedChanged != null) this.OnSelectedChanged(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -54,7 +105,7 @@ namespace Wellario.EMS.BusiWinForms
         /// <summary>
         /// 当前被选中的用户的所有名称，多个名称之间用逗号分开
         /// </summary>
-        public string SelectedUserNames { get; }
+        public string SelectedUserNames { get; private set; }
         #endregion
     }
 }

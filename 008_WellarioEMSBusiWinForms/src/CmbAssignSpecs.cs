@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.Models.PPM;
 
 namespace Wellario.EMS.BusiWinForms
@@ -16,7 +16,38 @@ namespace Wellario.EMS.BusiWinForms
 
         /// <summary> 选中的指派规则编码 </summary>
         [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-        public string SelectedAssignSpecCode { get; set; }
+        public string SelectedAssignSpecCode
+        {
+            get { return this.SelectedAssignSpec == null ? null : this.SelectedAssignSpec.Code; }
+            set
+            {
+                this.mSelectedAssignSpecCode = value;
+                PickItem.SelectValue(this, value);
+            }
+        }
+        private string mSelectedAssignSpecCode;
+
+        /// <summary>
+        /// 第一次显示时从EMSBuffers加载指派规则
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (this.Properties.Items.Count > 0 || !PickItem.CanLoad(this)) return;
+            foreach (object vSpec in Wellario.EMS.ClientsCore.EMSBuffers.PPM.AssignSpecs.Specs)
+            {
+                AssignSpec vAssignSpec = vSpec as AssignSpec;
+                if (vAssignSpec != null) this.Properties.Items.Add(new PickItem(vAssignSpec.Code, vAssignSpec.Name, vAssignSpec));
+            }
+            PickItem.SelectValue(this, this.mSelectedAssignSpecCode);
+        }
+
+        protected override void OnSelectedIndexChanged(System.EventArgs e)
+        {
+            PickItem vItem = this.SelectedItem as PickItem;
+            this.SelectedData = vItem == null ? null : vItem.Data;
+            base.OnSelectedIndexChanged(e);
+        }
 
         /// <summary> 选中的指派规则 </summary>
         [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]

@@ -2,15 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Collections;
 using Wellario.EMS.Models.CRM;
-using Dalsalia.UI.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.EMSCommon;
-using Wellario.EMS.ClientsCore.EMSOperations;
+using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
     /// 自定义联系人下拉列表框
     /// </summary>
-    public class CmbLinkmans : Dalsalia.UI.WinForms4DXperience.DXComboBoxEdit {
+    public class CmbLinkmans : Wellario.Common.WinForms4DXperience.DXComboBoxEdit {
         /// <summary>
         /// 必须的设计时需要的组件容器
         /// </summary>
@@ -74,7 +72,7 @@ namespace Wellario.EMS.BusiWinForms {
                 
                 // Mobile and desk numbers are joined with a comma, for example "139…" and "021…"
                 // giving "139…,021…".
-                return StringSplited.SPCombinating(oLMView.MobilePhone, oLMView.DeskPhone, ",");
+                return StringSplited.SPCombinating(oLMView.手机, oLMView.电话, ",");
             }
         }
         
@@ -96,7 +94,7 @@ namespace Wellario.EMS.BusiWinForms {
                 LinkmanView oLMView =mLinkmans[iKey] as LinkmanView;
                 if (oLMView == null) return null;
                 
-                return oLMView.MobilePhone;
+                return oLMView.手机;
             }
         }
         

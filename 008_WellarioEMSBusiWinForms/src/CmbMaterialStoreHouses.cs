@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models.INM;
 
@@ -21,7 +21,53 @@ namespace Wellario.EMS.BusiWinForms
         /// 选中的物料仓库规格编号
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public string SelectedMaterialStoreHouseSpecCode { get; set; }
+        public string SelectedMaterialStoreHouseSpecCode
+        {
+            get { return this.SelectedMaterialStoreHouseSpec == null ? null : this.SelectedMaterialStoreHouseSpec.Code; }
+            set
+            {
+                this.mSelectedCode = value;
+                PickItem.SelectValue(this, value);
+            }
+        }
+        private string mSelectedCode;
+
+        public CmbMaterialStoreHouses()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 绑定生产组织：重新加载仓库
+        /// </summary>
+        public void Active(long shopCode)
+        {
+            this.mShopCode = shopCode;
+            this.Properties.Items.Clear();
+            foreach (object vSpec in Wellario.EMS.ClientsCore.EMSBuffers.INM.StoreHouseSpec.Specs)
+            {
+                MaterialStoreHouseSpec vHouse = vSpec as MaterialStoreHouseSpec;
+                if (vHouse != null) this.Properties.Items.Add(new PickItem(vHouse.Code, vHouse.Name, vHouse));
+            }
+            PickItem.SelectValue(this, this.mSelectedCode);
+            this.mIsNew = true;
+        }
+
+        /// <summary>
+        /// 第一次显示时从EMSBuffers加载仓库
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (!this.mIsNew && PickItem.CanLoad(this)) this.Active(this.mShopCode);
+        }
+
+        protected override void OnSelectedIndexChanged(System.EventArgs e)
+        {
+            PickItem vItem = this.SelectedItem as PickItem;
+            this.SelectedData = vItem == null ? null : vItem.Data;
+            base.OnSelectedIndexChanged(e);
+        }
 
         /// <summary>
         /// 目前所绑定的生产组织代码

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.Models.PPM;
 
 namespace Wellario.EMS.BusiWinForms
@@ -15,7 +15,30 @@ namespace Wellario.EMS.BusiWinForms
         /// 选中的生产流程工序规格编号
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public string SelectedProduceFlowSpecCode { get; set; }
+        public string SelectedProduceFlowSpecCode
+        {
+            get { return SelectedProduceFlowSpec == null ? null : SelectedProduceFlowSpec.Code; }
+        }
+
+        public CmbProduceFlows()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 第一次显示时从EMSBuffers加载生产流程工序
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (Items.Count > 0 || !PickItem.CanLoad(this)) return;
+            foreach (object vSpec in Wellario.EMS.ClientsCore.EMSBuffers.PPM.Produce.ProduceFlowSpecs)
+            {
+                NodeDataItem vNode = new NodeDataItem();
+                vNode.DataItem = vSpec;
+                Items.Add(vNode);
+            }
+        }
 
         /// <summary>
         /// 选中的生产流程工序规格

@@ -3,10 +3,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 
-using Dalsalia.UI.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.EMSCache;
-using Wellario.EMS.ClientsCore.EMSCommon;
-using Wellario.EMS.ClientsCore.EMSOperations;
+using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
@@ -79,6 +76,61 @@ namespace Wellario.EMS.BusiWinForms {
             // The two extra arguments are fixed at false and true here; callers who need other
             // values use the five-argument overload.
             ActiveAll(isIncNormal, isIncBarCodeCtrl, isIncReadCardCtrl, false, true);
+        }
+
+        /// <summary>
+        /// 将所有用户都激活显示出来
+        /// </summary>
+        /// <param name="isIncNormal">是否加载普通的界面控件</param>
+        /// <param name="isIncBarCodeCtrl">是否加载条码式的控件用户</param>
+        /// <param name="isIncReadCardCtrl">是否加载读卡器用户</param>
+        /// <param name="isIncLeave">是否包括已离职的用户</param>
+        /// <param name="isSelectSelf">是否默认选中当前登录的用户</param>
+        public void ActiveAll(bool isIncNormal, bool isIncBarCodeCtrl, bool isIncReadCardCtrl, bool isIncLeave, bool isSelectSelf) {
+            mOKFiring2SelectedIndexChanged = true;
+            try {
+                mUsers = new ArrayList();
+                System.Data.DataTable oTable = new System.Data.DataTable();
+                oTable.Columns.Add("Code", typeof(string));
+                oTable.Columns.Add("Name", typeof(string));
+                foreach (Wellario.EMS.Models.HRM.User oUser in Wellario.EMS.ClientsCore.EMSBuffers.HRM.Users) {
+                    if (oUser.IsLeave && !isIncLeave) continue;
+                    mUsers.Add(oUser);
+                    oTable.Rows.Add(oUser.Code, oUser.Name);
+                }
+                base.Properties.DisplayMember = "Name";
+                base.Properties.ValueMember = "Code";
+                base.Properties.DataSource = oTable;
+                Wellario.EMS.Models.GSS.Session oSession = Wellario.EMS.ClientsCore.Majordomo.CurSession;
+                base.EditValue = isSelectSelf && oSession != null ? oSession.User.Code : null;
+                UpdateSelectedUser();
+            }
+            finally {
+                mOKFiring2SelectedIndexChanged = false;
+            }
+            OK2ActiveAll = true;
+        }
+
+        public CmbUsers() {
+            this.components = new System.ComponentModel.Container();
+            this.EditValueChanged += new EventHandler(this.OnEditValueChanged);
+        }
+
+        private void UpdateSelectedUser() {
+            UserCode = base.EditValue as string;
+            UserName = null;
+            if (mUsers == null) return;
+            foreach (Wellario.EMS.Models.HRM.User oUser in mUsers)
+                if (oUser.Code == UserCode) UserName = oUser.Name;
+        }
+
+        /// <summary>
+        /// 选择改变：更新被选定的用户，非程序填充时通知
+        /// </summary>
+        private void OnEditValueChanged(object sender, EventArgs e) {
+            UpdateSelectedUser();
+            if (!mOKFiring2SelectedIndexChanged && OK2ActiveAll && OnSelectedItemChanged != null)
+                OnSelectedItemChanged(this, EventArgs.Empty);
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Wellario.EMS.BusiWinForms
         [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
         public string UserCode
         {
-            get { return ""; }
+            get { return base.EditValue as string ?? ""; }
         }
 
         #endregion
@@ -57,6 +57,37 @@ namespace Wellario.EMS.BusiWinForms
         public void ActiveAll(bool onlyInManuReceiveDept, bool onlyPersonnelCharge, bool onlyNormalStatus)
         {
             ActiveAll(onlyInManuReceiveDept, onlyPersonnelCharge, onlyNormalStatus, true);
+        }
+
+        /// <summary>
+        /// 激活：加载当前领导下属中本门店的用户（onlyNormalStatus时不含离职与锁定的用户）
+        /// </summary>
+        public void ActiveAll(bool onlyInManuReceiveDept, bool onlyPersonnelCharge, bool onlyNormalStatus, bool isSelectSelf)
+        {
+            this.mRelatedUserCodes = new System.Collections.ArrayList();
+            System.Data.DataTable vTable = new System.Data.DataTable();
+            vTable.Columns.Add("Code", typeof(string));
+            vTable.Columns.Add("Name", typeof(string));
+            foreach (Wellario.EMS.Models.HRM.User vUser in Wellario.EMS.ClientsCore.EMSBuffers.HRM.Users4CustomerCharge)
+            {
+                if (onlyNormalStatus && (vUser.IsLeave || vUser.IsLock)) continue;
+                this.mRelatedUserCodes.Add(vUser.Code);
+                vTable.Rows.Add(vUser.Code, vUser.Name);
+            }
+            base.Properties.DisplayMember = "Name";
+            base.Properties.ValueMember = "Code";
+            base.Properties.DataSource = vTable;
+            Wellario.EMS.Models.GSS.Session vSession = Wellario.EMS.ClientsCore.Majordomo.CurSession;
+            base.EditValue = isSelectSelf && vSession != null ? vSession.User.Code : null;
+        }
+
+        public CmbUsers4CustomerCharge()
+        {
+            InitializeComponent();
+            this.EditValueChanged += delegate(object sender, EventArgs e)
+            {
+                if (this.OnSelectedItemChanged != null) this.OnSelectedItemChanged(this, e);
+            };
         }
 
         #endregion

@@ -1,16 +1,14 @@
 using System.ComponentModel;
 
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 using Wellario.EMS.Models.BDC;
-using Wellario.EMS.ClientsCore.EMSCommon;
-using Wellario.EMS.ClientsCore.EMSOperations;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
     /// 规格体系下拉列表框
     /// </summary>
-    public class ComboBilayers :Dalsalia.UI.WinForms4DXperience.DXCmbTree {
+    public class ComboBilayers :Wellario.Common.WinForms4DXperience.DXCmbTree {
         /// <summary>
         /// 当指定的“BilayerSpecCode”引发“OnBilayerSpecBindingCompleted”事件时加载的规格体系数据对象
         /// </summary>

@@ -59,5 +59,20 @@ namespace Wellario.EMS.BusiWinForms
         /// 自周一起始0时1st至周末终止23时59分59秒59毫秒23dot59dot59dit59dot59。
         /// </summary>
         FromMondayToWeekend = 10,
+
+        /// <summary>
+        /// 本季度起始至今日终止。
+        /// </summary>
+        QuarterBegin = 8,
+
+        /// <summary>
+        /// 本月起始至本月终止。
+        /// </summary>
+        Month_DateTime = 9,
+
+        /// <summary>
+        /// 尚未选定。
+        /// </summary>
+        None = -1,
     }
 }

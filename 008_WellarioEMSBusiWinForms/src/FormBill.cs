@@ -12,9 +12,9 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-using Dalsalia.Common.Utilities;
+using Wellario.Common.Utilities;
 using Dalsalia.Common.Interoperation;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Dalsalia.Data.Models;
 
 using Wellario.EMS.BusiWinForms.BaseComponents;
@@ -22,23 +22,15 @@ using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.BDC;
-using Wellario.EMS.Models.CPS;
-using Wellario.EMS.Models.ESM;
-using Wellario.EMS.Models.EINM;
-using Wellario.EMS.Models.FPM;
 using Wellario.EMS.Models.GSS;
-using Wellario.EMS.Models.GSS.PersonnelIndi;
 using Wellario.EMS.Models.INM;
-using Wellario.EMS.Models.PCM;
-using Wellario.EMS.Models.PM;
 using Wellario.EMS.Models.PPM;
-using Wellario.EMS.Models.WPSC;
-using Wellario.EMS.Utilities;
+using Bill = Wellario.EMS.Models.Bill;
 
 namespace Wellario.EMS.BusiWinForms
 {
     /// <summary>单据窗体</summary>
-    public partial class FormBill : DXFrm
+    public partial class FormBill : DXFrm, IFormBill, IMoreTabButton
     {
         #region ======【常量】======
 
@@ -123,6 +115,7 @@ namespace Wellario.EMS.BusiWinForms
         public virtual Bill CurBill
         {
             get { return this.mCurBill; }
+            set { this.mCurBill = value; }
         }
 
         /// <summary>
@@ -160,6 +153,270 @@ namespace Wellario.EMS.BusiWinForms
         #endregion
 
         #region ======【普通方法】======
+
+        public FormBill()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 以单据类型所映射的单据窗体呈现该单据
+        /// </summary>
+        /// <param name="bill">单据（新建的或已加载的）</param>
+        public static FormBill Present(Bill bill)
+        {
+            Type vType = GFormMap.FindFormType(mFormTypes, typeof(FormBill), bill.GetType());
+            if (vType == null)
+            {
+                MessageBox.Show("没有找到单据“" + bill.GetType().Name + "”的窗体", "单据");
+                return null;
+            }
+            FormBill vForm = (FormBill)Activator.CreateInstance(vType);
+            vForm.mCurBill = bill;
+            GFormMap.ShowForm(vForm);
+            return vForm;
+        }
+
+        /// <summary>加载时把当前单据填入界面</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (this.DesignMode) return;
+            FillBill();
+            BuildMoreButtons();
+        }
+
+        /// <summary>系统填充：由窗体的OnFill把当前单据显示出来，并按单据状态调整按钮</summary>
+        private void FillBill()
+        {
+            IsSystemFilling = true;
+            try
+            {
+                if (mCurBill != null) ((IFormBill)this).OnFill();
+            }
+            finally
+            {
+                IsSystemFilling = false;
+            }
+            bool vIsSaved = mCurBill != null && !mCurBill.IsNew;
+            bool vIsChecked = vIsSaved && mCurBill.IsChecked;
+            barButtonItem3.Enabled = vIsSaved && !vIsChecked;
+            barButtonItem8.Enabled = vIsSaved && !vIsChecked;
+            barStaticItem1.Caption = mCurBill == null ? "" : (mCurBill.IsNew ? "新建" : (vIsChecked ? "已审核" : mCurBill.Code));
+        }
+
+        /// <summary>操作结果提示：成功时显示在状态栏，失败时弹出原因</summary>
+        private bool ShowResult(Result result, string operation)
+        {
+            barStaticItem2.Caption = operation + (result.Succeed ? "成功" : "失败");
+            if (!result.Succeed)
+                MessageBox.Show(this, result.ErrorExplanation, operation + "失败");
+            return result.Succeed;
+        }
+
+        private void RaiseBillEvent(EventHandler<FormBillOnBillOperateEventArgs> handler)
+        {
+            if (handler != null) handler(this, new FormBillOnBillOperateEventArgs(mCurBill));
+        }
+
+        /// <summary>新建同类单据</summary>
+        protected void DoBillNew()
+        {
+            if (mCurBill == null) return;
+            mCurBill = (Bill)Activator.CreateInstance(mCurBill.GetType());
+            FillBill();
+        }
+
+        /// <summary>从服务器重新加载当前单据</summary>
+        protected void DoBillRefresh()
+        {
+            if (mCurBill == null || mCurBill.IsNew) return;
+            Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnLoad(mCurBill.GetType().FullName, mCurBill.Id);
+            if (!ShowResult(vResult, "刷新")) return;
+            Bill vBill = vResult.Data as Bill;
+            if (vBill != null) mCurBill = vBill;
+            FillBill();
+        }
+
+        /// <summary>
+        /// 提交单据：0---暂存，1---提交，2---提交后审核
+        /// </summary>
+        protected void DoBillCommit(int commitMode)
+        {
+            if (mCurBill == null) return;
+            if (!((IFormBill)this).OnSaveVerifying()) return;
+            bool vIsNew = mCurBill.IsNew;
+            Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnCommitSave(mCurBill, vIsNew);
+            if (!ShowResult(vResult, "保存")) return;
+            Bill vBack = vResult.Data as Bill;
+            if (vBack != null) mCurBill = vBack;
+            mCurBill.SetIsNotNew();
+            mCurBill.CommitEdit();
+            FillBill();
+            RaiseBillEvent(vIsNew ? OnBillInserted : OnBillUpdated);
+            if (commitMode == 2) DoBillCheck(false);
+        }
+
+        /// <summary>
+        /// 审核单据（isAntiCheck为true时逆审）
+        /// </summary>
+        protected void DoBillCheck(bool isAntiCheck)
+        {
+            if (mCurBill == null) return;
+            if (mCurBill.IsNew)
+            {
+                MessageBox.Show(this, "请先保存单据", "审核");
+                return;
+            }
+            IFormBill vForm = this;
+            if (!(isAntiCheck ? vForm.OnAntiCheckVerifying() : vForm.OnCheckVerifying())) return;
+            IRemoteProxy vProxy = Majordomo.CurRemoteProxy;
+            string vType = mCurBill.GetType().FullName;
+            Result vResult = isAntiCheck ? vProxy.OnCommitAntiCheck(vType, mCurBill.Code) : vProxy.OnCommitCheck(vType, mCurBill.Code);
+            if (!ShowResult(vResult, isAntiCheck ? "逆审" : "审核")) return;
+            Bill vChecked = vResult.Data as Bill;
+            if (vChecked != null) mCurBill = vChecked;
+            else mCurBill.IsChecked = !isAntiCheck;
+            FillBill();
+            RaiseBillEvent(isAntiCheck ? OnBillAntiChecked : OnBillChecked);
+            if (!isAntiCheck && mIsCloseAfterCheck) this.Close();
+        }
+
+        /// <summary>删除当前单据</summary>
+        protected void DoBillDelete()
+        {
+            if (mCurBill == null || mCurBill.IsNew) return;
+            if (MessageBox.Show(this, "确定删除单据" + mCurBill.Code + "吗？", "删除", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnCommitDelete(mCurBill.GetType().FullName, "Id", mCurBill.Id);
+            if (!ShowResult(vResult, "删除")) return;
+            RaiseBillEvent(OnBillDeleted);
+            this.Close();
+        }
+
+        /// <summary>加载前一张单据（按创建时间）</summary>
+        protected void DoBillLoadPrevious()
+        {
+            DoBillLoadAnother(-1, "已经是第一张单据");
+        }
+
+        /// <summary>加载后一张单据（按创建时间）</summary>
+        protected void DoBillLoadNext()
+        {
+            DoBillLoadAnother(1, "已经是最后一张单据");
+        }
+
+        private void DoBillLoadAnother(int position, string noneText)
+        {
+            if (mCurBill == null) return;
+            Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnLoadAnotherBill(mCurBill.GetType().FullName, position, mCurBill.Sys4CreateTime, mCurBill.Code, "", "Sys4CreateTime");
+            Bill vBill = vResult.Succeed ? vResult.Data as Bill : null;
+            if (vBill == null)
+            {
+                barStaticItem2.Caption = vResult.Succeed ? noneText : vResult.ErrorExplanation;
+                return;
+            }
+            mCurBill = vBill;
+            FillBill();
+        }
+
+        /// <summary>单据打印（打印当前界面）</summary>
+        protected void DoBillPrint()
+        {
+            mDoBillPrintView();
+        }
+
+        /// <summary>重新打印当前单据</summary>
+        protected void BillReprint()
+        {
+            mDoBillPrintView();
+        }
+
+        /// <summary>普通的单据打印：预览并打印当前界面的图像</summary>
+        private void mDoBillPrintView()
+        {
+            if (mCurBill == null) return;
+            Bitmap vImage = new Bitmap(this.Width, this.Height);
+            this.DrawToBitmap(vImage, new Rectangle(0, 0, this.Width, this.Height));
+            System.Drawing.Printing.PrintDocument vDocument = new System.Drawing.Printing.PrintDocument();
+            vDocument.DocumentName = mCurBill.Code;
+            vDocument.PrintPage += delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+            {
+                e.Graphics.DrawImage(vImage, e.MarginBounds.Location);
+            };
+            using (PrintPreviewDialog vPreview = new PrintPreviewDialog())
+            {
+                vPreview.Document = vDocument;
+                vPreview.ShowDialog(this);
+            }
+        }
+
+        /// <summary>把窗体（IMoreTabButton）提供的更多按钮放入工具条</summary>
+        private void BuildMoreButtons()
+        {
+            ArrayList vItems = ((IMoreTabButton)this).OnBuildMoreButtons();
+            if (vItems == null) return;
+            mMoreButtonsStartIndex = ribbonControl1.Items.Count;
+            foreach (MoreTabButtonItem vItem in vItems)
+            {
+                BarButtonItem vButton = new BarButtonItem();
+                vButton.Caption = vItem.Text;
+                vButton.Tag = vItem;
+                vButton.ItemClick += new ItemClickEventHandler(this.On_MoreButton_ItemClick);
+                ribbonControl1.Items.Add(vButton);
+                ribbonPageGroup11.ItemLinks.Add(vButton);
+            }
+        }
+
+        private void On_MoreButton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ((IMoreTabButton)this).OnResponseMoreButtons((MoreTabButtonItem)e.Item.Tag);
+        }
+
+        #endregion
+
+        #region ======【IFormBill、IMoreTabButton 的缺省实现（窗体重新实现接口时以窗体的为准）】======
+
+        public virtual void OnFill()
+        {
+        }
+
+        public virtual bool OnSaveVerifying()
+        {
+            return true;
+        }
+
+        public virtual bool OnCheckVerifying()
+        {
+            return true;
+        }
+
+        public virtual bool OnAntiCheckVerifying()
+        {
+            return true;
+        }
+
+        public virtual void OnPrint(grproLib.GridppReport report)
+        {
+        }
+
+        public virtual string OnBuildEPAFileRootPath()
+        {
+            return mCurBill == null ? string.Empty : mCurBill.EPAFileRootPath;
+        }
+
+        public virtual void OnOpenEPADOC()
+        {
+        }
+
+        public virtual ArrayList OnBuildMoreButtons()
+        {
+            return null;
+        }
+
+        public virtual bool OnResponseMoreButtons(MoreTabButtonItem moreTBI)
+        {
+            return false;
+        }
 
         #endregion
 

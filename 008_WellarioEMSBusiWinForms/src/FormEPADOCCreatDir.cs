@@ -23,5 +23,57 @@ namespace Wellario.EMS.BusiWinForms
             Close();
         }
 
+        public FormEPADOCCreatDir()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.textEditDirName = new Wellario.Common.WinForms4DXperience.DXTextEdit();
+            this.buttonOk = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.buttonCancel = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.SuspendLayout();
+            // 
+            // textEditDirName
+            // 
+            this.textEditDirName.Location = new System.Drawing.Point(12, 16);
+            this.textEditDirName.Name = "textEditDirName";
+            this.textEditDirName.Size = new System.Drawing.Size(300, 20);
+            // 
+            // buttonOk
+            // 
+            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.buttonOk.Location = new System.Drawing.Point(146, 50);
+            this.buttonOk.Name = "buttonOk";
+            this.buttonOk.Size = new System.Drawing.Size(80, 28);
+            this.buttonOk.Text = "确定";
+            this.buttonOk.Click += new System.EventHandler(this.OnOkClick);
+            // 
+            // buttonCancel
+            // 
+            this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buttonCancel.Location = new System.Drawing.Point(232, 50);
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.Size = new System.Drawing.Size(80, 28);
+            this.buttonCancel.Text = "取消";
+            this.buttonCancel.Click += new System.EventHandler(this.OnCancelClick);
+            // 
+            // FormEPADOCCreatDir
+            // 
+            this.AcceptButton = this.buttonOk;
+            this.CancelButton = this.buttonCancel;
+            this.ClientSize = new System.Drawing.Size(326, 92);
+            this.Controls.Add(this.textEditDirName);
+            this.Controls.Add(this.buttonOk);
+            this.Controls.Add(this.buttonCancel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Name = "FormEPADOCCreatDir";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "新建目录";
+            this.ResumeLayout(false);
+        }
+
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Wellario.EMS.Common;
 using Wellario.EMS.Models;
 using Wellario.EMS.ClientsCore;
 
@@ -18,6 +17,73 @@ namespace Wellario.EMS.BusiWinForms
         private void OnCancelClick(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>
+        /// 新的名称（确定后有效）
+        /// </summary>
+        public string NewName
+        {
+            get { return newName; }
+            set { textEditName.Text = newName = value; }
+        }
+
+        private void OnOkClick(object sender, EventArgs e)
+        {
+            newName = textEditName.Text;
+            Close();
+        }
+
+        public FormEPADOCRename()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.textEditName = new Wellario.Common.WinForms4DXperience.DXTextEdit();
+            this.buttonOk = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.buttonCancel = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.SuspendLayout();
+            // 
+            // textEditName
+            // 
+            this.textEditName.Location = new System.Drawing.Point(12, 16);
+            this.textEditName.Name = "textEditName";
+            this.textEditName.Size = new System.Drawing.Size(300, 20);
+            // 
+            // buttonOk
+            // 
+            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.buttonOk.Location = new System.Drawing.Point(146, 50);
+            this.buttonOk.Name = "buttonOk";
+            this.buttonOk.Size = new System.Drawing.Size(80, 28);
+            this.buttonOk.Text = "确定";
+            this.buttonOk.Click += new System.EventHandler(this.OnOkClick);
+            // 
+            // buttonCancel
+            // 
+            this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buttonCancel.Location = new System.Drawing.Point(232, 50);
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.Size = new System.Drawing.Size(80, 28);
+            this.buttonCancel.Text = "取消";
+            this.buttonCancel.Click += new System.EventHandler(this.OnCancelClick);
+            // 
+            // FormEPADOCRename
+            // 
+            this.AcceptButton = this.buttonOk;
+            this.CancelButton = this.buttonCancel;
+            this.ClientSize = new System.Drawing.Size(326, 92);
+            this.Controls.Add(this.textEditName);
+            this.Controls.Add(this.buttonOk);
+            this.Controls.Add(this.buttonCancel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Name = "FormEPADOCRename";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "重命名";
+            this.ResumeLayout(false);
         }
 
     }

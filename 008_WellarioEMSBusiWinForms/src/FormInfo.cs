@@ -5,22 +5,19 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors;
 
 using Wellario.EMS.Models;
-using Wellario.EMS.Models.GSS;
 using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsCore;
 
-using Dalsalia.UI.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.EMSCache;
-using Wellario.EMS.ClientsCore.EMSCommon;
-using Wellario.EMS.Models.SAM;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.XtraBars;
-using Wellario.EMS.ClientsCore.EMSOperations;
 using System.ComponentModel;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
     /// 系统信息基类（附带有“工具箱”、“状态栏”）
     /// </summary>
-    public partial class FormInfo :Dalsalia.UI.WinForms4DXperience.DXFrm {
+    public partial class FormInfo :Wellario.Common.WinForms4DXperience.DXFrm, IFormInfo, IMoreTabButton {
         /// <summary>
         /// 子界面类型集合
         /// </summary>
@@ -149,16 +146,17 @@ namespace Wellario.EMS.BusiWinForms {
         public Info CurBaseInfo {
             // Returns the configured record as stored, and may be null.
             get { return mInfoItem; }
+            set { mInfoItem = value; }
         }
 
         /// <summary>
         /// 公开的当前配置的信息记录（注：必须配置有 数据来源）
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public InfoCoded CurInfoCoded {
-            // Null whenever the current record is not an InfoCoded.
+        public Info CurInfoCoded {
+            // Null whenever the current record has no Code.
             get {
-                return mInfoItem as InfoCoded;
+                return IsCodedInfo(mInfoItem) ? mInfoItem : null;
             }
         }
 
@@ -166,12 +164,19 @@ namespace Wellario.EMS.BusiWinForms {
         /// 公开的当前配置的信息记录（注：必须配置有 数据来源）
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public InfoNoneCode CurInfoNoneCode {
-            // Null whenever the current record is not an InfoNoneCode; at most one of the two
+        public Info CurInfoNoneCode {
+            // Null whenever the current record has a Code; at most one of the two
             // typed views is non-null, and both are null when no record is set.
             get {
-                return mInfoItem as InfoNoneCode;
+                return mInfoItem != null && !IsCodedInfo(mInfoItem) ? mInfoItem : null;
             }
+        }
+
+        /// <summary>
+        /// 带编码（有Code属性）的信息记录
+        /// </summary>
+        private static bool IsCodedInfo(Info info) {
+            return info != null && info.GetType().GetProperty("Code") != null;
         }
 
         /// <summary>
@@ -239,5 +244,151 @@ namespace Wellario.EMS.BusiWinForms {
         private void OnQueryClick(object sender, EventArgs e) {
             
         }
+
+        public FormInfo() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 以信息记录类型所映射的信息界面呈现该记录
+        /// </summary>
+        /// <param name="info">信息记录（新建的或已加载的）</param>
+        public static FormInfo Present(Info info) {
+            System.Type oType = GFormMap.FindFormType(mFormTypes, typeof(FormInfo), info.GetType());
+            if (oType == null) {
+                MessageBox.Show("没有找到信息“" + info.GetType().Name + "”的界面", "信息");
+                return null;
+            }
+            FormInfo frm = (FormInfo)Activator.CreateInstance(oType);
+            frm.mInfoItem = info;
+            GFormMap.ShowForm(frm);
+            return frm;
+        }
+
+        /// <summary>
+        /// 加载时把当前信息记录填入界面
+        /// </summary>
+        protected override void OnLoad(EventArgs e) {
+            base.OnLoad(e);
+            if (this.DesignMode) return;
+            mFormType = this.GetType();
+            if (string.IsNullOrEmpty(this.Text)) this.Text = mInfoName;
+            FillInfo();
+            ((IFormInfo)this).OnBuildInfoFlowHistoryLabels();
+            BuildMoreButtons();
+            IsCompleteInit = true;
+        }
+
+        /// <summary>
+        /// 系统填充：由界面的OnFill把当前记录显示出来，填充期间IsSystemFilling为true
+        /// </summary>
+        private void FillInfo() {
+            IsSystemFilling = true;
+            try {
+                if (mInfoItem != null) ((IFormInfo)this).OnFill();
+            }
+            finally {
+                IsSystemFilling = false;
+            }
+            EnableDelete(mInfoItem != null && !mInfoItem.IsNew);
+            this.BarStaticItem_Status.Caption = mInfoItem == null ? "" : (mInfoItem.IsNew ? "新建" : "编辑");
+        }
+
+        /// <summary>
+        /// 信息操作：0---新建，1---保存（新建的记录插入，已有的记录更新），2---删除
+        /// </summary>
+        protected void DoInfoOperation(int operation) {
+            if (mInfoItem == null) return;
+            IRemoteProxy oProxy = Majordomo.CurRemoteProxy;
+            switch (operation) {
+                case 0:
+                    mInfoItem = (Info)Activator.CreateInstance(mInfoItem.GetType());
+                    FillInfo();
+                    StatusText = "新建" + mInfoName;
+                    break;
+                case 1:
+                    if (!((IFormInfo)this).OnVerifying()) return;
+                    bool isNew = mInfoItem.IsNew;
+                    Dalsalia.Common.Interoperation.Result oSaved = oProxy.OnCommitSave(mInfoItem, isNew);
+                    if (!oSaved.Succeed) {
+                        StatusText = "保存失败";
+                        MessageBox.Show(this, oSaved.ErrorExplanation, "保存失败");
+                        return;
+                    }
+                    Info oBack = oSaved.Data as Info;
+                    if (oBack != null) mInfoItem = oBack;
+                    mInfoItem.SetIsNotNew();
+                    mInfoItem.CommitEdit();
+                    FillInfo();
+                    StatusText = "保存成功";
+                    if (isNew) {
+                        if (OnInfoInserted != null) OnInfoInserted(this, EventArgs.Empty);
+                    }
+                    else if (OnInfoUpdated != null) OnInfoUpdated(this, EventArgs.Empty);
+                    break;
+                case 2:
+                    if (mInfoItem.IsNew) return;
+                    if (MessageBox.Show(this, "确定删除当前" + mInfoName + "吗？", "删除", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+                    Dalsalia.Common.Interoperation.Result oDeleted = oProxy.OnCommitDelete(mInfoItem.GetType().FullName, "Id", mInfoItem.Id);
+                    if (!oDeleted.Succeed) {
+                        StatusText = "删除失败";
+                        MessageBox.Show(this, oDeleted.ErrorExplanation, "删除失败");
+                        return;
+                    }
+                    if (OnInfoDeleted != null) OnInfoDeleted(this, EventArgs.Empty);
+                    this.Close();
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// 把界面（IMoreTabButton）提供的更多按钮放入“工具箱”
+        /// </summary>
+        private void BuildMoreButtons() {
+            System.Collections.ArrayList oItems = ((IMoreTabButton)this).OnBuildMoreButtons();
+            if (oItems == null) return;
+            foreach (MoreTabButtonItem oItem in oItems) {
+                BarButtonItem oButton = new BarButtonItem();
+                oButton.Caption = oItem.Text;
+                oButton.Tag = oItem;
+                oButton.ItemClick += new ItemClickEventHandler(this.OnMoreButtonClick);
+                this.rbbcnMain.Items.Add(oButton);
+                this.RBPG_DETAIL_EXT.ItemLinks.Add(oButton);
+            }
+        }
+
+        private void OnMoreButtonClick(object sender, ItemClickEventArgs e) {
+            ((IMoreTabButton)this).OnResponseMoreButtons((MoreTabButtonItem)e.Item.Tag);
+        }
+
+        #region IFormInfo、IMoreTabButton 的缺省实现（界面重新实现接口时以界面的为准）
+        public virtual void OnBuildInfoFlowHistoryLabels() {
+        }
+
+        public virtual void OnFill() {
+        }
+
+        public virtual bool OnVerifying() {
+            return true;
+        }
+
+        public virtual void OnPrint(grproLib.GridppReport report) {
+        }
+
+        public virtual string OnBuildEPAFileRootPath() {
+            return mInfoItem == null ? string.Empty : mInfoItem.OnBuildEPAFileRootPath();
+        }
+
+        public virtual void OnOpenEPADOC() {
+        }
+
+        public virtual System.Collections.ArrayList OnBuildMoreButtons() {
+            return null;
+        }
+
+        public virtual bool OnResponseMoreButtons(MoreTabButtonItem moreTBI) {
+            return false;
+        }
+        #endregion
     }
 }

@@ -1,11 +1,10 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Dalsalia.Common.Utilities;
+using Wellario.Common.Utilities;
 
 using Wellario.EMS.Models;
 
-using CM = Dalsalia.Common.Utilities.CommonUtil;
 
 namespace Wellario.EMS.BusiWinForms
 {
@@ -19,5 +18,28 @@ namespace Wellario.EMS.BusiWinForms
         /// adds a component that needs disposal.
         /// </summary>
         private System.ComponentModel.IContainer components;
+
+        public FormPopup()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.SuspendLayout();
+            // 
+            // FormPopup
+            // 
+            this.ClientSize = new System.Drawing.Size(480, 320);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.Name = "FormPopup";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.ResumeLayout(false);
+        }
     }
 }

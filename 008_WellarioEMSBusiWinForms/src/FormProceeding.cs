@@ -10,31 +10,26 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
 using Dalsalia.Common.Interoperation;
-using Dalsalia.Common.Utilities;
+using Wellario.Common.Utilities;
 using Dalsalia.Data.Models;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.BDC;
-using Wellario.EMS.Models.CPS;
-using Wellario.EMS.Models.ESM;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.INM;
-using Wellario.EMS.Models.KMS;
 using Wellario.EMS.Models.PPM;
-using Wellario.EMS.Models.QPM;
-using Wellario.EMS.Models.WPSC;
-using Wellario.EMS.Utilities;
 
 using Wellario.EMS.BusiWinForms.GSS;
+using Proceeding = Wellario.EMS.Models.Proceeding;
 
 namespace Wellario.EMS.BusiWinForms
 {
     /// <summary>
     /// 【业务事项操作窗体】
     /// </summary>
-    public partial class FormProceeding : DXFrm
+    public partial class FormProceeding : DXFrm, IFormProceeding
     {
         #region ======【静态字段】======
 
@@ -67,6 +62,101 @@ namespace Wellario.EMS.BusiWinForms
         public void EnableDelete(bool enabled)
         {
             barbtnDelete.Enabled = enabled;
+        }
+        #endregion
+
+        public FormProceeding()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 以业务事项类型所映射的事项窗体呈现该事项
+        /// </summary>
+        /// <param name="proceeding">业务事项（新建的或已加载的）</param>
+        public static FormProceeding Present(Proceeding proceeding)
+        {
+            Type vType = GFormMap.FindFormType(mFormTypes, typeof(FormProceeding), proceeding.GetType());
+            if (vType == null)
+            {
+                MessageBox.Show("没有找到事项“" + proceeding.GetType().Name + "”的窗体", "业务事项");
+                return null;
+            }
+            FormProceeding vForm = (FormProceeding)Activator.CreateInstance(vType);
+            vForm.mProceeding = proceeding;
+            GFormMap.ShowForm(vForm);
+            return vForm;
+        }
+
+        /// <summary>加载时把当前事项填入界面</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (this.DesignMode) return;
+            if (string.IsNullOrEmpty(this.Text)) this.Text = mProceedingName;
+            FillProceeding();
+        }
+
+        /// <summary>由窗体的OnFill把当前事项显示出来</summary>
+        private void FillProceeding()
+        {
+            if (mProceeding != null) ((IFormProceeding)this).OnFill();
+            EnableDelete(mProceeding != null && !mProceeding.IsNew && ((IFormProceeding)this).OnEditable());
+            barStaticItem1.Caption = mProceeding == null ? "" : (mProceeding.IsNew ? "新建" : mProceeding.Title);
+        }
+
+        /// <summary>
+        /// 刷新：0---全部，1---当前事项，2---条码；已保存的事项先从服务器重新加载，再填入界面
+        /// </summary>
+        protected void DoRefresh(int scope)
+        {
+            if (mProceeding == null) return;
+            if (!mProceeding.IsNew)
+            {
+                Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnLoad(mProceeding.GetType().FullName, mProceeding.Id);
+                Proceeding vLoaded = vResult.Succeed ? vResult.Data as Proceeding : null;
+                if (vLoaded == null)
+                {
+                    barStaticItem2.Caption = vResult.Succeed ? "事项已不存在" : vResult.ErrorExplanation;
+                    return;
+                }
+                mProceeding = vLoaded;
+            }
+            FillProceeding();
+            barStaticItem2.Caption = "已刷新";
+        }
+
+        #region IFormProceeding 的缺省实现（窗体重新实现接口时以窗体的为准）
+        public virtual void OnFill()
+        {
+        }
+
+        public virtual bool OnVerifying()
+        {
+            return true;
+        }
+
+        public virtual void OnPrint(grproLib.GridppReport report)
+        {
+        }
+
+        public virtual bool OnEditable()
+        {
+            return true;
+        }
+
+        public virtual bool OnOpenable()
+        {
+            return true;
+        }
+
+        public virtual string OnBuildEPAFileRootPath()
+        {
+            return mProceeding == null ? string.Empty : mProceeding.EPAFileRootPath;
+        }
+
+        public virtual void OnOpenEPADOC()
+        {
         }
         #endregion
 

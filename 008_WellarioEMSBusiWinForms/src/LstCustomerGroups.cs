@@ -2,14 +2,12 @@ using System;
 
 using System.ComponentModel;
 
-using Wellario.EMS.ClientsCore.EMSCommon;
-using Wellario.EMS.ClientsCore.EMSOperations;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
     /// 自定义客户分组选择框
     /// </summary>
-    public class LstCustomerGroups :Dalsalia.UI.WinForms4DXperience.DXListBoxControl {
+    public class LstCustomerGroups :Wellario.Common.WinForms4DXperience.DXListBoxControl {
         /// <summary>
         /// 标识的初始化完整，true---表示已经初始化完成；false---表示没有初始化完成
         /// </summary>
@@ -50,6 +48,40 @@ namespace Wellario.EMS.BusiWinForms {
         /// </summary>
         private void InitializeComponent() {
             components = new System.ComponentModel.Container();
+        }
+
+        public LstCustomerGroups() {
+            InitializeComponent();
+            base.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+        }
+
+        /// <summary>
+        /// 第一次显示时从EMSBuffers加载客户分组
+        /// </summary>
+        protected override void OnCreateControl() {
+            base.OnCreateControl();
+            if (IsCompleteInit || !PickItem.CanLoad(this)) return;
+            foreach (Wellario.EMS.Models.CRM.CustomerGroupSpec oSpec in Wellario.EMS.ClientsCore.EMSBuffers.CRM.CustomerGroupSpecs.Specs)
+                base.Items.Add(new PickItem(oSpec.Code, oSpec.Name, oSpec));
+            IsCompleteInit = true;
+        }
+
+        /// <summary>
+        /// 选定改变：更新选定的分组编号与名称并通知
+        /// </summary>
+        protected override void OnSelectedIndexChanged(EventArgs e) {
+            base.OnSelectedIndexChanged(e);
+            System.Collections.Generic.List<string> oCodes = new System.Collections.Generic.List<string>();
+            System.Collections.Generic.List<string> oNames = new System.Collections.Generic.List<string>();
+            foreach (object oSelected in base.SelectedItems) {
+                PickItem oItem = oSelected as PickItem;
+                if (oItem == null) continue;
+                oCodes.Add(oItem.Value);
+                oNames.Add(oItem.Text);
+            }
+            SelectedCustomerGroupSpecCodes = string.Join(",", oCodes.ToArray());
+            SelectedCustomerGroupSpecNames = string.Join(",", oNames.ToArray());
+            if (IsCompleteInit && OnSelectedChanged != null) OnSelectedChanged(this, EventArgs.Empty);
         }
     }
 }

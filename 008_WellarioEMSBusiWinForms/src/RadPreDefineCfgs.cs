@@ -1,15 +1,13 @@
 using System.ComponentModel;
 
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.Models.BDC;
-using Wellario.EMS.ClientsCore.EMSCommon;
-using Wellario.EMS.ClientsCore.EMSOperations;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
     /// 系统预定义配置选择框
     /// </summary>
-    public partial class RadPreDefineCfgs :Dalsalia.UI.WinForms4DXperience.DXRadioList {
+    public partial class RadPreDefineCfgs :Wellario.Common.WinForms4DXperience.DXRadioList {
         /// <summary>
         /// 设计时需要的组件容器
         /// </summary>
@@ -40,6 +38,13 @@ namespace Wellario.EMS.BusiWinForms {
             // Clearing the value leaves no option chosen, so SelectedPredefineView returns null
             // afterwards.
             base.SelectedValue = null;
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
         }
     }
 }

@@ -5,10 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 
-using Wellario.EMS.Models.GSS;
+using Wellario.EMS.Models;
 
-using Dalsalia.Math;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Wellario.EMS.ClientsCore;
@@ -75,6 +74,246 @@ namespace Wellario.EMS.BusiWinForms
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.popupEdit = new DevExpress.XtraEditors.PopupContainerEdit();
+            this.butQuery = new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Search);
+            this.butView = new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis);
+            this.butDelete = new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete);
+            this.popupContainer = new DevExpress.XtraEditors.PopupContainerControl();
+            this.dgv = new Wellario.Common.WinForms4DXperience.DXDgvViewer();
+            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
+            this.popupContainer.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // popupEdit
+            // 
+            this.popupEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.popupEdit.Name = "popupEdit";
+            this.butQuery.Caption = "查";
+            this.butView.Caption = "看";
+            this.butDelete.Caption = "清";
+            this.popupEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.butQuery,
+            this.butView,
+            this.butDelete});
+            this.popupEdit.Properties.PopupControl = this.popupContainer;
+            this.popupEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPopupEditButtonClick);
+            this.popupEdit.TextChanged += new System.EventHandler(this.OnPopupEditTextChanged);
+            // 
+            // popupContainer
+            // 
+            this.popupContainer.Controls.Add(this.dgv);
+            this.popupContainer.Name = "popupContainer";
+            this.popupContainer.Size = new System.Drawing.Size(480, 260);
+            // 
+            // dgv
+            // 
+            this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgv.Name = "dgv";
+            this.dgv.KeyColumnName = "Id";
+            this.dgv.OnUserStrike += new System.EventHandler<System.EventArgs>(this.OnDgvUserStrike);
+            // 
+            // SltBase
+            // 
+            this.Controls.Add(this.popupEdit);
+            this.Name = "SltBase";
+            this.Size = new System.Drawing.Size(200, 21);
+            this.popupContainer.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        public SltBase()
+        {
+            InitializeComponent();
+            this.codeColumnName = "编码";
+            this.columnName2 = "名称";
+            this.selectedValues = new Dictionary<string, string>();
+            this.extraValues = new Dictionary<string, string>();
+        }
+
+        /// <summary>
+        /// 选择框前的提示名称，如“根据客户”
+        /// </summary>
+        public string PropertyName
+        {
+            get { return this.toolTip.GetToolTip(this.popupEdit); }
+            set { this.toolTip.SetToolTip(this.popupEdit, value); }
+        }
+
+        /// <summary>
+        /// 取得当前选中记录中指定列的值，没有选中或没有该列时为null
+        /// </summary>
+        protected string GetSelectedValue(string columnName)
+        {
+            string value;
+            if (columnName != null && this.selectedValues.TryGetValue(columnName, out value)) return value;
+            return null;
+        }
+
+        /// <summary>
+        /// 信息类型：未指定时按命名约定，即选择框类名去掉“Slt”后的数据模型类
+        /// </summary>
+        private Type InfoType
+        {
+            get
+            {
+                if (this.infoType != null) return this.infoType;
+                string vName = this.GetType().Name.StartsWith("Slt") ? this.GetType().Name.Substring(3) : this.GetType().Name;
+                foreach (System.Reflection.Assembly vAssembly in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    if (vAssembly.GetName().Name != "Wellario.EMS.Models") continue;
+                    foreach (Type t in vAssembly.GetTypes())
+                        if (t.Name == vName && typeof(Info).IsAssignableFrom(t)) return this.infoType = t;
+                }
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 从服务器加载可供选择的记录（只加载一次）
+        /// </summary>
+        private void LoadData()
+        {
+            if (this.isDataLoaded || this.InfoType == null) return;
+            Dalsalia.Common.Interoperation.Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnViewAsDataTable(this.InfoType.FullName, this.filterString ?? string.Empty, this.codeColumnName);
+            if (!vResult.Succeed) return;
+            this.filterTable = this.OnTranslateDataTable(vResult.DataAsDataTable);
+            this.dgv.DataSource = this.filterTable;
+            this.isDataLoaded = true;
+        }
+
+        /// <summary>
+        /// 按输入的文字筛选记录：任一查找列（未设定时为所有文本列）包含该文字
+        /// </summary>
+        private void FilterRows(string text)
+        {
+            if (this.filterTable == null) return;
+            System.Text.StringBuilder vFilter = new System.Text.StringBuilder();
+            if (!string.IsNullOrEmpty(text))
+            {
+                string vText = text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
+                foreach (DataColumn vColumn in this.filterTable.Columns)
+                {
+                    if (vColumn.DataType != typeof(string)) continue;
+                    if (this.searchColumns != null && !this.searchColumns.Contains(vColumn.ColumnName)) continue;
+                    if (vFilter.Length > 0) vFilter.Append(" OR ");
+                    vFilter.Append("[").Append(vColumn.ColumnName.Replace("]", "]]")).Append("] LIKE '%").Append(vText).Append("%'");
+                }
+            }
+            DataView vView = new DataView(this.filterTable, vFilter.ToString(), null, DataViewRowState.CurrentRows);
+            this.dgv.DataSource = vView.ToTable();
+        }
+
+        /// <summary>
+        /// 选中一条记录：记下它的各列值，并显示其名称
+        /// </summary>
+        private void SelectRow(DataRow row, bool isRaiseEvent)
+        {
+            this.selectedValues.Clear();
+            if (row != null)
+                foreach (DataColumn vColumn in row.Table.Columns)
+                    this.selectedValues[vColumn.ColumnName] = Convert.ToString(row[vColumn]);
+            this.ShowSelected(isRaiseEvent);
+        }
+
+        private void ShowSelected(bool isRaiseEvent)
+        {
+            this.IsSystemSetValues = true;
+            try
+            {
+                this.popupEdit.Text = this.GetSelectedValue(this.columnName2) ?? this.GetSelectedValue("Name") ?? this.GetSelectedValue(this.codeColumnName) ?? string.Empty;
+                this.lastInputString = this.popupEdit.Text;
+            }
+            finally
+            {
+                this.IsSystemSetValues = false;
+            }
+            if (isRaiseEvent && this.OnSelectedChanged != null) this.OnSelectedChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 通过信息对象调整选择信息：各属性的值按属性名与中文名记下
+        /// </summary>
+        public void PushInfo(Info info, bool isRaiseEvent)
+        {
+            this.selectedValues.Clear();
+            if (info != null)
+            {
+                foreach (System.Reflection.PropertyInfo vProperty in info.GetType().GetProperties())
+                {
+                    if (vProperty.GetIndexParameters().Length > 0) continue;
+                    string vValue = Convert.ToString(vProperty.GetValue(info, null));
+                    this.selectedValues[vProperty.Name] = vValue;
+                    foreach (object vAttribute in vProperty.GetCustomAttributes(true))
+                    {
+                        System.Reflection.PropertyInfo vChinaName = vAttribute.GetType().GetProperty("ChinaName");
+                        string vCaption = vChinaName == null ? null : vChinaName.GetValue(vAttribute, null) as string;
+                        if (!string.IsNullOrEmpty(vCaption)) this.selectedValues[vCaption] = vValue;
+                    }
+                }
+                if (!this.selectedValues.ContainsKey(this.codeColumnName) && this.selectedValues.ContainsKey("Code"))
+                    this.selectedValues[this.codeColumnName] = this.selectedValues["Code"];
+            }
+            this.ShowSelected(isRaiseEvent);
+        }
+
+        /// <summary>
+        /// 通过信息ID调整选择信息：在可供选择的记录中找到该ID的记录
+        /// </summary>
+        public void PushInfo(string infoId, bool isRaiseEvent)
+        {
+            this.LoadData();
+            DataRow vRow = null;
+            if (this.filterTable != null && this.filterTable.Columns.Contains("Id") && !string.IsNullOrEmpty(infoId))
+                foreach (DataRow vItem in this.filterTable.Rows)
+                    if (string.Equals(Convert.ToString(vItem["Id"]), infoId, StringComparison.OrdinalIgnoreCase)) { vRow = vItem; break; }
+            this.SelectRow(vRow, isRaiseEvent);
+        }
+
+        private void OnPopupEditButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            if (e.Button == this.butDelete)
+            {
+                this.popupEdit.ClosePopup();
+                if (this.isAllowEmptySelect) this.SelectRow(null, true);
+            }
+            else if (e.Button == this.butView)
+            {
+                this.popupEdit.ClosePopup();
+                if (this.SelectedId == Guid.Empty || !this.OnButtonViewClicked(this.PointToScreen(Point.Empty))) return;
+                Dalsalia.Common.Interoperation.Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnLoad(this.InfoType.FullName, this.SelectedId);
+                Info vInfo = vResult.Succeed ? vResult.Data as Info : null;
+                if (vInfo != null) FormInfo.Present(vInfo);
+            }
+            else
+            {
+                this.LoadData();
+                this.FilterRows(null);
+            }
+        }
+
+        private void OnPopupEditTextChanged(object sender, EventArgs e)
+        {
+            if (this.IsSystemSetValues || this.popupEdit.Text == this.lastInputString) return;
+            this.lastInputString = this.popupEdit.Text;
+            this.LoadData();
+            this.FilterRows(this.lastInputString);
+            this.popupEdit.ShowPopup();
+        }
+
+        /// <summary>
+        /// 用户在记录表中选定一条记录
+        /// </summary>
+        private void OnDgvUserStrike(object sender, EventArgs e)
+        {
+            this.popupEdit.ClosePopup();
+            if (this.filterTable == null) return;
+            string vId = this.dgv.SelectedKeyValue;
+            foreach (DataRow vRow in this.filterTable.Rows)
+                if (this.filterTable.Columns.Contains("Id") && Convert.ToString(vRow["Id"]) == vId)
+                {
+                    this.SelectRow(vRow, true);
+                    return;
+                }
         }
 
         #region 字段和属性
@@ -147,7 +386,14 @@ namespace Wellario.EMS.BusiWinForms
         /// 当前被选中的ID号
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public Guid SelectedId { get; }
+        public Guid SelectedId
+        {
+            get
+            {
+                Guid vId;
+                return Guid.TryParse(this.GetSelectedValue("Id"), out vId) ? vId : Guid.Empty;
+            }
+        }
         /// <summary>
         /// 当前被选中的编码字符串
         /// </summary>
@@ -192,7 +438,7 @@ namespace Wellario.EMS.BusiWinForms
 
         #region 字段方法
 
-        private string mInputString { get; }
+        private string mInputString { get { return this.popupEdit.Text; } }
         #endregion
 
         #region 虚方法集合

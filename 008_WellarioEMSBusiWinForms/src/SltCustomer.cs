@@ -5,10 +5,7 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 
 using Wellario.EMS.Models.CRM;
-using Wellario.EMS.Models.SAM;
 
-using Wellario.EMS.ClientsCore.EMSCache;
-using Wellario.EMS.ClientsCore.EMSCommon;
 
 namespace Wellario.EMS.BusiWinForms {
     /// <summary>
@@ -356,5 +353,18 @@ namespace Wellario.EMS.BusiWinForms {
             get;
             private set;
         }
+
+        /// <summary>
+        /// 选定的客户：设定时按该客户调整选择信息
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Customer Customer {
+            get { return mCustomer; }
+            set {
+                mCustomer = value;
+                PushInfo(value, false);
+            }
+        }
+        private Customer mCustomer;
     }
 }

@@ -65,5 +65,9 @@ namespace Wellario.EMS.BusiWinForms {
         private void InitializeComponent() {
             components = new System.ComponentModel.Container();
         }
+
+        public SltMaterial() {
+            InitializeComponent();
+        }
     }
 }

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Dalsalia.UI.WinForms;
 using Dalsalia.Common.Interoperation;
 using Wellario.EMS.ClientsCore.Properties;
 using Wellario.EMS.Models;
@@ -12,9 +11,7 @@ using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.HRM;
-using Wellario.EMS.Models.HRMWage;
 using Wellario.EMS.Models.INM;
-using Wellario.EMS.Models.MBL;
 using Wellario.EMS.Models.PIM;
 using Wellario.EMS.Models.PPM;
 using Wellario.EMS.Models.RSM;
@@ -47,10 +44,12 @@ namespace Wellario.EMS.ClientsCore
                     // Assumes CurRemoteProxy is set; reading this before a proxy exists throws a
                     // NullReferenceException.
                     DataSet ds = Majordomo.CurRemoteProxy.View(mci, false);
-                    // An empty DataSet raises the resource error, and the cache stays null so the
-                    // next read tries again.
-                    if (ds.Tables.Count > 0 ) 
-                        mCurrentAccPCalendar = new AccPCalendar(ds.Tables[0]);
+                    // The current period is the open one (no EndTime). An empty DataSet or no open
+                    // period raises the resource error, and the cache stays null so the next read
+                    // tries again.
+                    DataRow[] opened = ds.Tables.Count > 0 ? ds.Tables[0].Select("EndTime IS NULL") : new DataRow[0];
+                    if (opened.Length > 0 ) 
+                        mCurrentAccPCalendar = AccPCalendar.AE_GetModelInstance(opened[0]);
                     else
                         throw new Exception(ResEdition_EMSDefault.Error_NoCurrentAccPCalendar);
                     
@@ -99,7 +98,7 @@ namespace Wellario.EMS.ClientsCore
                         DataSet ds = Majordomo.CurRemoteProxy.View(mci, false);
                         // Unlike the accounting calendar, an empty DataSet is not checked, so
                         // Tables[0] throws here.
-                        mCurrentEMSDB = new EMSDB(ds.Tables[0]);
+                        mCurrentEMSDB = EMSDB.AE_GetModelInstance(ds.Tables[0].Rows[0]);
                     }
 
                     return mCurrentEMSDB;
@@ -124,7 +123,7 @@ namespace Wellario.EMS.ClientsCore
                         // At most 10000 rows, page 1, ordered by Code; shops past that limit are
                         // never cached.
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                        mShops = r.QueryModule as ArrayList;
+                        mShops = r.Data as ArrayList;
                         // A null result becomes an empty list that stays empty, because the
                         // session fallback runs only when the server returned an empty list.
                         if (mShops == null)
@@ -165,10 +164,9 @@ namespace Wellario.EMS.ClientsCore
                     {
                         SimpleQuery sq = new SimpleQuery("GSS.BillSpec", "");
                         ModelCollectionInfo mci = new ModelCollectionInfo(sq, "BillCode", EnumSorting.Ascending);
-                        // Only the first 100 rules by BillCode are loaded. This reads r.Value,
-                        // while the shop list reads r.QueryModule.
+                        // Only the first 100 rules by BillCode are loaded.
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 100, 1, false);
-                        mBillSpecs = r.Value as ArrayList;
+                        mBillSpecs = r.Data as ArrayList;
                         if (mBillSpecs == null) mBillSpecs = new ArrayList();
                     }
 
@@ -201,9 +199,9 @@ namespace Wellario.EMS.ClientsCore
                             ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
                             Result result = Majordomo.CurRemoteProxy.LimitView(mci, 9999, 1, false);
 
-                            // If Value is not an ArrayList, als is null and the foreach throws
+                            // If Data is not an ArrayList, als is null and the foreach throws
                             // before the cache is complete.
-                            ArrayList als = result.Value as ArrayList;
+                            ArrayList als = result.Data as ArrayList;
                             mMuZis = new Dictionary<string, MuZi>();
 
                             foreach (MuZi item in als)
@@ -222,6 +220,14 @@ namespace Wellario.EMS.ClientsCore
                 static MuZis()
                 {
                     Clear();
+                }
+
+                /// <summary>
+                /// 清除缓存
+                /// </summary>
+                public static void Clear()
+                {
+                    mMuZis = null;
                 }
             }
             #endregion
@@ -246,7 +252,7 @@ namespace Wellario.EMS.ClientsCore
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
                             // A null or mistyped result becomes an empty list, which is then
                             // cached.
-                            mBilayerSpecs = r.QueryModule as ArrayList;
+                            mBilayerSpecs = r.Data as ArrayList;
                             if (mBilayerSpecs == null)
                                 mBilayerSpecs = new ArrayList();
                         }
@@ -278,7 +284,7 @@ namespace Wellario.EMS.ClientsCore
                             ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
                             Result result = Majordomo.CurRemoteProxy.LimitView(mci, 9999, 1, false);   
                          
-                            ArrayList als = result.Value as ArrayList;
+                            ArrayList als = result.Data as ArrayList;
 
                             //缓存保存
                             mParents = new Dictionary<string,BilayerParent>();
@@ -354,7 +360,7 @@ namespace Wellario.EMS.ClientsCore
                             ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
                             Result result = Majordomo.CurRemoteProxy.LimitView(mci, 9999, 1, false);
 
-                            ArrayList als = result.Value as ArrayList;
+                            ArrayList als = result.Data as ArrayList;
                             mSubs = new Dictionary<string, BilayerSub>();
                             mSubs4SameSpecList = new Dictionary<string, ArrayList>();
 
@@ -407,7 +413,7 @@ namespace Wellario.EMS.ClientsCore
 
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
                             // An empty list is cached when the server returns nothing usable.
-                            mEnumSpecs = r.QueryModule as ArrayList;
+                            mEnumSpecs = r.Data as ArrayList;
                             if (mEnumSpecs == null)
                                 mEnumSpecs = new ArrayList();
                         }
@@ -437,7 +443,7 @@ namespace Wellario.EMS.ClientsCore
 
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
 
-                            ArrayList alsInner = r.Value as ArrayList;
+                            ArrayList alsInner = r.Data as ArrayList;
 
                             // A null result caches an empty dictionary and leaves the default and
                             // per-spec maps null.
@@ -495,6 +501,15 @@ namespace Wellario.EMS.ClientsCore
                 {
                     Clear();
                 }
+
+                /// <summary>
+                /// 清除缓存
+                /// </summary>
+                public static void Clear()
+                {
+                    mPrintSpecs = null;
+                    mPrintSpecSimplifieds = null;
+                }
             }
             #endregion
 
@@ -529,7 +544,7 @@ namespace Wellario.EMS.ClientsCore
                             // Each cache below loads the first 10000 rows ordered by Code on first
                             // read; its Clear forces a reload on the next read.
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                            mSpecs = r.QueryModule as ArrayList;
+                            mSpecs = r.Data as ArrayList;
                             if (mSpecs == null)
                                 mSpecs = new ArrayList();
                         }
@@ -559,7 +574,7 @@ namespace Wellario.EMS.ClientsCore
                             ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
 
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                            mPrices = r.QueryModule as ArrayList;
+                            mPrices = r.Data as ArrayList;
                             if (mPrices == null)
                                 mPrices = new ArrayList();
                         }
@@ -599,7 +614,7 @@ namespace Wellario.EMS.ClientsCore
                             ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
 
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                            mSpecs = r.QueryModule as ArrayList;
+                            mSpecs = r.Data as ArrayList;
                             if (mSpecs == null)
                                 mSpecs = new ArrayList();
                         }
@@ -637,7 +652,7 @@ namespace Wellario.EMS.ClientsCore
                         ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
 
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                        mUserSettings = r.QueryModule as ArrayList;
+                        mUserSettings = r.Data as ArrayList;
                         if (mUserSettings == null)
                             mUserSettings = new ArrayList();
                     }
@@ -676,7 +691,7 @@ namespace Wellario.EMS.ClientsCore
                         ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
 
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                        mUsers = r.QueryModule as ArrayList;
+                        mUsers = r.Data as ArrayList;
                         // A null result becomes an empty list; otherwise the list is sorted before
                         // filtering, so the kept users stay in sorted order.
                         if (mUsers == null)
@@ -766,10 +781,10 @@ namespace Wellario.EMS.ClientsCore
                     {
 
                         //操作员缓存Code账号
-                        Result r = Majordomo.CurRemoteProxy.QueryAccountsOnline();
+                        Result r = Majordomo.CurRemoteProxy.GetOnlineUserCodes();
                         // Loaded once and never refreshed here, so accounts that sign in or out
                         // later are not reflected.
-                        mUsersCodeOnline = r.QueryModule as ArrayList;
+                        mUsersCodeOnline = r.Data as ArrayList;
                         if (mUsersCodeOnline == null)
                         {
                             // A null result throws; it is taken to mean HRM data cannot be read,
@@ -807,7 +822,7 @@ namespace Wellario.EMS.ClientsCore
 
                         // First 10000 rows ordered by Code, with an empty list on failure.
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                        mPerviewItems = r.QueryModule as ArrayList;
+                        mPerviewItems = r.Data as ArrayList;
                         if (mPerviewItems == null)
                             mPerviewItems = new ArrayList();
                     }
@@ -823,6 +838,22 @@ namespace Wellario.EMS.ClientsCore
             static IDictionary<string,ArrayList> mTemp_GetOperObjectsInASubSystemNames;
 
             #endregion
+
+            /// <summary>
+            /// 清除员工缓存
+            /// </summary>
+            public static void Clear()
+            {
+                mUserSettings = null;
+                mUsers = null;
+                mUsers4CustomerCharge = null;
+                mUsersCodeOnline = null;
+                mPerviewItems = null;
+                mDT4GridLookUp = null;
+                mDT4GridLookup4Exec = null;
+                mTemp_GetSubSystemNames = null;
+                mTemp_GetOperObjectsInASubSystemNames = null;
+            }
         }
 
         #endregion
@@ -847,7 +878,7 @@ namespace Wellario.EMS.ClientsCore
 
                             // First 10000 rows by Code; Clear forces a reload.
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                            mProduceFlowSpecs = r.QueryModule as ArrayList;
+                            mProduceFlowSpecs = r.Data as ArrayList;
 
                             if (mProduceFlowSpecs == null)
                                 mProduceFlowSpecs = new ArrayList();
@@ -876,7 +907,7 @@ namespace Wellario.EMS.ClientsCore
                             ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
 
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                            mSpecs = r.QueryModule as ArrayList;
+                            mSpecs = r.Data as ArrayList;
                             if (mSpecs == null)
                                 mSpecs = new ArrayList();
                         }
@@ -983,9 +1014,9 @@ namespace Wellario.EMS.ClientsCore
                         {
 
                             EMSDatasetFrontEnd mf = new EMSDatasetFrontEnd();
-                            // Queries the Commodity model by its full type name, ordered by
+                            // Queries the Material model by its full type name, ordered by
                             // DisplayCode.
-                            mf.ModelFullName = typeof(Commodity).FullName;
+                            mf.ModelFullName = typeof(Material).FullName;
 
 
 
@@ -995,7 +1026,7 @@ namespace Wellario.EMS.ClientsCore
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
                             // Unlike most lists this one is not defaulted, so a null result is
                             // returned and the query runs again on the next read.
-                            mMaterials = r.Value as ArrayList;
+                            mMaterials = r.Data as ArrayList;
                         }
 
                         return mMaterials;
@@ -1040,6 +1071,16 @@ namespace Wellario.EMS.ClientsCore
                     // Runs once when the class is first used; it resets only the materials list.
                     mMaterials = null;
                 }
+
+                /// <summary>
+                /// 清除物料缓存
+                /// </summary>
+                public static void Clear()
+                {
+                    mMaterials = null;
+                    mDTMaterials4GridLookUp4Cost = null;
+                    mDTMaterials4GridLookUp4Market = null;
+                }
             }
             #endregion
 
@@ -1064,7 +1105,7 @@ namespace Wellario.EMS.ClientsCore
 
                             // First 10000 rows by Code; Clear forces a reload.
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                            mSpecs = r.QueryModule as ArrayList;
+                            mSpecs = r.Data as ArrayList;
                             if (mSpecs == null)
                                 mSpecs = new ArrayList();
                         }
@@ -1100,10 +1141,10 @@ namespace Wellario.EMS.ClientsCore
                     {
                         // Null filter text, where other queries pass an empty string. A null
                         // result is not defaulted, so the query repeats on each read.
-                        SimpleQuery sq = new SimpleQuery(typeof(RewardSpec).FullName, null);
+                        SimpleQuery sq = new SimpleQuery(typeof(Wage4RewardSpec).FullName, null);
                         ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                        mList4RewardSpecs = r.Value as ArrayList;
+                        mList4RewardSpecs = r.Data as ArrayList;
                     }
 
 
@@ -1124,8 +1165,8 @@ namespace Wellario.EMS.ClientsCore
                         sq.Fields.Add("Name");
 
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                        // Throws if QueryModule is not a DataSet or holds no tables.
-                        mDT4GridLookUp4Wage4RewardSpecs = (r.QueryModule as DataSet).Tables[0];
+                        // Throws if Data is not a DataSet or holds no tables.
+                        mDT4GridLookUp4Wage4RewardSpecs = (r.Data as DataSet).Tables[0];
                     }
                     return mDT4GridLookUp4Wage4RewardSpecs;
                 }
@@ -1140,10 +1181,10 @@ namespace Wellario.EMS.ClientsCore
                 {
                     if (mList4PunishSpecs == null)
                     {
-                        SimpleQuery sq = new SimpleQuery(typeof(PunishSpec).FullName, null);
+                        SimpleQuery sq = new SimpleQuery(typeof(Wage4PunishSpec).FullName, null);
                         ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                        mList4PunishSpecs = r.Value as ArrayList;
+                        mList4PunishSpecs = r.Data as ArrayList;
                     }
 
                     return mList4PunishSpecs;
@@ -1163,7 +1204,7 @@ namespace Wellario.EMS.ClientsCore
 
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
                         // Same rule as the reward table: a missing DataSet or an empty one throws.
-                        mDT4GridLookUp4Wage4PunishSpecs = (r.QueryModule as DataSet).Tables[0];
+                        mDT4GridLookUp4Wage4PunishSpecs = (r.Data as DataSet).Tables[0];
                     }
                     return mDT4GridLookUp4Wage4PunishSpecs;
                 }
@@ -1177,10 +1218,10 @@ namespace Wellario.EMS.ClientsCore
                 {
                     if (mList4AttendenceSpecs == null)
                     {
-                        SimpleQuery sq = new SimpleQuery(typeof(AttendenceSpec).FullName, null);
+                        SimpleQuery sq = new SimpleQuery(typeof(Wage4AttendenceSpec).FullName, null);
                         ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
-                        mList4AttendenceSpecs = r.Value as ArrayList;
+                        mList4AttendenceSpecs = r.Data as ArrayList;
                     }
 
                     return mList4AttendenceSpecs;
@@ -1200,7 +1241,7 @@ namespace Wellario.EMS.ClientsCore
 
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
                         // A missing DataSet or one without tables throws here as well.
-                        mDT4GridLookUp4Wage4AttendenceSpecs = (r.QueryModule as DataSet).Tables[0];
+                        mDT4GridLookUp4Wage4AttendenceSpecs = (r.Data as DataSet).Tables[0];
                     }
                     return mDT4GridLookUp4Wage4AttendenceSpecs;
                 }
@@ -1244,7 +1285,7 @@ namespace Wellario.EMS.ClientsCore
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
                             // No empty-list fallback, so this can return null and the query is
                             // retried on the next read.
-                            mAccounts = r.QueryModule as ArrayList;
+                            mAccounts = r.Data as ArrayList;
                         }
 
                         return mAccounts;

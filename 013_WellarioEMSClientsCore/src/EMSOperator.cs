@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Dalsalia.UI.WinForms;
 using Wellario.EMS.Models.SYS;
 using Dalsalia.Common.Interoperation;
 using Wellario.EMS.Models;

@@ -71,6 +71,15 @@ namespace Wellario.EMS.ClientsCore
             /// </summary>
             public static event EventHandler<EventArgs4PresentCustomerAccount> OnPresentCustomerAccount;
 
+            /// <summary>
+            /// 通知显示客户联系人复制
+            /// </summary>
+            public static void PresentCustomerLinkmanCopy(object sender, string customerCode)
+            {
+                if (OnPresentCustomerLinkmanCopy != null)
+                    OnPresentCustomerLinkmanCopy(sender, new EventArgs4PresentCustomerLinkmanCopy(customerCode));
+            }
+
             #region EventArgs4事件类
             /// <summary>
             /// 显示客户卡片事件参数

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using Dalsalia.Common.Interoperation;
 using Wellario.EMS.Models.SYS;
 using Wellario.EMS.ClientsCore.Properties;
@@ -8,8 +10,42 @@ namespace Wellario.EMS.ClientsCore
 {
     
 
-    public partial class LocalProxy
+    public partial class LocalProxy : ILocalProxy
     {
+        /// <summary>
+        /// 当前本地代理是否可用
+        /// </summary>
+        public bool IsCanWorking;
+
+        public bool OnStart()
+        {
+            IsCanWorking = true;
+            return true;
+        }
+
+        public bool OnEnd()
+        {
+            IsCanWorking = false;
+            return true;
+        }
+
+        /// <summary>
+        /// 关于窗口列出的文件: 程序目录中的程序集
+        /// </summary>
+        public string[] OnBuildAboutFileList()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            return Directory.GetFiles(dir, "*.exe").Concat(Directory.GetFiles(dir, "*.dll")).Select(Path.GetFileName).ToArray();
+        }
+
+        /// <summary>
+        /// 本地没有数据通道, 查询只经远程代理
+        /// </summary>
+        Result CommitQuery(string quary, string password)
+        {
+            throw getNotImplementedException();
+        }
+
         /// <summary>
         /// 未实现的工具函数，有些不需要实现
         /// </summary>

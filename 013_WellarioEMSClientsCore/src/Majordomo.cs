@@ -1,13 +1,14 @@
 using System;
+using System.Collections;
+using System.Runtime.Remoting;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Windows.Forms;
 
-using Dalsalia.Common.Utilities;
+using Dalsalia.Common.Interoperation;
 using Dalsalia.Data.Models;
-using Dalsalia.UI.WinForms;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.SYS;
 using Wellario.EMS.Models.GSS;
@@ -60,8 +61,16 @@ namespace Wellario.EMS.ClientsCore
                 // exists, giving false instead of throwing.
                 if (Majordomo.CurLeon4Base == null)
                     return false;
-                else
-                    return Majordomo.CurLeon4Base.IsConnecting;
+                try
+                {
+                    //能取到服务端时间即连接正常
+                    Majordomo.CurLeon4Base.GetCurrentTime(EMSBuffers.GSS.ShopCode4Base);
+                    return true;
+                }
+                catch (Exception e) when (RemoteProxy.IsServerFailure(e))
+                {
+                    return false;
+                }
             }
         }
 
@@ -84,6 +93,68 @@ namespace Wellario.EMS.ClientsCore
                 return mRemoteTimeLastUpdate;
             }
         }
+
+        /// <summary>
+        /// 上次取得服务器时间时的本机时间
+        /// </summary>
+        static DateTime mLocalTimeLastUpdate;
+
+        /// <summary>
+        /// 与服务端连接断开事件(心跳取不到服务器时间)
+        /// </summary>
+        public static event EventHandler OnConnectionLost;
+        /// <summary>
+        /// 与服务端连接已恢复事件(恢复后已自动重新登录)
+        /// </summary>
+        public static event EventHandler<ConnectionResumeEventArgs> OnConnectionResumed;
+
+        /// <summary>
+        /// 取服务器时间, 作为服务器时钟的起点
+        /// </summary>
+        static void updateRemoteTime()
+        {
+            mRemoteTimeLastUpdate = mCurRemoteProxy.OnGetRemoteDateTime();
+            mLocalTimeLastUpdate = DateTime.Now;
+            mRemoteTimeCurrent = mRemoteTimeLastUpdate;
+        }
+
+        /// <summary>
+        /// 主时钟: 按本机经过的时间推算服务器当前时间
+        /// </summary>
+        static void mMainSecondTimer_Tick(object sender, EventArgs e)
+        {
+            mRemoteTimeCurrent = mRemoteTimeLastUpdate + (DateTime.Now - mLocalTimeLastUpdate);
+            if (OnServerCurrentTimeUpdated != null)
+                OnServerCurrentTimeUpdated(null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 心跳: 重取服务器时间; 取不到时转为离线并通知, 离线后又取到时自动重新登录并通知
+        /// </summary>
+        static void mHeartBeatTimer_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                updateRemoteTime();
+            }
+            catch (Exception ex) when (RemoteProxy.IsServerFailure(ex))
+            {
+                if (!mIsOffLine)
+                {
+                    mIsOffLine = true;
+                    if (OnConnectionLost != null)
+                        OnConnectionLost(null, EventArgs.Empty);
+                }
+                return;
+            }
+            if (mIsOffLine)
+            {
+                mIsOffLine = false;
+                bool signedIn = mCurSession != null && SignIn(mCurSession.User.Code, mTemp_Password, true).Succeed;
+                if (OnConnectionResumed != null)
+                    OnConnectionResumed(null, new ConnectionResumeEventArgs(signedIn));
+            }
+        }
         #endregion 系统服务器时间
 
         #region 用户身份与权限
@@ -103,9 +174,9 @@ namespace Wellario.EMS.ClientsCore
         /// 当前应用程序的运行环境, 系统启动的时候会有初始化过程
         /// 如果你需要在插件里使用该属性，一定要记得予以初始化工作
         /// </summary>
-        static RunMode mRunMode = RunMode.Production;
+        static RunMode mRunMode = RunMode.All;
         /// <summary>
-        /// Defaults to Production until startup or a plug-in sets it.
+        /// Defaults to All until startup or a plug-in sets it.
         /// </summary>
         public static RunMode RunMode
         {
@@ -400,6 +471,97 @@ namespace Wellario.EMS.ClientsCore
         #endregion
         #endregion
 
+        #region 启动与登录
+        /// <summary>
+        /// 服务器端口
+        /// </summary>
+        static int mServerPort;
+        /// <summary>
+        /// 本地TCP通道, 服务端经它回调 MuziImpl
+        /// </summary>
+        static TcpChannel mChannel;
+        static MuziImpl mMuzi;
+
+        /// <summary>
+        /// 启动: 建本地TCP通道并发布 MuziImpl(muziServerPort 为 0 时用任一空闲端口), 按设置启动远程与本地代理,
+        /// 开始服务器时钟与心跳. 设置来自启动程序的配置, 地址为空时为 127.0.0.1. 返回服务端是否可用
+        /// </summary>
+        public static bool Init(string serverIP, int serverPort, string localBindToIP, int muziServerPort)
+        {
+            mServerIP = string.IsNullOrEmpty(serverIP) ? "127.0.0.1" : serverIP;
+            mServerPort = serverPort;
+            mLocalBindToIP = string.IsNullOrEmpty(localBindToIP) ? "127.0.0.1" : localBindToIP;
+
+            if (mChannel != null)
+                ChannelServices.UnregisterChannel(mChannel);
+            Hashtable props = new Hashtable();
+            props["name"] = "muzi";
+            props["port"] = muziServerPort;
+            props["bindTo"] = mLocalBindToIP;
+            props["machineName"] = mLocalBindToIP;
+            BinaryServerFormatterSinkProvider provider = new BinaryServerFormatterSinkProvider();
+            provider.TypeFilterLevel = TypeFilterLevel.Full;
+            mChannel = new TcpChannel(props, new BinaryClientFormatterSinkProvider(), provider);
+            ChannelServices.RegisterChannel(mChannel, false);
+            mMuziServerPort = new Uri(((ChannelDataStore)mChannel.ChannelData).ChannelUris[0]).Port;
+            if (mMuzi == null)
+            {
+                mMuzi = new MuziImpl();
+                RemotingServices.Marshal(mMuzi, "Muzi", typeof(IMuzi));
+            }
+
+            Hashtable settings = new Hashtable();
+            settings["ServerIP"] = mServerIP;
+            settings["ServerPort"] = mServerPort;
+            settings["MuziServerPort"] = mMuziServerPort;
+            mCurRemoteProxy = new RemoteProxy();
+            mCurLocalProxy = new LocalProxy();
+            mCurLocalProxy.OnStart();
+            bool isWorking = mCurRemoteProxy.OnStart(settings);
+            mIsOffLine = !isWorking;
+            if (isWorking)
+                updateRemoteTime();
+
+            if (mMainSecondTimer == null)
+            {
+                mMainSecondTimer = new Timer();
+                mMainSecondTimer.Interval = 1000;
+                mMainSecondTimer.Tick += mMainSecondTimer_Tick;
+                mHeartBeatTimer = new Timer();
+                mHeartBeatTimer.Interval = 60 * 1000;
+                mHeartBeatTimer.Tick += mHeartBeatTimer_Tick;
+            }
+            mMainSecondTimer.Start();
+            mHeartBeatTimer.Start();
+            return isWorking;
+        }
+
+        /// <summary>
+        /// 登录(账套为系统基本账套): 成功时 CurSession 为服务端给的会话
+        /// </summary>
+        public static Result SignIn(string userCode, string password, bool forceSignIn)
+        {
+            Result r = mCurRemoteProxy.OnSignIn(EMSBuffers.GSS.ShopCode4Base, userCode, password, Environment.MachineName, mLocalBindToIP, (int)mRunMode, forceSignIn, false);
+            if (r.Succeed)
+            {
+                mCurSession = (Session)r.Data;
+                mTemp_Password = password;
+            }
+            return r;
+        }
+
+        /// <summary>
+        /// 注销当前会话
+        /// </summary>
+        public static void SignOut()
+        {
+            if (mCurSession == null)
+                return;
+            mCurRemoteProxy.OnSignOut(mCurSession.User.Code);
+            mCurSession = null;
+            mTemp_Password = null;
+        }
+        #endregion
 
         #region 消息机制
         /// <summary>
@@ -411,6 +573,19 @@ namespace Wellario.EMS.ClientsCore
         /// 系统消息通知事件
         /// </summary>
         public static event EventHandler<MessageArrivedEventArgs> OnMessageArrived;
+
+        /// <summary>
+        /// 派发服务端送来的一条消息(由 MuziImpl 在通道线程上调用)
+        /// </summary>
+        internal static void InformMessageArrived(object message)
+        {
+            CommMessage comm = message as CommMessage;
+            if (comm != null && OnMessageArrived != null)
+                OnMessageArrived(null, new MessageArrivedEventArgs(comm));
+            NotifyMessage notify = message as NotifyMessage;
+            if (notify != null && OnNotifyMessageArrived != null)
+                OnNotifyMessageArrived(null, new NotifyMessageEventArgs(notify));
+        }
 
         /// <summary>
         /// 系统消息通知事件参数

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using Wellario.EMS.Models;
 using Dalsalia.Data.Models;
 using Dalsalia.Common.Interoperation;
@@ -12,5 +13,21 @@ namespace Wellario.EMS.ClientsCore
     /// </summary>
     public sealed class MuziImpl: MarshalByRefObject,IMuzi
     {        
+        /// <summary>
+        /// 服务端送来消息: 逐条交给 Majordomo 的消息事件
+        /// </summary>
+        public void RecieveMessages(ArrayList messages)
+        {
+            foreach (object message in messages)
+                Majordomo.InformMessageArrived(message);
+        }
+
+        /// <summary>
+        /// 不设租约, 服务端随时都能回调
+        /// </summary>
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
     }
 }

@@ -1,5 +1,11 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Net.Sockets;
+using System.Runtime.Remoting;
+using System.Runtime.Serialization;
 using Dalsalia.Common.Interoperation;
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models;
@@ -7,8 +13,6 @@ using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.HRM;
 using Wellario.EMS.Models.INM;
-using Wellario.EMS.Models.KPM;
-using Wellario.EMS.Models.MBL;
 using Wellario.EMS.Models.PPM;
 using Wellario.EMS.Models.RSM;
 using Wellario.EMS.Models.SYS;
@@ -18,7 +22,7 @@ namespace Wellario.EMS.ClientsCore
     /// <summary>
     /// 客户端访问应用代理类基本实现
     /// </summary>
-    public partial class RemoteProxy
+    public partial class RemoteProxy : IRemoteProxy
     {
         /// <summary>
         /// 当前远程代理是否可用
@@ -29,8 +33,8 @@ namespace Wellario.EMS.ClientsCore
         /// </summary>
         Result getDataSetFromQuary(string quary, string password, string context)
         {
-            // Each private wrapper below forwards unchanged to its On* counterpart in the other
-            // part of this partial class; no checks are added here.
+            // Each private wrapper below forwards unchanged to its On* counterpart in the IRemoteProxy
+            // region of this class; no checks are added here.
             return OnViewAsDataTable(quary, password, context);
         }
 
@@ -42,6 +46,14 @@ namespace Wellario.EMS.ClientsCore
             // Forwards with the third argument fixed to false, so this overload always takes that
             // default.
             return Load(ModelFullName, Id, false);
+        }
+
+        /// <summary>
+        /// 加载对象: IsById 时 Id 为对象的 Guid, 否则为编号
+        /// </summary>
+        public Result Load(string ModelFullName, string Id, bool IsById)
+        {
+            return IsById ? load(ModelFullName, new Guid(Id)) : OnLoad(ModelFullName, Id);
         }
 
         /// <summary>
@@ -145,6 +157,237 @@ namespace Wellario.EMS.ClientsCore
         /// </summary>
         internal static bool IsProxyWorking = false;
 
+        /// <summary>
+        /// 服务端(ILeon)的远程代理: tcp://服务器地址:端口/Leon
+        /// </summary>
+        ILeon mLeon;
+        /// <summary>
+        /// 本机回调通道(MuziImpl)的端口, 登录时告诉服务端
+        /// </summary>
+        int mMuziServerPort;
+
+        /// <summary>
+        /// 是否服务端出错(连不上、连接断开、传输失败)
+        /// </summary>
+        internal static bool IsServerFailure(Exception e)
+        {
+            return e is RemotingException || e is SocketException || e is IOException || e is SerializationException;
+        }
+
+        /// <summary>
+        /// 调用服务端; 服务端出错时得到失败的结果
+        /// </summary>
+        Result call(Func<Result> work)
+        {
+            try
+            {
+                Result r = work();
+                IsCanWorking = true;
+                return r;
+            }
+            catch (Exception e) when (IsServerFailure(e))
+            {
+                IsCanWorking = false;
+                return new Result(ErrorType.NotOnline, e.Message);
+            }
+        }
+
+        /// <summary>
+        /// 查询参数加上排序(OrderBy)
+        /// </summary>
+        static IDictionary<string, object> orderedInputs(IDictionary<string, object> parameters, string orderBy)
+        {
+            IDictionary<string, object> inputs = parameters == null ? new Dictionary<string, object>() : new Dictionary<string, object>(parameters);
+            if (!string.IsNullOrEmpty(orderBy))
+                inputs["OrderBy"] = orderBy;
+            return inputs;
+        }
+
+        /// <summary>
+        /// settings: ServerIP(缺省127.0.0.1)、ServerPort、MuziServerPort; 能取到服务器时间即可工作
+        /// </summary>
+        public bool OnStart(Hashtable settings)
+        {
+            string ip = settings["ServerIP"] as string;
+            if (string.IsNullOrEmpty(ip))
+                ip = "127.0.0.1";
+            mMuziServerPort = Convert.ToInt32(settings["MuziServerPort"]);
+            mLeon = (ILeon)Activator.GetObject(typeof(ILeon), string.Format("tcp://{0}:{1}/Leon", ip, settings["ServerPort"]));
+            try
+            {
+                OnGetRemoteDateTime();
+                IsCanWorking = true;
+            }
+            catch (Exception e) when (IsServerFailure(e))
+            {
+                IsCanWorking = false;
+            }
+            IsProxyWorking = IsCanWorking;
+            if (IsCanWorking && OnProxyWorkingStart != null)
+                OnProxyWorkingStart(this, EventArgs.Empty);
+            return IsCanWorking;
+        }
+
+        public bool OnEnd()
+        {
+            IsCanWorking = false;
+            IsProxyWorking = false;
+            if (OnProxyWorkingEnd != null)
+                OnProxyWorkingEnd(this, EventArgs.Empty);
+            return true;
+        }
+
+        public string OnGetSmartUpdate_CurrentVersion
+        {
+            get { return mLeon.SmartUpdate_CurrentVersion; }
+        }
+
+        public Product OnGetCurProduct()
+        {
+            return mLeon.CurrentProduct;
+        }
+
+        public DateTime OnGetRemoteDateTime()
+        {
+            return mLeon.CurrentTime;
+        }
+
+        /// <summary>
+        /// 登录; 服务端经 clientAddress 与本机回调端口送来消息. ILeon.SignIn 不收 runMode 与 silent
+        /// </summary>
+        public Result OnSignIn(long accountId, string userCode, string password, string clientName, string clientAddress, int runMode, bool forceSignIn, bool silent)
+        {
+            return call(() => mLeon.SignIn(accountId, userCode, password, clientName, clientAddress, mMuziServerPort, forceSignIn, false));
+        }
+
+        public void OnSignOut(string userCode)
+        {
+            call(() => { mLeon.SignOut(userCode); return null; });
+        }
+
+        public Result OnCommitCheck(string billType, string billNo)
+        {
+            return call(() => mLeon.CommitCheck(billType, billNo));
+        }
+
+        public Result OnCommitAntiCheck(string billType, string billNo)
+        {
+            return call(() => mLeon.CommitAntiCheck(billType, billNo));
+        }
+
+        public Result OnCommit(string billType, string commandName, IDictionary<string, object> parameters, string remark)
+        {
+            return call(() => mLeon.Commit(billType, commandName, parameters, remark));
+        }
+
+        public Result OnCommitDelete(string billType, string keyName, object keyValue)
+        {
+            return call(() => mLeon.CommitDelete(billType, keyName, keyValue));
+        }
+
+        public Result OnCommitSave(Model model, bool isNew)
+        {
+            return call(() => mLeon.CommitSave(model, isNew));
+        }
+
+        public Result OnLoad(string billType, string billNo)
+        {
+            return call(() => mLeon.Load(billType, billNo));
+        }
+
+        public Result OnLoad(string billType, Guid id)
+        {
+            return call(() => mLeon.Load(billType, id));
+        }
+
+        /// <summary>
+        /// 按创建时间取 billDate 之前(direction -1)或之后(1)的一张单据; ILeon 以人员编号而不以单号、条件与排序筛选, 这里不限人员
+        /// </summary>
+        public Result OnLoadAnotherBill(string billType, int direction, DateTime billDate, string billNo, string filter, string orderBy)
+        {
+            return call(() => mLeon.LoadAnotherBill(billType, direction, billDate, null, null, null));
+        }
+
+        public Result OnQuery(string billType, string queryName, IDictionary<string, object> parameters, bool loadDetails)
+        {
+            return call(() => mLeon.Query(billType, queryName, parameters, loadDetails));
+        }
+
+        /// <summary>
+        /// filter 为服务端预定义的视图(查询)名, orderBy 为排序
+        /// </summary>
+        public Result OnViewAsDataTable(string viewName, string filter, string orderBy)
+        {
+            return call(() => mLeon.ViewAsDataTable(viewName, filter, orderedInputs(null, orderBy), null));
+        }
+
+        public Result OnViewAsDataTable(string viewName, string queryName, IDictionary<string, object> parameters, string orderBy)
+        {
+            return call(() => mLeon.ViewAsDataTable(viewName, queryName, orderedInputs(parameters, orderBy), null));
+        }
+
+        public Result OnViewAsDataSet(string viewName, string queryName, IDictionary<string, object> parameters, string orderBy)
+        {
+            return call(() => mLeon.ViewAsDataSet(viewName, queryName, orderedInputs(parameters, orderBy), null));
+        }
+
+        public Result OnFAM_QMJZ(DateTime periodDate, bool isReverse)
+        {
+            return call(() => mLeon.FAM_QMJZ(periodDate, isReverse));
+        }
+
+        public void OnAssignMessage(CommMessage message)
+        {
+            call(() => { mLeon.AssignMessage(message); return null; });
+        }
+
+        public Result GetOnlineUserCodes()
+        {
+            return call(() => mLeon.GetOnlineUserCodes());
+        }
+
+        #endregion
+
+        #region 查询
+        /// <summary>
+        /// 查询为 DataSet; 服务端出错时为空的 DataSet. ViewAsDataSet 没有 onlineValidate
+        /// </summary>
+        public DataSet View(ModelCollectionInfo mci, bool onlineValidate)
+        {
+            SimpleQuery sq = mci.Query;
+            Result r = OnViewAsDataSet(sq.ModelFullName, sq.QueryName, sq.Parameters, mci.OrderByString);
+            return r.Data as DataSet ?? new DataSet();
+        }
+
+        /// <summary>
+        /// 分页查询: 每页 limit 条, 取第 page 页(从1起). 结果为模型列表; 查询指定了列时为只含这些列的 DataSet
+        /// </summary>
+        public Result LimitView(ModelCollectionInfo mci, int limit, int page, bool onlineValidate)
+        {
+            SimpleQuery sq = mci.Query;
+            IDictionary<string, object> inputs = orderedInputs(sq.Parameters, mci.OrderByString);
+            inputs["Top"] = limit * page;
+            Result r = sq.Fields.Count == 0
+                ? call(() => mLeon.Query(sq.ModelFullName, sq.QueryName, inputs, onlineValidate))
+                : call(() => mLeon.ViewAsDataSet(sq.ModelFullName, sq.QueryName, inputs, null));
+
+            //去掉前面各页
+            int skip = limit * (page - 1);
+            ArrayList list = r.Data as ArrayList;
+            if (list != null)
+                list.RemoveRange(0, Math.Min(skip, list.Count));
+            DataSet ds = r.Data as DataSet;
+            if (ds != null)
+                foreach (DataTable dt in ds.Tables)
+                {
+                    for (int i = Math.Min(skip, dt.Rows.Count) - 1; i >= 0; i--)
+                        dt.Rows.RemoveAt(i);
+                    for (int i = dt.Columns.Count - 1; i >= 0; i--)
+                        if (!sq.Fields.Contains(dt.Columns[i].ColumnName))
+                            dt.Columns.RemoveAt(i);
+                }
+            return r;
+        }
         #endregion
     }
 }

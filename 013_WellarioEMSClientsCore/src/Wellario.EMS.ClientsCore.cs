@@ -28,6 +28,9 @@ namespace Wellario.EMS.ClientsCore {
 			HappyToLogMsg.Startup();
 			InitializeStaticFields();
 		}
+
+		static void InitializeStaticFields() {
+		}
 	}
 	#endregion
 	#region					Helper4Exception

@@ -15,6 +15,26 @@ namespace Wellario.Common.WinForms4DXperience
     {
         private System.ComponentModel.IContainer components;
 
+        public DXButtonEdit4Phone()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.EditValueChanged += new System.EventHandler(this.myBtn_EditValueChanged);
+        }
+
+        /// <summary>
+        /// 去掉电话号码中数字、“-”、“+”、“.”以外的字符
+        /// </summary>
+        private void StandardlizingMyText()
+        {
+            string text = System.Text.RegularExpressions.Regex.Replace(this.Text, @"[^0-9\-+.]", "");
+            if (text != this.Text)
+                this.Text = text;
+        }
+
         /// <summary>
         /// 当编辑框的值发生改变时
         /// </summary>

@@ -10,7 +10,6 @@ using DevExpress.XtraCharts;
 
 using DevExpress.XtraEditors;
 
-using DevExpress.XtraCharts.Wizard;
  
 
 #endregion

@@ -32,6 +32,20 @@ namespace Wellario.Common.WinForms4DXperience
             SelectCurrentNode();
         }
 
+        /// <summary>
+        /// 选定树上当前的节点（级别不小于可选择的最小级别）
+        /// </summary>
+        private void SelectCurrentNode()
+        {
+            TreeNode node = treeView.SelectedNode;
+            if (node == null || node.Level < miniSelectedNodeLevel)
+                return;
+            SelectedData = node.Tag;
+            Text = node.Text;
+            ClosePopup();
+            OnSelectedItemChanged?.Invoke(this, EventArgs.Empty);
+        }
+
         private void InitializeComponent()
         {
             components = new Container();

@@ -229,9 +229,16 @@ namespace Wellario.Common.WinForms4DXperience
         {
             // Publicly settable but hidden from designer serialization, so the table is always
             // supplied at run time.
-            get;
-            set;
+            get { return mDataSource; }
+            set
+            {
+                mDataSource = value;
+                m_Dgv.DataSource = value;
+                DataRowsCount = (value == null) ? 0 : value.Rows.Count;
+                IsHaveDataRows = DataRowsCount > 0;
+            }
         }
+        private DataTable mDataSource;
         /// <summary>
         /// 关键索引字段所在的列名
         /// </summary>
@@ -396,6 +403,70 @@ namespace Wellario.Common.WinForms4DXperience
             else
                 return GetRowCellValue<T>(nSelectedRowHandles[0], strColName);
         }
+        public DXDgvViewer()
+        {
+            InitializeComponent();
+            m_CurView = mView4BandedGrid;
+            mColumns = mView4BandedGrid.Columns;
+            mStyleFormatConditions = new ArrayList();
+        }
+
+        /// <summary>
+        /// 焦点行改变后，取得其关键值并通知
+        /// </summary>
+        private void mView_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            object keyValue = GetRowCellValue<object>(e.FocusedRowHandle, mKeyColumnName);
+            SelectedRowsCount = (e.FocusedRowHandle < 0) ? 0 : 1;
+            SelectedKeyValue = (keyValue == null) ? null : keyValue.ToString();
+            SelectedKeyValues = new ArrayList();
+            if (keyValue != null)
+                SelectedKeyValues.Add(keyValue);
+            if (mOnSelectedKeyValueChanged != null)
+                mOnSelectedKeyValueChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 用户双击某条记录，表达命令
+        /// </summary>
+        private void mView_DoubleClick(object sender, EventArgs e)
+        {
+            if (mOnUserStrike != null)
+                mOnUserStrike(this, EventArgs.Empty);
+        }
+
+        private void InitializeComponent()
+        {
+            this.m_Dgv = new DevExpress.XtraGrid.GridControl();
+            this.mView4BandedGrid = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Dgv)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mView4BandedGrid)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // m_Dgv
+            // 
+            this.m_Dgv.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.m_Dgv.MainView = this.mView4BandedGrid;
+            this.m_Dgv.Name = "m_Dgv";
+            // 
+            // mView4BandedGrid
+            // 
+            this.mView4BandedGrid.GridControl = this.m_Dgv;
+            this.mView4BandedGrid.Name = "mView4BandedGrid";
+            this.mView4BandedGrid.OptionsBehavior.Editable = false;
+            this.mView4BandedGrid.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.mView_FocusedRowChanged);
+            this.mView4BandedGrid.DoubleClick += new System.EventHandler(this.mView_DoubleClick);
+            // 
+            // DXDgvViewer
+            // 
+            this.Controls.Add(this.m_Dgv);
+            this.Name = "DXDgvViewer";
+            this.Size = new System.Drawing.Size(400, 300);
+            ((System.ComponentModel.ISupportInitialize)(this.m_Dgv)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mView4BandedGrid)).EndInit();
+            this.ResumeLayout(false);
+        }
+
         /// <summary>
         /// 定位到指定记录
         /// </summary>

@@ -26,5 +26,14 @@ namespace Wellario.Common.WinForms4DXperience
         {
             HappyToLogMsg.Startup();
         }
+
+        /// <summary>
+        /// 清除列表中的全部项
+        /// </summary>
+        public void ClearItems()
+        {
+            if (dataTable != null)
+                dataTable.Rows.Clear();
+        }
     }
 }

@@ -139,8 +139,73 @@ namespace Wellario.Common.WinForms4DXperience
             // caption and swaps them when forwarding, with the warning icon fixed.
             ShowTip(myControl, ToolTipIcon.Warning, strNotifyCaption, strText);
         }
+        /// <summary>
+        /// 显示提示
+        /// </summary>
+        /// <param name="myControl">控件</param>
+        /// <param name="icon">图标</param>
+        /// <param name="strNotifyCaption">提示的业务的标题</param>
+        /// <param name="strText">提示标题</param>
+        public void ShowTip(Control myControl, ToolTipIcon icon, string strNotifyCaption, string strText)
+        {
+            myToolTip.ToolTipIcon = icon;
+            myToolTip.ToolTipTitle = strNotifyCaption;
+            myToolTip.Show(strText, myControl, 0, myControl.Height, 3000);
+        }
         private void DXFrm_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
+        }
+
+        public DXFrm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 窗体显示后：显示等待标签（若需要），做窗体的准备，然后标记为已准备
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            myLabWaiting.Visible = IsShowWaitingBar;
+            myLabWaiting.Refresh();
+            OnPrepareAfterShown();
+            myLabWaiting.Visible = false;
+            IsPrepareingAfterShown = true;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.TipHelper = new System.Windows.Forms.ToolTip(this.components);
+            this.myToolTip = new System.Windows.Forms.ToolTip(this.components);
+            this.myLabWaiting = new Wellario.Common.WinForms4DXperience.DXLabWaiting();
+            this.SuspendLayout();
+            // 
+            // myLabWaiting
+            // 
+            this.myLabWaiting.Location = new System.Drawing.Point(12, 60);
+            this.myLabWaiting.Name = "myLabWaiting";
+            // 
+            // DXFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Controls.Add(this.myLabWaiting);
+            this.Name = "DXFrm";
+            this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.DXFrm_HelpRequested);
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

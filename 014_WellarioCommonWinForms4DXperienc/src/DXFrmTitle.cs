@@ -65,6 +65,84 @@ namespace Wellario.Common.WinForms4DXperience
             this.Close();
         }
 
+        public DXFrmTitle()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 提交表单：由实现 IDXFrmTitle 的窗体完成提交
+        /// </summary>
+        public void Commit()
+        {
+            IDXFrmTitle frm = this as IDXFrmTitle;
+            if (frm == null || mIsCommitting) return;
+            mIsCommitting = true;
+            try
+            {
+                frm.OnCommit();
+            }
+            finally
+            {
+                mIsCommitting = false;
+            }
+        }
+
+        /// <summary>
+        /// 关闭前由实现 IDXFrmTitle 的窗体确认（系统强制关闭时不确认）
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            IDXFrmTitle frm = this as IDXFrmTitle;
+            if (frm != null && !e.Cancel && !IsSystemClosingForcely && !frm.OnConfirmClose())
+                e.Cancel = true;
+        }
+
+        private void InitializeComponent()
+        {
+            this.myHeader = new System.Windows.Forms.Label();
+            this.myBtnCommit = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.myBtnCancel = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.SuspendLayout();
+            // 
+            // myHeader
+            // 
+            this.myHeader.Dock = System.Windows.Forms.DockStyle.Top;
+            this.myHeader.Name = "myHeader";
+            this.myHeader.Size = new System.Drawing.Size(600, 40);
+            this.myHeader.Paint += new System.Windows.Forms.PaintEventHandler(this.myHeader_Paint);
+            // 
+            // myBtnCommit
+            // 
+            this.myBtnCommit.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.myBtnCommit.Location = new System.Drawing.Point(340, 356);
+            this.myBtnCommit.Name = "myBtnCommit";
+            this.myBtnCommit.Size = new System.Drawing.Size(120, 36);
+            this.myBtnCommit.Text = "提交";
+            this.myBtnCommit.Click += new System.EventHandler(this.myBtnCommit_Click);
+            // 
+            // myBtnCancel
+            // 
+            this.myBtnCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.myBtnCancel.CausesValidation = false;
+            this.myBtnCancel.Location = new System.Drawing.Point(470, 356);
+            this.myBtnCancel.Name = "myBtnCancel";
+            this.myBtnCancel.Size = new System.Drawing.Size(120, 36);
+            this.myBtnCancel.Text = "取消";
+            this.myBtnCancel.Click += new System.EventHandler(this.myBtnCancel_Click);
+            // 
+            // DXFrmTitle
+            // 
+            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Controls.Add(this.myBtnCancel);
+            this.Controls.Add(this.myBtnCommit);
+            this.Controls.Add(this.myHeader);
+            this.Name = "DXFrmTitle";
+            this.SizeChanged += new System.EventHandler(this.DXFrmTitle_SizeChanged);
+            this.ResumeLayout(false);
+        }
+
         private Image mHeaderImage;
         private string mManualIdString;
         private string mHeaderText;
@@ -120,6 +198,25 @@ namespace Wellario.Common.WinForms4DXperience
         {
             get;
             set;
+        }
+
+        /// <summary>
+        /// IDXFrmTitle 的缺省实现：窗体重新声明接口而没有实现的成员由这里承担（提交无操作，关闭无需确认）
+        /// </summary>
+        public virtual void OnCommit()
+        {
+        }
+
+        public virtual bool OnConfirmClose()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 重置依赖于其他条件的查询条件（提交前调用），由窗体按需重写
+        /// </summary>
+        public virtual void ResetConditions()
+        {
         }
     }
 }

@@ -2,7 +2,9 @@
  * A plain Windows Forms control meant to prompt the user by flashing its border; it holds a border
  * stroke value, a default prompt and a TipText.
  */
+using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 namespace Wellario.Common.WinForms4DXperience
 {
@@ -20,6 +22,19 @@ namespace Wellario.Common.WinForms4DXperience
         public string TipText
         {
             get; set;
+        }
+
+        /// <summary>
+        /// 绘制边框和提示字符串
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            using (Pen pen = new Pen(ForeColor, Math.Max(1, mBorderStroke)))
+            {
+                e.Graphics.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
+            }
+            TextRenderer.DrawText(e.Graphics, TipText ?? mDefaultPromtString, Font, ClientRectangle, ForeColor);
         }
     }
 }

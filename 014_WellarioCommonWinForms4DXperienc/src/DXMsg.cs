@@ -8,7 +8,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraEditors;
 namespace Wellario.Common.WinForms4DXperience
 {

@@ -4,8 +4,6 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.ViewInfo;
 namespace Wellario.Common.WinForms4DXperience
 {
     /// <summary>

@@ -21,6 +21,17 @@ namespace Wellario.Common.WinForms4DXperience
             get; set;
         }
 
+        public DXTextEdit4DateTime()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Validating += new System.ComponentModel.CancelEventHandler(this.myDXEditor_Validating);
+            this.Validated += new System.EventHandler(this.myDXEditor_Validated);
+        }
+
         private void myDXEditor_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
         }

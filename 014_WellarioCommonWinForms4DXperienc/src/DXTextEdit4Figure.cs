@@ -55,6 +55,16 @@ namespace Wellario.Common.WinForms4DXperience
             get; set;
         }
 
+        public DXTextEdit4Figure()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Validating += new System.ComponentModel.CancelEventHandler(this.myDXEditor_Validating);
+        }
+
         private void myDXEditor_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try

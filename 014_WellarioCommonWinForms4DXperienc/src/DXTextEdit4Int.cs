@@ -48,5 +48,25 @@ namespace Wellario.Common.WinForms4DXperience
         {
             get; set;
         }
+
+        public DXTextEdit4Int()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Validating += new CancelEventHandler(this.myDXEditor_Validating);
+        }
+
+        private void myDXEditor_Validating(object sender, CancelEventArgs e)
+        {
+            // 只接受上下界之内的整数（负数须允许）；否则退回到上一次接受的数值
+            int value;
+            if (int.TryParse(this.Text, out value) && value >= mMiniValue && value <= mMaxValue && (value >= 0 || this.IsAllowNegative))
+                this.Value = value;
+            else
+                this.Text = this.Value.ToString();
+        }
     }
 }

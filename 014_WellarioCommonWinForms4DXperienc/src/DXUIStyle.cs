@@ -147,5 +147,19 @@ namespace Wellario.Common.WinForms4DXperience
         /// 浅的画刷
         /// </summary>
         public static SolidBrush PreBrush4Light { get; }
+        /// <summary>
+        /// 窗口顶部标题的字体
+        /// </summary>
+        public static Font ReFontHeader { get; }
+
+        /// <summary>
+        /// Sets the header font and the darkest colour and brush, which the title forms paint with.
+        /// </summary>
+        static DXUIStyle()
+        {
+            ReFontHeader = new Font(SystemFonts.DefaultFont.FontFamily, 14F, FontStyle.Bold);
+            PreColor4DarkDarkDark = Color.FromArgb(32, 32, 32);
+            PreBrush4DarkDarkDark = new SolidBrush(PreColor4DarkDarkDark);
+        }
     }
 }

@@ -17,6 +17,13 @@ namespace Wellario.Common.WinForms4DXperience
             Register();
         }
 
+        /// <summary>
+        /// Registers the editor; the stand-in suite keeps no editor registry, so there is nothing to record.
+        /// </summary>
+        public static void Register()
+        {
+        }
+
         public RepositoryItemDXPopupContainerEdit()
         {
         }

@@ -1,5 +1,3 @@
-using Wellario.Common.AppShared;
-
 namespace Wellario.Common.Interoperation
 {
 	/// <summary>

@@ -19,6 +19,12 @@ namespace Wellario.Common.Interoperation
 
 		private bool mSucceed;
 
+		public Result(ErrorType error)
+		{
+			mError = error;
+			mSucceed = error == ErrorType.None;
+		}
+
 		public Result(ErrorType error, object data) : this(error)
 		{
 			mData = data;
@@ -27,6 +33,14 @@ namespace Wellario.Common.Interoperation
 		public Result(ErrorType error, string errorExplanation) : this(error)
 		{
 			mErrorExplanation = errorExplanation;
+		}
+
+		public object Data
+		{
+			get
+			{
+				return mData;
+			}
 		}
 
 		public long DataLength

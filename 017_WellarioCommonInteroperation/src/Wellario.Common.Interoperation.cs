@@ -22,6 +22,21 @@ namespace Wellario.Common.Interoperation
 
 		private static Result mSucceed;
 
+		static Results()
+		{
+			HappyToLogMsg.Startup();
+			mUnlawfulAccess = new Result(ErrorType.UnlawfulAccess);
+			mPurviewValidateFailed = new Result(ErrorType.PurviewValidateFailed);
+			mOperationFailed = new Result(ErrorType.OperationFailed);
+			mOperationTimeout = new Result(ErrorType.OperationTimeout);
+			mObsoleteVersion = new Result(ErrorType.ObsoleteVersion);
+			mSupportFailed = new Result(ErrorType.SupportFailed);
+			mNotOnline = new Result(ErrorType.NotOnline);
+			mWrongCurrentTime = new Result(ErrorType.WrongCurrentTime);
+			mUnknown = new Result(ErrorType.Unknown);
+			mSucceed = new Result(ErrorType.None);
+		}
+
 		public static Result Succeed
 		{
 			get

@@ -62,5 +62,9 @@ namespace Wellario.EMS.ICCard
             HappyToLogMsg.Startup();
             InitializeIndexes();
         }
+
+        static void InitializeIndexes()
+        {
+        }
     }
 }

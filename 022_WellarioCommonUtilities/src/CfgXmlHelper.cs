@@ -7,6 +7,12 @@ namespace Wellario.Common.Utilities
       return GetValue(aKey, string.Empty);
     }
 
+    public static string GetValue(string aKey, string aDefault)
+    {
+      string lValue = System.Configuration.ConfigurationManager.AppSettings[aKey];
+      return lValue ?? aDefault;
+    }
+
     static CfgXmlHelper()
     {
       HappyToLogMsg.Startup();

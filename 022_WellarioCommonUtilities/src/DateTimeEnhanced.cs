@@ -9,9 +9,19 @@ namespace Wellario.Common.Utilities
       return Minimize(aInput);
     }
 
-    public static DateTime EndOfToday(DateTime aInput)
+    public static DateTime EndOfToday(this DateTime aInput)
     {
       return Maximize(aInput);
+    }
+
+    public static DateTime Minimize(DateTime aInput)
+    {
+      return aInput.Date;
+    }
+
+    public static DateTime Maximize(DateTime aInput)
+    {
+      return aInput.Date.AddDays(1).AddTicks(-1);
     }
 
     public static readonly string DateTimeFormatString4Full = "yyyy-MM-dd HH:mm:ss";

@@ -15,5 +15,8 @@ namespace Wellario.Common.Utilities {
             HappyToLogMsg.Startup();
             old_acctor_mc();
         }
+
+        private static void old_acctor_mc() {
+        }
     }
 }

@@ -89,6 +89,20 @@ namespace Dalsalia.Common.Interoperation
 			HappyToLogMsg.Startup();
 			old_acctor_mc();
 		}
+
+		private static void old_acctor_mc()
+		{
+			mUnlawfulAccess = new Result(ErrorType.UnlawfulAccess);
+			mPurviewValidateFailed = new Result(ErrorType.PurviewValidateFailed);
+			mOperationFailed = new Result(ErrorType.OperationFailed);
+			mOperationTimeout = new Result(ErrorType.OperationTimeout);
+			mObsoleteVersion = new Result(ErrorType.ObsoleteVersion);
+			mSupportFailed = new Result(ErrorType.SupportFailed);
+			mNotOnline = new Result(ErrorType.NotOnline);
+			mWrongCurrentTime = new Result(ErrorType.WrongCurrentTime);
+			mUnknown = new Result(ErrorType.Unknown);
+			mSucceed = new Result(ErrorType.Succeed);
+		}
 	}
     
     /// <summary>
@@ -117,6 +131,8 @@ namespace Dalsalia.Common.Interoperation
         NotOnline = 7,
         
         WrongCurrentTime = 8,
+
+        DataInvalid = 9,
 
         /// <summary>
         /// Unknown sits far from the other codes, so new error kinds can take the next small
@@ -232,6 +248,16 @@ namespace Dalsalia.Common.Interoperation
         /// <summary>
         /// 构造方法。
         /// </summary>
+        /// <param name="error">异常</param>
+        public Result(ErrorType error)
+        {
+            this.mError = error;
+            this.mSucceed = error == ErrorType.Succeed;
+        }
+
+        /// <summary>
+        /// 构造方法。
+        /// </summary>
         /// <param name="error">异常</param>      
         public Result(ErrorType error, object data)
             : this(error)
@@ -247,6 +273,24 @@ namespace Dalsalia.Common.Interoperation
             : this(error)
         {
             this.mErrorExplanation = errorExplanation;
+        }
+
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        /// <param name="error">异常</param>
+        /// <param name="errorTitle">出错的环节</param>
+        public Result(ErrorType error, string errorTitle, string errorExplanation)
+            : this(error, errorExplanation)
+        {
+            this.mErrorTitle = errorTitle;
+        }
+
+        private string mErrorTitle;
+
+        public string ErrorTitle
+        {
+            get { return this.mErrorTitle; }
         }
 
         /// <summary>

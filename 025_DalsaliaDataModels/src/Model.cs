@@ -22,6 +22,9 @@ namespace Dalsalia.Data.Models
             get {
                 return this.newObject;
             }
+            set {
+                this.newObject = value;
+            }
         }
 
         /// <summary>
@@ -33,7 +36,7 @@ namespace Dalsalia.Data.Models
         }
 
         /// <summary>
-        /// IsNew stays unchanged by commit or cancel and only turns false through this call.
+        /// IsNew stays unchanged by commit or cancel; it turns false through this call or its setter.
         /// </summary>
         public void SetIsNotNew() {
             this.newObject = false;

@@ -1,5 +1,5 @@
 using Wellario.EMS.ICCard;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Wellario.EMS.Models.CRM;
@@ -28,6 +28,70 @@ namespace Wellario.EMS.BusiWinForms.EPA.IC
         static FormCardValidateWhenGathering()
         {
             global::HappyToLogMsg.Startup();
+        }
+
+        public FormCardValidateWhenGathering()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.label1 = new System.Windows.Forms.Label();
+            this.textEdit1 = new Wellario.Common.WinForms4DXperience.DXTextEdit();
+            this.label2 = new System.Windows.Forms.Label();
+            this.textEdit2 = new Wellario.Common.WinForms4DXperience.DXTextEdit();
+            this.button1 = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.button2 = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.SuspendLayout();
+            // 
+            // label1、textEdit1
+            // 
+            this.label1.Location = new System.Drawing.Point(20, 66);
+            this.label1.Name = "label1";
+            this.label1.Text = "卡号";
+            this.textEdit1.Location = new System.Drawing.Point(100, 63);
+            this.textEdit1.Name = "textEdit1";
+            this.textEdit1.Size = new System.Drawing.Size(220, 20);
+            // 
+            // label2、textEdit2
+            // 
+            this.label2.Location = new System.Drawing.Point(20, 94);
+            this.label2.Name = "label2";
+            this.label2.Text = "密码";
+            this.textEdit2.Location = new System.Drawing.Point(100, 91);
+            this.textEdit2.Name = "textEdit2";
+            this.textEdit2.PasswordChar = '*';
+            this.textEdit2.Size = new System.Drawing.Size(220, 20);
+            // 
+            // button1、button2
+            // 
+            this.button1.Location = new System.Drawing.Point(330, 60);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(80, 26);
+            this.button1.Text = "读卡";
+            this.button2.Location = new System.Drawing.Point(330, 88);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(80, 26);
+            this.button2.Text = "验证";
+            // 
+            // FormCardValidateWhenGathering
+            // 
+            this.ClientSize = new System.Drawing.Size(440, 220);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.textEdit1);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.textEdit2);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.button2);
+            this.HeaderText = "读卡验证";
+            this.Name = "FormCardValidateWhenGathering";
+            this.Text = "读卡验证";
+            this.ResumeLayout(false);
         }
     }
 }

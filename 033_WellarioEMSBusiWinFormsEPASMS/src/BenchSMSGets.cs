@@ -2,14 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Wellario.EMS.BusiClientsCore;
 using Wellario.EMS.Models;
 
-using Dalsalia.Common.SE;
-using Dalsalia.Data.Basis;
 using Dalsalia.Data.Models;
-using Dalsalia.Tools;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 
 
@@ -24,7 +20,7 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ContextMenuStrip mcmsMain;
         private System.Windows.Forms.ToolStripMenuItem mtsmiItem1;
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer mdgvViewer;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer mdgvViewer;
         private System.Windows.Forms.ToolStripMenuItem mtsmiItem2;
         private System.Windows.Forms.ToolStripSeparator mtssSeparator1;
         private PnlDateTimeScope mDateTimeScope;
@@ -97,6 +93,92 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             base.QueryAutoImmediately();
         }
 
+        #endregion
+
+        #region - Ui  设计 -
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.msplitMain = new DevExpress.XtraEditors.SplitContainerControl();
+            this.mnavBar = new DevExpress.XtraNavBar.NavBarControl();
+            this.mnavGroup1 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.mnavGroup2 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.mnavContainer1 = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+            this.mnavContainer2 = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+            this.mDateTimeScope = new Wellario.EMS.BusiWinForms.PnlDateTimeScope();
+            this.mbtnQueryClear = new Wellario.EMS.BusiWinForms.ButQueryClear();
+            this.mcmbShops = new Wellario.EMS.BusiWinForms.CkbShops();
+            this.mdgvViewer = new Wellario.Common.WinForms4DXperience.DXDgvViewer();
+            this.mcmsMain = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mtsmiItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mtssSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.mtsmiItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.SuspendLayout();
+            // 
+            // msplitMain
+            // 
+            this.msplitMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.msplitMain.Name = "msplitMain";
+            this.msplitMain.Panel1.Controls.Add(this.mnavBar);
+            this.msplitMain.Panel2.Controls.Add(this.mdgvViewer);
+            this.msplitMain.SplitterPosition = 220;
+            // 
+            // mnavBar
+            // 
+            this.mnavBar.Controls.Add(this.mnavContainer1);
+            this.mnavBar.Controls.Add(this.mnavContainer2);
+            this.mnavBar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mnavBar.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] {
+            this.mnavGroup1,
+            this.mnavGroup2});
+            this.mnavBar.Name = "mnavBar";
+            this.mnavGroup1.Caption = "接收时间";
+            this.mnavGroup1.ControlContainer = this.mnavContainer1;
+            this.mnavGroup1.Expanded = true;
+            this.mnavGroup2.Caption = "门店";
+            this.mnavGroup2.ControlContainer = this.mnavContainer2;
+            this.mnavGroup2.Expanded = true;
+            this.mnavContainer1.Controls.Add(this.mDateTimeScope);
+            this.mnavContainer1.Controls.Add(this.mbtnQueryClear);
+            this.mnavContainer1.Name = "mnavContainer1";
+            this.mnavContainer1.Size = new System.Drawing.Size(216, 150);
+            this.mnavContainer2.Controls.Add(this.mcmbShops);
+            this.mnavContainer2.Name = "mnavContainer2";
+            this.mnavContainer2.Size = new System.Drawing.Size(216, 120);
+            // 
+            // mDateTimeScope
+            // 
+            this.mDateTimeScope.Location = new System.Drawing.Point(2, 2);
+            this.mDateTimeScope.Name = "mDateTimeScope";
+            this.mDateTimeScope.OnScopeSelected += new System.EventHandler(this.sender_mDateTimeScope_QueryConditionReloaded);
+            // 
+            // mbtnQueryClear
+            // 
+            this.mbtnQueryClear.Location = new System.Drawing.Point(4, 116);
+            this.mbtnQueryClear.Name = "mbtnQueryClear";
+            this.mbtnQueryClear.OnButtonQueryClicked += new System.EventHandler<System.EventArgs>(this.sender_QueryConditionChanged);
+            this.mbtnQueryClear.OnButtonClearClicked += new System.EventHandler<System.EventArgs>(this.sender_mbtnQueryClear_Click);
+            // 
+            // mcmbShops
+            // 
+            this.mcmbShops.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mcmbShops.Name = "mcmbShops";
+            this.mcmbShops.SelectedIndexChanged += new System.EventHandler(this.sender_mcmbShops_SelectedIndexChanged);
+            // 
+            // mdgvViewer
+            // 
+            this.mdgvViewer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mdgvViewer.Name = "mdgvViewer";
+            // 
+            // BenchSMSGets
+            // 
+            this.Controls.Add(this.msplitMain);
+            this.Name = "BenchSMSGets";
+            this.Title = "短信接收记录";
+            this.ResumeLayout(false);
+        }
         #endregion
     }
 }

@@ -6,20 +6,14 @@ using System.Diagnostics;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 
-using Wellario.EMS.BusiClientsCore;
 using Wellario.EMS.Models;
 
-using Dalsalia.Common.SE;
-using Dalsalia.Data.Basis;
 using Dalsalia.Data.Models;
-using Dalsalia.Tools;
-using Dalsalia.Tools.IO;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 
 namespace Wellario.EMS.BusiWinForms.EPA.SMS {
@@ -33,7 +27,7 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
         private System.Windows.Forms.ContextMenuStrip mcmsMain;
         private System.Windows.Forms.ToolStripSeparator mtssSeparator1;
         private System.Windows.Forms.ToolStripMenuItem mtsmiItem1;
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer mdgvViewer;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer mdgvViewer;
         private System.Windows.Forms.ToolStripMenuItem mtsmiItem2;
         private System.Windows.Forms.ToolStripSeparator mtssSeparator2;
         private CmbUsers myUsers;
@@ -127,6 +121,140 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
         private void sender_mckbOption2_CheckedChanged( Object sender, EventArgs e ) {
             // Same path as the first option box; keep both in step if the query trigger changes.
             base.QueryAutoImmediately();
+        }
+#endregion
+
+#region - Ui  设计 -
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.msplitMain = new DevExpress.XtraEditors.SplitContainerControl();
+            this.mnavBar = new DevExpress.XtraNavBar.NavBarControl();
+            this.mnavGroup1 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.mnavGroup2 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.mnavGroup3 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.mnavContainer1 = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+            this.mnavContainer2 = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+            this.mnavContainer3 = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+            this.mDateTimeScope = new Wellario.EMS.BusiWinForms.PnlDateTimeScope();
+            this.mbtnQueryClear = new Wellario.EMS.BusiWinForms.ButQueryClear();
+            this.mlblUsers = new DevExpress.XtraEditors.LabelControl();
+            this.myUsers = new Wellario.EMS.BusiWinForms.CmbUsers();
+            this.mlblOptions = new DevExpress.XtraEditors.LabelControl();
+            this.mckbOption1 = new DevExpress.XtraEditors.CheckEdit();
+            this.mckbOption2 = new DevExpress.XtraEditors.CheckEdit();
+            this.mcmbShops = new Wellario.EMS.BusiWinForms.CkbShops();
+            this.mdgvViewer = new Wellario.Common.WinForms4DXperience.DXDgvViewer();
+            this.mcmsMain = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mtsmiItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mtssSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.mtsmiItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mtssSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.mtsmiItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mtsmiItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mtssSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.mtsmiItem5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.SuspendLayout();
+            // 
+            // msplitMain
+            // 
+            this.msplitMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.msplitMain.Name = "msplitMain";
+            this.msplitMain.Panel1.Controls.Add(this.mnavBar);
+            this.msplitMain.Panel2.Controls.Add(this.mdgvViewer);
+            this.msplitMain.SplitterPosition = 220;
+            // 
+            // mnavBar
+            // 
+            this.mnavBar.Controls.Add(this.mnavContainer1);
+            this.mnavBar.Controls.Add(this.mnavContainer2);
+            this.mnavBar.Controls.Add(this.mnavContainer3);
+            this.mnavBar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mnavBar.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] {
+            this.mnavGroup1,
+            this.mnavGroup2,
+            this.mnavGroup3});
+            this.mnavBar.Name = "mnavBar";
+            this.mnavGroup1.Caption = "发送时间";
+            this.mnavGroup1.ControlContainer = this.mnavContainer1;
+            this.mnavGroup1.Expanded = true;
+            this.mnavGroup2.Caption = "发送人员与选项";
+            this.mnavGroup2.ControlContainer = this.mnavContainer2;
+            this.mnavGroup2.Expanded = true;
+            this.mnavGroup3.Caption = "门店";
+            this.mnavGroup3.ControlContainer = this.mnavContainer3;
+            this.mnavGroup3.Expanded = true;
+            this.mnavContainer1.Controls.Add(this.mDateTimeScope);
+            this.mnavContainer1.Controls.Add(this.mbtnQueryClear);
+            this.mnavContainer1.Name = "mnavContainer1";
+            this.mnavContainer1.Size = new System.Drawing.Size(216, 150);
+            this.mnavContainer2.Controls.Add(this.mlblUsers);
+            this.mnavContainer2.Controls.Add(this.myUsers);
+            this.mnavContainer2.Controls.Add(this.mlblOptions);
+            this.mnavContainer2.Controls.Add(this.mckbOption1);
+            this.mnavContainer2.Controls.Add(this.mckbOption2);
+            this.mnavContainer2.Name = "mnavContainer2";
+            this.mnavContainer2.Size = new System.Drawing.Size(216, 110);
+            this.mnavContainer3.Controls.Add(this.mcmbShops);
+            this.mnavContainer3.Name = "mnavContainer3";
+            this.mnavContainer3.Size = new System.Drawing.Size(216, 120);
+            // 
+            // mDateTimeScope
+            // 
+            this.mDateTimeScope.Location = new System.Drawing.Point(2, 2);
+            this.mDateTimeScope.Name = "mDateTimeScope";
+            this.mDateTimeScope.OnScopeSelected += new System.EventHandler(this.sender_mDateTimeScope_QueryConditionReloaded);
+            // 
+            // mbtnQueryClear
+            // 
+            this.mbtnQueryClear.Location = new System.Drawing.Point(4, 116);
+            this.mbtnQueryClear.Name = "mbtnQueryClear";
+            this.mbtnQueryClear.OnButtonQueryClicked += new System.EventHandler<System.EventArgs>(this.sender_mDateTimeScope_QueryConditionReloaded);
+            this.mbtnQueryClear.OnButtonClearClicked += new System.EventHandler<System.EventArgs>(this.sender_mbtnQueryClear_Click);
+            // 
+            // mlblUsers、myUsers
+            // 
+            this.mlblUsers.Location = new System.Drawing.Point(4, 8);
+            this.mlblUsers.Name = "mlblUsers";
+            this.mlblUsers.Text = "发送人员";
+            this.myUsers.Location = new System.Drawing.Point(60, 4);
+            this.myUsers.Name = "myUsers";
+            this.myUsers.Size = new System.Drawing.Size(150, 21);
+            this.myUsers.OnSelectedItemChanged += new System.EventHandler(this.sender_myUsers_SelectedIndexChanged);
+            // 
+            // mlblOptions、mckbOption1、mckbOption2
+            // 
+            this.mlblOptions.Location = new System.Drawing.Point(4, 36);
+            this.mlblOptions.Name = "mlblOptions";
+            this.mlblOptions.Text = "选项";
+            this.mckbOption1.Location = new System.Drawing.Point(4, 56);
+            this.mckbOption1.Name = "mckbOption1";
+            this.mckbOption1.Text = "发送成功";
+            this.mckbOption1.CheckedChanged += new System.EventHandler(this.sender_mckbOption1_CheckedChanged);
+            this.mckbOption2.Location = new System.Drawing.Point(4, 80);
+            this.mckbOption2.Name = "mckbOption2";
+            this.mckbOption2.Text = "发送失败";
+            this.mckbOption2.CheckedChanged += new System.EventHandler(this.sender_mckbOption2_CheckedChanged);
+            // 
+            // mcmbShops
+            // 
+            this.mcmbShops.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mcmbShops.Name = "mcmbShops";
+            this.mcmbShops.SelectedIndexChanged += new System.EventHandler(this.sender_mcmbShops_SelectedIndexChanged);
+            // 
+            // mdgvViewer
+            // 
+            this.mdgvViewer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mdgvViewer.Name = "mdgvViewer";
+            // 
+            // BenchSMSSends
+            // 
+            this.Controls.Add(this.msplitMain);
+            this.Name = "BenchSMSSends";
+            this.Title = "短信发送记录";
+            this.ResumeLayout(false);
         }
 #endregion
     }

@@ -3,8 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Dalsalia.Data.Models;
-using Dalsalia.Tools;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.XtraEditors;
 
 
@@ -51,6 +50,115 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             // Kept in step with the immediate-send handler; any change to the send-time rules
             // belongs in the shared routine, not here.
             this.evt_SendTimeModeChanged();
+        }
+
+    #endregion
+
+    #region    -     Design    -
+
+        public FormSMSSender() {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// 发送时间方式改变：选“指定时间”（或勾选指定时间）时才可输入发送时间
+        /// </summary>
+        private void evt_SendTimeModeChanged() {
+            bool isAssignTime = this.mRadSendMode.SelectedIndex == 1 || this.mckbAssignTime.Checked;
+            this.mtxtSendDateTime.Enabled = isAssignTime;
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.mlblDestPhones = new DevExpress.XtraEditors.LabelControl();
+            this.mmemDestPhones = new DevExpress.XtraEditors.MemoEdit();
+            this.mlblMessage = new DevExpress.XtraEditors.LabelControl();
+            this.mmemMessage = new DevExpress.XtraEditors.MemoEdit();
+            this.mtxtTriggerType = new Wellario.Common.WinForms4DXperience.DXTextEdit();
+            this.mlblSendTime = new DevExpress.XtraEditors.LabelControl();
+            this.mRadSendMode = new DevExpress.XtraEditors.RadioGroup();
+            this.mckbAssignTime = new DevExpress.XtraEditors.CheckEdit();
+            this.mtxtSendDateTime = new Wellario.Common.WinForms4DXperience.DXTextEdit4DateTime();
+            this.mbtnOk = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.mcmsMain = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.SuspendLayout();
+            // 
+            // mlblDestPhones、mmemDestPhones
+            // 
+            this.mlblDestPhones.Location = new System.Drawing.Point(16, 64);
+            this.mlblDestPhones.Name = "mlblDestPhones";
+            this.mlblDestPhones.Text = "接收号码";
+            this.mmemDestPhones.Location = new System.Drawing.Point(90, 62);
+            this.mmemDestPhones.Name = "mmemDestPhones";
+            this.mmemDestPhones.Size = new System.Drawing.Size(380, 50);
+            // 
+            // mlblMessage、mmemMessage
+            // 
+            this.mlblMessage.Location = new System.Drawing.Point(16, 124);
+            this.mlblMessage.Name = "mlblMessage";
+            this.mlblMessage.Text = "短信内容";
+            this.mmemMessage.ContextMenuStrip = this.mcmsMain;
+            this.mmemMessage.Location = new System.Drawing.Point(90, 122);
+            this.mmemMessage.Name = "mmemMessage";
+            this.mmemMessage.Size = new System.Drawing.Size(380, 110);
+            // 
+            // mtxtTriggerType
+            // 
+            this.mtxtTriggerType.Location = new System.Drawing.Point(90, 240);
+            this.mtxtTriggerType.Name = "mtxtTriggerType";
+            this.mtxtTriggerType.Size = new System.Drawing.Size(380, 20);
+            // 
+            // mlblSendTime、mRadSendMode、mckbAssignTime、mtxtSendDateTime
+            // 
+            this.mlblSendTime.Location = new System.Drawing.Point(16, 274);
+            this.mlblSendTime.Name = "mlblSendTime";
+            this.mlblSendTime.Text = "发送时间";
+            this.mRadSendMode.Location = new System.Drawing.Point(90, 268);
+            this.mRadSendMode.Name = "mRadSendMode";
+            this.mRadSendMode.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "即刻"));
+            this.mRadSendMode.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "指定时间"));
+            this.mRadSendMode.Size = new System.Drawing.Size(160, 26);
+            this.mRadSendMode.EditValueChanged += new System.EventHandler(this.sender_mRadREAD_EditValueChanged);
+            this.mckbAssignTime.Location = new System.Drawing.Point(256, 272);
+            this.mckbAssignTime.Name = "mckbAssignTime";
+            this.mckbAssignTime.Text = "指定";
+            this.mckbAssignTime.CheckedChanged += new System.EventHandler(this.sender_mRadWRITEOFF_EditValueChanged);
+            this.mtxtSendDateTime.Enabled = false;
+            this.mtxtSendDateTime.Location = new System.Drawing.Point(320, 270);
+            this.mtxtSendDateTime.Name = "mtxtSendDateTime";
+            this.mtxtSendDateTime.Size = new System.Drawing.Size(150, 20);
+            // 
+            // mbtnOk
+            // 
+            this.mbtnOk.Location = new System.Drawing.Point(370, 310);
+            this.mbtnOk.Name = "mbtnOk";
+            this.mbtnOk.Size = new System.Drawing.Size(100, 30);
+            this.mbtnOk.Text = "补发";
+            // 
+            // mcmsMain
+            // 
+            this.mcmsMain.Name = "mcmsMain";
+            // 
+            // FormSMSSender
+            // 
+            this.ClientSize = new System.Drawing.Size(490, 400);
+            this.Controls.Add(this.mlblDestPhones);
+            this.Controls.Add(this.mmemDestPhones);
+            this.Controls.Add(this.mlblMessage);
+            this.Controls.Add(this.mmemMessage);
+            this.Controls.Add(this.mtxtTriggerType);
+            this.Controls.Add(this.mlblSendTime);
+            this.Controls.Add(this.mRadSendMode);
+            this.Controls.Add(this.mckbAssignTime);
+            this.Controls.Add(this.mtxtSendDateTime);
+            this.Controls.Add(this.mbtnOk);
+            this.HeaderText = "短信";
+            this.Name = "FormSMSSender";
+            this.Text = "短信";
+            this.ResumeLayout(false);
         }
 
     #endregion

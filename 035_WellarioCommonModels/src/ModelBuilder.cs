@@ -12,6 +12,10 @@ namespace Wellario.Common.Models
             old_acctor_mc();
         }
 
+        static void old_acctor_mc()
+        {
+        }
+
         public static string BasePath;
 
         static IDictionary<string, Assembly> mModelAssebles;

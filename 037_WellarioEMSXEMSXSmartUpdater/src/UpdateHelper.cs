@@ -1,6 +1,8 @@
+using System;
 using System.Diagnostics;
-using System.Windows;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 
 namespace Wellario.EMSX.EMSXSmartUpdater
 {
@@ -47,6 +49,49 @@ namespace Wellario.EMSX.EMSXSmartUpdater
         static UpdateHelper()
         {
             HappyToLogMsg.Startup();
+        }
+
+        /// <summary>
+        /// 读取已安装的版本 (CurProduct 的 FileVersionInfo); 尚未安装时为 0.0.0.0.
+        /// </summary>
+        public static void ReadCurVersion()
+        {
+            CurVersion = File.Exists(CurProduct) ? FileVersionInfo.GetVersionInfo(CurProduct) : null;
+            CurVersion_All = CurVersion?.FileVersion ?? "0.0.0.0";
+            CurVersion_Gen = CurVersion?.FileMajorPart ?? 0;
+            CurVersion_Build = CurVersion?.FileBuildPart ?? 0;
+        }
+
+        /// <summary>
+        /// 从更新清单的根元素读取稳定版 (Stable) 与最新版 (Newest).
+        /// </summary>
+        public static void ReadRemoteVersions(XmlDocument manifest)
+        {
+            RemoteVersion_Stable = manifest.DocumentElement.GetAttribute("Stable");
+            Version stable = new Version(RemoteVersion_Stable);
+            RemoteVersion_Stable_Gen = stable.Major;
+            RemoteVersion_Stable_Build = stable.Build;
+            RemoteVersion_Newest = manifest.DocumentElement.GetAttribute("Newest");
+            Version newest = new Version(RemoteVersion_Newest);
+            RemoteVersion_Newest_Gen = newest.Major;
+            RemoteVersion_Newest_Build = newest.Build;
+        }
+
+        /// <summary>
+        /// 要安装的版本: 低于稳定版时升到稳定版, 否则低于最新版时升到最新版; 已是最新时为 null.
+        /// </summary>
+        public static string VersionToInstall()
+        {
+            if (IsNewerThanCur(RemoteVersion_Stable_Gen, RemoteVersion_Stable_Build))
+                return RemoteVersion_Stable;
+            if (IsNewerThanCur(RemoteVersion_Newest_Gen, RemoteVersion_Newest_Build))
+                return RemoteVersion_Newest;
+            return null;
+        }
+
+        private static bool IsNewerThanCur(int gen, int build)
+        {
+            return gen > CurVersion_Gen || (gen == CurVersion_Gen && build > CurVersion_Build);
         }
     }
 }

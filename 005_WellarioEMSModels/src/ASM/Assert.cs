@@ -14,7 +14,6 @@ using System.Data;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
-using Dalsalia.Interface;
 using Dalsalia.GTException;
 
 namespace Wellario.EMS.Models.ASM

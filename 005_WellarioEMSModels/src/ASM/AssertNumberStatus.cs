@@ -14,8 +14,6 @@ using System.Collections;
 using System.Data;
 using Dalsalia.Data.Attributes;
 
-using Dalsalia.Framework.Tools.DxTools;
-using Dalsalia.Framework.Tools.DxTools.Attributes;
 
 using System.ComponentModel;
 using Dalsalia.GTException;

@@ -16,14 +16,9 @@ using System.ComponentModel;
 
 using Dalsalia.Data.Attributes;
 
-using Dalsalia.Framework.Tools.DxTools.Attributes;
-using Dalsalia.Framework.Tools.DxTools;
-using Dalsalia.Framework.Application.Utils.Logical;
-using Dalsalia.Framework.Application.Utils.Logical.Models.FileService;
 
 using Dalsalia.GTException;
 
-using Wellario.EMS.Models.ASM.Controllers.Custom.EditControlDefines;
 
 namespace Wellario.EMS.Models.ASM
 {

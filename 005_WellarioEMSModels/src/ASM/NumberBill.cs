@@ -10,7 +10,6 @@
  */
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Interface;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
 using System;

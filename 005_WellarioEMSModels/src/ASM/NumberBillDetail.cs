@@ -17,10 +17,6 @@ using Dalsalia.GTCore;
 using Dalsalia.GTException;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Controls;
-using Wellario.EMS.Controls;
-using Wellario.EMS.Models.BD;
-using Wellario.EMS.Models.Common;
 namespace Wellario.EMS.Models.ASM
 {
 	/// <summary>

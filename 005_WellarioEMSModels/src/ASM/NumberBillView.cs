@@ -1,7 +1,6 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Utils;
 using System.Reflection.Emit;
 
 namespace Wellario.EMS.Models.ASM

@@ -6,7 +6,7 @@
  * whose @PK_Id value comes only from AE_GetPrimaryKeySqlParameters, so the two must be passed
  * together to whatever runs the statement.
  */
-namespace Wellario.EMS.Models.BDC{using System;using System.Data;using System.Collections;using System.Collections.Generic;using System.Windows.Forms;using System.Data.SqlTypes;using System.Drawing;using Dalsalia.GTException;using Dalsalia.GTTool;using Newtonsoft.Json;using Dalsalia.Data;using System.Data.SqlClient;using Dalsalia.Data.Attributes;
+namespace Wellario.EMS.Models.BDC{using System;using System.Data;using System.Collections;using System.Collections.Generic;using System.Windows.Forms;using System.Data.SqlTypes;using System.Drawing;using Dalsalia.GTException;using Newtonsoft.Json;using Dalsalia.Data;using System.Data.SqlClient;using Dalsalia.Data.Attributes;
 
     /// <summary>
     /// BDC_EnumItem：实体类

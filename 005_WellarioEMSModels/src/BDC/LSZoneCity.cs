@@ -5,15 +5,10 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Dalsalia.GTEntRun.Client;
-using Dalsalia.GTEntRun.Attributes;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.GTFileHelper;
-using Dalsalia.GTSecurity;
-using Wellario.EMS.Attributes;
 
 namespace Wellario.EMS.Models.BDC
 {

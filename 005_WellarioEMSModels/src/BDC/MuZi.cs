@@ -6,7 +6,7 @@
  * same fourteen columns in the same order. The delete text reuses the [Id]=@PK_Id condition, which
  * only gets its value when AE_GetPrimaryKeySqlParameters is passed with it.
  */
-namespace Wellario.EMS.Models.BDC{using System;using System.Data;using System.Collections;using System.Collections.Generic;using System.Windows.Forms;using System.Data.SqlTypes;using System.Drawing;using Dalsalia.GTException;using Dalsalia.GTTool;using Newtonsoft.Json;using Dalsalia.Data;using System.Data.SqlClient;using Dalsalia.Data.Attributes;
+namespace Wellario.EMS.Models.BDC{using System;using System.Data;using System.Collections;using System.Collections.Generic;using System.Windows.Forms;using System.Data.SqlTypes;using System.Drawing;using Dalsalia.GTException;using Newtonsoft.Json;using Dalsalia.Data;using System.Data.SqlClient;using Dalsalia.Data.Attributes;
 
     /// <summary>
     /// BDC_MuZi：实体类

@@ -5,7 +5,7 @@ namespace Wellario.EMS.Models.BDC
 {
     [Serializable]
     [ModelDataAttribute]
-    public class MuZiUseStat : Dalsalia.Data.Model
+    public class MuZiUseStat : Dalsalia.Data.Models.Model
     {
         private int mNumberOfDesign = 0;
         public int NumberOfDesign

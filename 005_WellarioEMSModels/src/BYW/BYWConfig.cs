@@ -3,10 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using Dalsalia.Base;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.ORM;
 
 namespace Wellario.EMS.Models.BYW
 {

@@ -14,21 +14,10 @@ using System.Data;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Dalsalia.Common.Utils;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.design;
 using Dalsalia.GTException;
-using Dalsalia.GTOperation;
-using Dalsalia.GTOperation.Design;
-using Dalsalia.Client;
-using Dalsalia.Client.GTRightClientManage; 
-using Dalsalia.Client.GTRightClientManage.Entity;
-using Dalsalia.Client.GTRightClientManage.Interface;
-using Dalsalia.Client.GTRightClientManage.Attribute;
 using Wellario.EMS;
-using Wellario.EMS.DesignLibrary;
-using Wellario.EMS.GTHelper;
 
 namespace Wellario.EMS.Models.CRM
 {

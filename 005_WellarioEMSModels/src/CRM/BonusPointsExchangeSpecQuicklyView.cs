@@ -2,12 +2,8 @@ using System;
 using Dalsalia;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.TypeConvert;
-using Dalsalia.Utility;
 using System.Windows.Forms;
 using Dalsalia.GTException;
-using Dalsalia.MultiLanguage;
-using Wellario.EMS.ModelHelp;
 
 namespace Wellario.EMS.Models.CRM
 {

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using Dalsalia;
-using Dalsalia.Extend.GTDevExpress.Grid;
-using Dalsalia.GTValue;
 using Dalsalia.GTException;
 
 using Dalsalia.Data.Attributes;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using Dalsalia.Data;
+using Dalsalia.Data.Models;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Dalsalia.GTFramework;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
 using Dalsalia.Data;

@@ -12,7 +12,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.GTCore.Interface;
 
 namespace Wellario.EMS.Models.CRM
 {

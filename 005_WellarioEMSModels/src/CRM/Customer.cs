@@ -2081,6 +2081,14 @@ namespace Wellario.EMS.Models.CRM
             mGoodDistance=1.00M;
             mFundDate =DateTime.Now;
         }
+
+        /// <summary>
+        /// 构造函数：由数据读取器的当前行装载
+        /// </summary>
+        public Customer(IDataReader reader)
+            : base(reader)
+        {
+        }
         #endregion
 
         #region ToString

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using Dalsalia.Data;
+using Dalsalia.Data.Models;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;

@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Dalsalia.Data;
+using Dalsalia.Data.Models;
 using Dalsalia.Data.Attributes;
 
 namespace Wellario.EMS.Models.CRM

@@ -3,12 +3,8 @@ using System;
 using Dalsalia;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.TypeConvert;
-using Dalsalia.Utility;
-using Dalsalia.MultiLanguage;
 using Dalsalia.GTException;
 
-using Wellario.EMS.ModelHelp;
 
 namespace Wellario.EMS.Models.CRM
 {

@@ -10,12 +10,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalsalia.Data.Definition;
 using Dalsalia.Data.Attributes;
 using System.Data.SqlClient;
 using System.Data;
 using Dalsalia.Data;
-using Dalsalia.Data.Extensions;
 
 namespace Wellario.EMS.Models.CRM
 {

@@ -8,10 +8,6 @@ using Dalsalia;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
-using Dalsalia.TypeConvert;
-using Dalsalia.Utility;
-using Dalsalia.MultiLanguage;
-using Wellario.EMS.ModelHelp;
 
 namespace Wellario.EMS.Models.CRM
 {
@@ -268,8 +264,8 @@ namespace Wellario.EMS.Models.CRM
                 /*显示颜色*/new System.Data.SqlClient.SqlParameter("Color",mColor),
                 /*标签扩展*/new System.Data.SqlClient.SqlParameter("ExtValue",mExtValue),
                 /*说明备注*/new System.Data.SqlClient.SqlParameter("Remark",mRemark),
-                /*系统版本4*/new System.Data.SqlClient.SqlParameter("Sys4Version",_Sys4Version),
-                /*系统创建时间4*/new System.Data.SqlClient.SqlParameter("Sys4CreateTime",_Sys4CreateTime),
+                /*系统版本4*/new System.Data.SqlClient.SqlParameter("Sys4Version",mSys4Version),
+                /*系统创建时间4*/new System.Data.SqlClient.SqlParameter("Sys4CreateTime",mSys4CreateTime),
                 /*互斥标签*/new System.Data.SqlClient.SqlParameter("ConfickLabCodes",mConfickLabCodes),
                 /*系统编辑版本4*/new System.Data.SqlClient.SqlParameter("Sys4EditVersion",mSys4EditVersion)};
         }

@@ -14,11 +14,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using Dalsalia.GTCore;
-using Dalsalia.GTData;
 using Dalsalia.GTException;
 
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Enums;
 using ModelPropertyCommonAttribute = Dalsalia.Data.Attributes.ModelPropertyCommonAttribute;
 using ModelPropertyDataAttribute = Dalsalia.Data.Attributes.ModelPropertyDataAttribute;
 

@@ -3,11 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using Dalsalia.GTDataException;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;
-using Dalsalia.Data.Model;
-using Dalsalia.Data.DataAccess;
 using Dalsalia.Data.Attributes;
 using System.Windows.Forms;
 

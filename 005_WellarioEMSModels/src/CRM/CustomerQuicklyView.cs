@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using Dalsalia.Dexp.Controls;
-using Dalsalia.Dexp.Utilities;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.General;
-using Dalsalia.WinFormsContracts;
 
-using Wellario.EMS.Models.GeneralBung;
 using Wellario.EMS.Models.BDC;
 
 namespace Wellario.EMS.Models.CRM

@@ -6,9 +6,6 @@ using Dalsalia;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
-using Dalsalia.TypeConvert;
-using Dalsalia.Utility;
-using Wellario.EMS.ModelHelp;
 
 namespace Wellario.EMS.Models.CRM
 {

@@ -1,12 +1,9 @@
 using System;
 
-using Wellario.EMS.Models.GeneralBung;
 using Wellario.EMS.Models.BDC;
 
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.General;
-using Dalsalia.Dexp.Controls;
 
 namespace Wellario.EMS.Models.CRM
 {

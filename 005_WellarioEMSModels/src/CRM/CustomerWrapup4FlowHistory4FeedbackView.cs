@@ -1,17 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using Dalsalia.Dexp.Controls;
-using Dalsalia.Dexp.Utilities;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.General;
-using Dalsalia.WinFormsContracts;
 
-using Wellario.EMS.Models.GeneralBung;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.BDC;
-using Wellario.EMS.Models.BASA;
 
 namespace Wellario.EMS.Models.CRM
 {

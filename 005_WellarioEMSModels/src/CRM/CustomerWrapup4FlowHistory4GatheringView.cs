@@ -2,7 +2,6 @@ using System;
 using Wellario.EMS.Models;
 
 using Dalsalia.Data;
-using Dalsalia.Data.Sql;
 using Dalsalia.Data.Attributes;
 
 namespace Wellario.EMS.Models.CRM

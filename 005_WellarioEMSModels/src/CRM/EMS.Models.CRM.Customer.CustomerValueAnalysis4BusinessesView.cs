@@ -2,8 +2,6 @@ using System;
 using Dalsalia.Data.Attributes;
 using Dalsalia.Data;
 using Dalsalia;
-using Dalsalia.Windows.Controllers;
-using Dalsalia.Items;
 
 namespace Wellario.EMS.Models.CRM
 {

@@ -1,8 +1,6 @@
 using System;
 using Dalsalia.Data.Attributes;
 using Dalsalia.Data;
-using Dalsalia.Windows.Controllers;
-using Dalsalia.Items;
 
 namespace Wellario.EMS.Models.CRM
 {

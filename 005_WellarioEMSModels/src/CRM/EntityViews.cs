@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 
-using Dalsalia.GTDateTime;
 using Dalsalia.GTException;
 
 using Dalsalia.Data;

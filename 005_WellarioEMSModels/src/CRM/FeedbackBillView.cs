@@ -2,8 +2,6 @@ using System;
 using Dalsalia;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.SqlServer;
-using Dalsalia.Configuration;
 
 namespace Wellario.EMS.Models.CRM
 {

@@ -14,7 +14,6 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Interfaces;
 using System.Data.SqlClient;
 using System.Data;
 using Dalsalia.GTCore;

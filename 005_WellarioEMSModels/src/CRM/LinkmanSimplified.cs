@@ -15,8 +15,6 @@ using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
 using Models = Wellario.EMS.Models;
-using Common = Wellario.EMS.Models.Common;
-using Basis = Wellario.EMS.Models.Basis;
 namespace Wellario.EMS.Models.CRM
 {
 	[ModelData(

@@ -2,8 +2,6 @@ using System;
 
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Helpers;
-using Dalsalia.Controls;
 
 namespace Wellario.EMS.Models.CRM
 {

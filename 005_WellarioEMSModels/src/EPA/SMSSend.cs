@@ -12,7 +12,7 @@ using Wellario.EMS.Models.GSS;
 namespace Wellario.EMS.Models.EPA
 {
     [Serializable]
-    public class SMSSend : EMSModel
+    public class SMSSend : Wellario.EMS.Models.GSS.EMSModel
     {
         #region Constructors
 

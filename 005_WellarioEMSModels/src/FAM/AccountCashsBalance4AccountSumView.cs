@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using Dalsalia.GTEntity;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;
 using Dalsalia.Data.Attributes;

@@ -33,7 +33,7 @@ namespace Wellario.EMS.Models.FAM
             newItem.BusinessBillCode = this.Code;
             newItem.Sys4CreateUserCode = this.Sys4CreateUserCode;
             newItem.Sys4LastUpdateUserCode = this.Sys4LastUpdateUserCode;
-            newItem.ShopCode = this.ShopCode;
+            newItem.ShopCode = (int)this.ShopCode;
 
             return newItem;
         }

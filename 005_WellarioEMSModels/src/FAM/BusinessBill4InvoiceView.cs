@@ -2,19 +2,11 @@ using Dalsalia.Data.Attributes;
 using System;
 using Dalsalia;
 using Dalsalia.Data;
-using Dalsalia.Security.Encipherment;
-using Dalsalia.Extensions.Algorithm;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.BDC;
-using Wellario.EMS.Models.STK;
-using Wellario.EMS.Models.SAL;
 using Wellario.EMS.Models.FAM;
-using Wellario.EMS.Models.CST;
-using Wellario.EMS.Models.BSM;
 using Wellario.EMS.Models.SYS;
-using Wellario.EMS.Models.FIN;
-using Wellario.EMS.Models.LAG;
 
 namespace Wellario.EMS.Models.FAM
 {

@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.GTDatabase;
 using Dalsalia.Data.Attributes;
 
 namespace Wellario.EMS.Models.FAM

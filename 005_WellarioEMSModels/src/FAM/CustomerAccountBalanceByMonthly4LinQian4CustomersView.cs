@@ -1,6 +1,5 @@
 using System;
 using Dalsalia.Common;
-using Dalsalia.Data.ORMapping;
 using Dalsalia.Data.Attributes;
 
 namespace Wellario.EMS.Models.FAM

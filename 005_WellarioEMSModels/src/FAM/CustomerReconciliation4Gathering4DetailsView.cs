@@ -1,31 +1,17 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
-using Wellario.EMS.Models.JobBill;
-using Wellario.EMS.Models.PRT;
 using Wellario.EMS.Models.PPM;
-using Wellario.EMS.Models.BIS;
-using Wellario.EMS.Models.JobBill;
-using Wellario.EMS.Models.IST;
-using Wellario.EMS.Models.IST;
-using Wellario.EMS.Models.IST;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.SSM;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.FAM;
-using Wellario.EMS.Models.BIS;
 using Newtonsoft.Json;
 using Dalsalia.Data.Attributes;
 using Wellario.EMS.Models;
-using Dalsalia.Date;
 using Dalsalia.Common;
-using Dalsalia.Controls;
-using Dalsalia.Purview;
-using Dalsalia.Purview.Designer;
 using Dalsalia.Data;
-using Dalsalia.Device;
-using Dalsalia.Design;
 
 namespace Wellario.EMS.Models.FAM 
 {

@@ -11,10 +11,10 @@ namespace Wellario.EMS.Models.FAM
     [Serializable]
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "FAM_CustomerReconciliation4JobBill4DetailsView", TableDescription = "客户对账之工作单明细视图")]
     [EMSModelViewTable(KeyColumnName = "工作单号", OrderByString = "JobBillStartTime,JobBillDetailInnerOrder")]
-    [EMSModelViewTableBand(BandDisplayOrder = 0, BandName = "基础", BandColumns = "连锁门店,工作单号,委托时间")]
-    [EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "制作", BandColumns = "联络人员,项目名称,委托任务")]
-    [EMSModelViewTableBand(BandDisplayOrder = 2, BandName = "明细", BandColumns = "明细_经营主项,明细_经营子项,明细_子项单位,明细_定价量级,明细_成品规格,明细_标售单价,明细_实售单价,明细_折扣,明细_份数,明细_计量明细,明细_数量,明细_实售小计,明细_制作人员,明细_文件,明细_附加A,明细_附加B,明细_附加C,明细_备注")]
-    [EMSModelViewTableBand(BandDisplayOrder = 3, BandName = "其他", BandColumns = "客户名称,工单备注")]
+    [EMSModelViewTableBand(BandDisplayOrder = 0, BandName = "基础", BandColumns = new string[] { "连锁门店", "工作单号", "委托时间" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "制作", BandColumns = new string[] { "联络人员", "项目名称", "委托任务" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 2, BandName = "明细", BandColumns = new string[] { "明细_经营主项", "明细_经营子项", "明细_子项单位", "明细_定价量级", "明细_成品规格", "明细_标售单价", "明细_实售单价", "明细_折扣", "明细_份数", "明细_计量明细", "明细_数量", "明细_实售小计", "明细_制作人员", "明细_文件", "明细_附加A", "明细_附加B", "明细_附加C", "明细_备注" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 3, BandName = "其他", BandColumns = new string[] { "客户名称", "工单备注" })]
     public class CustomerReconciliation4JobBill4DetailsView
     {
         private string m连锁门店 = string.Empty;

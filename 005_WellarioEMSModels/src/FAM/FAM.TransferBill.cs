@@ -17,9 +17,7 @@ using System.Data.SqlClient;
 using Newtonsoft.Json;
 
 using Dalsalia.Data;
-using Dalsalia.Data.InterfaceModels;
 using Dalsalia.Data.Attributes;
-using Dalsalia.DevExpressHelper;
 
 namespace Wellario.EMS.Models.FAM
 {
@@ -28,7 +26,7 @@ namespace Wellario.EMS.Models.FAM
     /// </summary>
     [Serializable]
     [ModelDataAttribute(DatabaseAppName = "Wellario.EMS.Models", TableName = "FAM_TransferBill", TableDescription = "转账单")]
-    public class TransferBill : Models.FAM.Bill
+    public class TransferBill : Wellario.EMS.Models.Bill
     {
         #region 属性
 

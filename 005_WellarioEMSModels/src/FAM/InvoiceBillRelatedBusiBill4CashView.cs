@@ -1,10 +1,6 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Entities;
-using Dalsalia.Data.Enums;
-using Dalsalia.Data.Sql.DBFactory;
-using Dalsalia.Models.Base;
 
 namespace Wellario.EMS.Models.FAM
 {

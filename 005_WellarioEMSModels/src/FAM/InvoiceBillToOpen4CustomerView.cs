@@ -1,7 +1,6 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Net;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.GSS;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using Dalsalia.GTEntity;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;
 using Dalsalia.Data.Attributes;
@@ -11,7 +10,6 @@ using Newtonsoft.Json;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.HRM;
 using Wellario.EMS.Models.GSS;
-using Wellario.EMS.Models.ScheduleRecord;
 
 namespace Wellario.EMS.Models.FAM
 {

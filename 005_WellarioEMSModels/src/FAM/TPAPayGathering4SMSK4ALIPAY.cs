@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Data;
-using Dalsalia.Data.ShareInterface;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.SqlHelper;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.DBConnPool;
 using Wellario.EMS.Models;
 
 namespace Wellario.EMS.Models.FAM

@@ -4,19 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Common;
-using Dalsalia.CodedomProvider;
 
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.GTIO;
-using Dalsalia.GTReport;
-using Dalsalia.GTSecurity;
 
-using Dalsalia.Gti.Model;
-using Dalsalia.Gti.Action;
-using Dalsalia.Gti.UI.Basic;
-using Dalsalia.Gti.DataViews;
 
 namespace Wellario.EMS.Models.FAM
 {  

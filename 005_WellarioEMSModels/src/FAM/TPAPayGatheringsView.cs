@@ -1,11 +1,8 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Net;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.GSS;
-using Wellario.EMS.Models.SCM;
-using Wellario.EMS.PlugIns.Server;
 
 namespace Wellario.EMS.Models.FAM
 {

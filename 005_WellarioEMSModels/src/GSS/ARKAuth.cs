@@ -17,7 +17,7 @@ namespace Wellario.EMS.Models.GSS
     [EMSModelClassOperate(IsRebuildIDWhenInitialize = true, IsNotAllowedInsert = true, IsNotAllowedDelete = true, IsAllowedMoreOperate = true)]
     [EMSModelClassBuffer(IsBufferedInClient = true, IsBufferedInServer = true)]
     [ModelDataAttribute(DatabaseAppName = "Wellario.EMS.Models", TableName = "GSS_ARKAuth", TableDescription = "Ark认证相关表")]
-    public class ARKAuth : EMSModel
+    public class ARKAuth : Wellario.EMS.Models.EMSModel
     {
         private string mCode = "";
         /// <summary>

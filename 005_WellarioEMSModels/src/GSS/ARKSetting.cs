@@ -19,7 +19,7 @@ namespace Wellario.EMS.Models.GSS
 	[EMSModelClassOperate(IsAllowedMoreOperate = true, IsRebuildIDWhenInitialize = true, IsNotAllowedDelete = true, IsNotAllowedInsert = true)]
 	[EMSModelClassSyncWhenRun(IsEditByBase = true)]
     [EMSModelClassSyncWhenJoin(IsMustClearLocalBeforeJoin = true)]
-    public class ARKSetting : EMSModel
+    public class ARKSetting : Wellario.EMS.Models.EMSModel
     {
         private string mCode = "";
 		private string mYTID = "";

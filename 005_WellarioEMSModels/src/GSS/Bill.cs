@@ -8,7 +8,7 @@
  */
 using System;
 using System.Data;
-using Dalsalia.Common.Utilities;
+using Wellario.Common.Utilities;
 using System.Collections;
 using Dalsalia.Data.Models.Attributes;
 

@@ -1,11 +1,5 @@
 using System;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Xml.APPConfig;
-using Dalsalia.Framework.ClientFramework.Caching;
-using Dalsalia.Object.Models.ModelViewHelper;
-using Dalsalia.Runtime;
-using Dalsalia.Service.Client.SockClient.SockService;
-using Dalsalia.Toolkit;
 using Wellario.EMS.Models.BDC;
 
 namespace Wellario.EMS.Models.GSS

@@ -31,7 +31,7 @@ namespace Wellario.EMS.Models.GSS
     [EMSModelClassOperate(IsRebuildIDWhenInitialize = true, IsNotAllowedInsert = true, IsNotAllowedDelete = true, IsAllowedMoreOperate = true)]
     [EMSModelClassBuffer(IsBufferedInClient = true, IsBufferedInServer = true)] //数据缓存的配置
     [ModelDataAttribute(DatabaseAppName = "Wellario.EMS.Models", TableName = "GSS_EMSDB", TableDescription = "核心配置")]
-    public class EMSDB : EMSModel
+    public class EMSDB : Wellario.EMS.Models.EMSModel
     {
         #region 1 构造、析构函数
         /// <summary>

@@ -19,7 +19,7 @@ namespace Wellario.EMS.Models.GSS
     [EMSModelClassSyncWhenRun(IsMustPushToBase = true)]
     [EMSModelClassSyncWhenJoin(IsMustPushToBase = true, IsNeedSyncByPage = true)]
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "GSS_EMSVersionHistory", TableDescription = "版本历史记录信息")]
-    public class EMSVersionHistory : EMSModel
+    public class EMSVersionHistory : Wellario.EMS.Models.EMSModel
     {
         private string mCode = string.Empty;
         private int mShopCode = 0;

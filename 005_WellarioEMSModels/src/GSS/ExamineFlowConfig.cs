@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.GTResult;
+using Dalsalia.Common.Interoperation;
 
 namespace Wellario.EMS.Models.GSS
 {

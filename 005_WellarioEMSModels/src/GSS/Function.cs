@@ -22,7 +22,7 @@ namespace Wellario.EMS.Models.GSS
 		DatabaseAppName="Wellario.EMS.Models",
 		TableName = "GSS_Function",
 		TableDescription = "功能模块")]
-	public partial class Function : EMSModel , IComparable 
+	public partial class Function : Wellario.EMS.Models.EMSModel , IComparable 
 	{
 		#region 字段
 		private string mCode = string.Empty;	//功能编号

@@ -1,7 +1,6 @@
 using System;
 
 using Dalsalia.Data.Attributes;
-using Dalsalia.Function;
 
 namespace Wellario.EMS.Models.GSS
 {

@@ -22,7 +22,7 @@ namespace Wellario.EMS.Models.GSS
 		DatabaseAppName="Wellario.EMS.Models",
 		TableName = "GSS_ImplOperMode",
 		TableDescription = "实施运作模式")]
-	public partial class ImplOperMode : EMSModel
+	public partial class ImplOperMode : Wellario.EMS.Models.EMSModel
 	{
 		#region 字段
 		private string mCode = string.Empty;	//模式编号

@@ -22,7 +22,7 @@ namespace Wellario.EMS.Models.GSS
 		DatabaseAppName="Wellario.EMS.Models",
 		TableName = "GSS_ImplScope",
 		TableDescription = "实施范围")]
-	public partial class ImplScope : EMSModel
+	public partial class ImplScope : Wellario.EMS.Models.EMSModel
 	{
 		#region 字段
 		private string mCode = string.Empty;	//范围编号

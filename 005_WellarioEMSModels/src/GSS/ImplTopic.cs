@@ -22,7 +22,7 @@ namespace Wellario.EMS.Models.GSS
 		DatabaseAppName="Wellario.EMS.Models",
 		TableName = "GSS_ImplTopic",
 		TableDescription = "实施主题")]
-	public partial class ImplTopic : EMSModel
+	public partial class ImplTopic : Wellario.EMS.Models.EMSModel
 	{
 		#region 字段
 		private string mCode = string.Empty;	//主题编号

@@ -3,7 +3,7 @@
  */
 using System;
 using System.Data;
-using Dalsalia.Common.Utilities;
+using Wellario.Common.Utilities;
 
 namespace Wellario.EMS.Models.GSS
 {

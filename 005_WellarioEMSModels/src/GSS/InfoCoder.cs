@@ -13,7 +13,6 @@ using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 using System.Collections;
 using System.Collections.Generic;
-using Wellario.EMS.Models.Sys;
 
 namespace Wellario.EMS.Models.GSS
 {

@@ -21,7 +21,7 @@ namespace Wellario.EMS.Models.GSS
 		DatabaseAppName="Wellario.EMS.Models",
 		TableName = "GSS_InfoNameKeyValueFilterSpec",
 		TableDescription = "提取关键字")]
-	public partial class InfoNameKeyValueFilterSpec : EMSModel
+	public partial class InfoNameKeyValueFilterSpec : Wellario.EMS.Models.EMSModel
 	{
 		#region 字段
 		private string mFilter = string.Empty;	//过滤

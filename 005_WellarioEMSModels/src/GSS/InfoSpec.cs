@@ -7,7 +7,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Data;
-using Dalsalia.Data;
+using Dalsalia.Data.Models;
 using Dalsalia.Data.Attributes;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,7 +1,4 @@
 using System;
-using Dalsalia.Service.Client.SockClient.SockService;
-using Dalsalia.Framework.ClientFramework.Caching;
-using Dalsalia.Object.Models.ModelViewHelper;
 
 namespace Wellario.EMS.Models.GSS
 {

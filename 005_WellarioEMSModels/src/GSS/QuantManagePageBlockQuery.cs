@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 
 using Dalsalia.Data.Attributes;
 
-using Wellario.EMS.Protocol.Jsons;
-using Wellario.EMS.Protocol.Serialize;
 
 namespace Wellario.EMS.Models.GSS
 {

@@ -6,7 +6,6 @@ using System.Collections;
 using Dalsalia.GTException;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Common;
 
 namespace Wellario.EMS.Models.GSS
 {

@@ -1,7 +1,6 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.SQLUpdates;
 using Dalsalia.Common;
 
 namespace Wellario.EMS.Models.GSS

@@ -1,10 +1,5 @@
 using System;
-using Dalsalia.Service.Client.SockClient.SockService;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Xml.APPConfig;
-using Dalsalia.Object.Models;
-using Dalsalia.Object.Models.ModelConfig;
-using Dalsalia.Object.Models.ModelViewHelper;
 
 
 namespace Wellario.EMS.Models.GSS

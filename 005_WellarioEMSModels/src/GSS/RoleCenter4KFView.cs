@@ -1,5 +1,4 @@
 using System;
-using Dalsalia.Platform;
 
 namespace Wellario.EMS.Models.GSS
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Common;
-using Dalsalia.Data.Helper;
-using Dalsalia.Data.SuperCollections;
-using Wellario.EMS.Models.Workflow;
-using Wellario.EMS.Models.Commenting;
 
 namespace Wellario.EMS.Models.GSS
 {

@@ -1,6 +1,5 @@
 using System;
 
-using Dalsalia.Core;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 

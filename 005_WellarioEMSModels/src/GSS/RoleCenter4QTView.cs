@@ -1,9 +1,7 @@
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Extenssion;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.PPM;
-using Wellario.EMS.Models.PUR;
 using System;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.GSS;

@@ -16,7 +16,7 @@ namespace Wellario.EMS.Models.GSS
     [EMSModelClassSyncWhenJoin(IsMustClearLocalBeforeJoin = true)]
     [EMSModelClassBuffer(IsBufferedInClient = true)]
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "GSS_RoleUIMenuGroup", TableDescription = "角色菜单（分组）配置")]
-	public class RoleUIMenuGroup :　EMSModel
+	public class RoleUIMenuGroup :　Wellario.EMS.Models.EMSModel
 	{
         #region 属性
 		

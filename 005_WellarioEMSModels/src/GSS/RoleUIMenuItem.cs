@@ -16,7 +16,7 @@ namespace Wellario.EMS.Models.GSS
     [EMSModelClassSyncWhenJoin(IsMustClearLocalBeforeJoin = true)]
     [EMSModelClassBuffer(IsBufferedInClient = true)]
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "GSS_RoleUIMenuItem", TableDescription = "角色菜单（功能）配置")]
-	public class RoleUIMenuItem :　EMSModel
+	public class RoleUIMenuItem :　Wellario.EMS.Models.EMSModel
 	{
         #region 属性
 		

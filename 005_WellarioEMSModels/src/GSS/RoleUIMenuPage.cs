@@ -16,7 +16,7 @@ namespace Wellario.EMS.Models.GSS
     [EMSModelClassSyncWhenJoin(IsMustClearLocalBeforeJoin = true)]
     [EMSModelClassBuffer(IsBufferedInClient = true)]
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "GSS_RoleUIMenuPage", TableDescription = "角色菜单（页面）配置")]
-	public class RoleUIMenuPage :　EMSModel
+	public class RoleUIMenuPage :　Wellario.EMS.Models.EMSModel
 	{
         #region 属性
 		

@@ -8,9 +8,6 @@ using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
 
-using Wellario.EMS.Protocol;
-using Wellario.EMS.Protocol.Jsons;
-using Wellario.EMS.Protocol.Serialize;
 
 namespace Wellario.EMS.Models.GSS
 {

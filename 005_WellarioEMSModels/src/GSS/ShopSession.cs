@@ -1,9 +1,5 @@
 using System;
-using Dalsalia.Object.Models;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Toolkit;
-using Dalsalia.Object.Models.ModelConfig;
-using Dalsalia.Object.Models.ModelViewHelper;
 
 namespace Wellario.EMS.Models.GSS
 {

@@ -15,9 +15,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Middle;
-using Dalsalia.FrameWork;
-using Dalsalia.FrameWork.More;
 
 namespace Wellario.EMS.Models.HRM
 {
@@ -479,13 +476,13 @@ namespace Wellario.EMS.Models.HRM
                 new SqlParameter("CanUpdate", this.mCanUpdate),
                 new SqlParameter("CanDelete", this.mCanDelete),
                 new SqlParameter("IsChecked", this.mIsChecked),
-                new SqlParameter("Sys4CreateTime", this._sys4CreateTimeVar),
+                new SqlParameter("Sys4CreateTime", this.mSys4CreateTime),
                 new SqlParameter("Sys4CheckTime", this.mSys4CheckTime),
                 new SqlParameter("Sys4CreateUserCode", this.mSys4CreateUserCode),
                 new SqlParameter("Acc4Sys4CreateUserName", this.mAcc4Sys4CreateUserName),
                 new SqlParameter("Sys4LastUpdateUserCode", this.mSys4LastUpdateUserCode),
                 new SqlParameter("Acc4Sys4LastUpdateUserName", this.mAcc4Sys4LastUpdateUserName),
-                new SqlParameter("Sys4Version", this._sys4VersionVar),
+                new SqlParameter("Sys4Version", this.mSys4Version),
                 new SqlParameter("IsMatchedByPaperBill", this.mIsMatchedByPaperBill),
                 new SqlParameter("ShopCode", this.mShopCode),
                 new SqlParameter("Sys4ProduceBancCiCode", this.mSys4ProduceBancCiCode),

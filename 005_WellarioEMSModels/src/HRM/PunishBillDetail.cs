@@ -12,8 +12,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Middle;
-using Dalsalia.FrameWork;
 
 namespace Wellario.EMS.Models.HRM
 {
@@ -318,9 +316,9 @@ namespace Wellario.EMS.Models.HRM
                 new SqlParameter("Id", this.mId),
                 new SqlParameter("ParentBillCode", this.mParentBillCode),
                 new SqlParameter("InnerOrder", this.mInnerOrder),
-                new SqlParameter("Sys4CreateTime", this._sys4CreateTimeVar),
-                new SqlParameter("Sys4Version", this._sys4VersionVar),
-                new SqlParameter("ShopCode", this._shopCodeVar),
+                new SqlParameter("Sys4CreateTime", this.mSys4CreateTime),
+                new SqlParameter("Sys4Version", this.mSys4Version),
+                new SqlParameter("ShopCode", this.mShopCode),
                 new SqlParameter("PunishSpecCode", this.mPunishSpecCode),
                 new SqlParameter("Acc4PunishSpecName", this.mAcc4PunishSpecName),
                 new SqlParameter("Acc4PunishSpecAmount", this.mAcc4PunishSpecAmount),

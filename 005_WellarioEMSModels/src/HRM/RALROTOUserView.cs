@@ -3,7 +3,6 @@ using System;
 #region
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.SQLServerBelongs;
 using Newtonsoft.Json;
 #endregion
 

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.DataAccessEntry;
-using Dalsalia.Data.MethodDelegate;
-using Dalsalia.GTBase;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
 

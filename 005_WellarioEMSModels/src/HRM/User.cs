@@ -12,9 +12,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.GTSQL.ObjRelationalMapping;
 using Dalsalia.GTException;
-using Dalsalia.GTLogTrace;
 using Dalsalia.GTCore;
 
 namespace  Wellario.EMS.Models.HRM
@@ -53,6 +51,7 @@ namespace  Wellario.EMS.Models.HRM
         /// </summary>
         private bool mIsLeave=false;
         private bool mIsLock=false;
+        private bool mIsExclude=false;
         /// <summary>
         /// LeaveDay, ConfirmationDay, SEBuyTime and YWBXBuyTime are free text rather than DateTime,
         /// so nothing here parses or range-checks them, and an empty string stands for no value.
@@ -689,6 +688,13 @@ namespace  Wellario.EMS.Models.HRM
 	      get { return mIsLeave; }
 	      set { mIsLeave= value; }
 	    }
+	    [ModelPropertyCommon(ChinaName = "不列入员工缓存")]
+        [ModelPropertyData(DefaultValue=false)]
+        public bool IsExclude
+	    {
+	      get { return mIsExclude; }
+	      set { mIsExclude= value; }
+	    }
 	    /// <summary>
 	    /// Its delete check against HRM_User also blocks removing a user who is still somewhere in
 	    /// another user's superior path. For join sync it uses IsSpecialDeal4MultiUserCodes rather
@@ -841,6 +847,24 @@ namespace  Wellario.EMS.Models.HRM
         }
 
         #endregion 重载方法
+
+        /// <summary>
+        /// 员工列表的排序: 在职的在前, 锁定的其次, 离职的最后; 同一状态按编号
+        /// </summary>
+        public class UserIMComparer : System.Collections.IComparer
+        {
+            public int Compare(object x, object y)
+            {
+                User a = (User)x, b = (User)y;
+                int byStatus = Status(a).CompareTo(Status(b));
+                return byStatus != 0 ? byStatus : string.CompareOrdinal(a.Code, b.Code);
+            }
+
+            static int Status(User u)
+            {
+                return u.IsLeave ? 2 : u.IsLock ? 1 : 0;
+            }
+        }
         #region 数据库操作
         #region 对象实例化
         /// <summary>
@@ -942,7 +966,8 @@ namespace  Wellario.EMS.Models.HRM
 				instance.ProduceUserChargeJobBillMaxNumber=(int)(row["ProduceUserChargeJobBillMaxNumber"]);
 				instance.IASUnitCode=row["IASUnitCode"].ToString();
 				instance.IASUnitName=row["IASUnitName"].ToString();
-                // At this point all 69 columns that AE_GetInsertSqlString writes have been read,
+				instance.IsExclude=(bool)(row["IsExclude"]);
+                // At this point all 70 columns that AE_GetInsertSqlString writes have been read,
                 // so load and insert cover the same set.
                 return instance;
 			}
@@ -1016,10 +1041,10 @@ namespace  Wellario.EMS.Models.HRM
         /// <returns>插入记录的SQL字符串</returns>
         public override string AE_GetInsertSqlString()
         {
-            // The 69 column names and the 69 placeholders are in the same order, and each
+            // The 70 column names and the 70 placeholders are in the same order, and each
             // placeholder has its column's name. Adding a column means changing the field, the
             // property, AE_GetModelInstance, this string and AE_GetInsertSqlParameters together.
-            return "INSERT INTO [HRM_User] ([Id],[Code],[Name],[Password],[PasswordExt],[Sex],[EntranceDay],[MobilePhone],[FamilyPhone],[Email],[Birthday],[EducationRecord],[EducationSchool],[ParentQuarterCode],[PostClassStyleCode],[Remark],[LeaveDay],[IsLock],[IsLeave],[Description],[IDCardNumber],[SENumber],[SEBuyTime],[Height],[Province],[RegistedAddress],[HomeAddress],[MarriedStatus],[FamilyMemberA],[FamilyMemberB],[FamilyMemberC],[YWBXBuyTime],[Sys4CreateTime],[Sys4Version],[ShopCode],[GroupEnumItemCode],[Acc4GroupEnumItemName],[DefaultStoreHouseEnumItemCode],[DefaultCashAndBankAccountCode],[HigherUserCode],[Acc4HigherUserName],[Acc4HigherUserCodes],[EPAFileRootPath],[ManageShopCodes],[IsInvolvedPerCompute],[RoleCode],[RoleCodeExt2],[RoleCodeExt3],[ProduceLaneCustomSetting],[IsInvolvedInProduce],[LoanAccountCode],[ConfirmationDay],[TPA_RC_UserId],[TPA_RC_UserName],[TPA_RC_UserHeadImageURL],[TPA_RC_UserToken],[WELLARIO_RemandGZHFocus],[TPA_IsSetAsNetService],[EMSUID],[PasswordLevel],[TPA_RC_IsRegister],[Sys4EditVersion],[OpenRALROTOTipsTime],[DefaultCashAndBankAccountCode4Out],[ProduceFlowSpecCode4BSB4Produce],[RelatedUserPieceWorkSpecCodes],[ProduceUserChargeJobBillMaxNumber],[IASUnitCode],[IASUnitName]) VALUES (@Id,@Code,@Name,@Password,@PasswordExt,@Sex,@EntranceDay,@MobilePhone,@FamilyPhone,@Email,@Birthday,@EducationRecord,@EducationSchool,@ParentQuarterCode,@PostClassStyleCode,@Remark,@LeaveDay,@IsLock,@IsLeave,@Description,@IDCardNumber,@SENumber,@SEBuyTime,@Height,@Province,@RegistedAddress,@HomeAddress,@MarriedStatus,@FamilyMemberA,@FamilyMemberB,@FamilyMemberC,@YWBXBuyTime,@Sys4CreateTime,@Sys4Version,@ShopCode,@GroupEnumItemCode,@Acc4GroupEnumItemName,@DefaultStoreHouseEnumItemCode,@DefaultCashAndBankAccountCode,@HigherUserCode,@Acc4HigherUserName,@Acc4HigherUserCodes,@EPAFileRootPath,@ManageShopCodes,@IsInvolvedPerCompute,@RoleCode,@RoleCodeExt2,@RoleCodeExt3,@ProduceLaneCustomSetting,@IsInvolvedInProduce,@LoanAccountCode,@ConfirmationDay,@TPA_RC_UserId,@TPA_RC_UserName,@TPA_RC_UserHeadImageURL,@TPA_RC_UserToken,@WELLARIO_RemandGZHFocus,@TPA_IsSetAsNetService,@EMSUID,@PasswordLevel,@TPA_RC_IsRegister,@Sys4EditVersion,@OpenRALROTOTipsTime,@DefaultCashAndBankAccountCode4Out,@ProduceFlowSpecCode4BSB4Produce,@RelatedUserPieceWorkSpecCodes,@ProduceUserChargeJobBillMaxNumber,@IASUnitCode,@IASUnitName)";
+            return "INSERT INTO [HRM_User] ([Id],[Code],[Name],[Password],[PasswordExt],[Sex],[EntranceDay],[MobilePhone],[FamilyPhone],[Email],[Birthday],[EducationRecord],[EducationSchool],[ParentQuarterCode],[PostClassStyleCode],[Remark],[LeaveDay],[IsLock],[IsLeave],[Description],[IDCardNumber],[SENumber],[SEBuyTime],[Height],[Province],[RegistedAddress],[HomeAddress],[MarriedStatus],[FamilyMemberA],[FamilyMemberB],[FamilyMemberC],[YWBXBuyTime],[Sys4CreateTime],[Sys4Version],[ShopCode],[GroupEnumItemCode],[Acc4GroupEnumItemName],[DefaultStoreHouseEnumItemCode],[DefaultCashAndBankAccountCode],[HigherUserCode],[Acc4HigherUserName],[Acc4HigherUserCodes],[EPAFileRootPath],[ManageShopCodes],[IsInvolvedPerCompute],[RoleCode],[RoleCodeExt2],[RoleCodeExt3],[ProduceLaneCustomSetting],[IsInvolvedInProduce],[LoanAccountCode],[ConfirmationDay],[TPA_RC_UserId],[TPA_RC_UserName],[TPA_RC_UserHeadImageURL],[TPA_RC_UserToken],[WELLARIO_RemandGZHFocus],[TPA_IsSetAsNetService],[EMSUID],[PasswordLevel],[TPA_RC_IsRegister],[Sys4EditVersion],[OpenRALROTOTipsTime],[DefaultCashAndBankAccountCode4Out],[ProduceFlowSpecCode4BSB4Produce],[RelatedUserPieceWorkSpecCodes],[ProduceUserChargeJobBillMaxNumber],[IASUnitCode],[IASUnitName],[IsExclude]) VALUES (@Id,@Code,@Name,@Password,@PasswordExt,@Sex,@EntranceDay,@MobilePhone,@FamilyPhone,@Email,@Birthday,@EducationRecord,@EducationSchool,@ParentQuarterCode,@PostClassStyleCode,@Remark,@LeaveDay,@IsLock,@IsLeave,@Description,@IDCardNumber,@SENumber,@SEBuyTime,@Height,@Province,@RegistedAddress,@HomeAddress,@MarriedStatus,@FamilyMemberA,@FamilyMemberB,@FamilyMemberC,@YWBXBuyTime,@Sys4CreateTime,@Sys4Version,@ShopCode,@GroupEnumItemCode,@Acc4GroupEnumItemName,@DefaultStoreHouseEnumItemCode,@DefaultCashAndBankAccountCode,@HigherUserCode,@Acc4HigherUserName,@Acc4HigherUserCodes,@EPAFileRootPath,@ManageShopCodes,@IsInvolvedPerCompute,@RoleCode,@RoleCodeExt2,@RoleCodeExt3,@ProduceLaneCustomSetting,@IsInvolvedInProduce,@LoanAccountCode,@ConfirmationDay,@TPA_RC_UserId,@TPA_RC_UserName,@TPA_RC_UserHeadImageURL,@TPA_RC_UserToken,@WELLARIO_RemandGZHFocus,@TPA_IsSetAsNetService,@EMSUID,@PasswordLevel,@TPA_RC_IsRegister,@Sys4EditVersion,@OpenRALROTOTipsTime,@DefaultCashAndBankAccountCode4Out,@ProduceFlowSpecCode4BSB4Produce,@RelatedUserPieceWorkSpecCodes,@ProduceUserChargeJobBillMaxNumber,@IASUnitCode,@IASUnitName,@IsExclude)";
         }
 
         /// <summary>
@@ -1102,7 +1127,8 @@ namespace  Wellario.EMS.Models.HRM
                     new SqlParameter("RelatedUserPieceWorkSpecCodes",mRelatedUserPieceWorkSpecCodes),
                     new SqlParameter("ProduceUserChargeJobBillMaxNumber",mProduceUserChargeJobBillMaxNumber),
                     new SqlParameter("IASUnitCode",mIASUnitCode),
-                    new SqlParameter("IASUnitName",mIASUnitName)
+                    new SqlParameter("IASUnitName",mIASUnitName),
+                    new SqlParameter("IsExclude",mIsExclude)
             };
         }
 

@@ -5,15 +5,10 @@ using System.Data;
 using System.Data.SqlClient;
 
 using Dalsalia.Common;
-using Dalsalia.Core;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.WinFormControlEx;
-using Dalsalia.GInfo;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.GTExtend;
-using Dalsalia.GTFrame;
 
 namespace Wellario.EMS.Models.HRM
 {

@@ -14,7 +14,7 @@ namespace Wellario.EMS.Models.HRM
     /// 员工权限预设模型
     /// </summary>
     [Serializable]
-    public class UserPerviewsPredefined : EMSModel
+    public class UserPerviewsPredefined : Wellario.EMS.Models.GSS.EMSModel
     {
         #region Constructors
 

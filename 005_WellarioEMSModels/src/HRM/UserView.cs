@@ -1,8 +1,6 @@
 using System;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Providers;
 using Dalsalia.Data;
-using Dalsalia.Model;
 
 namespace Wellario.EMS.Models.HRM
 {

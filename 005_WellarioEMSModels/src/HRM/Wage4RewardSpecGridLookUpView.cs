@@ -1,9 +1,6 @@
 using System;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Providers;
 using Dalsalia.Data;
-using Dalsalia.Model;
-using Dalsalia.Data.Interfaces;
 using Wellario.EMS.Models.RPT;
 
 namespace Wellario.EMS.Models.HRM

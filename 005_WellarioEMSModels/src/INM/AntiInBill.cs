@@ -14,7 +14,6 @@ using System.Data;
 
 using Dalsalia.Data.Attributes;
 using Wellario.EMS.Models;
-using Wellario.EMS.LogIn;
 using System.Collections;
 using System.Windows.Forms;
 using Wellario.EMS.Models.FAM;

@@ -14,8 +14,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Windows.Forms;
-using Dalsalia.Data.Design;
-using Dalsalia.Data.Helpers;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;

@@ -14,8 +14,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Dalsalia.GTData;
-using Dalsalia.GTDataSQL;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;
 using Dalsalia.Data;

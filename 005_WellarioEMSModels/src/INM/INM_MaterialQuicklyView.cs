@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using Dalsalia;
 using Dalsalia.Data;
-using Dalsalia.Data.ORM;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.GTModel;
-using Dalsalia.GTModel.Utils;
 using Dalsalia.Data.Attributes;
 
 namespace Wellario.EMS.Models.INM

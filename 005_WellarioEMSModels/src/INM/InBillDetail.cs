@@ -389,9 +389,9 @@ namespace Wellario.EMS.Models.INM
                 new SqlParameter("Acc4MaterialCatalogCode", this.mAcc4MaterialCatalogCode),
                 new SqlParameter("Number", this.mNumber),
                 new SqlParameter("Price", this.mPrice),
-                new SqlParameter("Sys4CreateTime", this._Sys4CreateTime),
-                new SqlParameter("Sys4Version", this._Sys4Version),
-                new SqlParameter("ShopCode", this._ShopCode),
+                new SqlParameter("Sys4CreateTime", this.mSys4CreateTime),
+                new SqlParameter("Sys4Version", this.mSys4Version),
+                new SqlParameter("ShopCode", this.mShopCode),
                 new SqlParameter("Sys4EditVersion", this.mSys4EditVersion),
                 new SqlParameter("Remark", this.mRemark)
             };

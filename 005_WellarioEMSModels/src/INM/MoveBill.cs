@@ -7,23 +7,9 @@ using System.Data.SqlClient;
 
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Utils;
-using Dalsalia.Core;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.GTAuthorization;
-using Wellario.EMS.BLL;
-using Wellario.EMS.BLL.Forms;
-using Wellario.EMS.Assist;
 using Wellario.EMS.Models;
-using Wellario.EMS.Assist.Models;
-using Wellario.EMS.BLL.Models;
-using Wellario.EMS.Adapter.Models.Columns;
-using Wellario.EMS.Adapter.Models.INM;
-using Wellario.EMS.Assist.ItemAccControls;
-using Wellario.EMS.Assist.ItemAccControls.WFTree;
-using Wellario.EMS.BLL.Models.INM;
-using Wellario.EMS.BLL.Forms.INM;
 
 namespace Wellario.EMS.Models.INM
 {	

@@ -15,11 +15,8 @@ using System.ComponentModel;
 using System.Data;
 using Dalsalia.GTCore;
 using System.Data.SqlClient;
-using Dalsalia.Back;
-using Dalsalia.Back.DLL;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Framework;
 using Wellario.EMS.Models;
 
 
@@ -31,7 +28,7 @@ namespace Wellario.EMS.Models.INM
     /// </summary>
     [Serializable()]
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "INM_PackagingBillDetail", TableDescription="组拆明细单")]
-    public class PackagingBillDetail : Dalsalia.Data.BillDetail
+    public class PackagingBillDetail : Wellario.EMS.Models.BillDetail
     {
 		/// <summary>
 		/// The constructor does no work; every default comes from the field initializers below.

@@ -12,11 +12,8 @@ using System.ComponentModel;
 using System.Data;
 using Dalsalia.GTCore;
 using System.Data.SqlClient;
-using Dalsalia.Back;
-using Dalsalia.Back.DLL;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Framework;
 using Wellario.EMS.Models;
 
 
@@ -28,7 +25,7 @@ namespace Wellario.EMS.Models.INM
     /// </summary>
     [Serializable()]
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "INM_PlanBill", TableDescription="请购单")]
-    public class PlanBill : Dalsalia.Data.Bill
+    public class PlanBill : Wellario.EMS.Models.Bill
     {
 		public PlanBill()
         {

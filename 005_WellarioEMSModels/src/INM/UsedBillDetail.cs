@@ -14,7 +14,6 @@ using System.Data.SqlClient;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
-using Dalsalia.GTEnterpriseOffice4Win;
 using Dalsalia.GTException;
 using System.Windows.Forms;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Dalsalia.Data.Interfaces;
 using Dalsalia.Data.Attributes;
 
 namespace Wellario.EMS.Models.NBS

@@ -7,17 +7,9 @@ using System.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.Data;
 using Dalsalia.GTCore;
-using Dalsalia.GTBuffer;
-using Dalsalia.GTUtility;
-using Dalsalia.WinForm.FormEntity;
 using Dalsalia.GTException;
-using Wellario.EMS.Interfaces.GSS;
 using Wellario.EMS.Models.GSS;
-using Wellario.EMS.BusinessModels.GSS;
-using Wellario.EMS.BusinessModels.Common;
-using Wellario.EMS.BusinessModels.Sys.Flt;
 using Wellario.EMS.Models.SYS;
-using Wellario.EMS.BusinessModels.Sys;
 using Wellario.EMS.Models.NIM;
 
 namespace Wellario.EMS.Models.NIM

@@ -19,7 +19,6 @@ using System.Windows.Forms;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
 
-using Dalsalia.EXCore;
 
 using Dalsalia.Data.Attributes;
 

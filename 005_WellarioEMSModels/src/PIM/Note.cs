@@ -13,9 +13,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 
 using Dalsalia.GTCore;
-using Dalsalia.GTNetwork;
 using Dalsalia.GTException;
-using Dalsalia.GTLogFile;
 
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;

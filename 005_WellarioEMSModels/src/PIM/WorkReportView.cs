@@ -2,11 +2,7 @@ using System;
 using System.Data.SqlClient;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.WinForm.FormEntity;
-using Wellario.EMS.BusinessObjectProviders;
 using Wellario.EMS.Models.PIM;
-using Wellario.EMS.Interfaces.Common;
-using Wellario.EMS.BusinessModels.Sys.Flt;
 
 namespace Wellario.EMS.Models.PIM
 {

@@ -1,6 +1,4 @@
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Extensions;
-using Dalsalia.Data.Helpers;
 using System;
 using System.Data.Common;
 
@@ -17,7 +15,7 @@ namespace Wellario.EMS.Models.PPM
         QueryNoLock = true)]
     [EMSModelViewTable(
     KeyColumnName = nameof(Id),
-    OrderByString = nameof(Sys4CreateTime) + " DESC",
+    OrderByString = "Sys4CreateTime DESC",
     IsEnablePaging = true)]
     public class BusinessLablePrintView : EMSModelViewWithId
     {

@@ -12,12 +12,10 @@ using Dalsalia.GTCore;
 using Dalsalia.GTException;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.BSLog;
 
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.PPM;
-using Wellario.EMS.Models.NOSAVE;
 
 namespace Wellario.EMS.Models.PPM
 {

@@ -7,10 +7,8 @@ using System.Data.SqlClient;
 using Dalsalia.Data;
 using Dalsalia;
 
-using Operator = Dalsalia.Data.DataOperator;
 using GTException = Dalsalia.GTException.ExceptionHelper;
 
-using ProductFatchVisitor;
 using Dalsalia.Data.Attributes;
 
 namespace Wellario.EMS.Models.PPM

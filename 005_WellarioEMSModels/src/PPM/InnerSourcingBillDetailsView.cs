@@ -3,7 +3,6 @@ using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 
-using Dalsalia.MetaModel;
 
 using Newtonsoft.Json;
 
@@ -51,115 +50,115 @@ namespace Wellario.EMS.Models.PPM
 
         /// <summary>连锁门店</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Version(VersionString = "V-*")]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Translate(TypeString = "Wellario.EMS.Models.GSS.Shop")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 120)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Version(VersionString = "V-*")]
+        [Wellario.EMS.Models.EMSModelViewColumn2Translate(TypeString = "Wellario.EMS.Models.GSS.Shop")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 120)]
         public string 连锁门店 { get { return this.m连锁门店; } }
 
         /// <summary>委托门店</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Version(VersionString = "5-*")]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Translate(TypeString = "Wellario.EMS.Models.GSS.Shop")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 120, ColumnForceBringToClient = true)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Version(VersionString = "5-*")]
+        [Wellario.EMS.Models.EMSModelViewColumn2Translate(TypeString = "Wellario.EMS.Models.GSS.Shop")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 120, ColumnForceBringToClient = true)]
         public string 委托门店 { get { return this.m委托门店; } }
 
         /// <summary>内协单号</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 160, ColumnForceBringToClient = true)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 160, ColumnForceBringToClient = true)]
         public string 内协单号 { get { return this.m内协单号; } }
 
         /// <summary>业务日期</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
         public string 业务日期 { get { return this.m业务日期; } }
 
         /// <summary>内协单位</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 180)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 180)]
         public string 内协单位 { get { return this.m内协单位; } }
 
         /// <summary>内协状态</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 150)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 150)]
         public string 内协状态 { get { return this.m内协状态; } set { this.m内协状态 = value; } }
 
         /// <summary>相关工单</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
         public string 相关工单 { get { return this.m相关工单; } }
 
         /// <summary>生产工单</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
         public string 生产工单 { get { return this.m生产工单; } }
 
         /// <summary>经营主项</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 100)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 100)]
         public string 经营主项 { get { return this.m经营主项; } }
 
         /// <summary>经营子项编号</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 100)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 100)]
         public string 经营子项编号 { get { return this.m经营子项编号; } }
 
         /// <summary>经营子项</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
         public string 经营子项 { get { return this.m经营子项; } }
 
         /// <summary>单位</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
         public string 单位 { get { return this.m单位; } }
 
         /// <summary>实价</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_Finance")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_Finance")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
         public decimal 实价 { get { return this.m实价; } }
 
         /// <summary>份数</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
         public int 份数 { get { return this.m份数; } }
 
         /// <summary>计量明细</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 120)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 120)]
         public string 计量明细 { get { return this.m计量明细; } }
 
         /// <summary>数量小计</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
         public decimal 数量小计 { get { return this.m数量小计; } }
 
         /// <summary>实售小计</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_Finance")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_Finance")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
         public decimal 实售小计 { get { return this.m实售小计; } }
 
         /// <summary>经手人员</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 65)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 65)]
         public string 经手人员 { get { return this.m经手人员; } }
 
         /// <summary>审核人员</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 65, ColumnForceBringToClient = true)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 65, ColumnForceBringToClient = true)]
         public string 审核人员 { get { return this.m审核人员; } }
 
         /// <summary>审核时间</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 130, ColumnForceBringToClient = true)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 130, ColumnForceBringToClient = true)]
         public string 审核时间 { get { return this.m审核时间; } }
 
         /// <summary>说明备注</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 200, ColumnForceBringToClient = true)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 200, ColumnForceBringToClient = true)]
         public string 说明备注 { get { return this.m说明备注; } }
 
     }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
-using Dalsalia.GTHelpers;
 using System.Windows.Forms;
 using Dalsalia.GTCore;
 using Newtonsoft.Json;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using Dalsalia.Data.Database;
 using Dalsalia.Data;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

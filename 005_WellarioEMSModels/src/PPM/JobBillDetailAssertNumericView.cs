@@ -3,7 +3,6 @@ using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 
-using Dalsalia.MetaModel;
 
 using Newtonsoft.Json;
 
@@ -54,143 +53,143 @@ namespace Wellario.EMS.Models.PPM
 
         /// <summary>连锁门店</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Version(VersionString = "V-*")]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Translate(TypeString = "Wellario.EMS.Models.GSS.Shop")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 120)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Version(VersionString = "V-*")]
+        [Wellario.EMS.Models.EMSModelViewColumn2Translate(TypeString = "Wellario.EMS.Models.GSS.Shop")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 120)]
         public string 连锁门店 { get { return this.m连锁门店; } }
 
         /// <summary>委托时间</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Merge()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 130)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Merge()]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 130)]
         public string 委托时间 { get { return this.m委托时间; } }
 
         /// <summary>工单编号</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Merge()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Merge()]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
         public string 工单编号 { get { return this.m工单编号; } }
 
         /// <summary>客户名称</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Merge()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_Customer")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 200)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Merge()]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_Customer")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 200)]
         public string 客户名称 { get { return this.m客户名称; } }
 
         /// <summary>制作任务</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Merge()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 120)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Merge()]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 120)]
         public string 制作任务 { get { return this.m制作任务; } }
 
         /// <summary>经营主项</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 100)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 100)]
         public string 经营主项 { get { return this.m经营主项; } }
 
         /// <summary>经营子项编号</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 70)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 70)]
         public string 经营子项编号 { get { return this.m经营子项编号; } }
 
         /// <summary>经营子项</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
         public string 经营子项 { get { return this.m经营子项; } }
 
         /// <summary>单位</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 50)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 50)]
         public string 单位 { get { return this.m单位; } }
 
         /// <summary>制作数量</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
         public decimal 制作数量 { get { return this.m制作数量; } }
 
         /// <summary>计数设备</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
         public string 计数设备 { get { return this.m计数设备; } }
 
         /// <summary>设备型号</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 100)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 100)]
         public string 设备型号 { get { return this.m设备型号; } }
 
         /// <summary>计数项目</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
         public string 计数项目 { get { return this.m计数项目; } }
 
         /// <summary>生产数量</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
         public decimal 生产数量 { get { return this.m生产数量; } }
 
         /// <summary>浪费数量</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 85)]
         public decimal 浪费数量 { get { return this.m浪费数量; } }
 
         /// <summary>浪费原因</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 180)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 180)]
         public string 浪费原因 { get { return this.m浪费原因; } }
 
         /// <summary>计数员工</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 65)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 65)]
         public string 计数员工 { get { return this.m计数员工; } }
 
         /// <summary>登记时间</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 130)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 130)]
         public string 登记时间 { get { return this.m登记时间; } }
 
         /// <summary>抄表单号</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 160)]
         public string 抄表单号 { get { return this.m抄表单号; } }
 
         /// <summary>完成进度</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Version(VersionString = "3-5;3-7;5-5;5-7;V-5;V-7")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Version(VersionString = "3-5;3-7;5-5;5-7;V-5;V-7")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
         public int 完成进度 { get { return this.m完成进度; } }
 
         /// <summary>是否打印</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Version(VersionString = "3-5;3-7;5-5;5-7;V-5;V-7")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Version(VersionString = "3-5;3-7;5-5;5-7;V-5;V-7")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
         public bool 是否打印 { get { return this.m是否打印; } }
 
         /// <summary>登记员工</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 65)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 65)]
         public string 登记员工 { get { return this.m登记员工; } }
 
         /// <summary>说明备注</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 150)]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 150)]
         public string 说明备注 { get { return this.m说明备注; } }
 
         /// <summary>是否外协</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Version(VersionString = "3-3;3-5;3-7;5-3;5-5;5-7;V-3;V-5;V-7")]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4MuZi(MuZiCode = "PPM_JobBillDetail_IsShowOutSourcing", MuZiValue = "1")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Version(VersionString = "3-3;3-5;3-7;5-3;5-5;5-7;V-3;V-5;V-7")]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4MuZi(MuZiCode = "PPM_JobBillDetail_IsShowOutSourcing", MuZiValue = "1")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
         public bool 是否外协 { get { return this.m是否外协; } }
 
         /// <summary>是否内协</summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4Version(VersionString = "5-3;5-5;5-7;V-3;V-5;V-7")]
-        [Dalsalia.MetaModel.EMSModelViewColumn2Hidden4MuZi(MuZiCode = "PPM_JobBillDetail_IsShowInnerSourcing", MuZiValue = "1")]
-        [Dalsalia.MetaModel.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4Version(VersionString = "5-3;5-5;5-7;V-3;V-5;V-7")]
+        [Wellario.EMS.Models.EMSModelViewColumn2Hidden4MuZi(MuZiCode = "PPM_JobBillDetail_IsShowInnerSourcing", MuZiValue = "1")]
+        [Wellario.EMS.Models.EMSModelViewColumn(ColumnManulSetAutoWidth = 60)]
         public bool 是否内协 { get { return this.m是否内协; } }
     }
 }

@@ -5,9 +5,6 @@
  */
 using System;
 using Dalsalia.Data;
-using Dalsalia.Data.Common;
-using Dalsalia.Data.Common.Attributes;
-using Wellario.EMS.Models.Common;
 
 namespace Wellario.EMS.Models.PPM
 {

@@ -9,11 +9,7 @@ using System;
 using System.Collections;
 using System.Text;
 using Dalsalia.Data;
-using Dalsalia.Data.Common;
-using Dalsalia.Data.Common.Attributes;
-using Wellario.EMS.Models.Common;
 using System.Collections.Generic;
-using Wellario.EMS.Models.Base;
 
 namespace Wellario.EMS.Models.PPM
 {

@@ -16,8 +16,6 @@ using System.Data.SqlClient;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Wellario.EMS.Models.CUM;
-using Wellario.EMS.Models.RMM;
 
 #endregion
 

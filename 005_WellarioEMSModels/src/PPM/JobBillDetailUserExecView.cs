@@ -1,7 +1,6 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Utils;
 using Newtonsoft.Json.Linq;
 using Wellario.EMS.Models.GSS;
 

@@ -6,26 +6,12 @@ using System.Windows.Forms;
 using Dalsalia;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Function;
 
 using Wellario.EMS.Models;
-using Wellario.EMS.Models.TS;
-using Wellario.EMS.Models.USER;
-using Wellario.EMS.Models.UTILITY;
-using Wellario.EMS.Models.POS;
-using Wellario.EMS.Models.WAP;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.RPT;
 using Wellario.EMS.Models.BDC;
-using Wellario.EMS.Models.RCE;
-using Wellario.EMS.Models.MKT;
 using Wellario.EMS.Models.HRM;
-using Wellario.EMS.Models.WEC;
-using Wellario.EMS.Models.DSP;
-using Wellario.EMS.Models.FNC;
-using Wellario.EMS.Models.Common;
-using Wellario.EMS.Models.SFC;
-using Wellario.EMS.Models.JOB;
 using Wellario.EMS.Models.PPM;
 
 using Newtonsoft.Json.Linq;

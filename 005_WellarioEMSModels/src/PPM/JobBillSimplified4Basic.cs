@@ -13,7 +13,7 @@ namespace Wellario.EMS.Models.PPM
     /// 跟自二版遗留的代码相关的工作单
     /// </summary>
     [Serializable]
-    [Dalsalia.Data.Attributes.EMSModelClassBuffer(IsBufferedInClient = false, IsBufferedInServer = false)]
+    [Wellario.EMS.Models.EMSModelClassBuffer(IsBufferedInClient = false, IsBufferedInServer = false)]
     [Dalsalia.Data.Attributes.ModelDataAttribute(DatabaseAppName = "Wellario.EMS.Models", TableName = "PPM_JobBill", TableDescription = "工作单（简版，基础）")]
     public class JobBillSimplified4Basic : EMSModel
     {

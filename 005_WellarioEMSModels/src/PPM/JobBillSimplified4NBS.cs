@@ -13,7 +13,7 @@ namespace Wellario.EMS.Models.PPM
     /// 跟云端印刷相关的工作单字段
     /// </summary>
     [Serializable]
-    [Dalsalia.Data.Attributes.EMSModelClassBuffer(IsBufferedInClient = false, IsBufferedInServer = false)]
+    [Wellario.EMS.Models.EMSModelClassBuffer(IsBufferedInClient = false, IsBufferedInServer = false)]
     [Dalsalia.Data.Attributes.ModelDataAttribute(DatabaseAppName = "Wellario.EMS.Models", TableName = "PPM_JobBill", TableDescription = "工作单（简版，云端）")]
     public class JobBillSimplified4NBS : EMSModel
     {

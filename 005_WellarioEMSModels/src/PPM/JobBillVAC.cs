@@ -9,7 +9,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Dalsalia.Common.Utilities;
+using Wellario.Common.Utilities;
 using Wellario.EMS.Models.GSS;
 
 namespace Wellario.EMS.Models.PPM

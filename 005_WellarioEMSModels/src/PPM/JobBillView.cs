@@ -1,15 +1,7 @@
 using System;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Common;
-using Dalsalia.Win.UI.Grid;
-using Dalsalia.Win.UI.TreeViewGrid;
-using Dalsalia.Win.UI.Common;
 using Dalsalia.Common;
-using Dalsalia.Data.Connection;
-using Dalsalia.Data.Connection.Providers;
-using Dalsalia.Win.UI.Grid.ParameterPanel; 
 
-using Wellario.EMS.Models.Report;
 
 namespace Wellario.EMS.Models.PPM
 {

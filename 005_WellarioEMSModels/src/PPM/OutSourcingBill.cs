@@ -14,13 +14,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using Dalsalia.GTNetWork;
-using Dalsalia.GTDataFace;
-using Dalsalia.GTNetWork.Serializer;
-using Dalsalia.Copyright;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;
-using Dalsalia.GTDevelop;
 using Dalsalia.Data.Attributes;
 
 namespace Wellario.EMS.Models.PPM

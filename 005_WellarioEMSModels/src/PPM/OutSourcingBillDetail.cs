@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Interface;
-using Dalsalia.Data.Model;
 using Dalsalia.GTException;
 using Dalsalia.GTMath;
 
@@ -834,7 +832,7 @@ namespace Wellario.EMS.Models.PPM
                 new SqlParameter("Acc4Sys4CreateUserName", mAcc4Sys4CreateUserName),
                 new SqlParameter("Remark", mRemark),
                 new SqlParameter("InnerOrder", mInnerOrder),
-                new SqlParameter("ShopCode", Sys4ShopCode),
+                new SqlParameter("ShopCode", mShopCode),
                 new SqlParameter("Sys4CreateTime", Sys4CreateTime),
                 new SqlParameter("Sys4Version", Sys4Version),
                 new SqlParameter("Sys4EditVersion", mSys4EditVersion)

@@ -16,7 +16,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Dalsalia;
 using Dalsalia.GTException;
-using Dalsalia.GTSql;
 using Dalsalia.GTCore;
 using System.ComponentModel;
 using Newtonsoft.Json;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Interface;
 using Dalsalia.GTException;
 
 namespace Wellario.EMS.Models.PPM

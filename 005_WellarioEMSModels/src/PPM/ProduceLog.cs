@@ -11,7 +11,7 @@ using Wellario.EMS.Models.GSS;
 namespace Wellario.EMS.Models.PPM
 {
     [Serializable]
-    public class ProduceLog : EMSModel
+    public class ProduceLog : Wellario.EMS.Models.GSS.EMSModel
     {
         private string mJobBillCode;
         public string JobBillCode

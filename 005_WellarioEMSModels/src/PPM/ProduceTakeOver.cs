@@ -17,7 +17,6 @@ using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
 
-using Wellario.EMS.Factories.PPM;
 
 namespace Wellario.EMS.Models.PPM
 {

@@ -18,14 +18,8 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using Dalsalia.Data.DataBaseTypes;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Winformx;
-using Dalsalia.Winformx.Control;
-using Dalsalia.GTImage;
-using Dalsalia.GTWeChat;
 using Dalsalia.GTException;
-using Dalsalia.OpenWm;
 using Dalsalia.GTCore;
 
 namespace Wellario.EMS.Models.PPM {

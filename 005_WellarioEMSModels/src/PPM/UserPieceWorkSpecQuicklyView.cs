@@ -1,6 +1,4 @@
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Extensions;
-using Dalsalia.Data.Helpers;
 using System;
 using System.Data.Common;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using Dalsalia.Data.Attributes;
-using Dalsalia.GTType;
 using Dalsalia.GTException;
-using Dalsalia.GeneralInterfaces;
 
 using Wellario.EMS.Models;
 

@@ -1,14 +1,7 @@
 namespace Wellario.EMS.Models.RPT
 {
     using System;
-    using Dalsalia.Win;
-    using Dalsalia.Model;
-    using Dalsalia.PFSms;
-    using Dalsalia.DataEntry;
     using Dalsalia.Data.Attributes;
-    using Dalsalia.Charting;
-    using Dalsalia.ERP.Common;
-    using Dalsalia.WindowsForms;
     using Wellario.EMS.Models;
     #region  .
     [global::System.Serializable()]

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using Dalsalia.Data.Attributes;
-using Dalsalia.GTType;
 using Dalsalia.GTException;
-using Dalsalia.GeneralInterfaces;
 
 using Wellario.EMS.Models;
 

@@ -1,7 +1,6 @@
 using System;
 using Dalsalia.Data.Attributes;
 using Newtonsoft.Json;
-using Wellario.EMS.Models.COM;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.BDC;
 

@@ -8,13 +8,6 @@ namespace Wellario.EMS.Models.RPT
     using Dalsalia.Data;
     using Dalsalia.Data.Attributes;
     using Dalsalia.GTException;
-    using Dalsalia.Algorithm;
-    using Dalsalia.Core;
-    using Dalsalia.Kernel;
-    using Dalsalia.Kernel.Configuration;
-    using Dalsalia.Kernel.Security.Principal;
-    using Dalsalia.UI;
-    using Dalsalia.Forms;
     using Wellario.EMS.Models;
     
     

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Dalsalia.Data.Helpers;
 using Dalsalia.Data.Attributes;
-using Wellario.EMS.Common.Helpers;
 
 namespace Wellario.EMS.Models.RPT
 {

@@ -4,16 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.Data;
-using Dalsalia.Data.Controls;
-using Dalsalia.Data.MDI;
 using Dalsalia.GTException;
-using Dalsalia.Data.Encryption;
-using Wellario.EMS.Models.SVR;
-using Wellario.EMS.Models.VIP;
-using Wellario.EMS.Models.STP;
 using Wellario.EMS.Models.GSS;
-using Wellario.EMS.Models.ADM;
-using Wellario.EMS.Models.EBP;
 using System.Windows.Forms;
 namespace Wellario.EMS.Models.RPT
 {

@@ -1,12 +1,8 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Caching;
-using Wellario.EMS.Models.FJT;
-using Wellario.EMS.Models.IFM;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.ASM;
-using Wellario.EMS.Models.WOM;
 using System.Web.Script.Serialization;
 
 namespace Wellario.EMS.Models.RPT

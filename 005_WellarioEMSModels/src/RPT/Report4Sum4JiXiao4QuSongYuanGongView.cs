@@ -1,7 +1,6 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Attributes.ExtendedProperties;
 
 namespace Wellario.EMS.Models.RPT {
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Dalsalia.RAD.Common.Forms;
-using Dalsalia.Kernal;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 

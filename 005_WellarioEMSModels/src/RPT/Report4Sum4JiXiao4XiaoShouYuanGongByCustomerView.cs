@@ -1,10 +1,6 @@
 using System;
 
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Exceptions;
-using Dalsalia.Data.Utils;
-using Dalsalia.Data.Enums;
-using Dalsalia.Data.Describers;
 
 using Wellario.EMS.Models;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.JSON;
 
 namespace Wellario.EMS.Models.RPT {
 	/// <summary>二、顾客服务：客户反馈意见排行表。排行内容：反馈次数 ＜多的在前＞；同时可能导致投诉的事件：未下单天数</summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.JSON;
 
 namespace Wellario.EMS.Models.RPT {
 	/// <summary>二、顾客服务：客户工单实收排行表。实收-标售-优惠折扣</summary>

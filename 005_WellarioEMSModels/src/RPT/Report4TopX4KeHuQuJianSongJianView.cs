@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.JSON;
 
 namespace Wellario.EMS.Models.RPT {
 	/// <summary>二、顾客服务：客户取件送件排行表。</summary>

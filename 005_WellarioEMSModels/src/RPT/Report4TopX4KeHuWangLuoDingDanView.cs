@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.JSON;
 
 namespace Wellario.EMS.Models.RPT {
 	/// <summary>二、顾客服务：客户网络订单排行表。网单数量/因为直客/网点寄件不下网单/为了综合考量寄件情况/</summary>

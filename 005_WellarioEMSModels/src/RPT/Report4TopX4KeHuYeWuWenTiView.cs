@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.JSON;
 
 namespace Wellario.EMS.Models.RPT {
 	/// <summary>二、顾客服务：客户业务问题排行表。损失金额（他们承担的金额）、因为直客，所以不写给顾客回访的数量，不写快速丢件、拒收、破损数</summary>

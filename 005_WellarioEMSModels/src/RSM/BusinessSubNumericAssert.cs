@@ -13,7 +13,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using Dalsalia.Data.Core;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;

@@ -362,7 +362,7 @@ namespace Wellario.EMS.Models.RSM
             CredenceBillDetail billDetailCredit = new CredenceBillDetail();
             // This line is always added, even when the settled amount is zero, and it takes the
             // bill's own ShopCode.
-            billDetailCredit.ShopCode = this.ShopCode;
+            billDetailCredit.ShopCode = (int)this.ShopCode;
             billDetailCredit.AccountCode = this.CreditAccountCode;
             billDetailCredit.Acc4AccountName = this.Acc4CreditAccountName;
             billDetailCredit.Credit = this.Amount4CurJobBillSettle;
@@ -374,7 +374,7 @@ namespace Wellario.EMS.Models.RSM
                 // Added only when the cash amount is non-zero and a cash account code is set; a
                 // cash amount with no account code is left off the voucher.
                 CredenceBillDetail billDetailDebitCash = new CredenceBillDetail();
-                billDetailDebitCash.ShopCode = this.ShopCode;
+                billDetailDebitCash.ShopCode = (int)this.ShopCode;
                 billDetailDebitCash.AccountCode = this.Debit4CashAccountCode;
                 billDetailDebitCash.Acc4AccountName = this.Acc4Debit4CashAccountName;
                 billDetailDebitCash.Debit = this.AmountPayByCash;
@@ -392,7 +392,7 @@ namespace Wellario.EMS.Models.RSM
                     //正 正  减少 
                     //负 负  减少
                 CredenceBillDetail billDetailDebitPre = new CredenceBillDetail();
-                billDetailDebitPre.ShopCode = this.ShopCode;
+                billDetailDebitPre.ShopCode = (int)this.ShopCode;
                 billDetailDebitPre.AccountCode = this.NoCashAccountCode;
                 billDetailDebitPre.Acc4AccountName = this.Acc4NoCashAccountName;
                 // Keeps the sign as given, so settle -50 with pre -50 gives a debit of -50.
@@ -408,7 +408,7 @@ namespace Wellario.EMS.Models.RSM
                     //正  负  增加 
                     //负  正  增加
                     CredenceBillDetail billDetailDebitPre = new CredenceBillDetail();
-                    billDetailDebitPre.ShopCode = this.ShopCode;
+                    billDetailDebitPre.ShopCode = (int)this.ShopCode;
                     billDetailDebitPre.AccountCode = this.NoCashAccountCode;
                     billDetailDebitPre.Acc4AccountName = this.Acc4NoCashAccountName;
                     // Negating makes the credit positive when pre is negative (-20 becomes 20). It
@@ -425,7 +425,7 @@ namespace Wellario.EMS.Models.RSM
                 // The card part is booked to the same non-cash account as the pre-deposit part,
                 // and only when the card amount is non-zero and ICCardCode is set.
                 CredenceBillDetail billDetailDebitCash = new CredenceBillDetail();
-                billDetailDebitCash.ShopCode = this.ShopCode;
+                billDetailDebitCash.ShopCode = (int)this.ShopCode;
                 billDetailDebitCash.AccountCode = this.NoCashAccountCode;
                 billDetailDebitCash.Acc4AccountName = this.Acc4NoCashAccountName;
                 billDetailDebitCash.Debit = this.AmountPayByCard;

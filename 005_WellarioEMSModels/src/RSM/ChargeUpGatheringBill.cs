@@ -215,14 +215,14 @@ namespace Wellario.EMS.Models.RSM
             if (produceSeries == "0" || produceSeries == "1" || produceSeries == "3" || produceSeries == "V")
             {
                 CredenceBillDetail debit = new CredenceBillDetail();
-                debit.ShopCode = this.ShopCode;
+                debit.ShopCode = (int)this.ShopCode;
                 debit.AccountCode = this.DebitAccountCode;
                 debit.Acc4AccountName = this.Acc4DebitAccountName;
                 debit.Debit = this.Amount;
                 debit.Summary = string.Format("记帐，经手人：{0}", this.CustomerChargeUser);
 
                 CredenceBillDetail credit = new CredenceBillDetail();
-                credit.ShopCode = this.ShopCode;
+                credit.ShopCode = (int)this.ShopCode;
                 credit.AccountCode = this.CreditAccountCode;
                 credit.Acc4AccountName = this.Acc4CreditAccountName;
                 credit.Credit = this.Amount;
@@ -238,14 +238,14 @@ namespace Wellario.EMS.Models.RSM
                 if (this.ShopCode == currentShopCode)
                 {
                     CredenceBillDetail debit = new CredenceBillDetail();
-                    debit.ShopCode = this.ShopCode;
+                    debit.ShopCode = (int)this.ShopCode;
                     debit.AccountCode = this.DebitAccountCode;
                     debit.Acc4AccountName = this.Acc4DebitAccountName;
                     debit.Debit = this.Amount;
                     debit.Summary = string.Format("记帐，经手人：{0}", this.CustomerChargeUser);
 
                     CredenceBillDetail credit = new CredenceBillDetail();
-                    credit.ShopCode = this.ShopCode;
+                    credit.ShopCode = (int)this.ShopCode;
                     credit.AccountCode = this.CreditAccountCode;
                     credit.Acc4AccountName = this.Acc4CreditAccountName;
                     credit.Credit = this.Amount;
@@ -262,14 +262,14 @@ namespace Wellario.EMS.Models.RSM
                     // These summaries name the bill's shop and use Acc4CustomerName rather than
                     // the extracted name.
                     CredenceBillDetail debit = new CredenceBillDetail();
-                    debit.ShopCode = this.ShopCode;
+                    debit.ShopCode = (int)this.ShopCode;
                     debit.AccountCode = preAccountCodes["FAM_AccCodePre_JZ4YingShou"];
                     debit.Acc4AccountName = preAccountNames["FAM_AccCodePre_JZ4YingShou"];
                     debit.Debit = this.Amount;
                     debit.Summary = string.Format("记账，店面：{0}，客户：{1}，经手：{2}", this.ShopCode.ToString(), this.Acc4CustomerName, this.CustomerChargeUser);
 
                     CredenceBillDetail credit = new CredenceBillDetail();
-                    credit.ShopCode = this.ShopCode;
+                    credit.ShopCode = (int)this.ShopCode;
                     credit.AccountCode = this.CreditAccountCode;
                     credit.Acc4AccountName = this.Acc4CreditAccountName;
                     credit.Credit = this.Amount;
@@ -285,14 +285,14 @@ namespace Wellario.EMS.Models.RSM
                 // is kept. The credit goes to the predefined account under
                 // FAM_AccCodePre_JZ4YingFu, with the same missing-key rule.
                 CredenceBillDetail debit = new CredenceBillDetail();
-                debit.ShopCode = this.ShopCode;
+                debit.ShopCode = (int)this.ShopCode;
                 debit.AccountCode = this.DebitAccountCode;
                 debit.Acc4AccountName = this.Acc4DebitAccountName;
                 debit.Debit = this.Amount;
                 debit.Summary = string.Format("记帐，经手人：{0}", this.CustomerChargeUser);
 
                 CredenceBillDetail credit = new CredenceBillDetail();
-                credit.ShopCode = this.ShopCode;
+                credit.ShopCode = (int)this.ShopCode;
                 credit.AccountCode = preAccountCodes["FAM_AccCodePre_JZ4YingFu"];
                 credit.Acc4AccountName = preAccountNames["FAM_AccCodePre_JZ4YingFu"];
                 credit.Credit = this.Amount;

@@ -1,9 +1,6 @@
 using System;
 using Wellario.EMS.Models.CRM;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Common;
-using Dalsalia.Framework.Models;
-using Wellario.EMS.Models.IAS;
 namespace Wellario.EMS.Models.RSM
 {
     /// <summary>

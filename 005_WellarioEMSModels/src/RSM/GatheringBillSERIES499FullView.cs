@@ -15,13 +15,13 @@ namespace Wellario.EMS.Models.RSM
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "RSM_GatheringBillSERIES499FullView", TableDescription = "结算记录（全面）", QueryNoLock = true)]
     
     
-    [Dalsalia.Data.Attributes.EMSModelViewTable(KeyColumnName = "结算单号", OrderByString = "Sys4CreateTime DESC", IsEnablePaging = true)]
-    [Dalsalia.Data.Attributes.EMSModelViewTableBand(BandDisplayOrder = 0, BandName = "基础", BandColumns = new string[] { "连锁门店", "结算单号", "业务日期", "客户编号", "客户名称", "客户简称", "客户分组", "客方经手", "客户电话"})]
-    [Dalsalia.Data.Attributes.EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "结算", BandColumns = new string[] { "结算方式", "结算金额", "回款金额" })]
-    [Dalsalia.Data.Attributes.EMSModelViewTableBand(BandDisplayOrder = 2, BandName = "扩展", BandColumns = new string[] { "结算科目", "支付方式", "手续费用", "结余信息", "未销金额", "已销金额", "销账未审", "销账已审", "最后销账", "信誉账期", "支付时间" })] 
-    [Dalsalia.Data.Attributes.EMSModelViewTableBand(BandDisplayOrder = 3, BandName = "更多", BandColumns = new string[] { "销售负责", "服务负责", "已开发票", "票据信息" })]
-    [Dalsalia.Data.Attributes.EMSModelViewTableBand(BandDisplayOrder = 4, BandName = "工单", BandColumns = new string[] { "工单编号","工单项目","工单任务", "工单实收", "接待人员", "业绩人员", "委托时间", "工单审核", "工单经手" })]
-    [Dalsalia.Data.Attributes.EMSModelViewTableBand(BandDisplayOrder = 5, BandName = "其他", BandColumns = new string[] { "经手", "审核", "审核时间", "打印次数", "独立核算", "出纳对账", "说明备注" })]  
+    [Wellario.EMS.Models.EMSModelViewTable(KeyColumnName = "结算单号", OrderByString = "Sys4CreateTime DESC", IsEnablePaging = true)]
+    [Wellario.EMS.Models.EMSModelViewTableBand(BandDisplayOrder = 0, BandName = "基础", BandColumns = new string[] { "连锁门店", "结算单号", "业务日期", "客户编号", "客户名称", "客户简称", "客户分组", "客方经手", "客户电话"})]
+    [Wellario.EMS.Models.EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "结算", BandColumns = new string[] { "结算方式", "结算金额", "回款金额" })]
+    [Wellario.EMS.Models.EMSModelViewTableBand(BandDisplayOrder = 2, BandName = "扩展", BandColumns = new string[] { "结算科目", "支付方式", "手续费用", "结余信息", "未销金额", "已销金额", "销账未审", "销账已审", "最后销账", "信誉账期", "支付时间" })] 
+    [Wellario.EMS.Models.EMSModelViewTableBand(BandDisplayOrder = 3, BandName = "更多", BandColumns = new string[] { "销售负责", "服务负责", "已开发票", "票据信息" })]
+    [Wellario.EMS.Models.EMSModelViewTableBand(BandDisplayOrder = 4, BandName = "工单", BandColumns = new string[] { "工单编号","工单项目","工单任务", "工单实收", "接待人员", "业绩人员", "委托时间", "工单审核", "工单经手" })]
+    [Wellario.EMS.Models.EMSModelViewTableBand(BandDisplayOrder = 5, BandName = "其他", BandColumns = new string[] { "经手", "审核", "审核时间", "打印次数", "独立核算", "出纳对账", "说明备注" })]  
     
     [EMSModelViewTable4FormatCondition4StrongFont(Expression = "IsNullOrEmpty([审核])=True")]
     

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Dalsalia.GTModel;
 using System.Data.SqlClient;
 using System.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.GTBusinessModel;
 using Dalsalia.GTException;
-using Dalsalia.Data.Access;
 
 namespace Wellario.EMS.Models.RSM
 {

@@ -27,7 +27,7 @@ namespace Wellario.EMS.Models.RSM
     /// </summary>
     [Serializable]
     [ModelDataAttribute(DatabaseAppName = "Wellario.EMS.Models", TableName = "RSM_PreGatheringBill", TableDescription = "预存单")]
-    public class PreGatheringBill : Wellario.EMS.Models.RSM.Bill, IBillRelatedToOLZFScanShortUrl
+    public class PreGatheringBill : Wellario.EMS.Models.Bill, IBillRelatedToOLZFScanShortUrl
     {
 
 

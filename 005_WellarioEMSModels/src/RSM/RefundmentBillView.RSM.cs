@@ -2,10 +2,7 @@ using System;
 
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Commons;
 
-using Dalsalia.Controls.Controls4Layout.Controls4Layout4PanelGrid.Attributes;
-using Dalsalia.Controls.Controls4Layout.Controls4Layout4PanelGrid.TableModel;
 
 namespace Wellario.EMS.Models.RSM
 {

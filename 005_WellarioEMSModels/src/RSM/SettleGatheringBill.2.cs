@@ -6,12 +6,8 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Dalsalia.Data.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
-using Dalsalia.GTObject;
-using Dalsalia.GTPackage;
-using Dalsalia.GTUtilities;
 
 using System.ComponentModel;
 using Newtonsoft.Json;

@@ -12,12 +12,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 
-using Dalsalia.Data.IMs;
 using Dalsalia.Data.Attributes;
 using Dalsalia.Data;
-using Dalsalia.Data.Helper;
 using Newtonsoft.Json;
-using Dalsalia.GTCommon;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;
 

@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 
 using Dalsalia.Data;
 using Dalsalia.Data.Models;
-using Dalsalia.Data.Service;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;

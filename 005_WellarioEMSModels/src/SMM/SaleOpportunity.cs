@@ -1,9 +1,7 @@
-using Dalsalia.CDF;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Wellario.EMS.Database;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -19,7 +19,6 @@ using System.Data.SqlClient;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;
-using Wellario.EMS.Models.Control;
 using Wellario.EMS.Models.FAM;
 
 #endregion

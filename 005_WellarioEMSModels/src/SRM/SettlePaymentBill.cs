@@ -19,22 +19,12 @@ using Newtonsoft.Json;
 using Dalsalia.Data;
 
 using Wellario.EMS.Models;
-using Wellario.EMS.Models.SEM;
-using Wellario.EMS.Models.BAM;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.SRM;
 using Wellario.EMS.Models.PIM;
-using Wellario.EMS.Models.STM;
-using Wellario.EMS.Models.PUM;
-using Wellario.EMS.Models.PDM;
-using Wellario.EMS.Models.CEM;
-using Wellario.EMS.Models.TAM;
 using Wellario.EMS.Models.HRM;
 using Wellario.EMS.Models.FAM;
-using Wellario.EMS.Models.CTM;
-using Wellario.EMS.Models.PM;
 using Wellario.EMS.Models.SYS;
-using Wellario.EMS.Models.DSYS;
 
 namespace Wellario.EMS.Models.SRM
 {

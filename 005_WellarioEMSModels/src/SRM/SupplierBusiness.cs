@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using GTCore = Dalsalia.GTCore;
-using Dalsalia.Data.Helpers;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using Dalsalia.Data.Helpers;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
 using Dalsalia.GTCore;

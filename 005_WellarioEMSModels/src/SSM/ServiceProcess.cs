@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
-using Dalsalia.GTCore.Interface;
 using Dalsalia.GTException;
 using Newtonsoft.Json;
 

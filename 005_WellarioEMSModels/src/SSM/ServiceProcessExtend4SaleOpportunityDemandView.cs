@@ -2,7 +2,6 @@ using System;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTCore;
 using Dalsalia.GTException;
-using Dalsalia.Data.DataModel;
 
 namespace Wellario.EMS.Models.SSM
 {

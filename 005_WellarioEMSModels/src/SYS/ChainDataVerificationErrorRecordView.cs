@@ -1,6 +1,5 @@
 using Dalsalia.Data.Attributes;
 using System;
-using UNI4.Models;
 
 namespace Wellario.EMS.Models.SYS
 {

@@ -11,13 +11,9 @@ using System;
 using System.Windows.Forms;
 using Dalsalia.Common;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Base;
-using Dalsalia.EGV.App;
-using Dalsalia.EGV.Model;
 using System.Data;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Dalsalia.GTLogHelper;
 using Wellario.EMS.Models;
 using Newtonsoft.Json;
 

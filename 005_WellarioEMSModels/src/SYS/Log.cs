@@ -13,7 +13,7 @@ namespace Wellario.EMS.Models.SYS
     /// <summary>
     /// 日志
     /// </summary>
-    public class Log : EMSModel
+    public class Log : Wellario.EMS.Models.GSS.EMSModel
     {
         #region Constructors
         

@@ -13,7 +13,7 @@ namespace Wellario.EMS.Models.SYS
     /// 日志样式
     /// 	
     /// </summary>
-    public class LogStyle : EMSModel
+    public class LogStyle : Wellario.EMS.Models.GSS.EMSModel
     {
         #region Constructors
         

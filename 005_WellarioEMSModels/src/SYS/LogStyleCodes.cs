@@ -1,10 +1,5 @@
-using DevExpress.Data.Filtering;
-using DevExpress.Xpo;
-using DevExpress.Xpo.Metadata;
 using Dalsalia.Common.Interoperation;
-using Dalsalia.Common.Utilities;
 using Dalsalia.Data;
-using Dalsalia.Data.Common;
 using Dalsalia.Data.Models;
 
 namespace Wellario.EMS.Models.SYS

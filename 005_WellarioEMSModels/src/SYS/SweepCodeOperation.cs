@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 using Dalsalia.Data.Attributes;
 using Dalsalia.Data;
 using Dalsalia.GTCore;
-using Dalsalia.GTCore.Base;
-using Dalsalia.GTCore.Common;
 using Dalsalia.GTException;
 
 namespace Wellario.EMS.Models.SYS

@@ -14,7 +14,6 @@ using Dalsalia.Data.Attributes;
 
 using System.Collections;
 
-using Dalsalia.Data.Core;
 
 using Dalsalia.GTCore;
 

@@ -1,8 +1,6 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.EntityManager;
-using Wellario.EMS.Models.MIS;
 using System.Collections.Generic;
 using Dalsalia.GTException;
 using System.Collections;

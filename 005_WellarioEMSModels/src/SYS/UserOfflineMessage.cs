@@ -4,11 +4,7 @@ using System.Data;
 using System.Collections;
 using System.Collections.Generic;
 
-using Dalsalia.Util;
 using Dalsalia.GTException;
-using UNI4.Models.ModelsExtractTool;
-using UNI4.Attributes;
-using UNI4.Models;
 using Newtonsoft.Json;
 using Dalsalia.Data.Attributes;
 

@@ -1,10 +1,7 @@
 using System;
 using Dalsalia.Data;
 using Dalsalia.Data.Attributes;
-using Dalsalia.EntityManager;
-using Wellario.EMS.Models.MIS;
 using Wellario.EMS.Models.GSS;
-using Wellario.EMS.Models.GSS.Goods;
 using Dalsalia.GTException;
 
 namespace Wellario.EMS.Models.SYS

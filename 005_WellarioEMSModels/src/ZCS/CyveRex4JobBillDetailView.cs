@@ -1,5 +1,4 @@
 using System;
-using Dalsalia.Object.Dynamic;
 namespace Wellario.EMS.Models.ZCS
 {
     using Dalsalia.Data.Attributes;

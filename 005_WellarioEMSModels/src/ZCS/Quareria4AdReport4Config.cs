@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Dalsalia.Object;
 using Dalsalia.Data.Attributes;
 using Dalsalia.GTException;
 

@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Dalsalia.Data.Attributes;
-using Dalsalia.Data.Interface;
 using Dalsalia.GTException;
 
 namespace Wellario.EMS.Models.ZSM

@@ -1,5 +1,5 @@
 using System;
-using Dalsalia.GTResult;
+using Dalsalia.Common.Interoperation;
 
 namespace Wellario.EMS.Models._Core {
 

@@ -6,8 +6,8 @@ using System.ComponentModel;
 
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.ClientsCore;
-using Dalsalia.UI.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.EMSBuffers.BDC;
+using Wellario.Common.WinForms4DXperience;
+using static Wellario.EMS.ClientsCore.EMSBuffers.BDC;
 namespace Wellario.EMS.BusiWinForms.BaseComponents
 {
     /// <summary>

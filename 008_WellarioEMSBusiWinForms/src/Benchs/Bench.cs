@@ -50,6 +50,48 @@ namespace Wellario.EMS.BusiWinForms.Benchs {
         /// 保留化的利用事件来实现消息通知代表
         /// </summary>
         internal event System.EventHandler<BenchNotifyMessageEventArgs> OnNotifyMessage;
+
+        /// <summary>
+        /// 呈现者（FormBench.Present）传入的过滤条件，供工作台的查询读取
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object Filter { get; set; }
+
+        /// <summary>
+        /// 工作台第一次显示时，先准备控件再准备数据（IBench），之后才标识为已完成初始化
+        /// </summary>
+        protected override void OnLoad(EventArgs e) {
+            base.OnLoad(e);
+            if (this.DesignMode || mCompleteInit) return;
+            IBench oBench = this as IBench;
+            if (oBench != null) {
+                oBench.OnPrepareControlsAfterShown();
+                oBench.OnPrepareDataAfterShown();
+            }
+            mCompleteInit = true;
+        }
+
+        /// <summary>
+        /// 发出消息通知：有订阅者时交给订阅者（如FormBench的状态栏），否则弹出提示框
+        /// </summary>
+        /// <param name="message">消息</param>
+        protected void NotifyMessage(string message) {
+            if (OnNotifyMessage != null)
+                OnNotifyMessage(this, new BenchNotifyMessageEventArgs(message));
+            else
+                MessageBox.Show(this, message, mTitle);
+        }
+
+        /// <summary>
+        /// 报告当前工作的完成百分率
+        /// </summary>
+        /// <param name="percent">0至100</param>
+        protected void NotifyWorking(int percent) {
+            if (OnWorking == null) return;
+            BenchWorkingEventArgs oArgs = new BenchWorkingEventArgs();
+            oArgs.Percent = percent;
+            OnWorking(this, oArgs);
+        }
     }
 
     /// <summary>
@@ -80,7 +122,7 @@ namespace Wellario.EMS.BusiWinForms.Benchs {
     /// <summary>
     /// 常用业务操作，查询工作台
     /// </summary>
-    public partial class BenchQuery :Bench {
+    public partial class BenchQuery :Bench, IBenchQuery {
         /// <summary>
         /// 必须的设计时需要的组件容器
         /// </summary>
@@ -99,7 +141,7 @@ namespace Wellario.EMS.BusiWinForms.Benchs {
         /// <summary>
         /// 防止重入的时间阈值
         /// </summary>
-        private int mTimiDurationThreshold;
+        private int mTimiDurationThreshold = 200;
         
         /// <summary>
         /// 标识的查询已经被异步命令提交了
@@ -114,7 +156,7 @@ namespace Wellario.EMS.BusiWinForms.Benchs {
         /// <summary>
         /// 绑定的DevExpress的DataGridView的查看器
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer mDXDgvViewer;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer mDXDgvViewer;
 
         /// <summary>
         /// InitializeComponent must run first so the query button and timer exist before any
@@ -143,7 +185,141 @@ namespace Wellario.EMS.BusiWinForms.Benchs {
         /// </summary>
         /// <param name="oGVwer">数据视图查看器</param>
         /// <param name="oPMS">快捷菜单</param>
-        public void BuildDgvCMSMenu(Dalsalia.UI.WinForms4DXperience.DXDgvViewer oGVwer, ContextMenuStrip oPMS) {
+        public void BuildDgvCMSMenu(Wellario.Common.WinForms4DXperience.DXDgvViewer oGVwer, ContextMenuStrip oPMS) {
+            mDXDgvViewer = oGVwer;
+            if (oPMS == null) return;
+            oPMS.Opening += new CancelEventHandler(this.OnContextMenuStripOpening);
+            oPMS.Items.Add(new ToolStripMenuItem("查询(&Q)", null, new EventHandler(this.OnButtonQueryClicked)));
+            oGVwer.ContextMenuStrip = oPMS;
+        }
+
+        /// <summary>
+        /// 显示查询结果的数据视图查看器：BuildDgvCMSMenu绑定的那个，否则是工作台里的第一个
+        /// </summary>
+        protected internal Wellario.Common.WinForms4DXperience.DXDgvViewer CurDgvViewer {
+            get {
+                if (mDXDgvViewer == null)
+                    mDXDgvViewer = FindDgvViewer(this);
+                return mDXDgvViewer;
+            }
+        }
+
+        private static Wellario.Common.WinForms4DXperience.DXDgvViewer FindDgvViewer(Control oParent) {
+            foreach (Control oChild in oParent.Controls) {
+                Wellario.Common.WinForms4DXperience.DXDgvViewer oViewer = oChild as Wellario.Common.WinForms4DXperience.DXDgvViewer;
+                if (oViewer == null) oViewer = FindDgvViewer(oChild);
+                if (oViewer != null) return oViewer;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 执行查询：调用工作台的IBenchQuery.OnQuery，成功时把结果数据显示在数据视图查看器中，失败时通知失败原因
+        /// </summary>
+        public void Query() {
+            IBenchQuery oQuery = this as IBenchQuery;
+            if (oQuery == null || mIsSeningEncoteFata) return;
+            mIsSeningEncoteFata = true;
+            mIsAsyncCommitoneQueryCmd = false;
+            tmrSendCopy.Stop();
+            Cursor oCursor = this.Cursor;
+            this.Cursor = Cursors.WaitCursor;
+            NotifyWorking(0);
+            try {
+                Dalsalia.Common.Interoperation.Result oResult = oQuery.OnQuery();
+                if (oResult == null) return;
+                if (!oResult.Succeed) {
+                    NotifyMessage(oResult.ErrorExplanation);
+                    return;
+                }
+                System.Data.DataTable oTable = oResult.DataAsDataTable;
+                if (oTable == null && oResult.DataAsDataSet != null && oResult.DataAsDataSet.Tables.Count > 0)
+                    oTable = oResult.DataAsDataSet.Tables[0];
+                if (oTable != null && CurDgvViewer != null)
+                    CurDgvViewer.DataSource = oTable;
+            }
+            finally {
+                mIsSeningEncoteFata = false;
+                this.Cursor = oCursor;
+                NotifyWorking(100);
+            }
+        }
+
+        /// <summary>
+        /// 清除查询条件（IBenchQuery.OnClearCondition）
+        /// </summary>
+        public void ClearCondition() {
+            IBenchQuery oQuery = this as IBenchQuery;
+            if (oQuery != null) oQuery.OnClearCondition();
+        }
+
+        /// <summary>
+        /// 条件改变后的自动查询：初始化完成后才生效；阈值内的多次改变只合并成一次查询
+        /// </summary>
+        public void QueryAutoImmediately() {
+            if (!IsCompleteInit) return;
+            mIsAsyncCommitoneQueryCmd = true;
+            mTimiTriggeredDurations = 0;
+            tmrSendCopy.Start();
+        }
+
+        /// <summary>
+        /// 查询条件的各输入控件都通过验证时才查询
+        /// </summary>
+        public void QueryIfValid(object sender, EventArgs e) {
+            if (this.ValidateChildren()) Query();
+        }
+
+        /// <summary>
+        /// 计时器：累计自最近一次条件改变后的时长，到达阈值且没有查询在进行时才执行已提交的查询
+        /// </summary>
+        private void OnTimerTick(object sender, EventArgs e) {
+            mTimiTriggeredDurations += tmrSendCopy.Interval;
+            if (mTimiTriggeredDurations < mTimiDurationThreshold || mIsSeningEncoteFata) return;
+            tmrSendCopy.Stop();
+            if (mIsAsyncCommitoneQueryCmd) Query();
+        }
+
+        #region IBenchQuery 的缺省实现（工作台重新实现接口时以工作台的为准）
+        public virtual void OnPrepareControlsAfterShown() {
+        }
+
+        /// <summary>
+        /// 显示后的数据准备：执行第一次查询
+        /// </summary>
+        public virtual void OnPrepareDataAfterShown() {
+            Query();
+        }
+
+        public virtual void OnClearCondition() {
+        }
+
+        /// <summary>
+        /// 没有自己查询的工作台：成功而不带数据，数据视图保持原样
+        /// </summary>
+        public virtual Dalsalia.Common.Interoperation.Result OnQuery() {
+            return Dalsalia.Common.Interoperation.Results.Succeed;
+        }
+        #endregion
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.tmrSendCopy = new System.Windows.Forms.Timer(this.components);
+            this.SuspendLayout();
+            // 
+            // tmrSendCopy
+            // 
+            this.tmrSendCopy.Interval = 50;
+            this.tmrSendCopy.Tick += new System.EventHandler(this.OnTimerTick);
+            // 
+            // BenchQuery
+            // 
+            this.Name = "BenchQuery";
+            this.Size = new System.Drawing.Size(800, 500);
+            this.ResumeLayout(false);
         }
     }
 }

@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Wellario.EMS.Models.FPM;
 using DevExpress.XtraGrid;
 
 namespace Wellario.EMS.BusiWinForms.GSS

@@ -3,7 +3,6 @@
  * BarLocalizer.Active.
  */
 using DevExpress.Utils.Localization;
-using DevExpress.Utils.Localization.Internal;
 using DevExpress.XtraBars.Localization;
 namespace Wellario.Common.WinForms4DXperience.Localizer
 {

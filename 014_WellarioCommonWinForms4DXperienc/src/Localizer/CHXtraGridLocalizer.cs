@@ -3,7 +3,6 @@
  * GridLocalizer.Active.
  */
 using DevExpress.Utils.Localization;
-using DevExpress.Utils.Localization.Internal;
 using DevExpress.XtraGrid.Localization;
 namespace Wellario.Common.WinForms4DXperience.Localizer
 {

@@ -1,0 +1,469 @@
+// Stand-in for the DevExpress WinForms suite, which no registry serves: only the namespaces, types and
+// members that the EMS code calls, written from those callers. This file: DevExpress.XtraGrid. GridControl
+// is a DataGridView that shows its DataSource through the columns of its MainView (GridView or
+// BandedGridView); row handles are the DataGridView's row indexes.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Localization;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    public class GridControl : DataGridView
+    {
+        public const int InvalidRowHandle = int.MinValue;
+
+        private BaseView mMainView;
+        private object mDataSource;
+        private int mFocusedRow = InvalidRowHandle;
+
+        public GridControl()
+        {
+            AutoGenerateColumns = false;
+            AllowUserToAddRows = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            MainView = new GridView();
+        }
+
+        public BaseView MainView
+        {
+            get { return mMainView; }
+            set
+            {
+                mMainView = value;
+                if (value == null) return;
+                value.GridControl = this;
+                value.Sync();
+            }
+        }
+
+        public new object DataSource
+        {
+            get { return mDataSource; }
+            set
+            {
+                mDataSource = value;
+                base.DataSource = value;
+                if (mMainView != null) mMainView.Sync();
+            }
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            int row = CurrentCellAddress.Y < 0 ? InvalidRowHandle : CurrentCellAddress.Y;
+            if (row == mFocusedRow) return;
+            int previous = mFocusedRow;
+            mFocusedRow = row;
+            ColumnView view = mMainView as ColumnView;
+            if (view != null) view.RaiseFocusedRowChanged(previous, row);
+        }
+
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseClick(e);
+            GridView view = mMainView as GridView;
+            if (view != null && e.RowIndex >= 0) view.RaiseRowCellClick(e);
+        }
+
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            if (mMainView != null) mMainView.RaiseDoubleClick(e);
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            ColumnView view = mMainView as ColumnView;
+            if (view != null && e.RowIndex >= 0 && e.ColumnIndex >= 0) view.RaiseCellValueChanged(e.RowIndex, Columns[e.ColumnIndex].Tag as GridColumn);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Localization
+{
+    public class GridLocalizer : XtraLocalizer<GridLocalizer> { }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class GridColumn
+    {
+        private string mFieldName = "";
+        private string mCaption = "";
+        private int mVisibleIndex = -1;
+        private int mWidth;
+        internal ColumnView View;
+
+        public string Name { get; set; }
+        public object Tag { get; set; }
+
+        public string FieldName { get { return mFieldName; } set { mFieldName = value ?? ""; Changed(); } }
+        public string Caption { get { return mCaption; } set { mCaption = value ?? ""; Changed(); } }
+        public int Width { get { return mWidth; } set { mWidth = value; Changed(); } }
+        public int VisibleIndex { get { return mVisibleIndex; } set { mVisibleIndex = value; Changed(); } }
+
+        public bool Visible
+        {
+            get { return mVisibleIndex >= 0; }
+            set
+            {
+                if (value == Visible) return;
+                VisibleIndex = !value ? -1 : View == null ? 0 : View.Columns.Count(c => c.Visible);
+            }
+        }
+
+        /// <summary>
+        /// The header text: the caption, or the field name where no caption is set.
+        /// </summary>
+        public string GetCaption() { return mCaption.Length > 0 ? mCaption : mFieldName; }
+
+        private void Changed()
+        {
+            if (View != null) View.Sync();
+        }
+    }
+
+    public class GridColumnCollection : ChangeList<GridColumn>
+    {
+        private readonly ColumnView mView;
+
+        internal GridColumnCollection(ColumnView view)
+        {
+            mView = view;
+            Changed += mView.Sync;
+        }
+
+        public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
+
+        public GridColumn ColumnByFieldName(string fieldName)
+        {
+            return this.FirstOrDefault(c => c.FieldName == fieldName);
+        }
+
+        public GridColumn AddField(string fieldName)
+        {
+            GridColumn column = new GridColumn { FieldName = fieldName };
+            Add(column);
+            return column;
+        }
+
+        public GridColumn AddVisible(string fieldName, string caption)
+        {
+            GridColumn column = AddField(fieldName);
+            column.Caption = caption;
+            column.Visible = true;
+            return column;
+        }
+
+        protected override void InsertItem(int index, GridColumn item)
+        {
+            item.View = mView;
+            base.InsertItem(index, item);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        private int mInitCount;
+
+        public event EventHandler DoubleClick;
+
+        public GridControl GridControl { get; set; }
+        public string Name { get; set; }
+
+        public int RowCount { get { return IsShown ? GridControl.Rows.Count : 0; } }
+
+        public void BeginInit() { mInitCount++; }
+
+        public void EndInit()
+        {
+            if (mInitCount > 0) mInitCount--;
+            Sync();
+        }
+
+        protected bool IsShown { get { return GridControl != null && GridControl.MainView == this; } }
+
+        /// <summary>
+        /// Shows the view's current settings in the grid (not while the view is being initialised).
+        /// </summary>
+        internal void Sync()
+        {
+            if (IsShown && mInitCount == 0) OnSync(GridControl);
+        }
+
+        internal virtual void OnSync(GridControl grid) { }
+
+        public object GetRow(int rowHandle)
+        {
+            return IsShown && rowHandle >= 0 && rowHandle < GridControl.Rows.Count ? GridControl.Rows[rowHandle].DataBoundItem : null;
+        }
+
+        public DataRow GetDataRow(int rowHandle)
+        {
+            DataRowView row = GetRow(rowHandle) as DataRowView;
+            return row == null ? null : row.Row;
+        }
+
+        public void RefreshData()
+        {
+            if (!IsShown || GridControl.DataSource == null || GridControl.BindingContext == null) return;
+            ((CurrencyManager)GridControl.BindingContext[GridControl.DataSource]).Refresh();
+        }
+
+        internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
+    }
+
+    public class ColumnView : BaseView
+    {
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+
+        public ColumnView() { Columns = new GridColumnCollection(this); }
+
+        public GridColumnCollection Columns { get; }
+
+        public int FocusedRowHandle
+        {
+            get { return IsShown && GridControl.CurrentCellAddress.Y >= 0 ? GridControl.CurrentCellAddress.Y : GridControl.InvalidRowHandle; }
+            set
+            {
+                if (!IsShown || value < 0 || value >= GridControl.Rows.Count) return;
+                DataGridViewColumn first = GridControl.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                if (first == null) return;
+                GridControl.CurrentCell = GridControl.Rows[value].Cells[first.Index];
+                GridControl.ClearSelection();
+                GridControl.Rows[value].Selected = true;
+            }
+        }
+
+        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            object row = GetRow(rowHandle);
+            PropertyDescriptor property = row == null ? null : TypeDescriptor.GetProperties(row).Find(fieldName, true);
+            return property == null ? null : property.GetValue(row);
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
+
+        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
+
+        /// <summary>
+        /// The selected rows; with none selected, the focused row.
+        /// </summary>
+        public int[] GetSelectedRows()
+        {
+            if (!IsShown) return new int[0];
+            int[] rows = GridControl.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+            if (rows.Length == 0 && FocusedRowHandle >= 0) rows = new[] { FocusedRowHandle };
+            return rows;
+        }
+
+        /// <summary>
+        /// One visible column for each field of the data source, titled with the table column's caption.
+        /// </summary>
+        public void PopulateColumns()
+        {
+            if (GridControl == null || GridControl.DataSource == null) return;
+            object source = GridControl.DataSource;
+            DataTable table = source as DataTable ?? (source is DataView ? ((DataView)source).Table : null);
+            BeginInit();
+            Columns.Clear();
+            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(source))
+            {
+                string caption = table != null && table.Columns.Contains(property.Name) ? table.Columns[property.Name].Caption : property.DisplayName;
+                Columns.AddVisible(property.Name, caption);
+            }
+            EndInit();
+        }
+
+        internal override void OnSync(GridControl grid)
+        {
+            if (Columns.Count == 0 && grid.DataSource != null)
+            {
+                PopulateColumns();
+                return;
+            }
+            PropertyDescriptorCollection properties = grid.DataSource == null ? null : ListBindingHelper.GetListItemProperties(grid.DataSource);
+            grid.Columns.Clear();
+            foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+            {
+                PropertyDescriptor property = properties == null ? null : properties.Find(column.FieldName, true);
+                DataGridViewColumn shown = property != null && property.PropertyType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                shown.Name = column.FieldName;
+                shown.DataPropertyName = column.FieldName;
+                shown.HeaderText = column.GetCaption();
+                shown.Tag = column;
+                if (column.Width > 0) shown.Width = column.Width;
+                grid.Columns.Add(shown);
+            }
+            if (grid.CurrentCell == null && grid.Rows.Count > 0) FocusedRowHandle = 0;
+        }
+
+        internal void RaiseFocusedRowChanged(int previous, int focused)
+        {
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focused));
+        }
+
+        internal void RaiseCellValueChanged(int rowHandle, GridColumn column)
+        {
+            if (column != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
+        }
+    }
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Value = value;
+        }
+
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum NewItemRowPosition { None, Top, Bottom }
+
+    public class GridView : ColumnView
+    {
+        public event RowCellClickEventHandler RowCellClick;
+
+        public GridView()
+        {
+            OptionsView = new GridOptionsView(Sync);
+            OptionsBehavior = new GridOptionsBehavior(Sync);
+            OptionsSelection = new GridOptionsSelection(Sync);
+        }
+
+        public GridOptionsView OptionsView { get; }
+        public GridOptionsBehavior OptionsBehavior { get; }
+        public GridOptionsSelection OptionsSelection { get; }
+
+        internal override void OnSync(GridControl grid)
+        {
+            base.OnSync(grid);
+            grid.ReadOnly = !OptionsBehavior.Editable;
+            grid.MultiSelect = OptionsSelection.MultiSelect;
+            grid.RowHeadersVisible = OptionsView.ShowIndicator;
+            grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+            grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+        }
+
+        internal void RaiseRowCellClick(DataGridViewCellMouseEventArgs e)
+        {
+            GridColumn column = e.ColumnIndex >= 0 ? GridControl.Columns[e.ColumnIndex].Tag as GridColumn : null;
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, e.RowIndex, column));
+        }
+    }
+
+    public class GridOptionsView
+    {
+        private readonly Action mChanged;
+        private bool mShowIndicator = true;
+        private bool mColumnAutoWidth = true;
+        private NewItemRowPosition mNewItemRowPosition;
+
+        internal GridOptionsView(Action changed) { mChanged = changed; }
+
+        public bool ShowIndicator { get { return mShowIndicator; } set { mShowIndicator = value; mChanged(); } }
+        public bool ColumnAutoWidth { get { return mColumnAutoWidth; } set { mColumnAutoWidth = value; mChanged(); } }
+        public NewItemRowPosition NewItemRowPosition { get { return mNewItemRowPosition; } set { mNewItemRowPosition = value; mChanged(); } }
+    }
+
+    public class GridOptionsBehavior
+    {
+        private readonly Action mChanged;
+        private bool mEditable = true;
+
+        internal GridOptionsBehavior(Action changed) { mChanged = changed; }
+
+        public bool Editable { get { return mEditable; } set { mEditable = value; mChanged(); } }
+    }
+
+    public class GridOptionsSelection
+    {
+        private readonly Action mChanged;
+        private bool mMultiSelect;
+
+        internal GridOptionsSelection(Action changed) { mChanged = changed; }
+
+        public bool MultiSelect { get { return mMultiSelect; } set { mMultiSelect = value; mChanged(); } }
+    }
+
+    public class RowCellClickEventArgs : MouseEventArgs
+    {
+        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column)
+            : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+        }
+
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+    }
+
+    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    /// <summary>
+    /// Shows its columns as a GridView does; the bands group them by caption.
+    /// </summary>
+    public class BandedGridView : GridView
+    {
+        public ChangeList<GridBand> Bands { get; } = new ChangeList<GridBand>();
+    }
+
+    public class GridBand
+    {
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+        public int Width { get; set; }
+        public ChangeList<BandedGridColumn> Columns { get; } = new ChangeList<BandedGridColumn>();
+    }
+
+    public class BandedGridColumn : GridColumn
+    {
+        public GridBand OwnerBand { get; set; }
+    }
+}
