@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using Dalsalia.Common.Interoperation;
-using Dalsalia.Common.Utilities;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.ClientsControls.HRM
 {

@@ -100,6 +100,50 @@ namespace Wellario.EMS.ClientsControls.HRM {
         }
         #endregion//操作 - 部门或岗位发生变化
 
+        #region 操作 - 查询员工（姓名、工号模糊匹配，离职、锁定状态，所选部门岗位）
+        public override Dalsalia.Common.Interoperation.Result OnQuery()
+        {
+            System.Collections.Generic.Dictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
+            if (txtName.Text.Trim().Length > 0) vConditions["Name LIKE"] = "%" + txtName.Text.Trim() + "%";
+            if (txtIdOrCardId.Text.Trim().Length > 0) vConditions["Code LIKE"] = "%" + txtIdOrCardId.Text.Trim() + "%";
+            vConditions["IsLeave"] = chkIsLeave.Checked;
+            vConditions["IsLock"] = chkIsLock.Checked;
+            Dalsalia.Common.Interoperation.Result vResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.HRM.User).FullName, "HRM_User", vConditions, "Code");
+            string vDepts = lsbDeptments.CheckedBilayerSubCodeString;
+            if (vResult.Succeed && vDepts.Length > 0)
+                foreach (System.Data.DataRow vRow in vResult.DataAsDataTable.Select())
+                    if (Array.IndexOf(vDepts.Split(','), vRow["ParentQuarterCode"].ToString()) < 0) vRow.Delete();
+            return vResult;
+        }
+        #endregion//操作 - 查询员工
+
+        #region 操作 - 打开所选员工的资料、权限
+        private Wellario.EMS.Models.HRM.User LoadSelectedUser()
+        {
+            string vCode = dgvViewer.SelectedKeyValue;
+            if (string.IsNullOrEmpty(vCode)) return null;
+            return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnLoad(typeof(Wellario.EMS.Models.HRM.User).FullName, vCode).Data as Wellario.EMS.Models.HRM.User;
+        }
+        private void dgvViewer_OnUserStrike(object sender, EventArgs e)
+        {
+            menuPropertis_Click(sender, e);
+        }
+        private void menuPropertis_Click(object sender, EventArgs e)
+        {
+            Wellario.EMS.Models.HRM.User vUser = LoadSelectedUser();
+            if (vUser != null) FormInfo.Present(vUser);
+        }
+        private void menuSetAccessControl_Click(object sender, EventArgs e)
+        {
+            Wellario.EMS.Models.HRM.User vUser = LoadSelectedUser();
+            if (vUser != null) new FormUserPurview(vUser.Code).ShowDialog(this);
+        }
+        #endregion//操作 - 打开所选员工的资料、权限
+
+        static void InitializeStaticFields()
+        {
+        }
+
         static BenchUsers ()
         {
             HappyToLogMsg.Startup();

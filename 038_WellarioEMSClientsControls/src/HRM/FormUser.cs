@@ -1,14 +1,6 @@
-using DevExpress.XtraLayout;
 using Wellario.Common.Utilities;
-using Wellario.Common.WinForms;
-using Wellario.Common.WinForms.Util;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.Models.Base;
 using Wellario.EMS.Models.HRM;
-using Wellario.EMS.Models.QueryCriterias;
-using Wellario.EMS.ModelsEnums.Base;
-using Wellario.EMS.ModelsEnums.HRM;
-using Wellario.Service.Proxy4WCFs;
 using System;
 using Wellario.EMS.BusiWinForms.GSS;
 using System.Windows.Forms;
@@ -27,6 +19,53 @@ namespace Wellario.EMS.ClientsControls.HRM
         {
             get => CurInfoCoded as User;
             set => CurBaseInfo = value;
+        }
+
+        PropertyGrid pgUser;
+
+        public FormUser()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        void InitializeComponent()
+        {
+            this.pgUser = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgUser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgUser.PropertySort = System.Windows.Forms.PropertySort.NoSort;
+            this.pgUser.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.OnUserChanged);
+            this.Controls.Add(this.pgUser);
+            this.pgUser.BringToFront();
+            this.Text = "员工";
+            this.OnInfoInserted += new System.EventHandler(this.OnUserSaved);
+            this.OnInfoUpdated += new System.EventHandler(this.OnUserSaved);
+            this.OnInfoDeleted += new System.EventHandler(this.OnUserDeleted);
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前用户
+        /// </summary>
+        public override void OnFill()
+        {
+            pgUser.SelectedObject = CurUser;
+        }
+
+        /// <summary>
+        /// 员工编号、姓名不可为空
+        /// </summary>
+        public override bool OnVerifying()
+        {
+            if (string.IsNullOrEmpty(CurUser.Code) || string.IsNullOrEmpty(CurUser.Name))
+            {
+                MessageBox.Show(this, "请输入员工编号和姓名", "员工");
+                return false;
+            }
+            return true;
         }
 
         void OnUserChanged(object sender, EventArgs e)

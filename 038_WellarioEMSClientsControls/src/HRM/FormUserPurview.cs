@@ -1,10 +1,6 @@
-using DevExpress.XtraLayout;
-using Wellario.Common.WinForms;
-using Wellario.Common.WinForms.UIPermission;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models.HRM;
-using Wellario.Service.Proxy4WCFs;
 using System;
 
 namespace Wellario.EMS.ClientsControls.HRM
@@ -18,6 +14,54 @@ namespace Wellario.EMS.ClientsControls.HRM
         /// 当前用户权限
         /// </summary>
         UserPurview CurUserPurview => curUserPurview;
+        UserPurview curUserPurview;
+
+        /// <summary>
+        /// 打开员工的权限：权限点为各功能所需的权限，已有的权限勾选
+        /// </summary>
+        public FormUserPurview(string userCode)
+        {
+            InitializeComponent();
+            HeaderText = "员工权限 - " + userCode;
+            curUserPurview = Majordomo.CurRemoteProxy.OnLoad(typeof(UserPurview).FullName, userCode).Data as UserPurview ?? new UserPurview { Code = userCode };
+            System.Data.DataTable vFunctions = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.GSS.Function).FullName, "GSS_Function", null, "Code").DataAsDataTable;
+            string vAll = curUserPurview.Details.Replace("][", ",").Trim('[', ']');
+            if (vFunctions != null)
+                foreach (System.Data.DataRow vRow in vFunctions.Rows)
+                    vAll += "," + vRow["DemandPurviews"];
+            foreach (string vPurview in vAll.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+                if (!checkedListBox.Items.Contains(vPurview.Trim()))
+                    checkedListBox.Items.Add(vPurview.Trim(), curUserPurview.Details.Contains("[" + vPurview.Trim() + "]"));
+        }
+
+        void SelectAllPurviews()
+        {
+            checkedListBox.CheckAll();
+        }
+
+        void ClearAllPurviews()
+        {
+            checkedListBox.UnCheckAll();
+        }
+
+        /// <summary>
+        /// 提交：勾选的权限写成“[权限][权限]”保存
+        /// </summary>
+        void IDXFrmTitle.OnCommit()
+        {
+            string vDetails = "";
+            foreach (object vPurview in checkedListBox.CheckedItems)
+                vDetails += "[" + vPurview + "]";
+            curUserPurview.Details = vDetails;
+            Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnCommitSave(curUserPurview, curUserPurview.IsNew);
+            if (!vResult.Succeed)
+            {
+                System.Windows.Forms.MessageBox.Show(this, vResult.ErrorExplanation, "保存失败");
+                return;
+            }
+            curUserPurview.SetIsNotNew();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
 
         /// <summary>
         /// 确认关闭
