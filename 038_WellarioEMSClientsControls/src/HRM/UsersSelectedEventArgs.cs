@@ -10,6 +10,12 @@ namespace Wellario.EMS.ClientsControls.HRM {
     	private DataGridViewCell mCurrentCell;
     	private Wellario.EMS.Models.HRM.UserSimplified mUserSimplified;
     
+        public UsersSelectedEventArgs(DataGridViewCell currentCell, Wellario.EMS.Models.HRM.UserSimplified userSimplified)
+        {
+            this.mCurrentCell = currentCell;
+            this.mUserSimplified = userSimplified;
+        }
+
         // Properties
         public DataGridViewCell CurrentCell
         {
