@@ -233,7 +233,7 @@ namespace Wellario.EMS.ClientsCore
             #endregion
 
             #region 双层结构的赋值类别
-            public static class Bilayers
+            public static partial class Bilayers
             {
                 #region 双层结构的规格
                 static ArrayList mBilayerSpecs;
@@ -392,7 +392,7 @@ namespace Wellario.EMS.ClientsCore
             #endregion 双重类别
 
             #region 枚举
-            public static class Enums
+            public static partial class Enums
             {
                 #region 枚举类型
                 /// <summary>

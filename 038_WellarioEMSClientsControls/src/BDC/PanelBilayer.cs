@@ -2,13 +2,11 @@ using System;
 using DevExpress.XtraEditors;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.GSS;
-using Wellario.Common.WinForms.Devices;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.BDC;
 
 namespace Wellario.EMS.ClientsControls.BDC
 {
-    internal sealed class PanelBilayer : System.Windows.Forms.UserControl
+    internal sealed partial class PanelBilayer : System.Windows.Forms.UserControl
     {
 
         internal string SpecCode

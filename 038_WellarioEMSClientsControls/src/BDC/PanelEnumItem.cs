@@ -3,13 +3,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.GSS;
-using Wellario.Common.WinForms.Devices;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.BDC;
 
 namespace Wellario.EMS.ClientsControls.BDC
 {
-    internal class PanelEnumItem : UserControl
+    internal partial class PanelEnumItem : UserControl
     {
 
         private EnumItem CurItem
