@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Wellario.Common.WinForms4DXperience
 {
-    public class DXMsgInfo : DXMsg
+    public partial class DXMsgInfo : DXMsg
     {
 		/// <summary>
 		///The component list.

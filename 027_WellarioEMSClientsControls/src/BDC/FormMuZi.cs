@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Dalsalia.Data.Models;
 using Dalsalia.Common.Interoperation;
 

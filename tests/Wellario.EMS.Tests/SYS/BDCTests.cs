@@ -8,6 +8,7 @@ using Xunit;
 
 namespace Wellario.EMS.Tests.SYS
 {
+    [Collection("WinForms")]
     public class BDCTests
     {
         static FormBDC Open(object spec)
