@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using Dalsalia.Data.Models;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using System.Windows.Forms;
 using Wellario.EMS.ClientsCore;
 namespace Wellario.EMS.ClientsControls.GSS;
@@ -8,7 +8,7 @@ namespace Wellario.EMS.ClientsControls.GSS;
 /// <summary>
 /// 这是“门店明细”明细窗体类
 /// </summary>
-public class FormShop : DXFrmTitle, IDXFrmTitle
+public partial class FormShop : DXFrmTitle, IDXFrmTitle
 {
     /// <summary>
     /// Store record for this window; stays null until one is assigned.

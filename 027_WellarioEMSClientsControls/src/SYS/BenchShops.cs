@@ -3,14 +3,14 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Dalsalia.Data.Models;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Dalsalia.Common.Interoperation;
 using Wellario.EMS.BusiWinForms.Benchs;
 
 
 namespace Wellario.EMS.ClientsControls.SYS
 {
-    public sealed class BenchShops
+    public sealed partial class BenchShops
         : BenchQuery
         , IBenchQuery
         , IBench
@@ -19,7 +19,7 @@ namespace Wellario.EMS.ClientsControls.SYS
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dgvViewer1;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer dgvViewer1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
@@ -28,7 +28,7 @@ namespace Wellario.EMS.ClientsControls.SYS
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dgvViewer2;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer dgvViewer2;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
@@ -64,7 +64,7 @@ namespace Wellario.EMS.ClientsControls.SYS
         private void OnShopClick(object sender, System.EventArgs e)
         {
             Wellario.EMS.ClientsControls.GSS.FormShop.Present();
-
+            base.Query();
         }
 
         private void OnRefreshClick(object sender, System.EventArgs e)
@@ -85,7 +85,8 @@ namespace Wellario.EMS.ClientsControls.SYS
 
         private void OnItemClick(object sender, System.EventArgs e)
         {
-
+            Wellario.EMS.Models.GSS.Shop vShop = LoadSelectedShop();
+            if (vShop != null && Wellario.EMS.ClientsControls.GSS.FormShop.Present(vShop) == DialogResult.OK) base.Query();
         }
 
         #endregion
