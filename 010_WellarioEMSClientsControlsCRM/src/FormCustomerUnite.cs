@@ -1,14 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.GSS;
-using Wellario.EMS.Facades;
-using Wellario.EMS.FacadesClient;
-using Wellario.EMS.Services.Faults;
-using Wellario.EMS.Services.DataContracts;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {

@@ -1,25 +1,12 @@
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.ESB;
-using Wellario.EMS.ClientsControls.GSS;
-using Wellario.EMS.Facades;
-using Wellario.EMS.FacadesClient;
 using Wellario.EMS.Models.CRM;
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models.GSS;
-using Dalsalia.Common.Utilities;
-using Wellario.EMS.Models.BMM;
+using Wellario.Common.Utilities;
 using System.Windows.Forms;
-using Wellario.EMS.ClientsControls.IMM;
-using Wellario.EMS.Models.IMM;
-using Dalsalia.Data.Tree;
-using Wellario.EMS.Models.EIC;
-using Wellario.EMS.ClientsControls.EIC;
-using Wellario.EMS.Services.Faults;
-using Wellario.EMS.Services.DataContracts;
-using Wellario.EMS.BusiWinForms.GOO;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {

@@ -1,25 +1,13 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.BusiWinForms.EPA.DOC;
 using Wellario.EMS.BusiWinForms.EPA.IC;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.ESB;
-using Wellario.EMS.ClientsControls.EIC;
-using Wellario.EMS.ClientsControls.GSS;
-using Wellario.EMS.Facades;
-using Wellario.EMS.FacadesClient;
 using Wellario.EMS.Models.CRM;
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models.GSS;
-using Dalsalia.Common.Utilities;
+using Wellario.Common.Utilities;
 using Wellario.EMS.BusiWinForms.EPA.SMS;
-using Wellario.EMS.Models.EPA.SMS;
-using Wellario.EMS.ClientsControls.EPA.SMS;
-using Wellario.EMS.Services.Faults;
-using Wellario.EMS.Services.DataContracts;
-using Dalsalia.Interoperation.GrPro;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {

@@ -1,24 +1,13 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.GSS;
-using Wellario.EMS.Facades;
-using Wellario.EMS.FacadesClient;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.RSM;
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models.GSS;
-using Dalsalia.Common.Utilities;
-using Dalsalia.UI.WinForms4DXperience.Controls.Virtual;
-using Wellario.EMS.Models.IMM;
-using Dalsalia.Data.Tree;
-using Wellario.EMS.ClientsControls.IMM;
-using Wellario.EMS.Services.Faults;
-using Wellario.EMS.Services.DataContracts;
-using Wellario.EMS.BusiWinForms.GOO;
+using Wellario.Common.Utilities;
 using DevExpress.Utils;
 
 namespace Wellario.EMS.ClientsControls.CRM

@@ -2,18 +2,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.ClientsControls.GSS;
-using Wellario.EMS.Facades;
-using Wellario.EMS.FacadesClient;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.CRM;
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models.GSS;
-using Dalsalia.Common.Utilities;
-using Wellario.EMS.Services.Faults;
-using Wellario.EMS.Services.DataContracts;
+using Wellario.Common.Utilities;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {

@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {

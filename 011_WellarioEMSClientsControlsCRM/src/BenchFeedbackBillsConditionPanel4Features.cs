@@ -1,8 +1,6 @@
 using Dalsalia.Common;
-using Dalsalia.CLRCore.QueryModels;
 using Dalsalia.Data.Models;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.DataAccess.CRM;
 using Wellario.EMS.Models.CRM;
 
 namespace Wellario.EMS.ClientsControls.CRM

@@ -1,16 +1,11 @@
 using System;
 using System.Windows.Forms;
 using Dalsalia.Data.Models;
-using Dalsalia.UI.WinForms4DXperience;
-using Dalsalia.CLRCore.QueryModels;
-using Dalsalia.CLRCore;
+using Wellario.Common.WinForms4DXperience;
 using Dalsalia.Common;
-using Dalsalia.Common.Components;
 using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.GSS;
-using Wellario.EMS.DataAccess.EPA;
-using Wellario.EMS.DataAccess.CRM;
 using Wellario.EMS.BusiWinForms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;

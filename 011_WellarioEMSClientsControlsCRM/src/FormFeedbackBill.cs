@@ -4,15 +4,10 @@ using Dalsalia.Common.Interoperation;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.CRM;
-using Dalsalia.UI.WinForms4DXperience;
-using Dalsalia.CLRCore.QueryModels;
+using Wellario.Common.WinForms4DXperience;
 using Dalsalia.Common;
-using Dalsalia.Common.Components;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.DataAccess.EPA;
-using Wellario.EMS.DataAccess.CRM;
 using Wellario.EMS.BusiWinForms;
-using Dalsalia.Data.DataAccess;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 

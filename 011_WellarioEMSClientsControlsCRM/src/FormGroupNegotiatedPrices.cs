@@ -1,9 +1,8 @@
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using System;
 using grproLib;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.Data;
 using Wellario.EMS.ClientsCore;
 using System.Windows.Forms;

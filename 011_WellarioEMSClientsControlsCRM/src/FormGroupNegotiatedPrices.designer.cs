@@ -1,6 +1,6 @@
 namespace Wellario.EMS.ClientsControls.CRM
 {
-    partial class FormGroupNegotiatedPrices : Dalsalia.UI.WinForms4DXperience.DXFrmTitle
+    partial class FormGroupNegotiatedPrices : Wellario.Common.WinForms4DXperience.DXFrmTitle
     {
 
         #region Windows 窗体设计器生成的代码
@@ -8,9 +8,9 @@ namespace Wellario.EMS.ClientsControls.CRM
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem menuItem1;
-        private Dalsalia.UI.WinForms4DXperience.DXDgvEditor dgvEditor;
+        private Wellario.Common.WinForms4DXperience.DXDgvEditor dgvEditor;
         private System.Windows.Forms.ToolStripSeparator separator1;
-        private Dalsalia.UI.WinForms4DXperience.DXButton button;
+        private Wellario.Common.WinForms4DXperience.DXButton button;
         private System.Windows.Forms.ToolStripSeparator separator2;
         private System.Windows.Forms.ToolStripMenuItem menuItem2;
         private System.Windows.Forms.ToolStripMenuItem menuItem3;

@@ -4,10 +4,9 @@ using System.Windows.Forms;
 
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
-using Wellario.EMS.BusiWinForms.Forms;
 using Wellario.EMS.Models.GSS;
 
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using Wellario.EMS.Models.CRM;

@@ -1,13 +1,11 @@
 using System.Windows.Forms;
 
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.BusiWinForms.SYS;
 using Wellario.EMS.Models.GSS;
 
 using DevExpress.XtraEditors;
 
-using Dalsalia.UI.WinForms4DXperience;
-using Wellario.EMS.BusiWinForms.Forms;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.Models.CRM;
 
 namespace Wellario.EMS.ClientsControls.CRM {

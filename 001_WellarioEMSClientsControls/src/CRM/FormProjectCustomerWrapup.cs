@@ -1,10 +1,9 @@
 using System.Windows.Forms;
 using Wellario.EMS.ClientsCore;
 using System.Data.SqlClient;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.Models;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.ICCard.V2;
 using System.Resources;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;

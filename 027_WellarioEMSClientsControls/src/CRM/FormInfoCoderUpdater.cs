@@ -2,7 +2,7 @@ namespace Wellario.EMS.ClientsControls.CRM
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

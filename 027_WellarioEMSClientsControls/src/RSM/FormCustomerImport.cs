@@ -3,11 +3,9 @@ namespace Wellario.EMS.ClientsControls.RSM
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Views.Base.ViewInfo;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using Dalsalia.Common.Interoperation;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Drawing.Drawing2D;

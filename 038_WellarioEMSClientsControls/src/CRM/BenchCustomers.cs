@@ -1,4 +1,3 @@
-extern alias WELLARIO_WINFORMS_4DXperience;
 using System;
 using System.ComponentModel;
 using System.Text;
@@ -9,12 +8,10 @@ using DevExpress.XtraTab;
 
 using Wellario.EMS.Models.CRM;
 using Wellario.Common.Models;
-using Wellario.Common.WinForms;
-using WELLARIO_WINFORMS_4DXperience::Wellario.Common.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.Common.Utilities;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
-using Wellario.EMS.ClientsCore.WebApi;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {

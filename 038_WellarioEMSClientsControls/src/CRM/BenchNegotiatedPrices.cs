@@ -1,18 +1,15 @@
-extern alias WELLARIO_WINFORMS_4DXperience;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 
-using WELLARIO_WINFORMS_4DXperience::Wellario.Common.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.Common.Models;
-using Wellario.Common.WinForms;
 using Wellario.Common.Utilities;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
-using Wellario.EMS.ClientsCore.WebApi;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {

@@ -1,21 +1,11 @@
 namespace Wellario.EMS.ClientsControls.CRM
 {
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
     using Wellario.EMS.Models.CRM;
-    using Wellario.EMS.ServiceInterface.CRM;
-    using Wellario.EMS.ServiceProxy;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Views.Base.ViewInfo;
-    using Dalsalia.Common.Types.EventsOnControl;
-    using Dalsalia.Common.Types.EventsOnData;
-    using Dalsalia.Common.Utilities.EventsOnControl;
-    using Dalsalia.Common.Utilities.EventsOnData;
-    using Dalsalia.Common.Verify;
     using System.ComponentModel;
     using System.Windows.Forms;
 

@@ -3,14 +3,10 @@ using System.Windows.Forms;
 using Frm = DevExpress.XtraEditors.XtraForm;
 using DevExpress.XtraGrid.Views.Grid;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.Common.Models.GSS;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.CRM;
-using Wellario.EMS.ClientsControls.GSS;
 using Wellario.EMS.ClientsCore;
 
-using HappyToLog;
 
 namespace Wellario.EMS.ClientsControls.CRM {
     public partial class FormLinkmanSelector4ProjectCustomer: DXFrmTitle, IDXFrmTitle {

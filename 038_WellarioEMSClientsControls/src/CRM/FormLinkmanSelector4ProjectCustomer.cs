@@ -1,18 +1,12 @@
 namespace Wellario.EMS.ClientsControls.CRM
 {
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.Common.Enums;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.CRM;
-    using Wellario.EMS.ServiceInterface.CRM;
-    using Wellario.EMS.ServiceProxy;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Views.Base.ViewInfo;
-    using Dalsalia.Common.Verify;
     using System;
     using System.Data;
     using System.Runtime.InteropServices;

@@ -3,8 +3,6 @@ using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.ClientsControls.Localization;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
 using Wellario.EMS.Models.GSS;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;

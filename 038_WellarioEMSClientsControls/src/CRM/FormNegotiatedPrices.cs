@@ -4,13 +4,9 @@ using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.ClientsControls.Localization;
 using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.Models.INM;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.ClientsCore.EMSWebAPIs.BDC;
-using Wellario.EMS.ClientsCore.EMSWebAPIs.CRM;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 

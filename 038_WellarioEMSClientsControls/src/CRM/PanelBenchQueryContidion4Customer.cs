@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.Common.Utilities.Query;
 using Frm = DevExpress.XtraEditors.XtraForm;
 using Wellario.EMS.BusiWinForms;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using Wellario.Common.Controls;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.Common.Utilities;
 using Wellario.EMS.Models;
