@@ -33,5 +33,31 @@ namespace Wellario.EMS.ClientsControls.CRM
                 this.CurBaseInfo = value;
             }
         }
+
+        private PanelCustomerFields pnlFields;
+
+        public FormIndividualCustomer()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new PanelCustomerFields("Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Individual_Company", "Individual_Loves");
+            this.pnlFields.Dock = DockStyle.Fill;
+            this.Controls.Add(this.pnlFields);
+            this.pnlFields.BringToFront();
+            this.Text = "自然人客户";
+        }
+
+        public override void OnFill()
+        {
+            this.pnlFields.Fill(this.CurIndividualCustomer);
+        }
+
+        public override bool OnVerifying()
+        {
+            return this.pnlFields.Verify(this.CurIndividualCustomer);
+        }
     }
 }

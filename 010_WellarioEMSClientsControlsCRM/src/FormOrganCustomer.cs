@@ -35,5 +35,31 @@ namespace Wellario.EMS.ClientsControls.CRM
         private void OnButtonExCopyClick(object sender, EventArgs e)
         {
         }
+
+        private PanelCustomerFields pnlFields;
+
+        public FormOrganCustomer()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new PanelCustomerFields("Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Fax", "Website");
+            this.pnlFields.Dock = DockStyle.Fill;
+            this.Controls.Add(this.pnlFields);
+            this.pnlFields.BringToFront();
+            this.Text = "法人客户";
+        }
+
+        public override void OnFill()
+        {
+            this.pnlFields.Fill(this.CurOrganCustomer);
+        }
+
+        public override bool OnVerifying()
+        {
+            return this.pnlFields.Verify(this.CurOrganCustomer);
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace Wellario.EMS.ClientsControls.CRM
     /// <summary>
     /// BenchQuery:业务查询窗体
     /// </summary>
-    public sealed class BenchCustomers : BenchQuery, IBenchQuery
+    public sealed partial class BenchCustomers : BenchQuery, IBenchQuery
     {
         private IContainer components;
         private ContextMenuStrip contextMenu;
@@ -137,6 +137,48 @@ namespace Wellario.EMS.ClientsControls.CRM
             Query();
         }
         #endregion
+
+        /// <summary>
+        /// 按编号、名称、电话、地址、类型、分组与门店查询客户
+        /// </summary>
+        public override Dalsalia.Common.Interoperation.Result OnQuery()
+        {
+            System.Collections.Generic.Dictionary<string, object> vParameters = new System.Collections.Generic.Dictionary<string, object>();
+            vParameters["Code"] = codeEdit1.Text.Trim();
+            vParameters["Name"] = textEdit1.Text.Trim();
+            vParameters["Phone"] = textEdit2.Text.Trim();
+            vParameters["Address"] = textEdit3.Text.Trim();
+            vParameters["Modes"] = (checkEdit3.Checked ? "Individual," : "") + (checkEdit4.Checked ? "Organ" : "");
+            vParameters["GroupSpecCodes"] = lstCustomerGroups.SelectedCustomerGroupSpecCodes ?? "";
+            vParameters["ShopCodes"] = ckbShops.SelectedShopCodes ?? "";
+            return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Customer).FullName, "CRM_BenchCustomers", vParameters, null);
+        }
+
+        public override void OnClearCondition()
+        {
+            codeEdit1.Text = textEdit1.Text = textEdit2.Text = textEdit3.Text = "";
+            checkEdit3.Checked = checkEdit4.Checked = false;
+            lstCustomerGroups.ClearSelected();
+            for (int i = 0; i < ckbShops.Items.Count; i++) ckbShops.SetItemChecked(i, false);
+        }
+
+        /// <summary>
+        /// 双击客户：按其类型(Mode)建立客户资料并打开
+        /// </summary>
+        private void dgvViewer_OnUserStrike(object sender, EventArgs e)
+        {
+            string vCode = dgvViewer.SelectedKeyValue;
+            if (string.IsNullOrEmpty(vCode)) return;
+            System.Data.DataTable vOne = dgvViewer.DataSource.Clone();
+            foreach (System.Data.DataRow vRow in dgvViewer.DataSource.Select("Code = '" + vCode.Replace("'", "''") + "'")) vOne.ImportRow(vRow);
+            if (vOne.Rows.Count == 0) return;
+            Type vType = typeof(Customer).Assembly.GetType(typeof(Customer).Namespace + "." + vOne.Rows[0]["Mode"] + "Customer") ?? typeof(OrganCustomer);
+            using (System.Data.DataTableReader vReader = vOne.CreateDataReader())
+            {
+                vReader.Read();
+                FormInfo.Present((Customer)Activator.CreateInstance(vType, vReader));
+            }
+        }
 
         /// <summary>
         /// 选项卡加入法人客户

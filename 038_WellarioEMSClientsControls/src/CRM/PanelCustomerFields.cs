@@ -1,0 +1,64 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Dalsalia.Data.Attributes;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.Models.CRM;
+
+namespace Wellario.EMS.ClientsControls.CRM
+{
+    /// <summary>
+    /// 客户资料的编辑栏: 每个字段一个标签与文本框, 标签取模型属性的中文名
+    /// </summary>
+    public class PanelCustomerFields : TableLayoutPanel
+    {
+        private readonly PropertyInfo[] mProperties;
+        private readonly DXTextEdit[] mEdits;
+        private readonly Label mError = new Label { Name = "lblError", AutoSize = true, ForeColor = System.Drawing.Color.Red };
+
+        public PanelCustomerFields(params string[] propertyNames)
+        {
+            this.ColumnCount = 2;
+            this.AutoScroll = true;
+            mProperties = new PropertyInfo[propertyNames.Length];
+            mEdits = new DXTextEdit[propertyNames.Length];
+            for (int i = 0; i < propertyNames.Length; i++)
+            {
+                mProperties[i] = typeof(Customer).GetProperty(propertyNames[i]);
+                ModelPropertyCommonAttribute vCommon = (ModelPropertyCommonAttribute)Attribute.GetCustomAttribute(mProperties[i], typeof(ModelPropertyCommonAttribute));
+                mEdits[i] = new DXTextEdit { Name = "txt" + propertyNames[i], Width = 300 };
+                this.Controls.Add(new Label { Text = vCommon == null ? propertyNames[i] : vCommon.ChinaName, AutoSize = true, Anchor = AnchorStyles.Left }, 0, i);
+                this.Controls.Add(mEdits[i], 1, i);
+            }
+            this.Controls.Add(mError, 1, propertyNames.Length);
+        }
+
+        /// <summary>
+        /// 把客户的字段显示到文本框
+        /// </summary>
+        public void Fill(Customer customer)
+        {
+            for (int i = 0; i < mProperties.Length; i++)
+                mEdits[i].Text = customer == null ? "" : Convert.ToString(mProperties[i].GetValue(customer, null));
+        }
+
+        /// <summary>
+        /// 名称必填; 通过时把文本框的值写回客户
+        /// </summary>
+        public bool Verify(Customer customer)
+        {
+            if (customer == null) return false;
+            for (int i = 0; i < mProperties.Length; i++)
+                if (mProperties[i].Name == "Name" && mEdits[i].Text.Trim().Length == 0)
+                {
+                    mError.Text = "客户名称不能为空";
+                    mEdits[i].Focus();
+                    return false;
+                }
+            mError.Text = "";
+            for (int i = 0; i < mProperties.Length; i++)
+                mProperties[i].SetValue(customer, Convert.ChangeType(mEdits[i].Text.Trim(), mProperties[i].PropertyType), null);
+            return true;
+        }
+    }
+}
