@@ -1,25 +1,12 @@
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.ESB;
-using Wellario.EMS.ClientsControls.GSS;
-using Wellario.EMS.Facades;
-using Wellario.EMS.FacadesClient;
 using Wellario.EMS.Models.CRM;
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models.GSS;
-using Dalsalia.Common.Utilities;
-using Wellario.EMS.Models.BMM;
+using Wellario.Common.Utilities;
 using System.Windows.Forms;
-using Wellario.EMS.ClientsControls.IMM;
-using Wellario.EMS.Models.IMM;
-using Dalsalia.Data.Tree;
-using Wellario.EMS.Models.EIC;
-using Wellario.EMS.ClientsControls.EIC;
-using Wellario.EMS.Services.Faults;
-using Wellario.EMS.Services.DataContracts;
-using Wellario.EMS.BusiWinForms.GOO;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {
@@ -45,6 +32,32 @@ namespace Wellario.EMS.ClientsControls.CRM
                 // back if the base class links the two.
                 this.CurBaseInfo = value;
             }
+        }
+
+        private PanelCustomerFields pnlFields;
+
+        public FormIndividualCustomer()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new PanelCustomerFields("Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Individual_Company", "Individual_Loves");
+            this.pnlFields.Dock = DockStyle.Fill;
+            this.Controls.Add(this.pnlFields);
+            this.pnlFields.BringToFront();
+            this.Text = "自然人客户";
+        }
+
+        public override void OnFill()
+        {
+            this.pnlFields.Fill(this.CurIndividualCustomer);
+        }
+
+        public override bool OnVerifying()
+        {
+            return this.pnlFields.Verify(this.CurIndividualCustomer);
         }
     }
 }

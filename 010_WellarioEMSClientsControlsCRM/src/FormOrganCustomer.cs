@@ -1,26 +1,13 @@
 using System;
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.ESB;
-using Wellario.EMS.ClientsControls.GSS;
-using Wellario.EMS.Facades;
-using Wellario.EMS.FacadesClient;
 using Wellario.EMS.Models.CRM;
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models.GSS;
-using Dalsalia.Common.Utilities;
-using Wellario.EMS.Models.BMM;
+using Wellario.Common.Utilities;
 using System.Windows.Forms;
-using Wellario.EMS.ClientsControls.IMM;
-using Wellario.EMS.Models.IMM;
-using Dalsalia.Data.Tree;
-using Wellario.EMS.Models.EIC;
-using Wellario.EMS.ClientsControls.EIC;
-using Wellario.EMS.Services.Faults;
-using Wellario.EMS.Services.DataContracts;
-using Wellario.EMS.BusiWinForms.GOO;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {
@@ -47,6 +34,32 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// </summary>
         private void OnButtonExCopyClick(object sender, EventArgs e)
         {
+        }
+
+        private PanelCustomerFields pnlFields;
+
+        public FormOrganCustomer()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new PanelCustomerFields("Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Fax", "Website");
+            this.pnlFields.Dock = DockStyle.Fill;
+            this.Controls.Add(this.pnlFields);
+            this.pnlFields.BringToFront();
+            this.Text = "法人客户";
+        }
+
+        public override void OnFill()
+        {
+            this.pnlFields.Fill(this.CurOrganCustomer);
+        }
+
+        public override bool OnVerifying()
+        {
+            return this.pnlFields.Verify(this.CurOrganCustomer);
         }
     }
 }
