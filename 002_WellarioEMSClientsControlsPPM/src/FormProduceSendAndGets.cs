@@ -9,22 +9,21 @@ using DevExpress.XtraGrid;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.ClientsControls.PPM;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.Constants;
 namespace Wellario.EMS.ClientsControls.PPM
 {
 	/// <summary>
 	/// Send-out and return form; holds the bill number, quantity and material code alongside the
 	/// grid editor and OK/Cancel buttons.
 	/// </summary>
-	public class FormProduceSendAndGets : Dalsalia.UI.WinForms4DXperience.DXFrmTitle, Dalsalia.UI.WinForms4DXperience.IDXFrmTitle
+	public class FormProduceSendAndGets : Wellario.Common.WinForms4DXperience.DXFrmTitle, Wellario.Common.WinForms4DXperience.IDXFrmTitle
 	{
         private System.ComponentModel.IContainer components;
 
-        private Dalsalia.UI.WinForms4DXperience.DXDgvEditor dgvEditor;
+        private Wellario.Common.WinForms4DXperience.DXDgvEditor dgvEditor;
 
-        private Dalsalia.UI.WinForms4DXperience.DXButton btnOK;
+        private Wellario.Common.WinForms4DXperience.DXButton btnOK;
 
-        private Dalsalia.UI.WinForms4DXperience.DXButton btnCancel;
+        private Wellario.Common.WinForms4DXperience.DXButton btnCancel;
 
         private string _billNo;
 

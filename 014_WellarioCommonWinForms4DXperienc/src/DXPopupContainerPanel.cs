@@ -32,6 +32,13 @@ namespace Wellario.Common.WinForms4DXperience
             return false;
         }
         /// <summary>
+        /// 当调用容器关闭前时触发，返回False则不关闭
+        /// </summary>
+        public virtual bool QueryCloseUp(object value)
+        {
+            return true;
+        }
+        /// <summary>
         /// 由容器调用的输出值
         /// 当调用容器隐藏前时触发，如果返回False，则表示取消改变容器内的输出值。
         /// 当某容器被显示，则此函数必然被调用一次，通过此函数可以取得用户选定的值。

@@ -2,13 +2,13 @@
 namespace Wellario.EMS.ClientsControls.PPM {
     using System;
     using DevExpress.XtraEditors;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     
     
     /// <summary>
     /// 分派中心-[按操作员]
     /// </summary>
-    public sealed partial class FormUserAssign : Dalsalia.UI.WinForms4DXperience.DXFrmTitle, Dalsalia.UI.WinForms4DXperience.IDXFrmTitle {
+    public sealed partial class FormUserAssign : Wellario.Common.WinForms4DXperience.DXFrmTitle, Wellario.Common.WinForms4DXperience.IDXFrmTitle {
         
         private System.ComponentModel.IContainer components;
         
@@ -70,7 +70,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// '分派明细'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer gridListAssignDetails;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer gridListAssignDetails;
         
         /// <summary>
         /// 右键菜单
@@ -105,7 +105,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// 取消
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXButton btnCancel;
+        private Wellario.Common.WinForms4DXperience.DXButton btnCancel;
         
         /// <summary>
         /// 当前分派标识
@@ -182,13 +182,13 @@ namespace Wellario.EMS.ClientsControls.PPM {
 namespace Wellario.EMS.ClientsControls.PPM {
     using System;
     using DevExpress.XtraEditors;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     
     
     /// <summary>
     /// [待生产清单-生产通知单]维护 界面
     /// </summary>
-    public sealed class FormProduceTakeOver : Dalsalia.UI.WinForms4DXperience.DXFrmTitle, Dalsalia.UI.WinForms4DXperience.IDXFrmTitle {
+    public sealed class FormProduceTakeOver : Wellario.Common.WinForms4DXperience.DXFrmTitle, Wellario.Common.WinForms4DXperience.IDXFrmTitle {
         
         /// <summary>
         /// 是否处于[按生产通知单]维护进程之中 
@@ -200,12 +200,12 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// 生产部单并于新单流转状态标识控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip lblFlag4Transfed;
+        private Wellario.Common.WinForms4DXperience.DXLabTip lblFlag4Transfed;
         
         /// <summary>
         /// 生产通知单流转状态标识控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip lblFlag4Tkovered;
+        private Wellario.Common.WinForms4DXperience.DXLabTip lblFlag4Tkovered;
         
         /// <summary>
         /// 操作员 名字
@@ -245,17 +245,17 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// '提前(延期)原因'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit txtDefferedOrAdvancedReason;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txtDefferedOrAdvancedReason;
         
         /// <summary>
         /// '客户'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit txtCustomName;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txtCustomName;
         
         /// <summary>
         /// '产品货号'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit txtProductId;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txtProductId;
         
         /// <summary>
         /// 提前（延期）时间
@@ -270,17 +270,17 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// '年份货号'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit txtYearGood;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txtYearGood;
         
         /// <summary>
         /// '数量'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit txtPickUpDays;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txtPickUpDays;
         
         /// <summary>
         /// '更新信息'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit txtUpdateInfos;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txtUpdateInfos;
         
         /// <summary>
         /// 延期天数 名字
@@ -300,12 +300,12 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// '提前(延期)原因'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXMemoEdit memDefferedOrAdvancedReason;
+        private Wellario.Common.WinForms4DXperience.DXMemoEdit memDefferedOrAdvancedReason;
         
         /// <summary>
         /// '延期原因'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXMemoEdit memDefferedReason;
+        private Wellario.Common.WinForms4DXperience.DXMemoEdit memDefferedReason;
         
         /// <summary>
         /// 变更原因 名字
@@ -367,7 +367,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
     using System;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     
     
     /// <summary>
@@ -395,7 +395,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// '待生产清单'列表控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer gridListTakeOvers;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer gridListTakeOvers;
         
         /// <summary>
         /// 右键菜单 ToolStripSeparator2
@@ -420,7 +420,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// '备注'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXMemoEdit memProdNoteStatus4Query;
+        private Wellario.Common.WinForms4DXperience.DXMemoEdit memProdNoteStatus4Query;
         
         /// <summary>
         /// splitContainerControl1
@@ -525,7 +525,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
     using System;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     
     
     /// <summary>
@@ -553,7 +553,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// '分派'列表控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer gridListAssigns;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer gridListAssigns;
         
         /// <summary>
         /// 右键菜单 ToolStripSeparator2
@@ -593,7 +593,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// '订单号'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit txtSalesOrder;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txtSalesOrder;
         
         /// <summary>
         /// 右键菜单 ToolStripSeparator1
@@ -618,7 +618,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
         /// <summary>
         /// '操作类型'控件
         /// </summary>
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit txtOpType;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txtOpType;
         
         /// <summary>
         /// '订单号 名字'控件

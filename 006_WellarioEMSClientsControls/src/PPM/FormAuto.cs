@@ -11,7 +11,7 @@ using DevExpress.XtraTreeList.Nodes;
 using Dalsalia.Common.Interoperation;
 
 using Dalsalia.Data.Models;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.ClientsCore;

@@ -6,7 +6,7 @@ namespace Wellario.EMS.ClientsControls.PPM
     using DevExpress.XtraTreeList.Columns;
     using DevExpress.XtraTreeList.Nodes;
     using Dalsalia.Common.Interoperation;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

@@ -1,16 +1,11 @@
 namespace Wellario.EMS.ClientsControls.PPM
 {
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
     using Wellario.EMS.BusiWinForms.Benchs;
-    using Wellario.EMS.BusiWinForms.Const;
-    using Wellario.EMS.BusiWinForms.Processes;
-    using Wellario.EMS.Common.Enums;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.CRM;
     using Wellario.EMS.Models.PPM;
-    using Wellario.EMS.Models.User;
-    using Wellario.EMS.ServiceProxy;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
@@ -19,7 +14,6 @@ namespace Wellario.EMS.ClientsControls.PPM
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Columns;
     using DevExpress.XtraTreeList.Nodes;
-    using Dalsalia.Common.Utilities.EventsOnControl;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

@@ -2,12 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
-using Wellario.EMS.ClientsControls.CRM;
 using Wellario.EMS.Models.RSM;
 namespace Wellario.EMS.ClientsControls.PPM
 {

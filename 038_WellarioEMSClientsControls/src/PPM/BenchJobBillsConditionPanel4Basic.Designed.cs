@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Wellario.EMS.Models.Common;
 using Wellario.EMS.BusiWinForms;
 using Wellario.Common.WinForms4DXperience;
 namespace Wellario.EMS.ClientsControls.PPM {

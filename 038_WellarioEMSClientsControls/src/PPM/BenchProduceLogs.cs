@@ -62,7 +62,7 @@ namespace Wellario.EMS.ClientsControls.PPM
         }
         static BenchProduceLogs()
         {
-            Wellario.EMS.ClientsControls.HappyToLogMsg.Startup();
+            HappyToLogMsg.Startup();
         }
     }
 }

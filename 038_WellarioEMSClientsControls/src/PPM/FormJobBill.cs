@@ -3,18 +3,12 @@ using System;
 using System.Windows.Forms;
 
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsControls.Localization;
 
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.Models.Local;
-using Wellario.EMS.ClientsCore.LocalHelps;
-using Wellario.Common.Models.Help;
 
 namespace Wellario.EMS.ClientsControls.PPM
 {

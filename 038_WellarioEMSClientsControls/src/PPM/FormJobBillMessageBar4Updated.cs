@@ -1,9 +1,6 @@
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Wellario.Common.WinForms;
-using Wellario.Common.WinForms.Icons;
-using Wellario.Common.Sounds;
 using Wellario.Common.Models;
 using Wellario.Common.Interoperation;
 using Wellario.Common.WinForms4DXperience;

@@ -6,18 +6,14 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsControls.CRM;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.GSS;
-using Wellario.Common.Models.GSS;
 using Frm = DevExpress.XtraEditors.XtraForm;
 using Wellario.EMS.BusiWinForms;
 
-using HappyToLog;
 
 namespace Wellario.EMS.ClientsControls.PPM {
-    public class FormJobBillNew4CustomerSelector:DXFrmTitle, IDXFrmTitle {
+    public partial class FormJobBillNew4CustomerSelector:DXFrmTitle, IDXFrmTitle {
         #region 事件处理程序
 
         private void commandBarMenuItemOK_Click(object sender, System.EventArgs e) { Commit(); }

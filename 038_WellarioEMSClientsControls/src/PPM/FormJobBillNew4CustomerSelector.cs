@@ -1,10 +1,8 @@
 namespace Wellario.EMS.ClientsControls.PPM
 {
-    using Dalsalia.UI.WinForms4DXperience;
-    using Wellario.EMS.BusiWinForms.Const;
+    using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.Models.PPM;
     using Wellario.EMS.Models;
-    using Wellario.EMS.ServiceProxy;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

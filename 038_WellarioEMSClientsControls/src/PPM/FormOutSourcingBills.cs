@@ -1,18 +1,7 @@
-using DevExpress.XtraLayout;
-using Wellario.Common.WinForms;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.ClientsCore.Bill2s;
-using Wellario.EMS.ClientsControls.Utils;
-using Wellario.EMS.ClientsControls.Workbenches;
-using Wellario.EMS.ClientsControls.Workbenches.Models;
-using Wellario.EMS.ClientsControls.Workbenches.Queries;
-using Wellario.EMS.Models.Bill2s;
 using Wellario.EMS.Models.PPM;
-using Wellario.EMS.Models.QueryCriterias;
-using Wellario.EMS.ModelsEnums.Bill2s;
-using Wellario.EMS.ModelsEnums.PPM;
 using System;
 
 namespace Wellario.EMS.ClientsControls.PPM

@@ -2,23 +2,11 @@ namespace Wellario.EMS.ClientsControls.PPM
 {
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System.Resources;
     using System.Windows.Forms;
-    using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
-    using Wellario.Common.WinForms.ImageGallery;
-    using Wellario.Common.WinForms.ImageGallery.Wait3DControl;
-    using Wellario.Common.WinForms.ImageGallery.Wait4PictrueBox;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
-    using Wellario.EMS.BusiWinForms.QueryCondition.CRM;
-    using Wellario.EMS.BusiWinForms.QueryCondition.PPM;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.PPM;
 

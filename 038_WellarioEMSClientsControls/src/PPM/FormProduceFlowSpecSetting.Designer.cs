@@ -5,7 +5,6 @@ namespace Wellario.EMS.ClientsControls.PPM {
     #region FormProduceFlowSpecSetting
 
     partial class FormProduceFlowSpecSetting: DXFrmTitle, IDXFrmTitle {
-        private static void mFormServices_Disposed(object sender, System.EventArgs e) { mF = null; }
         private void OKToolStripMenuItem_Click(object sender, System.EventArgs e) { ConfirmSetting(); }
         private void OKButton_Click(object sender, System.EventArgs e) { ConfirmSetting(); }
         private void OpToolStripMenuItem_Click(object sender, System.EventArgs e) { OperateSetting(); }

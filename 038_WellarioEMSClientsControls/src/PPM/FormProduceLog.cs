@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.Common.Models.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.PPM;
 using Wellario.EMS.Models.PPM;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.ClientsCore;
 
-using HappyToLog;
 using Frm = DevExpress.XtraEditors.XtraForm;
 
 namespace Wellario.EMS.ClientsControls.PPM {

@@ -2,8 +2,7 @@ namespace Wellario.EMS.ClientsControls.PPM
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.PPM;

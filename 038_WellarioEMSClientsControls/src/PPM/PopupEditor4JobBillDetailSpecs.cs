@@ -3,11 +3,10 @@ namespace Wellario.EMS.ClientsControls.PPM
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.PPM;
     using DevExpress.XtraEditors;
-    using Dalsalia.Common.Utilities;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.Utilities;
+    using Wellario.Common.WinForms4DXperience;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using Wellario.EMS.ClientsCore.RSM;
     using Wellario.EMS.ClientsCore;
 
     /// <summary>

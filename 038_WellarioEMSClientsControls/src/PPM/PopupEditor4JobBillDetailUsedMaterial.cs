@@ -1,7 +1,7 @@
 namespace Wellario.EMS.ClientsControls.PPM
 {
     using DevExpress.XtraEditors;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

@@ -8,8 +8,7 @@ namespace Wellario.EMS.ClientsControls.PPM
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Columns;
     using DevExpress.XtraTreeList.Nodes;
-    using Dalsalia.Common.Utilities.EventsOnControl;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.PPM;
