@@ -359,6 +359,18 @@ namespace Wellario.EMS.ClientsCore
             /// </summary>
             public static event EventHandler<EventArgs4PresentJobBillRelatedUserAssigns> OnPresentJobBillRelatedUserAssigns;
 
+            /// <summary>
+            /// 通知打开工作单的相关界面（无订阅者时不做任何事）
+            /// </summary>
+            public static void PresentFormProduceSendAndGet(object sender, EventArgs4PresentFormProduceSendAndGet e) { if (OnPresentFormProduceSendAndGet != null) OnPresentFormProduceSendAndGet(sender, e); }
+            public static void PresentJobBillRelatedSendAndGets(object sender, EventArgs4PresentJobBillRelatedSendAndGets e) { if (OnPresentJobBillRelatedSendAndGets != null) OnPresentJobBillRelatedSendAndGets(sender, e); }
+            public static void PresentJobBillRelatedProduceLogs(object sender, EventArgs4PresentJobBillRelatedProduceLogs e) { if (OnPresentJobBillRelatedProduceLogs != null) OnPresentJobBillRelatedProduceLogs(sender, e); }
+            public static void PresentJobBillRelatedProblemBills(object sender, EventArgs4PresentJobBillRelatedProblemBills e) { if (OnPresentJobBillRelatedProblemBills != null) OnPresentJobBillRelatedProblemBills(sender, e); }
+            public static void PresentJobBillRelatedUsedBills(object sender, EventArgs4PresentJobBillRelatedUsedBills e) { if (OnPresentJobBillRelatedUsedBills != null) OnPresentJobBillRelatedUsedBills(sender, e); }
+            public static void PresentJobBillRelatedOutSourcingBills(object sender, EventArgs4PresentJobBillRelatedOutSourcingBills e) { if (OnPresentJobBillRelatedOutSourcingBills != null) OnPresentJobBillRelatedOutSourcingBills(sender, e); }
+            public static void PresentJobBillRelatedLogisticsBills(object sender, EventArgs4PresentJobBillRelatedLogisticsBills e) { if (OnPresentJobBillRelatedLogisticsBills != null) OnPresentJobBillRelatedLogisticsBills(sender, e); }
+            public static void PresentJobBillRelatedUserAssigns(object sender, EventArgs4PresentJobBillRelatedUserAssigns e) { if (OnPresentJobBillRelatedUserAssigns != null) OnPresentJobBillRelatedUserAssigns(sender, e); }
+
             #region EventArgs4事件类
             /// <summary>
             /// 显示工艺路线事件参数
@@ -398,6 +410,14 @@ namespace Wellario.EMS.ClientsCore
                 private string _JobBillCode;
                 private decimal _Distance;
                 private string _Address;
+
+                /// <summary>
+                /// 构造函数
+                /// </summary>
+                public EventArgs4PresentJobBillRelatedSendAndGets(string jobBillCode)
+                {
+                    _JobBillCode = jobBillCode;
+                }
 
                 static EventArgs4PresentJobBillRelatedSendAndGets()
                 {
@@ -535,6 +555,16 @@ namespace Wellario.EMS.ClientsCore
                 private string _JobBillTitle;
                 private string _CustomerName;
 
+                /// <summary>
+                /// 构造函数
+                /// </summary>
+                public EventArgs4PresentJobBillRelatedOutSourcingBills(string jobBillCode, string jobBillTitle, string customerName)
+                {
+                    _JobBillCode = jobBillCode;
+                    _JobBillTitle = jobBillTitle;
+                    _CustomerName = customerName;
+                }
+
                 static EventArgs4PresentJobBillRelatedOutSourcingBills()
                 {
                     HappyToLogMsg.Startup();
@@ -575,6 +605,19 @@ namespace Wellario.EMS.ClientsCore
                 private string _CustomerContactMan;
                 private string _CustomerContactPhone;
                 private string _CustomerContactAddress;
+
+                /// <summary>
+                /// 构造函数
+                /// </summary>
+                public EventArgs4PresentJobBillRelatedLogisticsBills(string jobBillCode, string jobBillTitle, string customerName, string contactMan, string contactPhone, string contactAddress)
+                {
+                    _JobBillCode = jobBillCode;
+                    _JobBillTitle = jobBillTitle;
+                    _CustomerName = customerName;
+                    _CustomerContactMan = contactMan;
+                    _CustomerContactPhone = contactPhone;
+                    _CustomerContactAddress = contactAddress;
+                }
 
                 static EventArgs4PresentJobBillRelatedLogisticsBills()
                 {

@@ -22,6 +22,12 @@ namespace Wellario.EMS.BusiWinForms.GSS
         /// </summary>
         private bool beginAsGroup;
 
+        public MoreTabButtonItem(string key, string text)
+        {
+            this.key = key;
+            this.text = text;
+        }
+
         /// <summary>
         /// 按钮关键字
         /// </summary>

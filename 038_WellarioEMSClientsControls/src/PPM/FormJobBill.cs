@@ -1,6 +1,7 @@
 using System;
 
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 
 using Wellario.Common.WinForms4DXperience;
 
@@ -25,8 +26,158 @@ namespace Wellario.EMS.ClientsControls.PPM
             get { return CurBill as global::Wellario.EMS.Models.PPM.JobBill; }
         }
 
+        private PanelControl pnlHeader;
+        private DXTextEdit txtCode;
+        private DXTextEdit txtCustomer;
+        private DXTextEdit txtTitle;
+        private DXTextEdit txtContactMan;
+        private DXTextEdit txtPhone;
+        private DXTextEdit txtAddress;
+        private DXTextEdit txtDeliveryTime;
+        private DXTextEdit txtProject;
+
+        public FormJobBill()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlHeader = new PanelControl();
+            this.txtCode = new DXTextEdit();
+            this.txtCustomer = new DXTextEdit();
+            this.txtTitle = new DXTextEdit();
+            this.txtContactMan = new DXTextEdit();
+            this.txtPhone = new DXTextEdit();
+            this.txtAddress = new DXTextEdit();
+            this.txtDeliveryTime = new DXTextEdit();
+            this.txtProject = new DXTextEdit();
+            this.pnlHeader.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlHeader：单号、客户、标题、联系人、电话、地址、交货时间、项目，两列排放
+            // 
+            DXTextEdit[] vEdits = { txtCode, txtCustomer, txtTitle, txtContactMan, txtPhone, txtAddress, txtDeliveryTime, txtProject };
+            string[] vTexts = { "单号", "客户", "标题", "联系人", "电话", "地址", "交货时间", "项目" };
+            for (int i = 0; i < vEdits.Length; i++)
+            {
+                LabelControl vLabel = new LabelControl();
+                vLabel.Text = vTexts[i];
+                vLabel.Location = new System.Drawing.Point(12 + i % 2 * 330, 15 + i / 2 * 32);
+                vEdits[i].Name = "txt" + i;
+                vEdits[i].Location = new System.Drawing.Point(80 + i % 2 * 330, 12 + i / 2 * 32);
+                vEdits[i].Size = new System.Drawing.Size(240, 21);
+                vEdits[i].EditValueChanged += new EventHandler(this.txt_EditValueChanged);
+                this.pnlHeader.Controls.Add(vLabel);
+                this.pnlHeader.Controls.Add(vEdits[i]);
+            }
+            this.txtCode.Properties.ReadOnly = true;
+            this.txtCustomer.Properties.ReadOnly = true;
+            this.pnlHeader.Dock = DockStyle.Fill;
+            this.pnlHeader.Name = "pnlHeader";
+            // 
+            // FormJobBill
+            // 
+            this.ClientSize = new System.Drawing.Size(700, 420);
+            this.Controls.Add(this.pnlHeader);
+            this.Controls.SetChildIndex(this.pnlHeader, 0);
+            this.Name = "FormJobBill";
+            this.Text = "作业单";
+            this.pnlHeader.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 把当前作业单显示到界面
+        /// </summary>
+        public override void OnFill()
+        {
+            global::Wellario.EMS.Models.PPM.JobBill vBill = CurJobBill;
+            txtCode.EditValue = vBill.Code;
+            txtCustomer.EditValue = vBill.Acc4CustomerName;
+            txtTitle.EditValue = vBill.Title;
+            txtContactMan.EditValue = vBill.CustomerContactMan;
+            txtPhone.EditValue = vBill.CustomerPhone;
+            txtAddress.EditValue = vBill.CustomerAddress;
+            txtDeliveryTime.EditValue = vBill.DeliveryTime;
+            txtProject.EditValue = vBill.Project;
+        }
+
+        /// <summary>
+        /// 用户的输入写回当前作业单（系统填充时不写）
+        /// </summary>
+        private void txt_EditValueChanged(object sender, EventArgs e)
+        {
+            global::Wellario.EMS.Models.PPM.JobBill vBill = CurJobBill;
+            if (IsSystemFilling || vBill == null) return;
+            vBill.Title = txtTitle.Text;
+            vBill.CustomerContactMan = txtContactMan.Text;
+            vBill.CustomerPhone = txtPhone.Text;
+            vBill.CustomerAddress = txtAddress.Text;
+            vBill.DeliveryTime = txtDeliveryTime.Text;
+            vBill.Project = txtProject.Text;
+        }
+
         bool IFormBill.OnAntiCheckVerifying()
         {
+            return true;
+        }
+
+        /// <summary>
+        /// 更多按钮：新建作业单，及打开本作业单的相关界面
+        /// </summary>
+        public override System.Collections.ArrayList OnBuildMoreButtons()
+        {
+            System.Collections.ArrayList vItems = new System.Collections.ArrayList();
+            vItems.Add(new MoreTabButtonItem("NewLine", "新建作业单"));
+            vItems.Add(new MoreTabButtonItem("SendAndGets", "发货及取货"));
+            vItems.Add(new MoreTabButtonItem("ProduceLogs", "生产日志"));
+            vItems.Add(new MoreTabButtonItem("ProblemBills", "问题件"));
+            vItems.Add(new MoreTabButtonItem("UsedBills", "领用情况"));
+            vItems.Add(new MoreTabButtonItem("OutSourcingBills", "委外加工"));
+            vItems.Add(new MoreTabButtonItem("LogisticsBills", "物流及取货"));
+            vItems.Add(new MoreTabButtonItem("UserAssigns", "责任人任务量"));
+            return vItems;
+        }
+
+        public override bool OnResponseMoreButtons(MoreTabButtonItem moreTBI)
+        {
+            global::Wellario.EMS.Models.PPM.JobBill vBill = CurJobBill;
+            if (moreTBI.Key == "NewLine")
+            {
+                bbiNewLine_ItemClick(this, EventArgs.Empty);
+                return true;
+            }
+            if (vBill == null || vBill.IsNew) return false;
+            switch (moreTBI.Key)
+            {
+                case "SendAndGets":
+                    EMSPresenter.PPM.EventArgs4PresentJobBillRelatedSendAndGets vArgs = new EMSPresenter.PPM.EventArgs4PresentJobBillRelatedSendAndGets(vBill.Code);
+                    vArgs.Distance = vBill.Acc4CustomerDistance;
+                    vArgs.Address = vBill.CustomerAddress;
+                    EMSPresenter.PPM.PresentJobBillRelatedSendAndGets(this, vArgs);
+                    break;
+                case "ProduceLogs":
+                    EMSPresenter.PPM.PresentJobBillRelatedProduceLogs(this, new EMSPresenter.PPM.EventArgs4PresentJobBillRelatedProduceLogs(vBill.Code));
+                    break;
+                case "ProblemBills":
+                    EMSPresenter.PPM.PresentJobBillRelatedProblemBills(this, new EMSPresenter.PPM.EventArgs4PresentJobBillRelatedProblemBills(vBill.Code));
+                    break;
+                case "UsedBills":
+                    EMSPresenter.PPM.PresentJobBillRelatedUsedBills(this, new EMSPresenter.PPM.EventArgs4PresentJobBillRelatedUsedBills(vBill.Code));
+                    break;
+                case "OutSourcingBills":
+                    EMSPresenter.PPM.PresentJobBillRelatedOutSourcingBills(this, new EMSPresenter.PPM.EventArgs4PresentJobBillRelatedOutSourcingBills(vBill.Code, vBill.Title, vBill.Acc4CustomerName));
+                    break;
+                case "LogisticsBills":
+                    EMSPresenter.PPM.PresentJobBillRelatedLogisticsBills(this, new EMSPresenter.PPM.EventArgs4PresentJobBillRelatedLogisticsBills(vBill.Code, vBill.Title, vBill.Acc4CustomerName, vBill.CustomerContactMan, vBill.CustomerPhone, vBill.CustomerAddress));
+                    break;
+                case "UserAssigns":
+                    EMSPresenter.PPM.PresentJobBillRelatedUserAssigns(this, new EMSPresenter.PPM.EventArgs4PresentJobBillRelatedUserAssigns(vBill.Code));
+                    break;
+                default:
+                    return false;
+            }
             return true;
         }
 

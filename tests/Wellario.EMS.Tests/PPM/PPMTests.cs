@@ -1,0 +1,95 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsControls.PPM;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Models.PPM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.PPM
+{
+    [Collection("WinForms")]
+    public class PPMTests
+    {
+        private static void Connect()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+        }
+
+        /// <summary>Picks the customer of the given code in the selector, as a user double-clicking its row.</summary>
+        private static DataRow PickCustomer(string code)
+        {
+            using (FormJobBillNew4CustomerSelector selector = new FormJobBillNew4CustomerSelector())
+            {
+                selector.Show();
+                DXDgvViewer viewer = (DXDgvViewer)selector.Controls["dxDgvViewer"];
+                viewer.View4BandedGrid.FocusedRowHandle = viewer.DataSource.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Code"] == code);
+                selector.Commit();
+                return selector.SelectedCustomer;
+            }
+        }
+
+        private static FormJobBill NewJobBill(string customerCode, string title)
+        {
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = customerCode, Name = "客户" + customerCode, Man = "张三", Phone = "123", Address = "一路1号" }, false).Succeed);
+            FormJobBillNew form = FormJobBillNew.Present();
+            form.Customer = PickCustomer(customerCode);
+            form.Controls["txtTitle"].Text = title;
+            form.Commit();
+            return Application.OpenForms.OfType<FormJobBill>().Last();
+        }
+
+        private static void Save(FormBill form)
+        {
+            typeof(FormBill).GetMethod("DoBillCommit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { 0 });
+        }
+
+        [Fact]
+        public void JobBillIsCreatedForThePickedCustomerAndSavedWithTheTypedInput()
+        {
+            Connect();
+            using (FormJobBill form = NewJobBill("t-jb1", "名片印刷"))
+            {
+                form.Controls.Find("txt5", true)[0].Text = "二路2号";
+                Save(form);
+                JobBill saved = (JobBill)TestServer.Leon.Load(typeof(JobBill).FullName, form.CurBill.Code).Data;
+                Assert.Equal("t-jb1", saved.CustomerCode);
+                Assert.Equal("客户t-jb1", saved.Acc4CustomerName);
+                Assert.Equal("名片印刷", saved.Title);
+                Assert.Equal("二路2号", saved.CustomerAddress);
+            }
+        }
+
+        [Fact]
+        public void JobBillMoreButtonsRaiseTheRelatedScreenEventsOnlyForASavedBill()
+        {
+            Connect();
+            string opened = null;
+            EventHandler<EMSPresenter.PPM.EventArgs4PresentJobBillRelatedProduceLogs> handler = (s, e) => opened = e.JobBillCode;
+            EMSPresenter.PPM.OnPresentJobBillRelatedProduceLogs += handler;
+            try
+            {
+                using (FormJobBill form = NewJobBill("t-jb2", "画册"))
+                {
+                    MoreTabButtonItem logs = form.OnBuildMoreButtons().Cast<MoreTabButtonItem>().Single(i => i.Key == "ProduceLogs");
+                    Assert.False(form.OnResponseMoreButtons(logs));
+                    Assert.Null(opened);
+                    Save(form);
+                    Assert.True(form.OnResponseMoreButtons(logs));
+                    Assert.Equal(form.CurBill.Code, opened);
+                }
+            }
+            finally
+            {
+                EMSPresenter.PPM.OnPresentJobBillRelatedProduceLogs -= handler;
+            }
+        }
+    }
+}
