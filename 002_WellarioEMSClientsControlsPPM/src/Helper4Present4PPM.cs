@@ -1,6 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using Wellario.EMS.Models;
 using DevExpress.XtraEditors;
 using Dalsalia.Common.Interoperation;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsCore;
 namespace Wellario.EMS.ClientsControls.PPM
 {
     public static class Helper4Present4PPM
@@ -11,6 +19,138 @@ namespace Wellario.EMS.ClientsControls.PPM
         static Helper4Present4PPM()
         {
             global::HappyToLogMsg.Startup();
+        }
+
+        /// <summary>
+        /// 新单据的单号：前缀+时间
+        /// </summary>
+        public static string NewBillCode(string prefix)
+        {
+            return prefix + DateTime.Now.ToString("yyyyMMddHHmmssfff");
+        }
+
+        /// <summary>
+        /// 作业单相关单据列表窗体的列表（双击某单据即打开）
+        /// </summary>
+        public static DXDgvViewer AddBillsViewer(DXFrmTitle form, string header)
+        {
+            DXDgvViewer vViewer = new DXDgvViewer();
+            vViewer.Name = "dxDgvViewer";
+            vViewer.Location = new System.Drawing.Point(0, 40);
+            vViewer.Size = new System.Drawing.Size(form.ClientSize.Width, form.ClientSize.Height - 94);
+            vViewer.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            vViewer.KeyColumnName = "Code";
+            form.Controls.Add(vViewer);
+            form.HeaderText = header;
+            form.Text = header;
+            return vViewer;
+        }
+
+        /// <summary>
+        /// 列表窗体的“新建”按钮
+        /// </summary>
+        public static DXButton AddNewButton(DXFrmTitle form, EventHandler click)
+        {
+            DXButton vButton = new DXButton();
+            vButton.Name = "btnNew";
+            vButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            vButton.Location = new System.Drawing.Point(12, form.ClientSize.Height - 44);
+            vButton.Size = new System.Drawing.Size(120, 36);
+            vButton.Text = "新建";
+            vButton.Click += click;
+            form.Controls.Add(vButton);
+            return vButton;
+        }
+
+        /// <summary>
+        /// 查询作业单的某类相关单据（按作业单号）列入列表
+        /// </summary>
+        public static void QueryJobBillRelated(DXDgvViewer viewer, Type modelType, string jobBillCode)
+        {
+            IDictionary<string, object> vParameters = new Dictionary<string, object>();
+            vParameters.Add("JobBillCode", jobBillCode);
+            Result vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable(modelType.FullName, "", vParameters, "Code");
+            if (vResult.Succeed) viewer.DataSource = vResult.Data as DataTable;
+            else MessageBox.Show(vResult.ErrorExplanation, "查询");
+        }
+
+        /// <summary>
+        /// 加载并以单据窗体打开某单据，其新增、修改、删除通知给列表窗体
+        /// </summary>
+        public static FormBill PresentBill(Type billType, string code, EventHandler<FormBillOnBillOperateEventArgs> added, EventHandler<FormBillOnBillOperateEventArgs> modified, EventHandler<FormBillOnBillOperateEventArgs> deleted)
+        {
+            Bill vBill = code == null ? (Bill)Activator.CreateInstance(billType) : Majordomo.CurRemoteProxy.OnLoad(billType.FullName, code).Data as Bill;
+            if (vBill == null) return null;
+            return Listen(FormBill.Present(vBill), added, modified, deleted);
+        }
+
+        public static FormBill Listen(FormBill form, EventHandler<FormBillOnBillOperateEventArgs> added, EventHandler<FormBillOnBillOperateEventArgs> modified, EventHandler<FormBillOnBillOperateEventArgs> deleted)
+        {
+            if (form == null) return null;
+            form.OnBillInserted += added;
+            form.OnBillUpdated += modified;
+            form.OnBillDeleted += deleted;
+            return form;
+        }
+
+        /// <summary>
+        /// 单据窗体的表头：每个编辑框对应单据的一个属性，两列排放
+        /// </summary>
+        public sealed class BillEditors
+        {
+            private readonly List<KeyValuePair<TextEdit, PropertyInfo>> mEdits = new List<KeyValuePair<TextEdit, PropertyInfo>>();
+            public readonly PanelControl Panel = new PanelControl();
+
+            /// <param name="fields">属性名与标题交替；属性名前加“!”为只读</param>
+            public BillEditors(Form form, Type billType, params string[] fields)
+            {
+                for (int i = 0; i < fields.Length / 2; i++)
+                {
+                    string vName = fields[2 * i].TrimStart('!');
+                    LabelControl vLabel = new LabelControl();
+                    vLabel.Text = fields[2 * i + 1];
+                    vLabel.Location = new System.Drawing.Point(12 + i % 2 * 330, 15 + i / 2 * 32);
+                    DXTextEdit vEdit = new DXTextEdit();
+                    vEdit.Name = "txt" + vName;
+                    vEdit.Location = new System.Drawing.Point(90 + i % 2 * 330, 12 + i / 2 * 32);
+                    vEdit.Size = new System.Drawing.Size(230, 21);
+                    vEdit.Properties.ReadOnly = fields[2 * i].StartsWith("!");
+                    Panel.Controls.Add(vLabel);
+                    Panel.Controls.Add(vEdit);
+                    mEdits.Add(new KeyValuePair<TextEdit, PropertyInfo>(vEdit, billType.GetProperty(vName)));
+                }
+                Panel.Dock = DockStyle.Fill;
+                form.Controls.Add(Panel);
+                form.Controls.SetChildIndex(Panel, 0);
+            }
+
+            public void Fill(object bill)
+            {
+                foreach (KeyValuePair<TextEdit, PropertyInfo> vEdit in mEdits)
+                    vEdit.Key.EditValue = vEdit.Value.GetValue(bill, null);
+            }
+
+            /// <summary>
+            /// 把输入写回单据；某输入不是其属性的类型时提示并返回false
+            /// </summary>
+            public bool Save(object bill)
+            {
+                foreach (KeyValuePair<TextEdit, PropertyInfo> vEdit in mEdits)
+                {
+                    if (vEdit.Key.Properties.ReadOnly) continue;
+                    try
+                    {
+                        vEdit.Value.SetValue(bill, Convert.ChangeType(vEdit.Key.Text, vEdit.Value.PropertyType), null);
+                    }
+                    catch (FormatException)
+                    {
+                        MessageBox.Show("“" + vEdit.Key.Text + "”不是有效的值", "保存");
+                        vEdit.Key.Focus();
+                        return false;
+                    }
+                }
+                return true;
+            }
         }
     }
 }

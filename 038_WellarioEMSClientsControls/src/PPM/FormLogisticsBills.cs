@@ -11,6 +11,62 @@ namespace Wellario.EMS.ClientsControls.PPM
     /// </summary>
     internal class FormLogisticsBills : DXFrmTitle, IDXFrmTitle
     {
+        private DXDgvViewer dxDgvViewer;
+        private DXButton btnNew;
+        private string mJobBillCode;
+        private string mJobBillTitle;
+        private string mCustomerName;
+        private string mContactMan;
+        private string mContactPhone;
+        private string mContactAddress;
+
+        public FormLogisticsBills(string jobBillCode, string jobBillTitle, string customerName, string contactMan, string contactPhone, string contactAddress)
+        {
+            mJobBillCode = jobBillCode;
+            mJobBillTitle = jobBillTitle;
+            mCustomerName = customerName;
+            mContactMan = contactMan;
+            mContactPhone = contactPhone;
+            mContactAddress = contactAddress;
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.dxDgvViewer = Helper4Present4PPM.AddBillsViewer(this, "物流单：" + mJobBillCode);
+            this.dxDgvViewer.OnUserStrike += new EventHandler<EventArgs>(this.dxDgvViewer_OnUserStrike);
+            this.btnNew = Helper4Present4PPM.AddNewButton(this, new EventHandler(this.btnNew_Click));
+            this.Load += new EventHandler(this.OnQuery);
+            this.Name = "FormLogisticsBills";
+        }
+
+        /// <summary>
+        /// 查询本作业单的物流单
+        /// </summary>
+        public override void OnCommit()
+        {
+            Helper4Present4PPM.QueryJobBillRelated(dxDgvViewer, typeof(LogisticsBill), mJobBillCode);
+        }
+
+        private void dxDgvViewer_OnUserStrike(object sender, EventArgs e)
+        {
+            if (dxDgvViewer.SelectedKeyValue != null)
+                Helper4Present4PPM.PresentBill(typeof(LogisticsBill), dxDgvViewer.SelectedKeyValue, OnBillAdded, OnBillModified, OnBillSaved);
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            LogisticsBill vBill = new LogisticsBill();
+            vBill.Code = Helper4Present4PPM.NewBillCode("LB");
+            vBill.JobBillCode = mJobBillCode;
+            vBill.JobBillTitle = mJobBillTitle;
+            vBill.CustomerName = mCustomerName;
+            vBill.CustomerChargeUser = mContactMan;
+            vBill.Phone = mContactPhone;
+            vBill.Address = mContactAddress;
+            Helper4Present4PPM.Listen(FormBill.Present(vBill), OnBillAdded, OnBillModified, OnBillSaved);
+        }
+
         /// <summary>
         /// 单据发生过新增操作侦听器。
         /// </summary>

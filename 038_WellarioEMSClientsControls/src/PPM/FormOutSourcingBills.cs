@@ -11,6 +11,53 @@ namespace Wellario.EMS.ClientsControls.PPM
     /// </summary>
     internal class FormOutSourcingBills : DXFrmTitle, IDXFrmTitle
     {
+        private DXDgvViewer dxDgvViewer;
+        private DXButton btnNew;
+        private string mJobBillCode;
+        private string mJobBillTitle;
+        private string mCustomerName;
+
+        public FormOutSourcingBills(string jobBillCode, string jobBillTitle, string customerName)
+        {
+            mJobBillCode = jobBillCode;
+            mJobBillTitle = jobBillTitle;
+            mCustomerName = customerName;
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.dxDgvViewer = Helper4Present4PPM.AddBillsViewer(this, "委外加工单：" + mJobBillCode);
+            this.dxDgvViewer.OnUserStrike += new EventHandler<EventArgs>(this.dxDgvViewer_OnUserStrike);
+            this.btnNew = Helper4Present4PPM.AddNewButton(this, new EventHandler(this.btnNew_Click));
+            this.Load += new EventHandler(this.OnQuery);
+            this.Name = "FormOutSourcingBills";
+        }
+
+        /// <summary>
+        /// 查询本作业单的委外加工单
+        /// </summary>
+        public override void OnCommit()
+        {
+            Helper4Present4PPM.QueryJobBillRelated(dxDgvViewer, typeof(OutSourcingBill), mJobBillCode);
+        }
+
+        private void dxDgvViewer_OnUserStrike(object sender, EventArgs e)
+        {
+            if (dxDgvViewer.SelectedKeyValue != null)
+                Helper4Present4PPM.PresentBill(typeof(OutSourcingBill), dxDgvViewer.SelectedKeyValue, OnBillAdded, OnBillModified, OnBillSaved);
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            OutSourcingBill vBill = new OutSourcingBill();
+            vBill.Code = Helper4Present4PPM.NewBillCode("OS");
+            vBill.JobBillCode = mJobBillCode;
+            vBill.JobBillTitle = mJobBillTitle;
+            vBill.CustomerName = mCustomerName;
+            Helper4Present4PPM.Listen(FormBill.Present(vBill), OnBillAdded, OnBillModified, OnBillSaved);
+        }
+
         /// <summary>
         /// 单据发生过新增操作侦听器。
         /// </summary>

@@ -15,6 +15,30 @@ namespace Wellario.EMS.ClientsControls.PPM
     /// </summary>
     public sealed class FormProblemBill : FormBill, IFormBill, IMoreTabButton
     {
+        private Helper4Present4PPM.BillEditors mEditors;
+
+        public FormProblemBill()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.mEditors = new Helper4Present4PPM.BillEditors(this, typeof(ProblemBill), "!Code", "单号", "!JobBillCode", "作业单号", "Title", "标题", "Reason", "原因", "Description", "描述", "LosingAmount", "损失金额", "CompanyBurden", "公司承担", "Conclusion", "结论");
+            this.Name = "FormProblemBill";
+            this.Text = "问题件";
+        }
+
+        public override void OnFill()
+        {
+            mEditors.Fill(CurProblemBill);
+        }
+
+        public override bool OnSaveVerifying()
+        {
+            return mEditors.Save(CurProblemBill);
+        }
+
         /// <summary>
         /// 弃审
         /// </summary>
