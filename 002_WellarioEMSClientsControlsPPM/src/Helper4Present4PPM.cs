@@ -21,6 +21,21 @@ namespace Wellario.EMS.ClientsControls.PPM
             global::HappyToLogMsg.Startup();
         }
 
+        private static bool mIsSubscribed;
+
+        /// <summary>
+        /// 订阅EMSPresenter.PPM的事件：各事件打开其所指的界面（主窗体加载时调用一次）
+        /// </summary>
+        public static void SubscribePresenterEvents()
+        {
+            if (mIsSubscribed) return;
+            mIsSubscribed = true;
+            EMSPresenter.PPM.OnPresentJobBillRelatedProblemBills += (s, e) => new FormProblemBills(e.JobBillCode).Show();
+            EMSPresenter.PPM.OnPresentJobBillRelatedUsedBills += (s, e) => new FormUsedBills(e.JobBillCode).Show();
+            EMSPresenter.PPM.OnPresentJobBillRelatedOutSourcingBills += (s, e) => new FormOutSourcingBills(e.JobBillCode, e.JobBillTitle, e.CustomerName).Show();
+            EMSPresenter.PPM.OnPresentJobBillRelatedLogisticsBills += (s, e) => new FormLogisticsBills(e.JobBillCode, e.JobBillTitle, e.CustomerName, e.CustomerContactMan, e.CustomerContactPhone, e.CustomerContactAddress).Show();
+        }
+
         /// <summary>
         /// 新单据的单号：前缀+时间
         /// </summary>

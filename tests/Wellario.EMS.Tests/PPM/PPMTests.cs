@@ -91,5 +91,57 @@ namespace Wellario.EMS.Tests.PPM
                 EMSPresenter.PPM.OnPresentJobBillRelatedProduceLogs -= handler;
             }
         }
+
+        /// <summary>
+        /// From a saved job bill, opens its related bills list by the more button, makes a new bill there, types into it and
+        /// saves it; returns the list's rows afterwards.
+        /// </summary>
+        private static DataTable NewRelatedBill<TForm>(string customerCode, string moreButton, string field, string input) where TForm : FormBill
+        {
+            Connect();
+            Helper4Present4PPM.SubscribePresenterEvents();
+            using (FormJobBill job = NewJobBill(customerCode, "海报"))
+            {
+                Save(job);
+                Assert.True(job.OnResponseMoreButtons(job.OnBuildMoreButtons().Cast<MoreTabButtonItem>().Single(i => i.Key == moreButton)));
+                using (Form list = Application.OpenForms.Cast<Form>().Last())
+                {
+                    ((Button)list.Controls["btnNew"]).PerformClick();
+                    using (TForm bill = Application.OpenForms.OfType<TForm>().Last())
+                    {
+                        bill.Controls.Find("txt" + field, true)[0].Text = input;
+                        Save(bill);
+                    }
+                    DataTable rows = ((DXDgvViewer)list.Controls["dxDgvViewer"]).DataSource;
+                    Assert.Equal(job.CurBill.Code, rows.Rows[0]["JobBillCode"]);
+                    return rows;
+                }
+            }
+        }
+
+        [Fact]
+        public void ProblemBillMadeFromTheJobsListIsSavedAndListedThere()
+        {
+            DataTable rows = NewRelatedBill<FormProblemBill>("t-jb3", "ProblemBills", "Title", "裁切偏差");
+            Assert.Equal("裁切偏差", rows.Rows.Cast<DataRow>().Single()["Title"]);
+        }
+
+        [Fact]
+        public void OutSourcingBillMadeFromTheJobsListCarriesTheJobAndCustomer()
+        {
+            DataRow row = NewRelatedBill<FormOutSourcingBill>("t-jb4", "OutSourcingBills", "Amount", "12.5").Rows.Cast<DataRow>().Single();
+            Assert.Equal(12.5m, Convert.ToDecimal(row["Amount"]));
+            Assert.Equal("海报", row["JobBillTitle"]);
+            Assert.Equal("客户t-jb4", row["CustomerName"]);
+        }
+
+        [Fact]
+        public void LogisticsBillMadeFromTheJobsListCarriesTheCustomersContact()
+        {
+            DataRow row = NewRelatedBill<FormLogisticsBill>("t-jb5", "LogisticsBills", "ExpressBillCode", "SF001").Rows.Cast<DataRow>().Single();
+            Assert.Equal("SF001", row["ExpressBillCode"]);
+            Assert.Equal("张三", row["CustomerChargeUser"]);
+            Assert.Equal("一路1号", row["Address"]);
+        }
     }
 }
