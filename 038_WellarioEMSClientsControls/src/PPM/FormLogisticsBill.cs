@@ -1,28 +1,10 @@
-using DevExpress.XtraLayout;
-using DevExpress.XtraPrinting;
 using Wellario.Common.Utilities;
-using Wellario.Common.WinForms;
-using Wellario.Common.WinForms.UIPermission;
-using Wellario.Common.WinForms.Util;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.ClientsControls.GSS.Utils;
-using Wellario.EMS.ClientsControls.Utils;
-using Wellario.EMS.ClientsControls.Workbenches.Models;
-using Wellario.EMS.ClientsControls.Workbenches.Queries;
-using Wellario.EMS.ClientsCore.Bill2s;
-using Wellario.EMS.ClientsCore.EMSBuffers.PPM;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.ASM;
-using Wellario.EMS.Models.Bill2s;
 using Wellario.EMS.Models.HRM;
 using Wellario.EMS.Models.PPM;
-using Wellario.EMS.Models.QueryCriterias;
-using Wellario.EMS.ModelsEnums;
-using Wellario.EMS.ModelsEnums.HRM;
-using Wellario.EMS.ModelsEnums.PPM;
-using Wellario.Service.Proxy4WCFs;
 using System.Windows.Forms;
-using Wellario.EMS.ClientsControls.Workbenches;
 using Wellario.EMS.BusiWinForms.GSS;
 
 namespace Wellario.EMS.ClientsControls.PPM
@@ -32,6 +14,30 @@ namespace Wellario.EMS.ClientsControls.PPM
     /// </summary>
     public sealed class FormLogisticsBill : FormBill, IFormBill, IMoreTabButton
     {
+        private Helper4Present4PPM.BillEditors mEditors;
+
+        public FormLogisticsBill()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.mEditors = new Helper4Present4PPM.BillEditors(this, typeof(LogisticsBill), "!Code", "单号", "!JobBillCode", "作业单号", "!JobBillTitle", "作业单", "CustomerName", "客户", "CustomerChargeUser", "联系人", "Phone", "电话", "Address", "地址", "SupplierCode", "物流商", "ExpressBillCode", "快递单号", "ExpressBillAmount", "运费", "Description", "说明");
+            this.Name = "FormLogisticsBill";
+            this.Text = "物流单";
+        }
+
+        public override void OnFill()
+        {
+            mEditors.Fill(CurLogisticsBill);
+        }
+
+        public override bool OnSaveVerifying()
+        {
+            return mEditors.Save(CurLogisticsBill);
+        }
+
         /// <summary>
         /// 弃审
         /// </summary>

@@ -1,31 +1,11 @@
 using DevExpress.Data;
-using DevExpress.XtraLayout;
-using DevExpress.XtraPrinting;
 using Wellario.Common.Utilities;
-using Wellario.Common.WinForms;
-using Wellario.Common.WinForms.UIPermission;
-using Wellario.Common.WinForms.Util;
-using Wellario.EMS.ClientsControls.GSS.Utils;
-using Wellario.EMS.ClientsControls.Utils;
 using Wellario.EMS.Models.FAM;
-using Wellario.EMS.ModelsEnums.FAM;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.ClientsControls.Workbenches;
-using Wellario.EMS.ClientsControls.Workbenches.Models;
-using Wellario.EMS.ClientsControls.Workbenches.Queries;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.ClientsCore.Bill2s;
-using Wellario.EMS.ClientsCore.EMSBuffers.PPM;
 using Wellario.EMS.Models.ASM;
-using Wellario.EMS.Models.Bill2s;
-using Wellario.EMS.Models.FRM;
 using Wellario.EMS.Models.HRM;
 using Wellario.EMS.Models.PPM;
-using Wellario.EMS.Models.QueryCriterias;
-using Wellario.EMS.ModelsEnums.FRM;
-using Wellario.EMS.ModelsEnums.HRM;
-using Wellario.EMS.ModelsEnums.PPM;
-using Wellario.Service.Proxy4WCFs;
 using Wellario.EMS.BusiWinForms.GSS;
 
 namespace Wellario.EMS.ClientsControls.PPM
@@ -35,6 +15,30 @@ namespace Wellario.EMS.ClientsControls.PPM
     /// </summary>
     public sealed class FormProblemBill : FormBill, IFormBill, IMoreTabButton
     {
+        private Helper4Present4PPM.BillEditors mEditors;
+
+        public FormProblemBill()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.mEditors = new Helper4Present4PPM.BillEditors(this, typeof(ProblemBill), "!Code", "单号", "!JobBillCode", "作业单号", "Title", "标题", "Reason", "原因", "Description", "描述", "LosingAmount", "损失金额", "CompanyBurden", "公司承担", "Conclusion", "结论");
+            this.Name = "FormProblemBill";
+            this.Text = "问题件";
+        }
+
+        public override void OnFill()
+        {
+            mEditors.Fill(CurProblemBill);
+        }
+
+        public override bool OnSaveVerifying()
+        {
+            return mEditors.Save(CurProblemBill);
+        }
+
         /// <summary>
         /// 弃审
         /// </summary>
