@@ -1,13 +1,8 @@
 namespace Wellario.EMS.ClientsControls.INM
 {
-	using Dalsalia.UI.CSF;
-	using Dalsalia.UI.CSF.Data;
-	using Dalsalia.UI.CSF.WinForms;
-	using Dalsalia.Utility.PresentModel;
 	using DevExpress.XtraEditors;
 	using Wellario.EMS.BusiWinForms;
 	using Wellario.EMS.BusiWinForms.GSS;
-	using Wellario.EMS.ClientServices;
 	using Wellario.EMS.Models;
 	using INMModel = Wellario.EMS.Models.INM;
 

@@ -4,10 +4,13 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
+using Dalsalia.Common.Interoperation;
 using Dalsalia.Data.Models;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models.INM;
 
 namespace Wellario.EMS.ClientsControls.INM
 {
@@ -90,6 +93,106 @@ namespace Wellario.EMS.ClientsControls.INM
             RefreshUIStausWhenElmntChanged();
 
             return result;
+        }
+            /// <summary>
+        /// 加载仓库列表
+        /// </summary>
+        void LoadMaterialStoreHouseInfo()
+        {
+            mBeLoading = true;
+            try
+            {
+                EMSBuffers.INM.StoreHouseSpec.Clear();
+                lstMSITItems.Items.Clear();
+                foreach (MaterialStoreHouseSpec vSpec in EMSBuffers.INM.StoreHouseSpec.Specs)
+                    lstMSITItems.Items.Add(vSpec);
+            }
+            finally
+            {
+                mBeLoading = false;
+            }
+        }
+
+        /// <summary>
+        /// 选中的仓库改变或文本改变时刷新界面
+        /// </summary>
+        void RefreshUIStausWhenElmntChanged()
+        {
+            MaterialStoreHouseSpec vSpec = lstMSITItems.SelectedItem as MaterialStoreHouseSpec;
+            long vCode;
+            if (vSpec != null && vSpec.Code != mMSITCodeInSlctElmnt.ToString())
+            {
+                mBeLoading = true;
+                txtItemName.Text = vSpec.Name;
+                memoRemark.Text = vSpec.Description;
+                cmbShops.SelectedShopCode = vSpec.ShopCode.ToString();
+                mBeLoading = false;
+            }
+            mMSITCodeInSlctElmnt = vSpec != null && long.TryParse(vSpec.Code, out vCode) ? vCode : 0;
+            nudSortNo.Value = mMSITCodeInSlctElmnt;
+            bool vHasName = txtItemName.Text.Trim().Length > 0;
+            btnAddItem.Enabled = tsmiAddItem.Enabled = vHasName;
+            btnSave.Enabled = vHasName && vSpec != null;
+            tsmiRemoveItem.Enabled = vSpec != null;
+        }
+
+        /// <summary>
+        /// 新增仓库：编号为现有最大编号加一
+        /// </summary>
+        void AddMSITItem()
+        {
+            long vMax = 0, vCode;
+            foreach (MaterialStoreHouseSpec vSpec in lstMSITItems.Items)
+                if (long.TryParse(vSpec.Code, out vCode) && vCode > vMax) vMax = vCode;
+            MaterialStoreHouseSpec vNew = new MaterialStoreHouseSpec();
+            vNew.Code = (vMax + 1).ToString();
+            if (Save(vNew, true)) SelectMSITItem(vNew.Code);
+        }
+
+        void RmvMSITItem()
+        {
+            UnspecifySelected();
+        }
+
+        /// <summary>
+        /// 把界面上的名称、门店、说明写入选中的仓库并保存
+        /// </summary>
+        void SpecifySelected()
+        {
+            MaterialStoreHouseSpec vSpec = lstMSITItems.SelectedItem as MaterialStoreHouseSpec;
+            if (vSpec != null && Save(vSpec, false)) SelectMSITItem(vSpec.Code);
+        }
+
+        /// <summary>
+        /// 删除选中的仓库
+        /// </summary>
+        void UnspecifySelected()
+        {
+            MaterialStoreHouseSpec vSpec = lstMSITItems.SelectedItem as MaterialStoreHouseSpec;
+            if (vSpec == null) return;
+            Result vResult = Majordomo.CurRemoteProxy.OnCommitDelete(typeof(MaterialStoreHouseSpec).FullName, "Id", vSpec.Id);
+            if (!vResult.Succeed) { ShowTipFailed(lstMSITItems, vResult.ErrorExplanation, "仓库"); return; }
+            LoadMaterialStoreHouseInfo();
+            RefreshUIStausWhenElmntChanged();
+        }
+
+        bool Save(MaterialStoreHouseSpec spec, bool isNew)
+        {
+            spec.Name = txtItemName.Text.Trim();
+            spec.Description = memoRemark.Text;
+            int vShopCode;
+            spec.ShopCode = int.TryParse(cmbShops.SelectedShopCode, out vShopCode) ? vShopCode : 0;
+            Result vResult = Majordomo.CurRemoteProxy.OnCommitSave(spec, isNew);
+            if (!vResult.Succeed) { ShowTipFailed(txtItemName, vResult.ErrorExplanation, "仓库"); return false; }
+            LoadMaterialStoreHouseInfo();
+            return true;
+        }
+
+        void SelectMSITItem(string code)
+        {
+            foreach (MaterialStoreHouseSpec vSpec in lstMSITItems.Items)
+                if (vSpec.Code == code) lstMSITItems.SelectedItem = vSpec;
+            RefreshUIStausWhenElmntChanged();
         }
     }
 }

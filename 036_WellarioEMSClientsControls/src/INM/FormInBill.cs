@@ -3,7 +3,7 @@ using Wellario.EMS.Models.GSS;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.Models.INM;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.INM;
+using static Wellario.EMS.ClientsCore.EMSBuffers.INM;
 
 namespace Wellario.EMS.ClientsControls.INM
 {

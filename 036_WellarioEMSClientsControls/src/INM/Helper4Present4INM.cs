@@ -1,7 +1,4 @@
-using Wellario.EMS.ClientsCore.EMSBuffers.BAM;
 using System.Windows.Forms;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.INM;
 using Wellario.EMS.BusiWinForms.GSS;
 namespace Wellario.EMS.ClientsControls.INM
 {

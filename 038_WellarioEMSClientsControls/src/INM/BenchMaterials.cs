@@ -1,9 +1,11 @@
 using System;
-
+using System.Collections.Generic;
+using Dalsalia.Common.Interoperation;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.INM;
+using Wellario.EMS.ClientsCore;
 
 namespace Wellario.EMS.ClientsControls.INM
 {
@@ -48,6 +50,51 @@ namespace Wellario.EMS.ClientsControls.INM
         private void radMatAttb_EditValueChanged(object sender, EventArgs e)
         {
             QueryAutoImmediately();
+        }
+
+        private void btnQueryClear_Click(object sender, EventArgs e)
+        {
+            ClearCondition();
+            QueryAutoImmediately();
+        }
+
+        /// <summary>
+        /// 双击物料：加载并打开物料档案
+        /// </summary>
+        private void db_OnUserStrike(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(db.SelectedKeyValue)) return;
+            Result vResult = Majordomo.CurRemoteProxy.OnLoad(typeof(Material).FullName, new Guid(db.SelectedKeyValue));
+            if (vResult.Succeed) FormInfo.Present((Material)vResult.Data);
+            else NotifyMessage(vResult.ErrorExplanation);
+        }
+
+        #endregion
+
+        #region 查询
+
+        public override void OnClearCondition()
+        {
+            foreach (Wellario.Common.WinForms4DXperience.DXTextEdit vText in new Wellario.Common.WinForms4DXperience.DXTextEdit[] { txtCode, txtEdit1, txtEdit2, txtEdit3, txtEdit4 })
+                vText.Text = "";
+            checkEdit.Checked = false;
+            cmbEnumItems1.SelectedIndex = cmbEnumItems2.SelectedIndex = -1;
+        }
+
+        /// <summary>
+        /// 按编号、名称、规格、品牌、单位（包含）及分组、盘点周期查询物料，不含停用的（除非勾选）
+        /// </summary>
+        public override Result OnQuery()
+        {
+            Dictionary<string, object> vInputs = new Dictionary<string, object>();
+            string[] vColumns = { "Code", "Name", "Specification", "Brand", "Unit" };
+            Wellario.Common.WinForms4DXperience.DXTextEdit[] vTexts = { txtCode, txtEdit1, txtEdit2, txtEdit3, txtEdit4 };
+            for (int i = 0; i < vColumns.Length; i++)
+                if (vTexts[i].Text.Trim().Length > 0) vInputs[vColumns[i] + " LIKE"] = "%" + vTexts[i].Text.Trim() + "%";
+            if (!checkEdit.Checked) vInputs["IsStopUsing"] = false;
+            if (!string.IsNullOrEmpty(cmbEnumItems1.SelectedEnumItemCode)) vInputs["GroupingEnumItemCode"] = cmbEnumItems1.SelectedEnumItemCode;
+            if (!string.IsNullOrEmpty(cmbEnumItems2.SelectedEnumItemCode)) vInputs["CheckCycleEnumItemCode"] = cmbEnumItems2.SelectedEnumItemCode;
+            return Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Material).FullName, "", vInputs, "Code");
         }
 
         #endregion

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.ClientsHelper;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
 using Wellario.EMS.Models;
@@ -109,7 +108,7 @@ namespace Wellario.EMS.ClientsControls.INM
 
         static BenchMaterialsStock()
         {
-            Wellario.EMS.ClientsControls.HappyToLogMsg.Startup();
+            HappyToLogMsg.Startup();
         }
     }
 }

@@ -1,9 +1,7 @@
 using System;
-using Wellario.EMS.ClientsCore.EMSBuffers.INM;
-using Wellario.EMS.Models.BASE;
+using static Wellario.EMS.ClientsCore.EMSBuffers.INM;
 using Wellario.EMS.Models.INM;
 using Frm = DevExpress.XtraEditors.XtraForm;
-using Wellario.EMS.ClientsControls.GSS;
 using System.Windows.Forms;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;

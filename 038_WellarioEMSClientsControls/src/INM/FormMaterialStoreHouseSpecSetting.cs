@@ -1,13 +1,7 @@
-using Wellario.Common.WinForms;
-using Wellario.Common.WinForms.Util;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsControls.Utils;
-using Wellario.EMS.ClientsControls.Workbenches.Repositories;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.ClientsCore.Services;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.INM;
-using Wellario.EMS.ModelsEnums.INM;
 using System;
 using System.Windows.Forms;
 
@@ -18,16 +12,6 @@ namespace Wellario.EMS.ClientsControls.INM
     /// </summary>
     public partial class FormMaterialStoreHouseSpecSetting : DXFrmTitle, IDXFrmTitle
     {
-        /// <summary>
-        /// 释放服务
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        static void mFormServices_Disposed(object sender, EventArgs e)
-        {
-            mF = null;
-        }
-
         void specifyButton_Click(object sender, EventArgs e)
         {
             SpecifySelected();

@@ -1,13 +1,4 @@
-using DevExpress.XtraLayout;
-using Wellario.Common.WinForms;
-using Wellario.Common.WinForms.UIPermission;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.ClientsControls.GSS;
-using Wellario.EMS.ClientsControls.Workbenches;
-using Wellario.EMS.ClientsControls.Workbenches.Queries;
-using Wellario.EMS.ClientsCore.EMSBuffers.PPM;
-using Wellario.EMS.Models.QueryCriterias;
-using Wellario.EMS.ModelsEnums.GSS;
 using System;
 
 namespace Wellario.EMS.ClientsControls.PPM

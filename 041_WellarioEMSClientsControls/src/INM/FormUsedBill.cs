@@ -2,7 +2,7 @@ namespace Wellario.EMS.ClientsControls.INM
 {
     using Wellario.EMS.BusiWinForms;
     using Wellario.EMS.BusiWinForms.GSS;
-    using Wellario.EMS.ClientsCore.EMSBuffers.INM;
+    using static Wellario.EMS.ClientsCore.EMSBuffers.INM;
     using Wellario.EMS.Models.INM;
 
     public sealed class FormUsedBill : FormBill, IFormBill, IMoreTabButton
