@@ -1015,13 +1015,13 @@ namespace Wellario.EMS.ClientsCore
 
                             EMSDatasetFrontEnd mf = new EMSDatasetFrontEnd();
                             // Queries the Material model by its full type name, ordered by
-                            // DisplayCode.
+                            // Code.
                             mf.ModelFullName = typeof(Material).FullName;
 
 
 
                             SimpleQuery sq = new SimpleQuery(mf.ModelFullName, "");
-                            ModelCollectionInfo mci = new ModelCollectionInfo(sq, "DisplayCode", EnumSorting.Ascending);
+                            ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
 
                             Result r = Majordomo.CurRemoteProxy.LimitView(mci, 10000, 1, false);
                             // Unlike most lists this one is not defaulted, so a null result is
@@ -1100,7 +1100,7 @@ namespace Wellario.EMS.ClientsCore
                     {
                         if (mSpecs == null)
                         {
-                            SimpleQuery sq = new SimpleQuery("INM.StoreHouseSpec", "");
+                            SimpleQuery sq = new SimpleQuery(typeof(MaterialStoreHouseSpec).FullName, "");
                             ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
 
                             // First 10000 rows by Code; Clear forces a reload.

@@ -118,6 +118,7 @@ namespace Wellario.EMS.ClientsControls.INM
         /// </summary>
         void RefreshUIStausWhenElmntChanged()
         {
+            if (mBeLoading) return;
             MaterialStoreHouseSpec vSpec = lstMSITItems.SelectedItem as MaterialStoreHouseSpec;
             long vCode;
             if (vSpec != null && vSpec.Code != mMSITCodeInSlctElmnt.ToString())

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.ClientsCore;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
 using Wellario.EMS.Models;
@@ -104,6 +105,26 @@ namespace Wellario.EMS.ClientsControls.INM
         private void checkEdit5_CheckedChanged(object sender, EventArgs e)
         {
             this.QueryAutoImmediately();
+        }
+
+        public override void OnClearCondition()
+        {
+            this.txeMaterialsRefStyle.Text = "";
+            this.chkLackOfStock.Checked = this.cbxStockInventory.Checked = this.checkEdit3.Checked = this.cbxMaterialsMap.Checked = false;
+        }
+
+        /// <summary>
+        /// 按物料（编号、名称或规格包含）查询库存，可只看缺货的或有库存的，不含停用的物料（除非勾选）
+        /// </summary>
+        public override Dalsalia.Common.Interoperation.Result OnQuery()
+        {
+            System.Collections.Generic.Dictionary<string, object> vInputs = new System.Collections.Generic.Dictionary<string, object>();
+            string vText = this.txeMaterialsRefStyle.Text.Trim();
+            if (vText.Length > 0) vInputs["检索 LIKE"] = "%" + vText + "%";
+            if (this.chkLackOfStock.Checked) vInputs["用料数量 <="] = 0;
+            if (this.cbxStockInventory.Checked) vInputs["用料数量 >"] = 0;
+            if (!this.checkEdit3.Checked) vInputs["停用"] = false;
+            return Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.INM.MaterialStockView).FullName, "", vInputs, this.cbxMaterialsMap.Checked ? "分仓,编号" : "编号");
         }
 
         static BenchMaterialsStock()

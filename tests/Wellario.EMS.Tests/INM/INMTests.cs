@@ -1,0 +1,160 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsControls.INM;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models;
+using Wellario.EMS.Models.INM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.INM
+{
+    [Collection("WinForms")]
+    public class INMTests
+    {
+        static void Connect()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        static void Save(Dalsalia.Data.Models.Model model)
+        {
+            Assert.True(TestServer.Leon.CommitSave(model, false).Succeed);
+        }
+
+        static string[] Column(DXDgvViewer viewer, string column)
+        {
+            return viewer.DataSource.Rows.Cast<DataRow>().Select(r => r[column].ToString()).Where(c => c.StartsWith("t-")).ToArray();
+        }
+
+        [Fact]
+        public void MaterialsBenchFindsByNameLeavesOutStoppedOnesAndOpensTheDoubleClickedMaterial()
+        {
+            Connect();
+            Save(new Material { Code = "t-m1", Name = "螺丝M3" });
+            Save(new Material { Code = "t-m2", Name = "螺丝M4", IsStopUsing = true });
+            Save(new Material { Code = "t-m3", Name = "垫片" });
+            BenchMaterials bench = new BenchMaterials();
+            using (FormBench.Present(bench, null))
+            {
+                Application.DoEvents();
+                DXDgvViewer db = Field<DXDgvViewer>(bench, "db");
+                Field<DXTextEdit>(bench, "txtEdit1").Text = "螺丝";
+                bench.Query();
+                Assert.Equal(new[] { "t-m1" }, Column(db, "Code"));
+
+                Field<CheckEdit>(bench, "checkEdit").Checked = true;
+                bench.Query();
+                Assert.Equal(new[] { "t-m1", "t-m2" }, Column(db, "Code"));
+
+                Application.DoEvents();
+                ((DevExpress.XtraGrid.Views.Grid.GridView)db.CurView).FocusedRowHandle = 1;
+                Control grid = db.Controls.OfType<DevExpress.XtraGrid.GridControl>().First();
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+                FormMaterial opened = Application.OpenForms.OfType<FormMaterial>().Single();
+                Assert.Equal("t-m2", ((Material)opened.CurBaseInfo).Code);
+                opened.Close();
+            }
+        }
+
+        [Fact]
+        public void StockBenchListsStockOnHandAndTheMaterialsLackingStock()
+        {
+            Connect();
+            Save(new Material { Code = "t-s1", Name = "钢板" });
+            Save(new Material { Code = "t-s2", Name = "钢管" });
+            Save(new MaterialStock { MaterialCode = "t-s1", StorehouseEnumItemCode = "1", Number = 5 });
+            BenchMaterialsStock bench = new BenchMaterialsStock();
+            using (FormBench.Present(bench, null))
+            {
+                Application.DoEvents();
+                DXDgvViewer viewer = Field<DXDgvViewer>(bench, "dgvViewer1");
+                Field<DXTextEdit>(bench, "txeMaterialsRefStyle").Text = "钢";
+                bench.Query();
+                Assert.Equal(new[] { "t-s1", "t-s2" }, Column(viewer, "编号"));
+                Assert.Equal(5m, Convert.ToDecimal(viewer.DataSource.Rows[0]["用料数量"]));
+
+                Field<CheckEdit>(bench, "chkLackOfStock").Checked = true;
+                bench.Query();
+                Assert.Equal(new[] { "t-s2" }, Column(viewer, "编号"));
+            }
+        }
+
+        static void Click(Form form, string caption)
+        {
+            RibbonControl ribbon = form.Controls.OfType<RibbonControl>().First();
+            ribbon.Items.Cast<BarItem>().First(i => i.Caption == caption).PerformClick();
+        }
+
+        /// <summary>
+        /// 各库存单据由其窗体保存并审核；审核前清除物料缓存（计划单除外），审核后重新读取的物料包括新建的
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(InBill), typeof(FormInBill))]
+        [InlineData(typeof(OutBill), typeof(FormOutBill))]
+        [InlineData(typeof(AntiInBill), typeof(FormAntiInBill))]
+        [InlineData(typeof(MoveBill), typeof(FormMoveBill))]
+        [InlineData(typeof(UsedBill), typeof(FormUsedBill))]
+        [InlineData(typeof(CheckBill), typeof(FormCheckBill))]
+        [InlineData(typeof(PackagingBill), typeof(FormPackagingBill))]
+        [InlineData(typeof(PlanBill), typeof(FormPlanBill))]
+        public void BillFormSavesAndChecksItsBill(Type billType, Type formType)
+        {
+            Connect();
+            Bill bill = (Bill)Activator.CreateInstance(billType);
+            bill.Code = "t-" + billType.Name;
+            EMSBuffers.INM.INMMaterial.Clear();
+            int before = EMSBuffers.INM.INMMaterial.Materials.Count;
+            Save(new Material { Code = "t-b" + billType.Name, Name = "新物料" });
+            // Busi 测试里另有一个按名称登记的 FormMoveBill，所以移库单窗体直接建立
+            using (FormBill form = billType == typeof(MoveBill) ? new FormMoveBill { CurBill = bill } : FormBill.Present(bill))
+            {
+                form.Show();
+                Assert.IsType(formType, form);
+                Click(form, "提交并审核");
+                Assert.True(((Bill)TestServer.Leon.Load(billType.FullName, bill.Code).Data).IsChecked);
+            }
+            Assert.Equal(before + (billType == typeof(PlanBill) ? 0 : 1), EMSBuffers.INM.INMMaterial.Materials.Count);
+        }
+
+        [Fact]
+        public void StoreHouseSettingAddsSavesAndDeletesStoreHouses()
+        {
+            Connect();
+            using (FormMaterialStoreHouseSpecSetting form = new FormMaterialStoreHouseSpecSetting())
+            {
+                form.Show();
+                Application.DoEvents();
+                ListBox items = Field<ListBox>(form, "lstMSITItems");
+                DXTextEdit name = Field<DXTextEdit>(form, "txtItemName");
+                int before = items.Items.Count;
+                name.Text = "原料仓";
+                Field<DXButton>(form, "btnAddItem").PerformClick();
+                MaterialStoreHouseSpec added = (MaterialStoreHouseSpec)items.SelectedItem;
+                Assert.Equal(before + 1, items.Items.Count);
+                Assert.Equal("原料仓", added.Name);
+
+                name.Text = "成品仓";
+                Field<DXButton>(form, "btnSave").PerformClick();
+                Assert.Equal("成品仓", ((MaterialStoreHouseSpec)TestServer.Leon.Load(typeof(MaterialStoreHouseSpec).FullName, added.Code).Data).Name);
+
+                Field<ToolStripMenuItem>(form, "tsmiRemoveItem").PerformClick();
+                Assert.Equal(before, items.Items.Count);
+                Assert.False(TestServer.Leon.Load(typeof(MaterialStoreHouseSpec).FullName, added.Code).Succeed);
+            }
+        }
+    }
+}
