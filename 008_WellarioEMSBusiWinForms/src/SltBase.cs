@@ -174,7 +174,7 @@ namespace Wellario.EMS.BusiWinForms
         private void LoadData()
         {
             if (this.isDataLoaded || this.InfoType == null) return;
-            Dalsalia.Common.Interoperation.Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnViewAsDataTable(this.InfoType.FullName, this.filterString ?? string.Empty, this.codeColumnName);
+            Dalsalia.Common.Interoperation.Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnViewAsDataTable(this.InfoType.FullName, this.filterString ?? string.Empty, "Code");
             if (!vResult.Succeed) return;
             this.filterTable = this.OnTranslateDataTable(vResult.DataAsDataTable);
             this.dgv.DataSource = this.filterTable;

@@ -35,6 +35,17 @@ namespace Wellario.EMS.ClientsControls.INM
         internal decimal SelectedMaterialCurrentMarketPrice { get; }
 
         #endregion Properties
+
+        /// <summary>
+        ///     物料记录的列以中文名显示和读取（编码、名称、规格、单位）
+        /// </summary>
+        protected override System.Data.DataTable OnTranslateDataTable(System.Data.DataTable table)
+        {
+            string[] vNames = { "Code", "编码", "Name", "名称", "Specification", "规格", "Unit", "单位" };
+            for (int i = 0; i < vNames.Length; i += 2)
+                if (table.Columns.Contains(vNames[i])) table.Columns[vNames[i]].ColumnName = vNames[i + 1];
+            return table;
+        }
     }
 
     /// <summary>

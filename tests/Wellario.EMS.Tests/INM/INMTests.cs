@@ -14,6 +14,7 @@ using Wellario.EMS.Models;
 using Wellario.EMS.Models.INM;
 using Wellario.EMS.Tests.Server;
 using Xunit;
+using SltMaterial = Wellario.EMS.ClientsControls.INM.SltMaterial;
 
 namespace Wellario.EMS.Tests.INM
 {
@@ -68,6 +69,19 @@ namespace Wellario.EMS.Tests.INM
                 Assert.Equal("t-m2", ((Material)opened.CurBaseInfo).Code);
                 opened.Close();
             }
+        }
+
+        [Fact]
+        public void MaterialSelectorPicksAMaterialByIdAndReadsItsNameSpecificationAndUnit()
+        {
+            Connect();
+            Material material = new Material { Code = "t-p1", Name = "铜线", Specification = "2.5mm", Unit = "米" };
+            Save(material);
+            SltMaterial slt = new SltMaterial();
+            slt.PushInfo(material.Id.ToString());
+            Assert.Equal("t-p1", slt.SelectedCode);
+            Assert.Equal(new[] { "铜线", "2.5mm", "米" }, new[] { "SelectedMaterialName", "SelectedMaterialSpecification", "SelectedMaterialUnit" }
+                .Select(p => (string)typeof(SltMaterial).GetProperty(p, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(slt)));
         }
 
         [Fact]
