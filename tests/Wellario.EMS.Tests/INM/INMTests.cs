@@ -144,6 +144,25 @@ namespace Wellario.EMS.Tests.INM
             Assert.Equal(before + (billType == typeof(PlanBill) ? 0 : 1), EMSBuffers.INM.INMMaterial.Materials.Count);
         }
 
+        /// <summary>
+        /// 入库、出库、反入库单查询台的“其他”条件面板：勾选时通知条件改变，清除条件时取消勾选
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Wellario.EMS.ClientsControls.PPM.BenchInBillsConditionPanel4Others), "checkEditOthers")]
+        [InlineData(typeof(Wellario.EMS.ClientsControls.PPM.BenchOutBillsConditionPanel4Others), "checkEditOthers")]
+        [InlineData(typeof(Wellario.EMS.ClientsControls.PPM.BenchAntiInBillsConditionPanel4Others), "checkEdit1")]
+        public void BillConditionPanelTellsItsChangeAndClearsIt(Type panelType, string checkName)
+        {
+            BenchQueryConditonPanel panel = (BenchQueryConditonPanel)Activator.CreateInstance(panelType);
+            int changes = 0;
+            panel.OnConditionsChanged += delegate { changes++; };
+            CheckEdit check = Field<CheckEdit>(panel, checkName);
+            check.Checked = true;
+            Assert.Equal(1, changes);
+            panel.OnClearConditions();
+            Assert.False(check.Checked);
+        }
+
         [Fact]
         public void StoreHouseSettingAddsSavesAndDeletesStoreHouses()
         {
