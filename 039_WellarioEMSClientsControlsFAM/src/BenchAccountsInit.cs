@@ -1,5 +1,5 @@
 namespace Wellario.EMS.ClientsControls.FAM {
-	using Dalsalia.UI.WinForms4DXperience; // DXButton, DXDgvViewer
+	using Wellario.Common.WinForms4DXperience; // DXButton, DXDgvViewer
 	using System;
 	using System.ComponentModel;
 	using System.Windows.Forms;

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.BusiWinForms;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.ClientsControls.FAM
 {

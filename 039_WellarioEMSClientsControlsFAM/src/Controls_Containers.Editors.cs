@@ -1,5 +1,5 @@
 namespace Wellario.EMS.ClientsControls.FAM {
-	using Dalsalia.UI.WinForms4DXperience; // DXTextEdit, DXTextEdit4Code, DXFrmTitle, DXEdit, IDXFrmTitle, DXTriadButton, DXButton, DXPopupContainerPanel, DXLabTip, DXTreeView, DXPopupContainerEdit
+	using Wellario.Common.WinForms4DXperience; // DXTextEdit, DXTextEdit4Code, DXFrmTitle, DXEdit, IDXFrmTitle, DXTriadButton, DXButton, DXPopupContainerPanel, DXLabTip, DXTreeView, DXPopupContainerEdit
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
@@ -67,7 +67,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 		}
 	}
 	#region FormAccountEditor
-	internal sealed class FormAccountEditor : DXFrmTitle, IDXFrmTitle {
+	internal sealed partial class FormAccountEditor : DXFrmTitle, IDXFrmTitle {
 	    #region 窗口事件成员
 
 	    void TextEdit_Enter( object sender, EventArgs e ) {
@@ -148,6 +148,11 @@ namespace Wellario.EMS.ClientsControls.FAM {
 		internal class AccountInsertedEventArgs : EventArgs {
 			private Account account;
 			private String parentCode;
+
+			internal AccountInsertedEventArgs( Account account, String parentCode ) {
+				this.account = account;
+				this.parentCode = parentCode;
+			}
 
 			#region 属性成员
 
@@ -274,6 +279,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 
 		#region IDXFrmTitle 成员
 		void IDXFrmTitle.OnCommit( ) {
+			MatchCheckedBills( );
 		}
 
 		bool IDXFrmTitle.OnConfirmClose( ) {

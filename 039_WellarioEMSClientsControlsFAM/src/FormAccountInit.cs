@@ -1,9 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Dalsalia.Data.Models;
-using Dalsalia.Common.Utilities;
 using Wellario.EMS.Models.FAM;
 using Dalsalia.Common.Interoperation;
 

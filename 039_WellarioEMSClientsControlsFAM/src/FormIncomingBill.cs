@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.GSS;
@@ -50,6 +50,29 @@ namespace Wellario.EMS.ClientsControls.FAM
             {
                 CurBill = value;
             }
+        }
+        #endregion
+
+        #region 表头
+        /// <summary>
+        /// 表头的编辑框：日期、收款账户（借方）、收入科目（贷方）、金额、说明
+        /// </summary>
+        private EntryEditors4FAM mEntry;
+
+        public FormIncomingBill()
+        {
+            mEntry = new EntryEditors4FAM(this, "收款账户", "收入科目");
+            Text = "收入单";
+        }
+
+        void IFormBill.OnFill()
+        {
+            mEntry.Fill(CurBill);
+        }
+
+        bool IFormBill.OnSaveVerifying()
+        {
+            return mEntry.Save(CurBill, "SR");
         }
         #endregion
 

@@ -1,11 +1,10 @@
 using System.Windows.Forms;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.SRM;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.RSM;
 
 namespace Wellario.EMS.ClientsControls.FAM
 {
@@ -51,6 +50,29 @@ namespace Wellario.EMS.ClientsControls.FAM
             {
                 CurBill = value;
             }
+        }
+        #endregion
+
+        #region 表头
+        /// <summary>
+        /// 表头的编辑框：日期、支出科目（借方）、付款账户（贷方）、金额、说明
+        /// </summary>
+        private EntryEditors4FAM mEntry;
+
+        public FormOutgoingBill()
+        {
+            mEntry = new EntryEditors4FAM(this, "支出科目", "付款账户");
+            Text = "支出单";
+        }
+
+        void IFormBill.OnFill()
+        {
+            mEntry.Fill(CurBill);
+        }
+
+        bool IFormBill.OnSaveVerifying()
+        {
+            return mEntry.Save(CurBill, "ZC");
         }
         #endregion
 

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.GSS;
@@ -49,6 +49,29 @@ namespace Wellario.EMS.ClientsControls.FAM
         }
 
 
+        #endregion
+
+        #region 表头
+        /// <summary>
+        /// 表头的编辑框：日期、转入账户（借方）、转出账户（贷方）、金额、说明
+        /// </summary>
+        private EntryEditors4FAM mEntry;
+
+        public FormTransferBill()
+        {
+            mEntry = new EntryEditors4FAM(this, "转入账户", "转出账户");
+            Text = "划拨单";
+        }
+
+        void IFormBill.OnFill()
+        {
+            mEntry.Fill(CurBill);
+        }
+
+        bool IFormBill.OnSaveVerifying()
+        {
+            return mEntry.Save(CurBill, "HB");
+        }
         #endregion
 
     }

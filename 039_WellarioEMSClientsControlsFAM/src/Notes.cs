@@ -1,14 +1,14 @@
 namespace Wellario.EMS.ClientsControls.FAM {
-	using Dalsalia.UI.WinForms4DXperience; // DXPopupContainerPanel
+	using Wellario.Common.WinForms4DXperience; // DXPopupContainerPanel
 	using Wellario.EMS.BusiWinForms; // PnlAccPID, ButQueryClear
 	using Wellario.EMS.BusiWinForms.Benchs; // BenchQuery, IBench, IBenchQuery
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using System;
-	using Dalsalia.UI.WinForms4DXperience; // DXLabTip, DXTextEdit, DXDgvViewer, DXFrmTitle, IDXFrmTitle, DXTriadButton, DXButton
+	using Wellario.Common.WinForms4DXperience; // DXLabTip, DXTextEdit, DXDgvViewer, DXFrmTitle, IDXFrmTitle, DXTriadButton, DXButton
 	using Wellario.EMS.BusiWinForms; // PnlAccPID, FormWaitingVerify
 
-	public sealed class BenchViewAccountBalance : BenchQuery, IBenchQuery, IBench {
+	public sealed partial class BenchViewAccountBalance : BenchQuery, IBenchQuery, IBench {
 		/// <summary>
 		/// 查询的事件
 		/// </summary>

@@ -2,27 +2,16 @@ namespace Wellario.EMS.ClientsControls.FAM
 {
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.Interoperation;
-    using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
-    using Wellario.Common.WinForms.ImageGallery;
-    using Wellario.Common.WinForms.ImageGallery.Wait3DControl;
-    using Wellario.Common.WinForms.ImageGallery.Wait4PictrueBox;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
-    using Wellario.EMS.BusiWinForms.QueryCondition.FAM;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.FAM;
 
-    public sealed class FormAccPCalendars : DXFrmTitle, IDXFrmTitle
+    public sealed partial class FormAccPCalendars : DXFrmTitle, IDXFrmTitle
     {
         bool IDXFrmTitle.OnConfirmClose()
         {

@@ -1,18 +1,13 @@
 namespace Wellario.EMS.ClientsControls.FAM
 {
-    using DevExpress.XtraLayout;
     using System;
     using System.Windows.Forms;
     using Wellario.Common.Interoperation;
     using Wellario.Common.Models;
-    using Wellario.Common.WinForms;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
-    using Wellario.EMS.Models.Extensions;
     using Wellario.EMS.Models.FAM;
 
     public sealed partial class FormAccount : DXFrmTitle, IDXFrmTitle

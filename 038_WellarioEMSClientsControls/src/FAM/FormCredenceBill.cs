@@ -1,12 +1,9 @@
 using System;
 using System.ComponentModel;
-using Wellario.EMS.ClientsCore.EMSBuffers.FAM;
 using Wellario.EMS.Models.FAM;
 using Frm = DevExpress.XtraEditors.XtraForm;
-using Wellario.EMS.ClientsControls.GSS;
 using Wellario.EMS.Models.GSS;
 using System.Windows.Forms;
-using Wellario.Common.Utilities.Arithmetic;
 
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
