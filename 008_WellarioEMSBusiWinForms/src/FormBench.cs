@@ -57,7 +57,7 @@ namespace Wellario.EMS.BusiWinForms
             bench.BringToFront();
             bench.OnNotifyMessage += frm.OnBenchNotifyMessage;
             bench.OnWorking += frm.OnBenchWorking;
-            frm.Show();
+            GFormMap.ShowForm(frm);
             return frm;
         }
 

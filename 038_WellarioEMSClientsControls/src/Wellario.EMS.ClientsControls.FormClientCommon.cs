@@ -1,44 +1,23 @@
 namespace Wellario.EMS.ClientsControls
 {
-    using Dalsalia.Common.Utilities;
-    using Wellario.EMS.BusiWinForms.Pages;
-    using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.ClientsControls.CRM;
-    using Wellario.EMS.ClientsControls.PPM;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraBars;
-    using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraTabbedMdi;
-    using Dalsalia.UI.WinForms4DXperience;
-    using Dalsalia.UI.WinForms4DXperience.Helpers;
-    using Dalsalia.UI.WinForms4DXperience.ModelHelpers;
-    using Dalsalia.UI.WinForms4DXperience.Tools;
-    using Dalsalia.UI.WinForms4DXperience.Wizards;
     using Dalsalia.Common.Interoperation;
-    using Dalsalia.Common.Types;
-    using Dalsalia.Common.Utilities.Cryptology;
-    using Dalsalia.Common.Utilities.EventsOnControl;
-    using Dalsalia.Common.Utilities.IO;
-    using Dalsalia.Common.Utilities.Visual;
-    using Wellario.EMS.Common.Enums;
+    using Wellario.Common.WinForms4DXperience;
+    using Wellario.EMS.BusiWinForms;
+    using Wellario.EMS.BusiWinForms.Benchs;
+    using Wellario.EMS.ClientsCore;
     using Wellario.EMS.Models;
-    using Wellario.EMS.Models.CRM;
-    using Wellario.EMS.Models.Inventory;
-    using Wellario.EMS.Models.PIM;
-    using Wellario.EMS.Models.PMS;
-    using Wellario.EMS.Models.PPM;
-    using Wellario.EMS.Models.SystemParameters;
-    using Wellario.EMS.Models.User;
-    using Wellario.EMS.ServiceInterface;
-    using Wellario.EMS.ServiceInterface.CRM;
-    using Wellario.EMS.ServiceInterface.PIM;
-    using Wellario.EMS.ServiceInterface.PMS;
-    using Wellario.EMS.ServiceInterface.PPM;
-    using Wellario.EMS.ServiceProxy;
+    using Wellario.EMS.Models.GSS;
     using System;
+    using System.Collections;
+    using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
 
     public partial class FormClientCommon : RibbonForm
@@ -85,9 +64,247 @@ namespace Wellario.EMS.ClientsControls
             base.OnShown(e);
         }
 
+        #region 菜单与界面
+        /// <summary>
+        /// 登录角色的功能: 菜单项名称 -> 功能
+        /// </summary>
+        readonly Dictionary<string, Function> mFunctions = new Dictionary<string, Function>();
+        readonly List<RoleUIMenuItem> mMenuItems = new List<RoleUIMenuItem>();
+
+        /// <summary>
+        /// 各模块的呈现事件订阅(模块在各自的 FormClientCommon.模块.cs 中实现)
+        /// </summary>
+        partial void PresentHandlers4CRM();
+        partial void PresentHandlers4PPM();
+        partial void PresentHandlers4SRM();
+        partial void PresentHandlers4RSM();
+        partial void PresentHandlers4INM();
+        partial void PresentHandlers4FAM();
+        partial void PresentHandlers4HRM();
+        partial void PresentHandlers4ASM();
+        partial void PresentHandlers4PIM();
+        partial void PresentHandlers4RPT();
+        partial void PresentHandlers4ALM();
+        partial void PresentHandlers4SYS();
+        partial void PresentHandlers4EPA();
+
         private void FormClientCommon_Load(object sender, EventArgs e)
         {
+            PresentHandlers4CRM();
+            PresentHandlers4PPM();
+            PresentHandlers4SRM();
+            PresentHandlers4RSM();
+            PresentHandlers4INM();
+            PresentHandlers4FAM();
+            PresentHandlers4HRM();
+            PresentHandlers4ASM();
+            PresentHandlers4PIM();
+            PresentHandlers4RPT();
+            PresentHandlers4ALM();
+            PresentHandlers4SYS();
+            PresentHandlers4EPA();
+            foreach (ToolStripTextBox box in ribbonStatusBar.Items.OfType<ToolStripTextBox>())
+                box.KeyDown += repositoryItemComboBox1_KeyDown;
+            if (Majordomo.CurSession == null)
+                return;
+            mText1 = Majordomo.CurSession.User.Code + " " + Majordomo.CurSession.User.Name;
+            barStaticItem1.Caption = mText1;
+            this.Text = "EMS - " + mText1;
+            Majordomo.OnServerCurrentTimeUpdated += Majordomo_OnServerCurrentTimeUpdated;
+            BuildRibbon();
+            string appCenter = AppCenterOf(Majordomo.RunMode);
+            PresentScreen(appCenter == null ? typeof(BenchWelcome) : FindScreenType(appCenter), appCenter == null ? "欢迎" : null);
         }
+
+        private void Majordomo_OnServerCurrentTimeUpdated(object sender, EventArgs e)
+        {
+            mText2 = Majordomo.RemoteTimeCurrent.ToString("yyyy-MM-dd HH:mm:ss");
+            barStaticItem2.Caption = mText2;
+        }
+
+        /// <summary>
+        /// 运行方式所指的应用中心(全部/经典时为欢迎页)
+        /// </summary>
+        internal static string AppCenterOf(RunMode runMode)
+        {
+            switch (runMode)
+            {
+                case RunMode.QianTai: return "BenchAppCenter4RSM";
+                case RunMode.ShengChan: return "BenchAppCenter4PPM";
+                case RunMode.CaiWu: return "BenchAppCenter4FAM";
+                case RunMode.YeWu: return "BenchAppCenter4CRM";
+                default: return null;
+            }
+        }
+
+        static ArrayList QueryRows(Type modelType, IDictionary<string, object> inputs)
+        {
+            Result r = Majordomo.CurRemoteProxy.OnQuery(modelType.FullName, null, inputs, false);
+            return r.Succeed && r.Data is ArrayList ? (ArrayList)r.Data : new ArrayList();
+        }
+
+        /// <summary>
+        /// 按登录角色的菜单建立功能区: 页面 -> 分组 -> 菜单项(功能)
+        /// </summary>
+        void BuildRibbon()
+        {
+            string roleCode = Majordomo.CurSession.User.RoleCode;
+            Dictionary<string, object> byRole = new Dictionary<string, object> { { "RoleCode", roleCode }, { "OrderBy", "InnerOrder" } };
+            foreach (Function f in QueryRows(typeof(Function), null))
+                mFunctions[f.Code] = f;
+            ArrayList groups = QueryRows(typeof(RoleUIMenuGroup), byRole);
+            mMenuItems.AddRange(QueryRows(typeof(RoleUIMenuItem), byRole).Cast<RoleUIMenuItem>());
+            foreach (RoleUIMenuPage p in QueryRows(typeof(RoleUIMenuPage), byRole))
+            {
+                RibbonPage page = new RibbonPage(p.Text) { Name = p.Name };
+                foreach (RoleUIMenuGroup g in groups.Cast<RoleUIMenuGroup>().Where(x => x.ParentPageName == p.Name))
+                {
+                    RibbonPageGroup group = new RibbonPageGroup(g.Text) { Name = g.Name };
+                    foreach (RoleUIMenuItem mi in mMenuItems.Where(x => x.ParentPageName == p.Name && x.ParentGroupName == g.Name))
+                    {
+                        BarButtonItem item = new BarButtonItem { Caption = mi.Text, Name = mi.Name, Tag = mi };
+                        item.ItemClick += menuItem_ItemClick;
+                        ribbonControl.Items.Add(item);
+                        group.ItemLinks.Add(item);
+                        repositoryItemComboBox1.Items.Add(mi.Text);
+                    }
+                    page.Groups.Add(group);
+                }
+                ribbonControl.Pages.Add(page);
+            }
+        }
+
+        private void menuItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            PresentMenuItem((RoleUIMenuItem)e.Item.Tag);
+        }
+
+        /// <summary>
+        /// 打开菜单项的功能所指的界面(功能的 Parameters 为界面类型名)
+        /// </summary>
+        public object PresentMenuItem(RoleUIMenuItem menuItem)
+        {
+            Function f;
+            if (!mFunctions.TryGetValue(menuItem.FunctionCode, out f))
+            {
+                MessageBox.Show(this, "没有找到功能“" + menuItem.FunctionCode + "”", menuItem.Text);
+                return null;
+            }
+            Type t = FindScreenType(f.Parameters);
+            if (t == null)
+            {
+                MessageBox.Show(this, "界面“" + f.Parameters + "”尚未提供", menuItem.Text);
+                return null;
+            }
+            return PresentScreen(t, menuItem.Text);
+        }
+
+        /// <summary>
+        /// 按全名或类名找界面类型
+        /// </summary>
+        public static Type FindScreenType(string name)
+        {
+            if (string.IsNullOrEmpty(name)) return null;
+            Type t = typeof(FormClientCommon).Assembly.GetType(name);
+            if (t != null) return t;
+            foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type[] types;
+                try { types = a.GetTypes(); }
+                catch (ReflectionTypeLoadException ex) { types = ex.Types; }
+                t = types.FirstOrDefault(x => x != null && (x.FullName == name || x.Name == name) && typeof(Control).IsAssignableFrom(x));
+                if (t != null) return t;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 按界面的基类呈现: 工作台在多文档标签中(已打开的切换过去), 有静态 Present() 的由它呈现,
+        /// 信息/单据/事项窗体以新建的模型经各自的 Present 呈现, 其余作为对话框
+        /// </summary>
+        public static object PresentScreen(Type t, string title)
+        {
+            if (typeof(Bench).IsAssignableFrom(t))
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open is FormBench && open.Controls.OfType<Bench>().Any(b => b.GetType() == t))
+                    {
+                        open.Activate();
+                        return open;
+                    }
+                Bench bench = (Bench)Activator.CreateInstance(t);
+                if (string.IsNullOrEmpty(bench.Title)) bench.Title = title ?? t.Name;
+                return FormBench.Present(bench, null);
+            }
+            MethodInfo present = t.GetMethod("Present", BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null);
+            if (present != null)
+                return present.Invoke(null, null);
+            Type model = ModelTypeOf(t);
+            if (model != null && typeof(FormInfo).IsAssignableFrom(t))
+                return FormInfo.Present((Wellario.EMS.Models.Info)Activator.CreateInstance(model));
+            if (model != null && typeof(FormBill).IsAssignableFrom(t))
+                return FormBill.Present((Wellario.EMS.Models.Bill)Activator.CreateInstance(model));
+            if (model != null && typeof(FormProceeding).IsAssignableFrom(t))
+                return FormProceeding.Present((Wellario.EMS.Models.Proceeding)Activator.CreateInstance(model));
+            Form frm = (Form)Activator.CreateInstance(t);
+            if (string.IsNullOrEmpty(frm.Text)) frm.Text = title;
+            frm.ShowDialog();
+            return frm;
+        }
+
+        /// <summary>
+        /// 窗体呈现的模型: GFormMap 标明的, 否则按命名约定 "Form" + 模型类名
+        /// </summary>
+        static Type ModelTypeOf(Type formType)
+        {
+            GFormMapAttribute map = (GFormMapAttribute)Attribute.GetCustomAttribute(formType, typeof(GFormMapAttribute), false);
+            if (map != null) return map.ModelType;
+            string name = formType.Name.StartsWith("Form") ? formType.Name.Substring(4) : formType.Name;
+            return typeof(Function).Assembly.GetTypes().FirstOrDefault(x => x.Name == name && !x.IsAbstract
+                && (typeof(Wellario.EMS.Models.Info).IsAssignableFrom(x) || typeof(Wellario.EMS.Models.Bill).IsAssignableFrom(x) || typeof(Wellario.EMS.Models.Proceeding).IsAssignableFrom(x)));
+        }
+
+        /// <summary>
+        /// 快速查找: 按功能的快捷键码或菜单文字找到菜单项并打开
+        /// </summary>
+        void DoQuickSearch()
+        {
+            string key = (Convert.ToString(barEditItem4.EditValue) ?? "").Trim();
+            if (key.Length == 0) return;
+            Function f;
+            RoleUIMenuItem found = mMenuItems.FirstOrDefault(x => mFunctions.TryGetValue(x.FunctionCode, out f)
+                    && f.ShortcutKeys.Split(',', ';', ' ').Any(k => string.Equals(k, key, StringComparison.OrdinalIgnoreCase)))
+                ?? mMenuItems.FirstOrDefault(x => x.Text == key)
+                ?? mMenuItems.FirstOrDefault(x => x.Text.Contains(key));
+            if (found == null)
+                MessageBox.Show(this, "没有找到“" + key + "”", "快速查找");
+            else
+                PresentMenuItem(found);
+        }
+
+        private void barButtonItemAbout_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Helper4ClientsControls.ShowAbout();
+        }
+
+        /// <summary>
+        /// 托盘菜单的显示: 恢复并激活主窗体
+        /// </summary>
+        private void toolStripMenuItemShow_Click(object sender, EventArgs e)
+        {
+            this.Show();
+            if (this.WindowState == FormWindowState.Minimized)
+                this.WindowState = FormWindowState.Maximized;
+            this.Activate();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            notifyIcon1.Visible = false;
+            Majordomo.OnServerCurrentTimeUpdated -= Majordomo_OnServerCurrentTimeUpdated;
+            base.OnFormClosed(e);
+        }
+        #endregion
 
         private void ribbonItem1_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -159,6 +376,8 @@ namespace Wellario.EMS.ClientsControls
 
         private void repositoryItemComboBox1_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter)
+                this.DoQuickSearch();
         }
 
         private void ribbonItem12_ItemClick(object sender, ItemClickEventArgs e)
