@@ -47,9 +47,9 @@ namespace Wellario.Common.WinForms4DXperience
         public bool IsShowBand { get; set; }
         public bool IsShowIndicator { get; set; }
         public bool IsColumnAutoWidth { get; set; }
-        public NewItemRowPosition NewItemRowPosition { get; set; }
+        public NewItemRowPosition NewItemRowPosition { get { return bandedGridView.OptionsView.NewItemRowPosition; } set { bandedGridView.OptionsView.NewItemRowPosition = value; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public DataTable DataSourceAsDataTable { get; set; }
+        public DataTable DataSourceAsDataTable { get { return gridControl.DataSource as DataTable; } set { gridControl.DataSource = value; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public ArrayList DataSourceAsArrayList { get; set; }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -67,6 +67,32 @@ namespace Wellario.Common.WinForms4DXperience
 
         private void IgnoreEvent(object sender, EventArgs e)
         {
+        }
+
+        public DXDgvEditor()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 单元格的值改变后通知
+        /// </summary>
+        private void bandedGridView_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            if (OnCellValueChanged != null) OnCellValueChanged(this, e);
+        }
+
+        private void InitializeComponent()
+        {
+            this.gridControl = new GridControl();
+            this.bandedGridView = new BandedGridView();
+            this.SuspendLayout();
+            this.gridControl.Dock = DockStyle.Fill;
+            this.gridControl.MainView = this.bandedGridView;
+            this.bandedGridView.CellValueChanged += new CellValueChangedEventHandler(this.bandedGridView_CellValueChanged);
+            this.Controls.Add(this.gridControl);
+            this.Name = "DXDgvEditor";
+            this.ResumeLayout(false);
         }
     }
 }

@@ -298,7 +298,7 @@ namespace LeonServer
         static IEnumerable Members(object m, string name)
         {
             PropertyInfo p = m.GetType().GetProperty(name);
-            return (p == null ? null : p.GetValue(m, null) as IEnumerable) ?? new object[0];
+            return (p == null || p.PropertyType == typeof(string) ? null : p.GetValue(m, null) as IEnumerable) ?? new object[0];
         }
 
         /// <summary>
