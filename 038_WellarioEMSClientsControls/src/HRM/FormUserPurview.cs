@@ -17,7 +17,7 @@ namespace Wellario.EMS.ClientsControls.HRM
         UserPurview curUserPurview;
 
         /// <summary>
-        /// 打开员工的权限：权限点为各功能所需的权限，已有的权限勾选
+        /// 打开员工的权限：权限点为各功能所需的及资料编辑所需的权限，已有的权限勾选
         /// </summary>
         public FormUserPurview(string userCode)
         {
@@ -29,9 +29,13 @@ namespace Wellario.EMS.ClientsControls.HRM
             if (vFunctions != null)
                 foreach (System.Data.DataRow vRow in vFunctions.Rows)
                     vAll += "," + vRow["DemandPurviews"];
-            foreach (string vPurview in vAll.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
-                if (!checkedListBox.Items.Contains(vPurview.Trim()))
-                    checkedListBox.Items.Add(vPurview.Trim(), curUserPurview.Details.Contains("[" + vPurview.Trim() + "]"));
+            foreach (Type vType in typeof(User).Assembly.GetTypes())
+                foreach (System.Reflection.PropertyInfo vProperty in vType.GetProperties())
+                    foreach (Wellario.EMS.Models.EMSModelPropertyEditControlAttribute vEdit in vProperty.GetCustomAttributes(typeof(Wellario.EMS.Models.EMSModelPropertyEditControlAttribute), false))
+                        vAll += "," + vEdit.IsCanEditWhenHasPurviews;
+            foreach (string vPurview in new System.Collections.Generic.SortedSet<string>(Array.ConvertAll(vAll.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries), p => p.Trim())))
+                if (vPurview.Length > 0)
+                    checkedListBox.Items.Add(vPurview, curUserPurview.Details.Contains("[" + vPurview + "]"));
         }
 
         void SelectAllPurviews()
