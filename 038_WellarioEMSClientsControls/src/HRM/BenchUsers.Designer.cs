@@ -67,6 +67,7 @@ namespace Wellario.EMS.ClientsControls.HRM {
             this.txtIdOrCardId.Size = new System.Drawing.Size(120, 21);
             this.txtIdOrCardId.EditValueChanged += new System.EventHandler(this.txtIdOrCardId_EditValueChanged);
             this.chkIsLeave.Location = new System.Drawing.Point(6, 62);
+            this.chkIsLeave.Size = new System.Drawing.Size(90, 20);
             this.chkIsLeave.Text = "已离职";
             this.chkIsLeave.CheckedChanged += new System.EventHandler(this.chkIsLeave_CheckedChanged);
             this.chkIsLock.Location = new System.Drawing.Point(100, 62);
@@ -101,6 +102,15 @@ namespace Wellario.EMS.ClientsControls.HRM {
             // 
             this.dgvViewer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvViewer.KeyColumnName = "Code";
+            this.dgvViewer.View4BandedGrid.Columns.AddVisible("Code", "员工编号");
+            this.dgvViewer.View4BandedGrid.Columns.AddVisible("Name", "员工姓名");
+            this.dgvViewer.View4BandedGrid.Columns.AddVisible("Sex", "性别");
+            this.dgvViewer.View4BandedGrid.Columns.AddVisible("MobilePhone", "手机号码");
+            this.dgvViewer.View4BandedGrid.Columns.AddVisible("ParentQuarterCode", "部门岗位");
+            this.dgvViewer.View4BandedGrid.Columns.AddVisible("HigherUserCode", "所属上级");
+            this.dgvViewer.View4BandedGrid.Columns.AddVisible("EntranceDay", "入职日期");
+            this.dgvViewer.View4BandedGrid.Columns.AddVisible("IsLeave", "是否离职");
+            this.dgvViewer.View4BandedGrid.Columns.AddVisible("IsLock", "是否锁定");
             this.dgvViewer.OnUserStrike += new System.EventHandler<System.EventArgs>(this.dgvViewer_OnUserStrike);
             // 
             // split

@@ -68,7 +68,13 @@ namespace Wellario.EMS.Tests.HRM
                 Assert.Empty(Field<DXDgvViewer>(bench, "dgvViewer").DataSource.Select());
                 Field<DevExpress.XtraEditors.CheckEdit>(bench, "chkIsLeave").Checked = true;
                 bench.Query();
-                Assert.Equal("t-b2", Field<DXDgvViewer>(bench, "dgvViewer").DataSource.Rows[0]["Code"]);
+                DXDgvViewer viewer = Field<DXDgvViewer>(bench, "dgvViewer");
+                Assert.Equal("t-b2", viewer.DataSource.Rows[0]["Code"]);
+
+                viewer.View4BandedGrid.FocusedRowHandle = 0;
+                typeof(BenchUsers).GetMethod("dgvViewer_OnUserStrike", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bench, new object[] { viewer, EventArgs.Empty });
+                using (FormInfo opened = Application.OpenForms.OfType<FormInfo>().Last())
+                    Assert.Equal("t-b2", ((User)opened.CurBaseInfo).Code);
             }
         }
 
