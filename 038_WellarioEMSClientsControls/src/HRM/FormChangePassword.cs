@@ -61,7 +61,7 @@ namespace Wellario.EMS.ClientsControls.HRM
         }
 
         /// <summary>
-        /// 提交：原密码须正确，新密码不可为空且两次输入一致；保存后当前会话以新密码为准
+        /// 提交：原密码须正确，新密码不可为空且两次输入一致；保存后以新密码重新登录
         /// </summary>
         void IDXFrmTitle.OnCommit()
         {
@@ -80,7 +80,7 @@ namespace Wellario.EMS.ClientsControls.HRM
                 MessageBox.Show(this, vError, "修改密码");
                 return;
             }
-            Majordomo.CurSession.UpdateUser(vUser);
+            Majordomo.SignIn(vUser.Code, vUser.Password, true);
             DialogResult = DialogResult.OK;
         }
 
