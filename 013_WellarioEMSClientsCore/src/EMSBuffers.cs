@@ -163,8 +163,8 @@ namespace Wellario.EMS.ClientsCore
                     if (mBillSpecs == null)
                     {
                         SimpleQuery sq = new SimpleQuery("GSS.BillSpec", "");
-                        ModelCollectionInfo mci = new ModelCollectionInfo(sq, "BillCode", EnumSorting.Ascending);
-                        // Only the first 100 rules by BillCode are loaded.
+                        ModelCollectionInfo mci = new ModelCollectionInfo(sq, "Code", EnumSorting.Ascending);
+                        // Only the first 100 rules by Code are loaded.
                         Result r = Majordomo.CurRemoteProxy.LimitView(mci, 100, 1, false);
                         mBillSpecs = r.Data as ArrayList;
                         if (mBillSpecs == null) mBillSpecs = new ArrayList();

@@ -1,13 +1,13 @@
 namespace Wellario.EMS.ClientsControls.GSS
 {
     using DevExpress.XtraEditors;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
-    public class FormPrintSpecManagement : DXFrmTitle, IDXFrmTitle
+    public partial class FormPrintSpecManagement : DXFrmTitle, IDXFrmTitle
     {
         private static FormPrintSpecManagement mFormPrintSpecManagement;
         private IContainer components;

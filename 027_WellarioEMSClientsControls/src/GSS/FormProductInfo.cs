@@ -1,7 +1,7 @@
 namespace Wellario.EMS.ClientsControls.GSS
 {
     using DevExpress.XtraEditors;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System.ComponentModel;
     using System.Windows.Forms;
     using Wellario.EMS.BusiWinForms;
@@ -10,7 +10,7 @@ namespace Wellario.EMS.ClientsControls.GSS
     /// <summary>
     /// Dialog showing a product's code, name, spec and unit.
     /// </summary>
-    public class FormProductInfo : DXFrmTitle, IDXFrmTitle
+    public partial class FormProductInfo : DXFrmTitle, IDXFrmTitle
     {
         private IContainer components;
         private DXTextEdit txtCode;

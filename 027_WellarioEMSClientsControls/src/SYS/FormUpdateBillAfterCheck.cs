@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using System.Drawing;
 using System.Windows.Forms;
 using SysColor = System.Drawing.Color;
@@ -8,7 +8,7 @@ namespace Wellario.EMS.ClientsControls.SYS;
 /// <summary>
 /// 在审核之后修正单据所针对的窗体
 /// </summary>
-public class FormUpdateBillAfterCheck : DXFrmTitle, IDXFrmTitle
+public partial class FormUpdateBillAfterCheck : DXFrmTitle, IDXFrmTitle
 {
     /// <summary>
     /// Stays null until a container is assigned.
