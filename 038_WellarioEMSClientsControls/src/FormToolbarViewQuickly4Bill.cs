@@ -1,11 +1,10 @@
 namespace Wellario.EMS.ClientsControls
 {
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
     using Wellario.EMS.Models;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
-    using Dalsalia.UI.WinForms4DXperience.ModelHelpers;
     using System;
     using System.ComponentModel;
     using System.Data;

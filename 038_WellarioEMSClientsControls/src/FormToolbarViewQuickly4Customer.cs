@@ -6,18 +6,12 @@ namespace Wellario.EMS.ClientsControls
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
-    using Dalsalia.Common.Utilities;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
-    using Wellario.EMS.BusiWinForms.EPA.ICCard;
     using Wellario.EMS.Models;
-    using Wellario.EMS.Models.EMCG;
-    using Wellario.EMS.Models.EMCG.WebModels;
-    using Wellario.EMS.Models.EPA.ICCard;
-    using Wellario.EMS.Models.SYM;
 
     public partial class FormToolbarViewQuickly4Customer : FormPopup
     {
