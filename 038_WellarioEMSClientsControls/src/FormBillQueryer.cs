@@ -2,12 +2,9 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Styles;
 using Frm = DevExpress.XtraEditors.XtraForm;
-using DevExpress.Data.PivotGrid;
 using DevExpress.XtraPivotGrid;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsControls.SRM;
 
 
 namespace Wellario.EMS.ClientsControls {

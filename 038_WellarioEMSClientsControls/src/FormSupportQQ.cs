@@ -1,5 +1,4 @@
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsControls.Localization;
 
 namespace Wellario.EMS.ClientsControls
 {

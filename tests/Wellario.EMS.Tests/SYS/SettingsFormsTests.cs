@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using Wellario.EMS.ClientsControls;
 using Wellario.EMS.ClientsControls.GSS;
 using Wellario.EMS.ClientsControls.SYS;
 using Wellario.EMS.ClientsCore;
@@ -14,11 +15,20 @@ namespace Wellario.EMS.Tests.SYS
     [Collection("WinForms")]
     public class SettingsFormsTests
     {
+        /// <summary>
+        /// 移库单的单据规则（单据规则缓存清空后重读）
+        /// </summary>
+        static void SaveMoveBillSpec()
+        {
+            Assert.True(TestServer.Leon.CommitSave(new BillSpec { Code = "t-spec-mb", FullCode = typeof(MoveBill).FullName, Name = "移库单" }, true).Succeed);
+            typeof(EMSBuffers.GSS).GetField("mBillSpecs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+        }
+
         [Fact]
         public void FormUpdateBillAfterCheckUnchecksTheBillOnlyWithAReason()
         {
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
-            Assert.True(TestServer.Leon.CommitSave(new BillSpec { Code = "t-spec-mb", FullCode = typeof(MoveBill).FullName, Name = "移库单" }, true).Succeed);
+            SaveMoveBillSpec();
             Assert.True(TestServer.Leon.CommitSave(new MoveBill { Code = "t-ubac", IsChecked = true }, true).Succeed);
             using (FormUpdateBillAfterCheck form = new FormUpdateBillAfterCheck())
             {
@@ -33,6 +43,30 @@ namespace Wellario.EMS.Tests.SYS
                 form.Commit();
             }
             Assert.False(((MoveBill)TestServer.Leon.Load(typeof(MoveBill).FullName, "t-ubac").Data).IsChecked);
+        }
+
+        [Fact]
+        public void FormBillQueryerListsBillsOfTheChosenTypeCreatedInTheDateScope()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            SaveMoveBillSpec();
+            Assert.True(TestServer.Leon.CommitSave(new MoveBill { Code = "t-bq-now", Sys4CreateTime = System.DateTime.Now }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new MoveBill { Code = "t-bq-old", Sys4CreateTime = System.DateTime.Now.AddYears(-1) }, true).Succeed);
+            FormBillQueryer form = FormBillQueryer.Present();
+            try
+            {
+                Control conditions = form.Controls.OfType<Panel>().First();
+                ComboBox type = conditions.Controls.OfType<ComboBox>().First();
+                type.SelectedItem = type.Items.Cast<BillSpec>().First(s => s.Code == "t-spec-mb");
+                conditions.Controls.OfType<TextBox>().First().Text = "t-bq";
+                form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First().DropDownItems[0].PerformClick();
+                System.Data.DataTable rows = form.Controls.OfType<Wellario.Common.WinForms4DXperience.DXDgvViewer>().First().DataSource;
+                Assert.Equal(new[] { "t-bq-now" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => r["Code"].ToString()));
+            }
+            finally
+            {
+                form.Close();
+            }
         }
 
         [Fact]
