@@ -1,7 +1,7 @@
 namespace Wellario.EMS.ClientsControls.GSS
 {
     using DevExpress.XtraEditors;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System.ComponentModel;
     using System.Windows.Forms;
     using Wellario.EMS.ClientsCore;
@@ -9,7 +9,7 @@ namespace Wellario.EMS.ClientsControls.GSS
     /// <summary>
     /// Dialog for a named SQL action with an integer order, the SQL text and a name.
     /// </summary>
-    public class FormShopAction4SQL : DXFrmTitle, IDXFrmTitle
+    public partial class FormShopAction4SQL : DXFrmTitle, IDXFrmTitle
     {
         private IContainer components;
         private DXTextEdit4Int txtOrder;

@@ -1,9 +1,8 @@
 namespace Wellario.EMS.ClientsControls.GSS
 {
-    using DevExpress.LookAndFeel;
     using DevExpress.XtraEditors;
     using Dalsalia.Common.Interoperation;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
@@ -14,7 +13,7 @@ namespace Wellario.EMS.ClientsControls.GSS
     /// Dialog for a shop push: remark, shop name and four value fields, with the shop and target
     /// ids kept alongside.
     /// </summary>
-    public class FormShopEditSyncPushToShop : DXFrmTitle, IDXFrmTitle
+    public partial class FormShopEditSyncPushToShop : DXFrmTitle, IDXFrmTitle
     {
         private IContainer components;
         private LabelControl lblRemark;

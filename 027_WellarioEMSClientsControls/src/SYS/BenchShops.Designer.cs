@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models.GSS;
+using Wellario.EMS.Models.SYS;
 
 namespace Wellario.EMS.ClientsControls.SYS
 {
@@ -45,6 +46,8 @@ namespace Wellario.EMS.ClientsControls.SYS
             this.toolStripMenuItem2.Click += new System.EventHandler(this.OnItemClick);
             this.toolStripMenuItem3.Click += new System.EventHandler(this.OnRefreshClick);
             this.toolStripMenuItem4.Click += new System.EventHandler(this.OnResetClick);
+            this.toolStripMenuItem5.Click += new System.EventHandler(this.OnPushClick);
+            this.toolStripMenuItem6.Click += new System.EventHandler(this.OnSqlClick);
             this.toolStripMenuItem7.Click += new System.EventHandler(this.OnLockClick);
             // 
             // contextMenuStrip2
@@ -52,6 +55,8 @@ namespace Wellario.EMS.ClientsControls.SYS
             this.contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem8, this.toolStripMenuItem9, this.toolStripMenuItem10, this.toolStripMenuItem11});
             this.toolStripMenuItem8.Click += new System.EventHandler(this.OnQueryClick);
+            this.toolStripMenuItem9.Click += new System.EventHandler(this.OnPushClick);
+            this.toolStripMenuItem10.Click += new System.EventHandler(this.OnSqlClick);
             this.toolStripMenuItem11.Click += new System.EventHandler(this.OnItemClick);
             // 
             // dgvViewer1: 门店
@@ -60,14 +65,13 @@ namespace Wellario.EMS.ClientsControls.SYS
             this.dgvViewer1.KeyColumnName = "Code";
             this.dgvViewer1.ViewCaptain = "门店";
             this.dgvViewer1.OnUserStrike += new System.EventHandler<System.EventArgs>(this.OnItemClick);
-            this.dgvViewer1.OnSelectedKeyValueChanged += new System.EventHandler(this.OnConditionChanged2);
             // 
             // dgvViewer2: 所选门店的同步指令
             // 
             this.dgvViewer2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dgvViewer2.Height = 180;
             this.dgvViewer2.KeyColumnName = "Code";
-            this.dgvViewer2.ViewCaptain = "同步指令";
+            this.dgvViewer2.ViewCaptain = "已发同步指令";
             this.dgvViewer2.ContextMenuStrip = this.contextMenuStrip2;
             // 
             // BenchShops
@@ -97,16 +101,33 @@ namespace Wellario.EMS.ClientsControls.SYS
         }
 
         /// <summary>
-        /// 所选门店变化：列出它的同步指令
+        /// 发给所选门店的同步指令（本次所发）
         /// </summary>
-        private void OnConditionChanged2(object sender, EventArgs e)
+        private void Pushed(SyncPushToShop push)
         {
-            string vCode = dgvViewer1.SelectedKeyValue;
-            if (string.IsNullOrEmpty(vCode)) return;
-            Dictionary<string, object> vConditions = new Dictionary<string, object>();
-            vConditions["ShopCode"] = int.Parse(vCode);
-            Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.SYS.SyncPushToShop).FullName, "SYS_SyncPushToShop", vConditions, "Code");
-            if (vResult.Succeed) dgvViewer2.DataSource = vResult.DataAsDataTable;
+            if (dgvViewer2.DataSource == null)
+            {
+                System.Data.DataTable vTable = new System.Data.DataTable();
+                foreach (string vColumn in new[] { "ShopCode", "Action", "ObjectName", "ObjectKey", "ObjectValues", "ActionExtA" }) vTable.Columns.Add(vColumn);
+                dgvViewer2.DataSource = vTable;
+            }
+            dgvViewer2.DataSource.Rows.Add(push.ShopCode, push.Action, push.ObjectName, push.ObjectKey, push.ObjectValues, push.ActionExtA);
+        }
+
+        private void OnPushClick(object sender, EventArgs e)
+        {
+            Shop vShop = LoadSelectedShop();
+            if (vShop == null) return;
+            GSS.FormShopEditSyncPushToShop vForm = new GSS.FormShopEditSyncPushToShop(vShop);
+            if (vForm.ShowDialog(this) == DialogResult.OK) Pushed(vForm.Pushed);
+        }
+
+        private void OnSqlClick(object sender, EventArgs e)
+        {
+            Shop vShop = LoadSelectedShop();
+            if (vShop == null) return;
+            GSS.FormShopAction4SQL vForm = new GSS.FormShopAction4SQL(vShop);
+            if (vForm.ShowDialog(this) == DialogResult.OK) Pushed(vForm.Pushed);
         }
 
         /// <summary>

@@ -285,6 +285,9 @@ namespace LeonServer
         {
             SqlParameter[] inserted = m.AE_GetInsertSqlParameters();
             Ensure(m.GetType(), inserted);
+            ModelDataAttribute a = (ModelDataAttribute)Attribute.GetCustomAttribute(m.GetType(), typeof(ModelDataAttribute), true);
+            if (!string.IsNullOrEmpty(a.TableSplitByFieldFullValue)) // 按字段值分表：表名加 "_值"，列同基表
+                Exec("CREATE TABLE IF NOT EXISTS [" + a.TableName + "_" + Convert.ToInt64(m.GetType().GetProperty(a.TableSplitByFieldFullValue).GetValue(m, null)) + "] AS SELECT * FROM [" + a.TableName + "] WHERE 0", null);
             Exec(m.AE_GetDeleteSqlString(), Parameters(m.AE_GetPrimaryKeySqlParameters()));
             Exec(m.AE_GetInsertSqlString(), Parameters(inserted));
             foreach (Model d in Members(m, "Details")) SaveOne(d);

@@ -58,5 +58,31 @@ namespace Wellario.EMS.Tests.SYS
             Assert.False(Save(72, "重复店"));
             Assert.Equal("七二店", ((Shop)Majordomo.CurRemoteProxy.OnLoad(typeof(Shop).FullName, "72").Data).Name);
         }
+    
+        [Fact]
+        public void ShopSyncDialogsSendACommandToTheShopOnlyWhenComplete()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            Shop shop = new Shop { Code = 74, Name = "七四店" };
+            using (FormShopAction4SQL form = new FormShopAction4SQL(shop))
+            {
+                Edit(form, "动作名称").Text = "清理日志";
+                form.Commit();
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Edit(form, "SQL 语句").Text = "DELETE FROM Logs";
+                form.Commit();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            using (FormShopEditSyncPushToShop form = new FormShopEditSyncPushToShop(shop))
+            {
+                Edit(form, "数据表名").Text = "GSS_Shop";
+                Edit(form, "业务字段").Text = "Code";
+                form.Commit();
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Edit(form, "同步动作").Text = "UPDATE";
+                form.Commit();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+        }
     }
 }
