@@ -12,6 +12,15 @@ namespace Wellario.EMS.ClientsControls.BDC
         /// </summary>
         private Control mCurPanel;
 
+        /// <summary>
+        /// 打开基础数据维护（模式对话框）
+        /// </summary>
+        public static DialogResult Present()
+        {
+            using (FormBDC form = new FormBDC())
+                return form.ShowDialog();
+        }
+
         public FormBDC()
         {
             InitializeComponent();

@@ -15,6 +15,15 @@ namespace Wellario.EMS.ClientsControls.BDC
         /// </summary>
         private readonly Dictionary<Control, MuZi> mEditors = new Dictionary<Control, MuZi>();
 
+        /// <summary>
+        /// 打开系统设置（模式对话框）
+        /// </summary>
+        public static DialogResult Present()
+        {
+            using (FormMuZi form = new FormMuZi())
+                return form.ShowDialog();
+        }
+
         public FormMuZi()
         {
             InitializeComponent();
