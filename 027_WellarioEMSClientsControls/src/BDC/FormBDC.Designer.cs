@@ -45,7 +45,7 @@ namespace Wellario.EMS.ClientsControls.BDC
             this.groupControlTree.Controls.Add(this.treeView);
             this.groupControlTree.Location = new System.Drawing.Point(8, 48);
             this.groupControlTree.Name = "groupControlTree";
-            this.groupControlTree.Size = new System.Drawing.Size(240, 380);
+            this.groupControlTree.Size = new System.Drawing.Size(240, 300);
             this.groupControlTree.Text = "数据类别";
             // 
             // treeView
@@ -60,7 +60,7 @@ namespace Wellario.EMS.ClientsControls.BDC
             this.groupControlDetail.Controls.Add(this.panel);
             this.groupControlDetail.Location = new System.Drawing.Point(256, 48);
             this.groupControlDetail.Name = "groupControlDetail";
-            this.groupControlDetail.Size = new System.Drawing.Size(480, 380);
+            this.groupControlDetail.Size = new System.Drawing.Size(480, 300);
             this.groupControlDetail.Text = "数据明细";
             // 
             // panel
@@ -70,14 +70,14 @@ namespace Wellario.EMS.ClientsControls.BDC
             // 
             // FormBDC
             // 
-            this.ClientSize = new System.Drawing.Size(744, 480);
+            this.ClientSize = new System.Drawing.Size(744, 400);
             this.Controls.Add(this.groupControlDetail);
             this.Controls.Add(this.groupControlTree);
             this.Name = "FormBDC";
             this.Text = "基础数据";
-            this.groupControlTree.ResumeLayout(false);
-            this.groupControlDetail.ResumeLayout(false);
-            this.ResumeLayout(false);
+            this.groupControlTree.ResumeLayout(true);
+            this.groupControlDetail.ResumeLayout(true);
+            this.ResumeLayout(true);
         }
 
         /// <summary>

@@ -365,7 +365,7 @@ namespace Wellario.EMS.ClientsControls.BDC
             // tabControl1
             // 
             this.tabControl1.Location = new System.Drawing.Point(8, 48);
-            this.tabControl1.Size = new System.Drawing.Size(684, 384);
+            this.tabControl1.Size = new System.Drawing.Size(684, 300);
             this.tabControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.tabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.tabPage1, this.tabPage2, this.tabPage3, this.tabPage4, this.tabPage5, this.tabPage6, this.tabPage7, this.tabPage8, this.tabPage9 });
             // 
@@ -373,13 +373,13 @@ namespace Wellario.EMS.ClientsControls.BDC
             // 
             this.linkLabelPathFormat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.linkLabelPathFormat.AutoSize = true;
-            this.linkLabelPathFormat.Location = new System.Drawing.Point(12, 448);
+            this.linkLabelPathFormat.Location = new System.Drawing.Point(12, 410);
             this.linkLabelPathFormat.Text = "附属文件路径自定义格式说明";
             this.linkLabelPathFormat.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.PathFormatLink_LinkClicked);
             // 
             // FormMuZi
             // 
-            this.ClientSize = new System.Drawing.Size(700, 480);
+            this.ClientSize = new System.Drawing.Size(700, 440);
             this.Controls.Add(this.linkLabelPathFormat);
             this.Controls.Add(this.tabControl1);
             this.Name = "FormMuZi";

@@ -90,7 +90,9 @@ namespace Wellario.EMS.ClientsControls.SYS
         /// </summary>
         public override Dalsalia.Common.Interoperation.Result OnQuery()
         {
-            return Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Shop).FullName, "GSS_Shop", new Dictionary<string, object>(), "Code");
+            Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Shop).FullName, "GSS_Shop", new Dictionary<string, object>(), "Code");
+            if (!vResult.Succeed) return vResult;
+            return new Dalsalia.Common.Interoperation.Result(vResult.Error, vResult.DataAsDataTable.DefaultView.ToTable(false, "Code", "Name", "Address", "Phone", "OpenDate", "IsLocked"));
         }
 
         private Shop LoadSelectedShop()

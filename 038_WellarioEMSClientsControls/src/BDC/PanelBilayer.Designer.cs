@@ -83,7 +83,7 @@ namespace Wellario.EMS.ClientsControls.BDC
             this.treeView.HideSelection = false;
             this.treeView.LabelEdit = true;
             this.treeView.Location = new System.Drawing.Point(8, 112);
-            this.treeView.Size = new System.Drawing.Size(432, 240);
+            this.treeView.Size = new System.Drawing.Size(432, 150);
             this.treeView.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.treeView_AfterLabelEdit);
             this.treeView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.treeView_KeyDown);
             this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuItem1, this.menuItem2, this.separator1, this.menuItem3, this.separator2, this.menuItem4 });
@@ -102,7 +102,7 @@ namespace Wellario.EMS.ClientsControls.BDC
             this.Controls.Add(this.textEdit);
             this.Controls.Add(this.label3);
             this.Name = "PanelBilayer";
-            this.Size = new System.Drawing.Size(450, 360);
+            this.Size = new System.Drawing.Size(450, 270);
             this.ResumeLayout(false);
         }
 

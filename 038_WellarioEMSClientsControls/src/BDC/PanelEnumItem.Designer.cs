@@ -73,7 +73,7 @@ namespace Wellario.EMS.ClientsControls.BDC
             this.treeView.HideSelection = false;
             this.treeView.LabelEdit = true;
             this.treeView.Location = new System.Drawing.Point(8, 112);
-            this.treeView.Size = new System.Drawing.Size(432, 240);
+            this.treeView.Size = new System.Drawing.Size(432, 150);
             this.treeView.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.treeView.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.treeView_AfterLabelEdit);
             this.treeView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.treeView_KeyDown);
@@ -93,7 +93,7 @@ namespace Wellario.EMS.ClientsControls.BDC
             this.Controls.Add(this.textEdit);
             this.Controls.Add(this.label1);
             this.Name = "PanelEnumItem";
-            this.Size = new System.Drawing.Size(450, 360);
+            this.Size = new System.Drawing.Size(450, 270);
             this.ResumeLayout(false);
         }
 
