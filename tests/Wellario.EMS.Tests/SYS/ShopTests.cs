@@ -1,6 +1,7 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Wellario.EMS.ClientsControls;
 using Wellario.EMS.ClientsControls.GSS;
 using Wellario.EMS.ClientsControls.SYS;
 using Wellario.EMS.ClientsCore;
@@ -40,9 +41,10 @@ namespace Wellario.EMS.Tests.SYS
             Assert.True(Save(71, "七一店"));
             Assert.Equal("七一店", ((Shop)Majordomo.CurRemoteProxy.OnLoad(typeof(Shop).FullName, "71").Data).Name);
 
-            using (BenchShops bench = new BenchShops())
+            using (Form form = (Form)FormClientCommon.PresentScreen(FormClientCommon.FindScreenType("BenchShops"), "门店"))
             {
-                bench.Query();
+                Application.DoEvents();
+                BenchShops bench = form.Controls.OfType<BenchShops>().First();
                 DataTable table = bench.Controls.OfType<Wellario.Common.WinForms4DXperience.DXDgvViewer>().First().DataSource;
                 Assert.Contains(table.Rows.Cast<DataRow>(), r => r["Name"].ToString() == "七一店");
             }
