@@ -1,6 +1,7 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Wellario.EMS.ClientsControls;
 using Wellario.EMS.ClientsControls.GSS;
 using Wellario.EMS.ClientsControls.SYS;
 using Wellario.EMS.ClientsCore;
@@ -40,9 +41,10 @@ namespace Wellario.EMS.Tests.SYS
             Assert.True(Save(71, "七一店"));
             Assert.Equal("七一店", ((Shop)Majordomo.CurRemoteProxy.OnLoad(typeof(Shop).FullName, "71").Data).Name);
 
-            using (BenchShops bench = new BenchShops())
+            using (Form form = (Form)FormClientCommon.PresentScreen(FormClientCommon.FindScreenType("BenchShops"), "门店"))
             {
-                bench.Query();
+                Application.DoEvents();
+                BenchShops bench = form.Controls.OfType<BenchShops>().First();
                 DataTable table = bench.Controls.OfType<Wellario.Common.WinForms4DXperience.DXDgvViewer>().First().DataSource;
                 Assert.Contains(table.Rows.Cast<DataRow>(), r => r["Name"].ToString() == "七一店");
             }
@@ -57,6 +59,32 @@ namespace Wellario.EMS.Tests.SYS
             Assert.False(Save(73, ""));
             Assert.False(Save(72, "重复店"));
             Assert.Equal("七二店", ((Shop)Majordomo.CurRemoteProxy.OnLoad(typeof(Shop).FullName, "72").Data).Name);
+        }
+    
+        [Fact]
+        public void ShopSyncDialogsSendACommandToTheShopOnlyWhenComplete()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            Shop shop = new Shop { Code = 74, Name = "七四店" };
+            using (FormShopAction4SQL form = new FormShopAction4SQL(shop))
+            {
+                Edit(form, "动作名称").Text = "清理日志";
+                form.Commit();
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Edit(form, "SQL 语句").Text = "DELETE FROM Logs";
+                form.Commit();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            using (FormShopEditSyncPushToShop form = new FormShopEditSyncPushToShop(shop))
+            {
+                Edit(form, "数据表名").Text = "GSS_Shop";
+                Edit(form, "业务字段").Text = "Code";
+                form.Commit();
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Edit(form, "同步动作").Text = "UPDATE";
+                form.Commit();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
         }
     }
 }
