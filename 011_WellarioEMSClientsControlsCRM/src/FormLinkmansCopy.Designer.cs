@@ -35,9 +35,9 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.sltCustomer1 = new Wellario.EMS.BusiWinForms.SltCustomer();
             this.sltCustomer2 = new Wellario.EMS.BusiWinForms.SltCustomer();
             this.checkedListBoxControl1 = new System.Windows.Forms.CheckedListBox();
-            this.btnRefresh = new Dalsalia.UI.WinForms4DXperience.DXButton();
-            this.btnCancel = new Dalsalia.UI.WinForms4DXperience.DXButton();
-            this.btnExtra = new Dalsalia.UI.WinForms4DXperience.DXButton();
+            this.btnRefresh = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.btnCancel = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.btnExtra = new Wellario.Common.WinForms4DXperience.DXButton();
             this.SuspendLayout();
             // 
             // labelControl1

@@ -52,9 +52,9 @@ namespace Wellario.EMS.ClientsControls.RSM
 
         void IDXFrmTitle.OnCommit()
         {
-            // Reads only whether business work is allowed; the value is not used for anything
-            // further here.
+            // 业务服务可用时按列对应导入客户
             bool bizIsWorking = Majordomo.IsCanBusinessWorking;
+            if (bizIsWorking) ImportCustomers();
         }
 
         bool IDXFrmTitle.OnConfirmClose()

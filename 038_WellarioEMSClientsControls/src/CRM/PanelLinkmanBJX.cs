@@ -51,7 +51,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
         static PanelLinkmanBJX()
         {
-            Wellario.EMS.ClientsControls.HappyToLogMsg.Startup();
+            global::HappyToLogMsg.Startup();
         }
     }  
 }
