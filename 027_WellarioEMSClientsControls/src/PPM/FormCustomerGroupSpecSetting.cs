@@ -84,7 +84,7 @@ namespace Wellario.EMS.ClientsControls.PPM
         /// </summary>
         private void firstAction_Click(object sender, EventArgs e)
         {
-            O0ll();
+            SpecifySelected();
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Wellario.EMS.ClientsControls.PPM
         /// </summary>
         private void firstActionAlt_Click(object sender, EventArgs e)
         {
-            O0ll();
+            SpecifySelected();
         }
 
         /// <summary>
@@ -102,12 +102,12 @@ namespace Wellario.EMS.ClientsControls.PPM
         /// </summary>
         private void secondAction_Click(object sender, EventArgs e)
         {
-            Olll0Ol();
+            UnspecifySelected();
         }
 
         private void secondActionAlt_Click(object sender, EventArgs e)
         {
-            Olll0Ol();
+            UnspecifySelected();
         }
 
         private void reserved_Click(object sender, EventArgs e)
