@@ -34,7 +34,7 @@ namespace Wellario.EMS.ClientsControls.CRM
             }
         }
 
-        private PanelCustomerFields pnlFields;
+        private PanelInfoFields pnlFields;
 
         public FormIndividualCustomer()
         {
@@ -43,7 +43,7 @@ namespace Wellario.EMS.ClientsControls.CRM
 
         private void InitializeComponent()
         {
-            this.pnlFields = new PanelCustomerFields("Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Individual_Company", "Individual_Loves");
+            this.pnlFields = new PanelInfoFields(typeof(IndividualCustomer), "Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Individual_Company", "Individual_Loves");
             this.pnlFields.Dock = DockStyle.Fill;
             this.Controls.Add(this.pnlFields);
             this.pnlFields.BringToFront();

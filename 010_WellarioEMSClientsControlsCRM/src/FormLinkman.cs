@@ -42,5 +42,31 @@ namespace Wellario.EMS.ClientsControls.CRM
                 this.CurBaseInfo = value;
             }
         }
+
+        private PanelInfoFields pnlFields;
+
+        public FormLinkman()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new PanelInfoFields(typeof(Linkman), "CustomerCode", "Name", "Sex", "MobilePhone", "Phone", "Email", "Address", "Department", "Duty");
+            this.pnlFields.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.pnlFields);
+            this.pnlFields.BringToFront();
+            this.Text = "联系人";
+        }
+
+        public override void OnFill()
+        {
+            this.pnlFields.Fill(this.CurLinkman);
+        }
+
+        public override bool OnVerifying()
+        {
+            return this.pnlFields.Verify(this.CurLinkman);
+        }
     }
 }

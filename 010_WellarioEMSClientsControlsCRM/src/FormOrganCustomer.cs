@@ -36,7 +36,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         {
         }
 
-        private PanelCustomerFields pnlFields;
+        private PanelInfoFields pnlFields;
 
         public FormOrganCustomer()
         {
@@ -45,7 +45,7 @@ namespace Wellario.EMS.ClientsControls.CRM
 
         private void InitializeComponent()
         {
-            this.pnlFields = new PanelCustomerFields("Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Fax", "Website");
+            this.pnlFields = new PanelInfoFields(typeof(OrganCustomer), "Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Fax", "Website");
             this.pnlFields.Dock = DockStyle.Fill;
             this.Controls.Add(this.pnlFields);
             this.pnlFields.BringToFront();

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using Wellario.Common.WinForms4DXperience;
 namespace Wellario.EMS.ClientsControls.CRM
 {
-    class FormLinkmansCopy : DXFrmTitle, IDXFrmTitle
+    partial class FormLinkmansCopy : DXFrmTitle, IDXFrmTitle
     {
         /// <summary>
         /// 必需的设计器变量。

@@ -22,5 +22,15 @@ namespace Wellario.Common.WinForms4DXperience
 		{
 			HappyToLogMsg.Startup();
 		}
+
+		/// <summary>
+		/// 按钮的原始图片
+		/// </summary>
+		public System.Drawing.Image OriImage { get; set; }
+
+		/// <summary>
+		/// 按钮文字的颜色
+		/// </summary>
+		public System.Drawing.Color TextColor { get; set; }
 	}
 }

@@ -35,6 +35,15 @@ namespace Wellario.EMS.ClientsControls.CRM
             return true;
         }
 
+        /// <summary>
+        /// 以对话框呈现
+        /// </summary>
+        public static void Present()
+        {
+            using (FormLinkmanNewRefLink vForm = new FormLinkmanNewRefLink())
+                vForm.ShowDialog();
+        }
+
         static FormLinkmanNewRefLink() {
             HappyToLogMsg.Startup();
         }

@@ -45,6 +45,25 @@ namespace Wellario.EMS.ClientsControls.CRM
             remove { mOnQueryRequired = (EventHandler)Delegate.Remove(mOnQueryRequired, value); }
         }
 
+        private void InitializeComponent()
+
+        {
+
+            this.components = new System.ComponentModel.Container();
+
+            this.flpanel = new System.Windows.Forms.FlowLayoutPanel();
+
+            this.flpanel.Name = "flpanel";
+
+            this.flpanel.Dock = System.Windows.Forms.DockStyle.Fill;
+
+            this.Controls.Add(this.flpanel);
+
+            this.Name = "PanelLinkmanBJX";
+
+        }
+
+
         public PanelLinkmanBJX()
         {
             InitializeComponent();

@@ -71,7 +71,7 @@ namespace Wellario.EMS.Tests.CRM
                 Assert.IsType<FormOrganCustomer>(form);
                 Application.DoEvents();
                 DoSave(form);
-                Assert.Equal("客户名称不能为空", Find<Label>(form, "lblError").Text);
+                Assert.Equal("名称不能为空", Find<Label>(form, "lblError").Text);
                 Assert.False(TestServer.Leon.Load(typeof(OrganCustomer).FullName, "c2-a").Succeed && TestServer.Leon.Load(typeof(OrganCustomer).FullName, "c2-a").Data != null);
 
                 Find<DXTextEdit>(form, "txtName").Text = "李四公司";

@@ -3,20 +3,19 @@ using System.Reflection;
 using System.Windows.Forms;
 using Dalsalia.Data.Attributes;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.Models.CRM;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {
     /// <summary>
-    /// 客户资料的编辑栏: 每个字段一个标签与文本框, 标签取模型属性的中文名
+    /// 信息记录（客户、联系人）的编辑栏: 每个字段一个标签与文本框, 标签取模型属性的中文名
     /// </summary>
-    public class PanelCustomerFields : TableLayoutPanel
+    public class PanelInfoFields : TableLayoutPanel
     {
         private readonly PropertyInfo[] mProperties;
         private readonly DXTextEdit[] mEdits;
         private readonly Label mError = new Label { Name = "lblError", AutoSize = true, ForeColor = System.Drawing.Color.Red };
 
-        public PanelCustomerFields(params string[] propertyNames)
+        public PanelInfoFields(Type infoType, params string[] propertyNames)
         {
             this.ColumnCount = 2;
             this.AutoScroll = true;
@@ -24,7 +23,7 @@ namespace Wellario.EMS.ClientsControls.CRM
             mEdits = new DXTextEdit[propertyNames.Length];
             for (int i = 0; i < propertyNames.Length; i++)
             {
-                mProperties[i] = typeof(Customer).GetProperty(propertyNames[i]);
+                mProperties[i] = infoType.GetProperty(propertyNames[i]);
                 ModelPropertyCommonAttribute vCommon = (ModelPropertyCommonAttribute)Attribute.GetCustomAttribute(mProperties[i], typeof(ModelPropertyCommonAttribute));
                 mEdits[i] = new DXTextEdit { Name = "txt" + propertyNames[i], Width = 300 };
                 this.Controls.Add(new Label { Text = vCommon == null ? propertyNames[i] : vCommon.ChinaName, AutoSize = true, Anchor = AnchorStyles.Left }, 0, i);
@@ -34,24 +33,24 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
-        /// 把客户的字段显示到文本框
+        /// 把记录的字段显示到文本框
         /// </summary>
-        public void Fill(Customer customer)
+        public void Fill(object customer)
         {
             for (int i = 0; i < mProperties.Length; i++)
                 mEdits[i].Text = customer == null ? "" : Convert.ToString(mProperties[i].GetValue(customer, null));
         }
 
         /// <summary>
-        /// 名称必填; 通过时把文本框的值写回客户
+        /// 名称必填; 通过时把文本框的值写回记录
         /// </summary>
-        public bool Verify(Customer customer)
+        public bool Verify(object customer)
         {
             if (customer == null) return false;
             for (int i = 0; i < mProperties.Length; i++)
                 if (mProperties[i].Name == "Name" && mEdits[i].Text.Trim().Length == 0)
                 {
-                    mError.Text = "客户名称不能为空";
+                    mError.Text = "名称不能为空";
                     mEdits[i].Focus();
                     return false;
                 }

@@ -1,0 +1,65 @@
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsControls.CRM;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.CRM
+{
+    [Collection("WinForms")]
+    public class LinkmanTests
+    {
+        [Fact]
+        public void BenchLinkmansFindsACustomersContactsAndOpensOneOnDoubleClick()
+        {
+            CustomerTests.Connect();
+            OrganCustomer customer = new OrganCustomer { Code = "c5-c", Name = "联系公司" };
+            CustomerTests.Save(customer);
+            Assert.True(TestServer.Leon.CommitSave(new Linkman { CustomerCode = "c5-c", Name = "王五", MobilePhone = "139" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Linkman { CustomerCode = "c5-c", Name = "赵六", MobilePhone = "138" }, true).Succeed);
+            BenchLinkmans bench = new BenchLinkmans();
+            using (FormBench form = FormBench.Present(bench, null))
+            {
+                Application.DoEvents();
+                CustomerTests.Find<SltCustomer>(bench, "SltCustomer1").PushInfo(customer, false);
+                bench.Query();
+                DXDgvViewer viewer = CustomerTests.Find<DXDgvViewer>(bench, "dgvViewer");
+                Assert.Equal(2, viewer.DataSource.Rows.Count);
+                CustomerTests.Find<DXTextEdit>(bench, "txtName").Text = "王";
+                bench.Query();
+                Assert.Equal("王五", viewer.DataSource.Rows.Cast<System.Data.DataRow>().Single()["Name"]);
+
+                (viewer.View4Grid ?? viewer.View4BandedGrid).FocusedRowHandle = 0;
+                typeof(DXDgvViewer).GetMethod("mView_DoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(viewer, new object[] { null, System.EventArgs.Empty });
+                FormLinkman card = Application.OpenForms.OfType<FormLinkman>().Single();
+                Application.DoEvents();
+                Assert.Equal("139", CustomerTests.Find<DXTextEdit>(card, "txtMobilePhone").Text);
+                card.Close();
+            }
+        }
+
+        [Fact]
+        public void FormLinkmansCopyCopiesTheCheckedContactsToTheTargetCustomer()
+        {
+            CustomerTests.Connect();
+            OrganCustomer from = new OrganCustomer { Code = "c6-a", Name = "来源公司" }, to = new OrganCustomer { Code = "c6-b", Name = "目标公司" };
+            CustomerTests.Save(from);
+            CustomerTests.Save(to);
+            Assert.True(TestServer.Leon.CommitSave(new Linkman { CustomerCode = "c6-a", Name = "孙七" }, true).Succeed);
+            using (DXFrmTitle form = (DXFrmTitle)System.Activator.CreateInstance(typeof(BenchLinkmans).Assembly.GetType("Wellario.EMS.ClientsControls.CRM.FormLinkmansCopy")))
+            {
+                form.Show();
+                CustomerTests.Find<SltCustomer>(form, "sltCustomer1").PushInfo(from, true);
+                CustomerTests.Find<SltCustomer>(form, "sltCustomer2").PushInfo(to, true);
+                CustomerTests.Find<DXButton>(form, "btnExtra").PerformClick();
+                Assert.Equal("已复制 1 个联系人", form.HeaderText);
+            }
+            ArrayList copied = (ArrayList)TestServer.Leon.Query(typeof(Linkman).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "CustomerCode", "c6-b" } }, false).Data;
+            Assert.Equal("孙七", ((Linkman)copied[0]).Name);
+        }
+    }
+}
