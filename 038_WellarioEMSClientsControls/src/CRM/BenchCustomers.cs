@@ -163,20 +163,29 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
-        /// 双击客户：按其类型(Mode)建立客户资料并打开
+        /// 双击客户：打开其客户资料
         /// </summary>
         private void dgvViewer_OnUserStrike(object sender, EventArgs e)
         {
             string vCode = dgvViewer.SelectedKeyValue;
-            if (string.IsNullOrEmpty(vCode)) return;
-            System.Data.DataTable vOne = dgvViewer.DataSource.Clone();
-            foreach (System.Data.DataRow vRow in dgvViewer.DataSource.Select("Code = '" + vCode.Replace("'", "''") + "'")) vOne.ImportRow(vRow);
-            if (vOne.Rows.Count == 0) return;
-            Type vType = typeof(Customer).Assembly.GetType(typeof(Customer).Namespace + "." + vOne.Rows[0]["Mode"] + "Customer") ?? typeof(OrganCustomer);
-            using (System.Data.DataTableReader vReader = vOne.CreateDataReader())
+            if (!string.IsNullOrEmpty(vCode)) PresentCustomer(vCode);
+        }
+
+        /// <summary>
+        /// 按客户的类型(Mode)建立客户资料，在其界面中打开
+        /// </summary>
+        public static FormInfo PresentCustomer(string code)
+        {
+            System.Collections.Generic.Dictionary<string, object> vParameters = new System.Collections.Generic.Dictionary<string, object>();
+            vParameters["Code"] = code;
+            Dalsalia.Common.Interoperation.Result vResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Customer).FullName, "", vParameters, null);
+            System.Data.DataTable vTable = vResult.DataAsDataTable;
+            if (vTable == null || vTable.Rows.Count == 0) return null;
+            Type vType = typeof(Customer).Assembly.GetType(typeof(Customer).Namespace + "." + vTable.Rows[0]["Mode"] + "Customer") ?? typeof(OrganCustomer);
+            using (System.Data.DataTableReader vReader = vTable.CreateDataReader())
             {
                 vReader.Read();
-                FormInfo.Present((Customer)Activator.CreateInstance(vType, vReader));
+                return FormInfo.Present((Customer)Activator.CreateInstance(vType, vReader));
             }
         }
 
