@@ -56,5 +56,32 @@ namespace Wellario.EMS.ClientsControls.CRM
                 this.CurBaseInfo = value;
             }
         }
+
+        private BusinessSub businessSub;
+        private PanelInfoFields pnlFields;
+
+        public FormNegotiatedPrice()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new PanelInfoFields(typeof(NegotiatedPrice), "CustomerCode", "BusinessSubCode", "Price", "StartDate", "AreaCode", "ChargeUserCode");
+            this.pnlFields.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.pnlFields);
+            this.pnlFields.BringToFront();
+            this.Text = "协议价格";
+        }
+
+        public override void OnFill()
+        {
+            this.pnlFields.Fill(this.CurNegotiatedPrice);
+        }
+
+        public override bool OnVerifying()
+        {
+            return this.pnlFields.Verify(this.CurNegotiatedPrice);
+        }
     }
 }

@@ -13,6 +13,7 @@ namespace Wellario.EMS.ClientsControls.CRM
     {
         private readonly PropertyInfo[] mProperties;
         private readonly DXTextEdit[] mEdits;
+        private readonly Label[] mLabels;
         private readonly Label mError = new Label { Name = "lblError", AutoSize = true, ForeColor = System.Drawing.Color.Red };
 
         public PanelInfoFields(Type infoType, params string[] propertyNames)
@@ -21,12 +22,14 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.AutoScroll = true;
             mProperties = new PropertyInfo[propertyNames.Length];
             mEdits = new DXTextEdit[propertyNames.Length];
+            mLabels = new Label[propertyNames.Length];
             for (int i = 0; i < propertyNames.Length; i++)
             {
                 mProperties[i] = infoType.GetProperty(propertyNames[i]);
                 ModelPropertyCommonAttribute vCommon = (ModelPropertyCommonAttribute)Attribute.GetCustomAttribute(mProperties[i], typeof(ModelPropertyCommonAttribute));
                 mEdits[i] = new DXTextEdit { Name = "txt" + propertyNames[i], Width = 300 };
-                this.Controls.Add(new Label { Text = vCommon == null ? propertyNames[i] : vCommon.ChinaName, AutoSize = true, Anchor = AnchorStyles.Left }, 0, i);
+                mLabels[i] = new Label { Text = vCommon == null ? propertyNames[i] : vCommon.ChinaName, AutoSize = true, Anchor = AnchorStyles.Left };
+                this.Controls.Add(mLabels[i], 0, i);
                 this.Controls.Add(mEdits[i], 1, i);
             }
             this.Controls.Add(mError, 1, propertyNames.Length);
@@ -42,7 +45,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
-        /// 名称必填; 通过时把文本框的值写回记录
+        /// 名称必填、数值与日期须合格; 通过时把文本框的值写回记录
         /// </summary>
         public bool Verify(object customer)
         {
@@ -54,9 +57,25 @@ namespace Wellario.EMS.ClientsControls.CRM
                     mEdits[i].Focus();
                     return false;
                 }
+            object[] vValues = new object[mProperties.Length];
+            for (int i = 0; i < mProperties.Length; i++)
+            {
+                string vText = mEdits[i].Text.Trim();
+                Type vType = mProperties[i].PropertyType;
+                try
+                {
+                    vValues[i] = vText.Length == 0 && vType.IsValueType ? Activator.CreateInstance(vType) : Convert.ChangeType(vText, vType);
+                }
+                catch (FormatException)
+                {
+                    mError.Text = mLabels[i].Text + "的格式不正确";
+                    mEdits[i].Focus();
+                    return false;
+                }
+            }
             mError.Text = "";
             for (int i = 0; i < mProperties.Length; i++)
-                mProperties[i].SetValue(customer, Convert.ChangeType(mEdits[i].Text.Trim(), mProperties[i].PropertyType), null);
+                mProperties[i].SetValue(customer, vValues[i], null);
             return true;
         }
     }

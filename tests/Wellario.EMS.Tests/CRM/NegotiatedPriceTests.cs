@@ -1,0 +1,73 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsControls.CRM;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.CRM
+{
+    [Collection("WinForms")]
+    public class NegotiatedPriceTests
+    {
+        static ArrayList Prices(string customerCode)
+        {
+            return (ArrayList)TestServer.Leon.Query(typeof(NegotiatedPrice).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "CustomerCode", customerCode } }, false).Data;
+        }
+
+        [Fact]
+        public void BenchNegotiatedPricesListsACustomersPricesAndItsCardChecksThePrice()
+        {
+            CustomerTests.Connect();
+            OrganCustomer customer = new OrganCustomer { Code = "c13-c", Name = "协议客户" };
+            CustomerTests.Save(customer);
+            Assert.True(TestServer.Leon.CommitSave(new NegotiatedPrice { CustomerCode = "c13-c", BusinessSubCode = "B1", Price = 9.5m, StartDate = new DateTime(2020, 1, 1) }, true).Succeed);
+            BenchNegotiatedPrices bench = new BenchNegotiatedPrices();
+            using (FormBench form = FormBench.Present(bench, null))
+            {
+                Application.DoEvents();
+                CustomerTests.Find<SltCustomer>(bench, "sltCustomer").PushInfo(customer, false);
+                bench.Query();
+                DXDgvViewer viewer = CustomerTests.Find<DXDgvViewer>(bench, "dgvViewer");
+                Assert.Equal("B1", viewer.DataSource.Rows.Cast<System.Data.DataRow>().Single()["BusinessSubCode"]);
+
+                (viewer.View4Grid ?? viewer.View4BandedGrid).FocusedRowHandle = 0;
+                typeof(DXDgvViewer).GetMethod("mView_DoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
+                FormNegotiatedPrice card = Application.OpenForms.OfType<FormNegotiatedPrice>().Single();
+                Application.DoEvents();
+                CustomerTests.Find<DXTextEdit>(card, "txtPrice").Text = "九元";
+                CustomerTests.DoSave(card);
+                Assert.Equal("协议价格的格式不正确", CustomerTests.Find<Label>(card, "lblError").Text);
+                CustomerTests.Find<DXTextEdit>(card, "txtPrice").Text = "8.8";
+                CustomerTests.DoSave(card);
+                Assert.Equal(8.8m, ((NegotiatedPrice)Prices("c13-c")[0]).Price);
+                card.Close();
+            }
+        }
+
+        [Fact]
+        public void FormNegotiatedPricesCopyAppendsOnlyTheItemsTheTargetLacks()
+        {
+            CustomerTests.Connect();
+            OrganCustomer from = new OrganCustomer { Code = "c14-a", Name = "甲" }, to = new OrganCustomer { Code = "c14-b", Name = "乙" };
+            CustomerTests.Save(from);
+            CustomerTests.Save(to);
+            foreach (string item in new[] { "B1", "B2" })
+                Assert.True(TestServer.Leon.CommitSave(new NegotiatedPrice { CustomerCode = "c14-a", BusinessSubCode = item, Price = 5m, StartDate = DateTime.Today }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new NegotiatedPrice { CustomerCode = "c14-b", BusinessSubCode = "B1", Price = 7m, StartDate = DateTime.Today }, true).Succeed);
+            using (FormNegotiatedPricesCopy form = new FormNegotiatedPricesCopy())
+            {
+                form.Show();
+                CustomerTests.Find<SltCustomer>(form, "sltCustomerBeCopied").PushInfo(from, true);
+                CustomerTests.Find<SltCustomer>(form, "sltCustomerReceiving").PushInfo(to, true);
+                CustomerTests.Find<DXButton>(form, "buttonAdd").PerformClick();
+                Assert.Equal("已复制 1 条协议价格", form.HeaderText);
+            }
+            Assert.Equal(new[] { "B1:7", "B2:5" }, Prices("c14-b").Cast<NegotiatedPrice>().Select(p => p.BusinessSubCode + ":" + p.Price.ToString("0")).OrderBy(x => x));
+        }
+    }
+}
