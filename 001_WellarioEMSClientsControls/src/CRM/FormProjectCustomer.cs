@@ -35,5 +35,31 @@ namespace Wellario.EMS.ClientsControls.CRM
             }
         }
         #endregion
+
+        private PanelInfoFields pnlFields;
+
+        public FormProjectCustomer()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new PanelInfoFields(typeof(ProjectCustomer), "Code", "Name", "Man", "Phone", "Address", "GroupSpecCode", "Project_StartDate", "Project_EndDate");
+            this.pnlFields.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.pnlFields);
+            this.pnlFields.BringToFront();
+            this.Text = "项目客户";
+        }
+
+        public override void OnFill()
+        {
+            this.pnlFields.Fill(this.CurProjectCustomer);
+        }
+
+        public override bool OnVerifying()
+        {
+            return this.pnlFields.Verify(this.CurProjectCustomer);
+        }
     }
 }

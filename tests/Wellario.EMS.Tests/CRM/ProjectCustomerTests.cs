@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsControls.CRM;
+using Wellario.EMS.Models.CRM;
+using Xunit;
+
+namespace Wellario.EMS.Tests.CRM
+{
+    [Collection("WinForms")]
+    public class ProjectCustomerTests
+    {
+        [Fact]
+        public void BenchCustomers4ProjectsListsOnlyProjectCustomersAndOpensTheirCard()
+        {
+            CustomerTests.Connect();
+            CustomerTests.Save(new ProjectCustomer { Code = "c4-p", Name = "项目c4", Project_StartDate = "2024-01-01" });
+            CustomerTests.Save(new OrganCustomer { Code = "c4-o", Name = "项目c4公司" });
+            BenchCustomers4Projects bench = new BenchCustomers4Projects();
+            using (FormBench form = FormBench.Present(bench, null))
+            {
+                Application.DoEvents();
+                CustomerTests.Find<DXTextEdit>(bench, "dxTextEdit1").Text = "项目c4";
+                bench.Query();
+                DXDgvViewer viewer = CustomerTests.Find<DXDgvViewer>(bench, "dxDgvViewer1");
+                Assert.Equal("c4-p", viewer.DataSource.Rows.Cast<System.Data.DataRow>().Single()["Code"]);
+
+                (viewer.View4Grid ?? viewer.View4BandedGrid).FocusedRowHandle = 0;
+                typeof(DXDgvViewer).GetMethod("mView_DoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
+                FormProjectCustomer card = Application.OpenForms.OfType<FormProjectCustomer>().Single();
+                Application.DoEvents();
+                Assert.Equal("2024-01-01", CustomerTests.Find<DXTextEdit>(card, "txtProject_StartDate").Text);
+                card.Close();
+            }
+        }
+    }
+}
