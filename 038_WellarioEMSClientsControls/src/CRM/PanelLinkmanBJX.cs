@@ -45,13 +45,32 @@ namespace Wellario.EMS.ClientsControls.CRM
             remove { mOnQueryRequired = (EventHandler)Delegate.Remove(mOnQueryRequired, value); }
         }
 
+        private void InitializeComponent()
+
+        {
+
+            this.components = new System.ComponentModel.Container();
+
+            this.flpanel = new System.Windows.Forms.FlowLayoutPanel();
+
+            this.flpanel.Name = "flpanel";
+
+            this.flpanel.Dock = System.Windows.Forms.DockStyle.Fill;
+
+            this.Controls.Add(this.flpanel);
+
+            this.Name = "PanelLinkmanBJX";
+
+        }
+
+
         public PanelLinkmanBJX()
         {
             InitializeComponent();
         }
         static PanelLinkmanBJX()
         {
-            Wellario.EMS.ClientsControls.HappyToLogMsg.Startup();
+            global::HappyToLogMsg.Startup();
         }
     }  
 }
