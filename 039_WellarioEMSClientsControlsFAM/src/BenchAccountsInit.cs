@@ -8,7 +8,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 	/// <summary>
 	/// 科目初始化功能窗口
 	/// </summary>
-	public class BenchAccountsInit : BenchQuery, IBenchQuery, IBench {
+	public partial class BenchAccountsInit : BenchQuery, IBenchQuery, IBench {
 		/// <summary>
 		/// 刷新数据
 		/// </summary>

@@ -194,7 +194,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 	#endregion
 
 	#region FormViewCashsBalances
-	public sealed class FormViewCashsBalances : DXFrmTitle, IDXFrmTitle {
+	public sealed partial class FormViewCashsBalances : DXFrmTitle, IDXFrmTitle {
 	    static void form_Disposed( object sender, EventArgs e ) {
 			form = null;
 		}
@@ -226,7 +226,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 	}
 	#endregion
 
-	internal class FormCashAndBankEditor : DXFrmTitle, IDXFrmTitle {
+	internal partial class FormCashAndBankEditor : DXFrmTitle, IDXFrmTitle {
 	    Int64 itemId;
 
 		string itemCode;
@@ -291,7 +291,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 	}
 
 	#region FormViewBanksBalances
-	public sealed class FormViewBanksBalances : DXFrmTitle, IDXFrmTitle {
+	public sealed partial class FormViewBanksBalances : DXFrmTitle, IDXFrmTitle {
 		static FormViewBanksBalances form;
 
 	    static void form_Disposed( object sender, EventArgs e ) {
@@ -327,9 +327,10 @@ namespace Wellario.EMS.ClientsControls.FAM {
 	}
 	#endregion
 
-	public class FormAccountsInit : DXFrmTitle, IDXFrmTitle {
+	public partial class FormAccountsInit : DXFrmTitle, IDXFrmTitle {
 		#region IDXFrmTitle 成员
 		void IDXFrmTitle.OnCommit( ) {
+			SaveRows( );
 		}
 
 		bool IDXFrmTitle.OnConfirmClose( ) {
