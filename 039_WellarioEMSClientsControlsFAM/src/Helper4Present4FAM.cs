@@ -7,6 +7,8 @@ using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.FAM;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Wellario.EMS.Tests")]
+
 namespace Wellario.EMS.ClientsControls.FAM
 {
     public static partial class Helper4Present4FAM

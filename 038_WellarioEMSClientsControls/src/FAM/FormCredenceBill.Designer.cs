@@ -68,7 +68,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
                 if (vDetail.Debit != 0 && vDetail.Credit != 0 || vDetail.Debit < 0 || vDetail.Credit < 0) return "每条分录只能在借方或贷方填写正数: " + vDetail.AccountCode;
             }
             decimal[] vTotals = ComputeTotals(details);
-            return vTotals[0] == vTotals[1] ? null : "借贷不平衡: 借方 " + vTotals[0] + "，贷方 " + vTotals[1];
+            return vTotals[0] == vTotals[1] ? null : "借贷不平衡: 借方 " + vTotals[0].ToString( "0.00" ) + "，贷方 " + vTotals[1].ToString( "0.00" );
         }
 
         /// <summary>表格中的分录</summary>
