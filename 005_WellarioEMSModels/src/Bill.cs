@@ -48,6 +48,10 @@ namespace Wellario.EMS.Models
             mBusiDate = System.DateTime.Now.Date;
         }
 
+        public Bill(System.Data.IDataReader reader) : base(reader)
+        {
+        }
+
         /// <summary>
         /// 连锁门店
         /// </summary>

@@ -688,6 +688,30 @@ namespace Wellario.EMS.ClientsCore
             /// </summary>
             public static event EventHandler<EventArgs4PresentFormJobBillGatheringProcess> OnFormJobBillGatheringProcess;
 
+            /// <summary>
+            /// 通知显示工作单的充值（挂账）收款界面
+            /// </summary>
+            public static void PresentFormChargeUpGathering4JobBill(object sender, EventArgs4PresentFormChargeUpGathering4JobBill e)
+            {
+                if (OnPresentFormChargeUpGathering4JobBill != null) OnPresentFormChargeUpGathering4JobBill(sender, e);
+            }
+
+            /// <summary>
+            /// 通知显示工作单的现款收款界面
+            /// </summary>
+            public static void PresentFormCashGathering4JobBill(object sender, EventArgs4PresentFormCashGathering4JobBill e)
+            {
+                if (OnPresentFormCashGathering4JobBill != null) OnPresentFormCashGathering4JobBill(sender, e);
+            }
+
+            /// <summary>
+            /// 通知显示工作单的收款进度
+            /// </summary>
+            public static void PresentFormJobBillGatheringProcess(object sender, string jobBillCode)
+            {
+                if (OnFormJobBillGatheringProcess != null) OnFormJobBillGatheringProcess(sender, new EventArgs4PresentFormJobBillGatheringProcess(jobBillCode));
+            }
+
             #region EventArgs4事件类
             /// <summary>
             /// 显示费用返款界面的事件参数
@@ -736,6 +760,20 @@ namespace Wellario.EMS.ClientsCore
                 static EventArgs4PresentFormChargeUpGathering4JobBill()
                 {
                     HappyToLogMsg.Startup();
+                }
+
+                /// <summary>
+                /// 构造函数
+                /// </summary>
+                public EventArgs4PresentFormChargeUpGathering4JobBill(string customerCode, string customerName, string customerPhone, string customerChargeUser, string customerChargeUserPhone, string jobBillCode, decimal fullMoney2Gathering)
+                {
+                    _CustomerCode = customerCode;
+                    _CustomerName = customerName;
+                    _CustomerPhone = customerPhone;
+                    _CustomerChargeUser = customerChargeUser;
+                    _CustomerChargeUserPhone = customerChargeUserPhone;
+                    _JobBillCode = jobBillCode;
+                    _FullMoney2Gathering = fullMoney2Gathering;
                 }
 
                 /// <summary>
@@ -842,6 +880,20 @@ namespace Wellario.EMS.ClientsCore
                 static EventArgs4PresentFormCashGathering4JobBill()
                 {
                     HappyToLogMsg.Startup();
+                }
+
+                /// <summary>
+                /// 构造函数
+                /// </summary>
+                public EventArgs4PresentFormCashGathering4JobBill(string customerCode, string customerName, string customerPhone, string customerChargeUser, string customerChargeUserPhone, string jobBillCode, decimal fullMoney2Gathering)
+                {
+                    _CustomerCode = customerCode;
+                    _CustomerName = customerName;
+                    _CustomerPhone = customerPhone;
+                    _CustomerChargeUser = customerChargeUser;
+                    _CustomerChargeUserPhone = customerChargeUserPhone;
+                    _JobBillCode = jobBillCode;
+                    _FullMoney2Gathering = fullMoney2Gathering;
                 }
 
                 /// <summary>

@@ -9,7 +9,7 @@ using System.Data;
 namespace Wellario.EMS.Models.FAM
 {
     [Serializable]
-    public class BillFoolOfCredence : Wellario.EMS.Models.GSS.Bill
+    public class BillFoolOfCredence : Wellario.EMS.Models.Bill
     {
         public BillFoolOfCredence() : base() { }
         public BillFoolOfCredence(IDataReader reader) : base(reader) { }

@@ -8,13 +8,16 @@
  * payment part.
  */
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using Dalsalia.Data.Attributes;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.FAM;
 
 namespace Wellario.EMS.Models.RSM
 {
+    [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "RSM_CashGatheringBill", TableDescription = "现金收款单")]
     [Serializable]
     public class CashGatheringBill : BillFoolOfCredence
     {
@@ -69,22 +72,26 @@ namespace Wellario.EMS.Models.RSM
 
         #region Properties
 
+        [ModelPropertyData]
         public int ModeStyle
         {
             set { mModeStyle = value; }
             get { return mModeStyle; }
         }
+        [ModelPropertyData]
         public string ICCardCode
         {
             get { return mICCardCode; }
             set { mICCardCode = value; }
         }
+        [ModelPropertyData]
         public bool ICCardOpertateCommit
         {
             set { mICCardOpertateCommit = value; }
             get { return mICCardOpertateCommit; }
         }
 
+        [ModelPropertyData]
         public decimal AmountPayByCard
         {
             get { return mAmountPayByCard; }
@@ -94,6 +101,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 对应工单号
         /// </summary>
+        [ModelPropertyData]
         public string JobBillCode
         {
             get { return mJobBillCode; }
@@ -103,6 +111,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 客户编码
         /// </summary>
+        [ModelPropertyData]
         public string CustomerCode
         {
             get { return mCustomerCode; }
@@ -112,6 +121,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 客户名称
         /// </summary>
+        [ModelPropertyData]
         public string Acc4CustomerName
         {
             get { return mAcc4CustomerName; }
@@ -121,6 +131,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 客户手机号，短信提醒用
         /// </summary>
+        [ModelPropertyData]
         public string Acc4CustomerPhone
         {
             get { return mAcc4CustomerPhone; }
@@ -130,6 +141,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 非现金账户编码(预收与建行靠)
         /// </summary>
+        [ModelPropertyData]
         public string NoCashAccountCode
         {
             get { return mNoCashAccountCode; }
@@ -140,12 +152,14 @@ namespace Wellario.EMS.Models.RSM
         /// 凭证摘要
         /// 下发工单号，其他项在服务端拼接
         /// </summary>
+        [ModelPropertyData]
         public string TicketsRemark
         {
             get { return mTicketsRemark; }
             set { mTicketsRemark = value; }
         }
 
+        [ModelPropertyData]
         public string Debit4CashAccountCode
         {
             get { return mDebit4CashAccountCode; }
@@ -155,6 +169,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 贷方账户编码
         /// </summary>
+        [ModelPropertyData]
         public string CreditAccountCode
         {
             get { return mCreditAccountCode; }
@@ -164,12 +179,14 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 当张工单结账金额
         /// </summary>
+        [ModelPropertyData]
         public decimal Amount4CurJobBillSettle
         {
             get { return mAmount4CurJobBillSettle; }
             set { mAmount4CurJobBillSettle = value; }
         }
 
+        [ModelPropertyData]
         public decimal Amount
         {
             get { return mAmount; }
@@ -179,6 +196,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 现金支付金额（当True时读取）
         /// </summary>
+        [ModelPropertyData]
         public decimal AmountPayByCash
         {
             get { return mAmountPayByCash; }
@@ -188,12 +206,14 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 非现金支持金额（当False时读取）
         /// </summary>
+        [ModelPropertyData]
         public decimal AmountPayByPre
         {
             get { return mAmountPayByPre; }
             set { mAmountPayByPre = value; }
         }
 
+        [ModelPropertyData]
         public string PaymentModeEnumItemCode
         {
             get { return mPaymentModeEnumItemCode; }
@@ -203,6 +223,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 是否已开发票
         /// </summary>
+        [ModelPropertyData]
         public bool IsInvoiced
         {
             get { return mIsInvoiced; }
@@ -212,6 +233,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 非现金账户余额（CurrentBalance）
         /// </summary>
+        [ModelPropertyData]
         public string Acc4NoCashAccountBalance
         {
             get { return mAcc4NoCashAccountBalance; }
@@ -221,6 +243,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 客户服务负责人.
         /// </summary>
+        [ModelPropertyData]
         public string CustomerChargeUser
         {
             get { return mCustomerChargeUser; }
@@ -230,24 +253,28 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 客户负责人手机号,用于发送短信.
         /// </summary>
+        [ModelPropertyData]
         public string CustomerChargeUserPhone
         {
             get { return mCustomerChargeUserPhone; }
             set { mCustomerChargeUserPhone = value; }
         }
 
+        [ModelPropertyData]
         public string Acc4CreditAccountName
         {
             get { return mAcc4CreditAccountName; }
             set { mAcc4CreditAccountName = value; }
         }
 
+        [ModelPropertyData]
         public string Acc4Debit4CashAccountName
         {
             get { return mAcc4Debit4CashAccountName; }
             set { mAcc4Debit4CashAccountName = value; }
         }
 
+        [ModelPropertyData]
         public string Acc4NoCashAccountName
         {
             get { return mAcc4NoCashAccountName; }
@@ -257,6 +284,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 工单是否确认.
         /// </summary>
+        [ModelPropertyData]
         public bool ParentJobBillIsChecked
         {
             get { return mParentJobBillIsChecked; }
@@ -437,6 +465,17 @@ namespace Wellario.EMS.Models.RSM
             return credenceBill;
         }
     
+        /// <summary>
+        /// 由数据表建立现金收款单
+        /// </summary>
+        public static new ArrayList AE_GetModelInstance(DataTable table)
+        {
+            ArrayList list = new ArrayList();
+            using (DataTableReader reader = table.CreateDataReader())
+                while (reader.Read()) list.Add(new CashGatheringBill(reader));
+            return list;
+        }
+
         public override string ToString()
         {
             // Joins the code, customer name and amount with slashes. Code "C01", a null name and

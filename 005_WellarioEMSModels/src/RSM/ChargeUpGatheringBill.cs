@@ -8,19 +8,23 @@
  * fields first and calls ValueToCache last.
  */
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 using System.Data;
+using Dalsalia.Data.Attributes;
 
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models.FAM;
 
 namespace Wellario.EMS.Models.RSM
 {
+    [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "RSM_ChargeUpGatheringBill", TableDescription = "充值收款单")]
     [Serializable]
     public class ChargeUpGatheringBill : BillFoolOfCredence
     {
         private string mJobBillCode;
+        [ModelPropertyData]
         public string JobBillCode
         {
             get { return mJobBillCode; }
@@ -28,6 +32,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mCustomerCode;
+        [ModelPropertyData]
         public string CustomerCode
         {
             get { return mCustomerCode; }
@@ -35,6 +40,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mAcc4CustomerName;
+        [ModelPropertyData]
         public string Acc4CustomerName
         {
             get { return mAcc4CustomerName; }
@@ -42,6 +48,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mAcc4CustomerPhone;
+        [ModelPropertyData]
         public string Acc4CustomerPhone
         {
             get { return mAcc4CustomerPhone; }
@@ -49,6 +56,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mCustomerChargeUser;
+        [ModelPropertyData]
         public string CustomerChargeUser
         {
             get { return mCustomerChargeUser; }
@@ -56,6 +64,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mCustomerChargeUserPhone;
+        [ModelPropertyData]
         public string CustomerChargeUserPhone
         {
             get { return mCustomerChargeUserPhone; }
@@ -63,6 +72,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mDebitAccountCode;
+        [ModelPropertyData]
         public string DebitAccountCode
         {
             get { return mDebitAccountCode; }
@@ -70,6 +80,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mCreditAccountCode;
+        [ModelPropertyData]
         public string CreditAccountCode
         {
             get { return mCreditAccountCode; }
@@ -81,6 +92,7 @@ namespace Wellario.EMS.Models.RSM
         /// or range check happens here.
         /// </summary>
         private decimal mAmount;
+        [ModelPropertyData]
         public decimal Amount
         {
             get { return mAmount; }
@@ -92,6 +104,7 @@ namespace Wellario.EMS.Models.RSM
         /// defaults of 0 and false.
         /// </summary>
         private decimal mSettledAmount;
+        [ModelPropertyData]
         public decimal SettledAmount
         {
             get { return mSettledAmount; }
@@ -99,6 +112,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private int mCreditDays;
+        [ModelPropertyData]
         public int CreditDays
         {
             get { return mCreditDays; }
@@ -106,6 +120,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private bool mIsInvoiced;
+        [ModelPropertyData]
         public bool IsInvoiced
         {
             get { return mIsInvoiced; }
@@ -113,6 +128,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mAcc4CreditAccountName;
+        [ModelPropertyData]
         public string Acc4CreditAccountName
         {
             get { return mAcc4CreditAccountName; }
@@ -120,6 +136,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mAcc4DebitAccountName;
+        [ModelPropertyData]
         public string Acc4DebitAccountName
         {
             get { return mAcc4DebitAccountName; }
@@ -127,6 +144,7 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private bool mParentJobBillIsChecked;
+        [ModelPropertyData]
         public bool ParentJobBillIsChecked
         {
             get { return mParentJobBillIsChecked; }
@@ -315,6 +333,17 @@ namespace Wellario.EMS.Models.RSM
         /// 返回字符串形式
         /// </summary>
         /// <returns></returns>
+        /// <summary>
+        /// 由数据表建立充值收款单
+        /// </summary>
+        public static new ArrayList AE_GetModelInstance(DataTable table)
+        {
+            ArrayList list = new ArrayList();
+            using (DataTableReader reader = table.CreateDataReader())
+                while (reader.Read()) list.Add(new ChargeUpGatheringBill(reader));
+            return list;
+        }
+
         public override string ToString()
         {
             // Joins code, customer name and amount with slashes, for example "JZ-101-0001/Customer

@@ -1,11 +1,11 @@
 namespace Wellario.EMS.ClientsControls.RSM
 {
     using DevExpress.XtraEditors;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System.ComponentModel;
     using Wellario.EMS.ClientsCore;
 
-    public class FormBusinessUnite : DXFrmTitle, IDXFrmTitle
+    public partial class FormBusinessUnite : DXFrmTitle, IDXFrmTitle
     {
         private IContainer components;
         private LabelControl lblSource;
@@ -17,11 +17,6 @@ namespace Wellario.EMS.ClientsControls.RSM
         static FormBusinessUnite()
         {
             HappyToLogMsg.Startup();
-        }
-
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
         }
     }
 }

@@ -1,11 +1,11 @@
 namespace Wellario.EMS.ClientsControls.RSM
 {
     using DevExpress.XtraEditors;
+    using Wellario.Common.WinForms4DXperience;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.BandedGrid;
     using DevExpress.XtraGrid.Views.Base;
-    using Dalsalia.UI.WinForms4DXperience;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -17,7 +17,7 @@ namespace Wellario.EMS.ClientsControls.RSM
     using Wellario.EMS.Models.RSM;
     using Wellario.EMS.Models.SYS;
 
-    public sealed class FormBusinesses : DXFrmTitle, IDXFrmTitle
+    public sealed partial class FormBusinesses : DXFrmTitle, IDXFrmTitle
     {
         private static FormBusinesses mFormServices;
         private BandedGridColumn colItem1;

@@ -2,13 +2,10 @@ using System;
 using DevExpress.XtraEditors;
 using BillM = Wellario.EMS.Models.GSS;
 using System.Windows.Forms;
-using QuaveroUHMSClient.GSS.Resources;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.BusiWinForms;
 using DXGrid = DevExpress.XtraGrid;
 using DXGridCols = DevExpress.XtraGrid.Columns;
-using CommonControls = Dalsalia.Common.Utilities.BasedForPresent.Win.Controls;
-using Wellario.EMS.ClientsControlMessages.UAM;
 
 namespace Wellario.EMS.ClientsControls.PPM
 {

@@ -1,21 +1,13 @@
 using System.Windows.Forms;
-using Dalsalia.Common.Utilities;
 using Dalsalia.Data.Models;
 using DXGrid = DevExpress.XtraGrid;
 using DXGridViews = DevExpress.XtraGrid.Views;
 using BillM = Wellario.EMS.Models.GSS;
 using RSM = Wellario.EMS.Models.RSM;
-using ResDalsaliaUIWinForms4DXperienceMenus = Dalsalia.UI.WinForms4DXperience.Resources.Menus;
 using DevExpress.XtraEditors;
-using ReportBasedDataSA = QuaveroUHMSClient.BasedDataSA.Reports;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.BusiWinForms.RSM;
 using Wellario.EMS.ClientsCore;
-using QuaveroUHMSClient.PropertyForms.Resources;
-using RSMMasterDetailSkinBillRender = Wellario.EMS.ClientsControls.MasterDetailSkinBillRenders.RSM;
-using Wellario.EMS.ClientsControls.QueryPanel.PP;
 using GSS = Wellario.EMS.Models.GSS;
-using Dalsalia.UI.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms.GSS;
 
 namespace Wellario.EMS.ClientsControls.RSM
@@ -25,10 +17,6 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// </summary>
     public sealed partial class FormChargeUpGatheringBill : FormBill, IFormBill, IMoreTabButton
     {
-        /// <summary>
-        /// 当前充值缴费单
-        /// </summary>
-        private global::Wellario.EMS.Models.RSM.ChargeUpGatheringBill CurChargeUpGatheringBill { get { return this.CurBill as global::Wellario.EMS.Models.RSM.ChargeUpGatheringBill; } }
         /// <summary>
         /// Any bill operation hides this top-up window and then reprints the bill.
         /// </summary>

@@ -1,22 +1,15 @@
 using System;
 using System.Windows.Forms;
-using Dalsalia.Common.Utilities;
 using Dalsalia.Data.Models;
 using DXGrid = DevExpress.XtraGrid;
 using DXGridViews = DevExpress.XtraGrid.Views;
 using BillM = Wellario.EMS.Models.GSS;
 using RSM = Wellario.EMS.Models.RSM;
-using ResDalsaliaUIWinForms4DXperienceMenus = Dalsalia.UI.WinForms4DXperience.Resources.Menus;
 using DevExpress.XtraEditors;
-using ReportBasedDataSA = QuaveroUHMSClient.BasedDataSA.Reports;
 using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.BusiWinForms.RSM;
 using Wellario.EMS.ClientsCore;
-using QuaveroUHMSClient.PropertyForms.Resources;
-using RSMMasterDetailSkinBillRender = Wellario.EMS.ClientsControls.MasterDetailSkinBillRenders.RSM;
-using Wellario.EMS.ClientsControls.QueryPanel.PP;
 using GSS = Wellario.EMS.Models.GSS;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms.GSS;
 
 namespace Wellario.EMS.ClientsControls.RSM
@@ -27,10 +20,6 @@ namespace Wellario.EMS.ClientsControls.RSM
     public sealed partial class FormSettleGatheringBill : FormBill, IFormBill
     {
         /// <summary>
-        /// 当前缴费单
-        /// </summary>
-        private global::Wellario.EMS.Models.RSM.SettleGatheringBill CurSettleGatheringBill { get { return this.CurBill as global::Wellario.EMS.Models.RSM.SettleGatheringBill; } }
-        /// <summary>
         /// Any edited cell in this grid view triggers a recount of the received amount, so the
         /// total always reflects the latest cell values.
         /// </summary>
@@ -38,15 +27,6 @@ namespace Wellario.EMS.ClientsControls.RSM
         {
             // Runs after every cell change, not only for amount columns.
             this.CountShishouMoney();
-        }
-        /// <summary>
-        /// 功能权限：检测票折可用性
-        /// </summary>
-        /// <returns></returns>
-        bool IFormBill.OnAntiCheckVerifying()
-        {
-            // Always allows the reverse check; no condition on the current bill is tested.
-            return true;
         }
         /// <summary>
         /// 单据加载后状态

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using HappyToLog;
 using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.ClientsControls.RSM {

@@ -2,14 +2,10 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.Common.Utilities.Financial;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.RSM;
-using Wellario.Common.Models.GSS;
 using Wellario.EMS.ClientsCore;
 
-using HappyToLog;
 using Frm = DevExpress.XtraEditors.XtraForm;
 
 namespace Wellario.EMS.ClientsControls.RSM {
@@ -21,7 +17,70 @@ namespace Wellario.EMS.ClientsControls.RSM {
 
         #endregion
 
+        #region 构造方法
+
+        private System.Windows.Forms.MenuStrip menuStrip;
+        private System.Windows.Forms.ToolStripMenuItem menuItemExit;
+        private System.Windows.Forms.PropertyGrid pgBill;
+
+        /// <summary>
+        ///     待保存的收款单
+        /// </summary>
+        private readonly CashGatheringBill mBill;
+
+        /// <summary>
+        ///     以工作单的客户与待收金额建立收款单
+        /// </summary>
+        internal FormCashGathering4JobBill(EMSPresenter.RSM.EventArgs4PresentFormCashGathering4JobBill e) {
+            InitializeComponent();
+            mBill = new CashGatheringBill(e.CustomerCode, e.CustomerName, e.CustomerPhone, e.CustomerChargeUser, e.CustomerChargeUserPhone, e.JobBillCode);
+            mBill.Amount4CurJobBillSettle = e.FullMoney2Gathering;
+            mBill.Amount = e.FullMoney2Gathering;
+            mBill.AmountPayByCash = e.FullMoney2Gathering;
+            pgBill.SelectedObject = mBill;
+        }
+
+        /// <summary>
+        ///     设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.menuItemExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.menuItemExit.Name = "menuItemExit";
+            this.menuItemExit.Text = "退出";
+            this.menuItemExit.Click += new System.EventHandler(this.menuItemExit_Click);
+            this.menuStrip.Items.Add(this.menuItemExit);
+            this.menuStrip.Name = "menuStrip";
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.Controls.Add(this.pgBill);
+            this.Controls.Add(this.menuStrip);
+            this.pgBill.BringToFront();
+            this.HeaderText = "工作单现款收款";
+            this.Name = "FormCashGathering4JobBill";
+            this.Text = "工作单现款收款";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
         #region Implementation of IDXFrmTitle
+
+        /// <summary>
+        ///     提交：保存收款单后关闭
+        /// </summary>
+        void IDXFrmTitle.OnCommit() {
+            if (string.IsNullOrEmpty(mBill.Code)) mBill.Code = mBill.JobBillCode + "-" + DateTime.Now.ToString("yyMMddHHmmss");
+            Dalsalia.Common.Interoperation.Result result = Majordomo.CurRemoteProxy.OnCommitSave(mBill, true);
+            if (!result.Succeed) {
+                mBill.Code = string.Empty;
+                MessageBox.Show(this, result.ErrorExplanation, Text);
+                return;
+            }
+            Close();
+        }
 
         /// <summary>
         ///     关闭前是否需要用户确认，如果返回值为false，则一定不关闭窗口，需要应用程序onclose等方式关闭窗体；
@@ -51,6 +110,8 @@ namespace Wellario.EMS.ClientsControls.RSM {
             #region 属性
 
             internal string JobBillCode { get { return jobBillCode; } }
+
+            private readonly string jobBillCode;
 
             #endregion
         }

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using Wellario.EMS.ClientsCore.EMSBuffers.RSM;
 using Wellario.EMS.Models.RSM;
 using Frm = DevExpress.XtraEditors.XtraForm;
-using Wellario.EMS.ClientsControls.GSS;
 using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.BusiWinForms;
@@ -13,6 +11,46 @@ namespace Wellario.EMS.ClientsControls.RSM {
     /// 现金收款单浏览编辑窗体，放在外面，以免freetext分析不出来
     /// </summary>
     public sealed partial class FormCashGatheringBill: FormBill, IFormBill {
+        private System.Windows.Forms.PropertyGrid pgBill;
+
+        public FormCashGatheringBill()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.OnBillChecked += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.OnFormBill_BillOperate);
+            this.OnBillDeleted += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.FormCashGatheringBill_OnBillAfterCancel);
+            this.Controls.Add(this.pgBill);
+            this.pgBill.BringToFront();
+            this.Name = "FormCashGatheringBill";
+            this.Text = "现金收款单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据
+        /// </summary>
+        public override void OnFill()
+        {
+            pgBill.SelectedObject = CurBill;
+        }
+
+        /// <summary>
+        /// 关闭单据窗体
+        /// </summary>
+        private void CloseBillForm() {
+            if (!IsDisposed) Close();
+        }
+
         #region 控件事件处理程序
 
         private void FormCashGatheringBill_OnBillAfterCancel(object sender,FormBillOnBillOperateEventArgs e) {

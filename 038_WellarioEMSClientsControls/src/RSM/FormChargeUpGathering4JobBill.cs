@@ -2,17 +2,10 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.Common.Models.Financial;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsControls.INM;
-using Wellario.EMS.ClientsControls.Properties;
-using Wellario.EMS.Models.BASE;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.INM;
 using Wellario.EMS.Models.RSM;
-using Wellario.Common.Models.GSS;
 using Wellario.EMS.ClientsCore;
-using Wellario.Common.Utilities.Financial;
 using Frm = DevExpress.XtraEditors.XtraForm;
 
 namespace Wellario.EMS.ClientsControls.RSM {
@@ -24,7 +17,60 @@ namespace Wellario.EMS.ClientsControls.RSM {
     ///     在弹出之前必须已经保存待处理的业务票
     /// </remarks>
     internal partial class FormChargeUpGathering4JobBill: DXFrmTitle, IDXFrmTitle {
+        #region 构造方法
+
+        private System.Windows.Forms.PropertyGrid pgBill;
+
+        /// <summary>
+        ///     待保存的收款单
+        /// </summary>
+        private readonly ChargeUpGatheringBill mBill;
+
+        /// <summary>
+        ///     以工作单的客户与待收金额建立收款单
+        /// </summary>
+        internal FormChargeUpGathering4JobBill(EMSPresenter.RSM.EventArgs4PresentFormChargeUpGathering4JobBill e) {
+            InitializeComponent();
+            mBill = new ChargeUpGatheringBill(e.CustomerCode, e.CustomerChargeUser, e.CustomerChargeUserPhone, e.JobBillCode, 0);
+            mBill.Acc4CustomerName = e.CustomerName;
+            mBill.Acc4CustomerPhone = e.CustomerPhone;
+            mBill.Amount = e.FullMoney2Gathering;
+            pgBill.SelectedObject = mBill;
+        }
+
+        /// <summary>
+        ///     设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.Controls.Add(this.pgBill);
+            this.pgBill.BringToFront();
+            this.HeaderText = "工作单挂账收款";
+            this.Name = "FormChargeUpGathering4JobBill";
+            this.Text = "工作单挂账收款";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
         #region Implementation of IDXFrmTitle
+
+        /// <summary>
+        ///     提交：保存收款单后关闭
+        /// </summary>
+        void IDXFrmTitle.OnCommit() {
+            if (string.IsNullOrEmpty(mBill.Code)) mBill.Code = mBill.JobBillCode + "-" + DateTime.Now.ToString("yyMMddHHmmss");
+            Dalsalia.Common.Interoperation.Result result = Majordomo.CurRemoteProxy.OnCommitSave(mBill, true);
+            if (!result.Succeed) {
+                mBill.Code = string.Empty;
+                MessageBox.Show(this, result.ErrorExplanation, Text);
+                return;
+            }
+            Close();
+        }
 
         /// <summary>
         ///     关闭前是否需要用户确认，如果返回值为false，则一定不关闭窗口，需要应用程序onclose等方式关闭窗体；
@@ -55,6 +101,8 @@ namespace Wellario.EMS.ClientsControls.RSM {
             #region 属性
 
             internal string JobBillCode { get { return jobBillCode; } }
+
+            private readonly string jobBillCode;
 
             #endregion
         }

@@ -1,15 +1,8 @@
 using System.Windows.Forms;
-using Wellario.Common.Models.Help;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.Localization;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.ClientsCore.EMSBuffers.BDC;
-using Wellario.EMS.ClientsCore.EMSBuffers.CRM;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
-using Wellario.EMS.ClientsCore.LocalHelps;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.GSS;
@@ -21,6 +14,49 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// </summary>
     public sealed partial class FormChargeUpGatheringBill : FormBill, IFormBill, IMoreTabButton
     {
+        private System.Windows.Forms.PropertyGrid pgBill;
+
+        public FormChargeUpGatheringBill()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.OnBillInserted += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.avcBalanceBeiluSub_ButtonClick);
+            this.OnBillChecked += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.OnFormBill_BillOperate);
+            this.Controls.Add(this.pgBill);
+            this.pgBill.BringToFront();
+            this.Name = "FormChargeUpGatheringBill";
+            this.Text = "充值收款单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据
+        /// </summary>
+        public override void OnFill()
+        {
+            pgBill.SelectedObject = CurBill;
+        }
+
+        /// <summary>
+        /// 显示客户本单充值后的余额（充值金额减已结算金额）
+        /// </summary>
+        private void ShowBalanceSub()
+        {
+            var bill = CurChargeUpGatheringBill;
+            if (bill == null) return;
+            MessageBox.Show(this, bill.Acc4CustomerName + " 余额：" + (bill.Amount - bill.SettledAmount).ToString("0.00"), Text);
+        }
+
         /// <summary>
         /// 当前充值收款单
         /// </summary>

@@ -3,18 +3,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.Common.Models.GSS;
-using Wellario.Common.Utilities.Financial;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.RSM;
-using Wellario.EMS.ClientsControls.GSS;
-using Wellario.EMS.ClientsControls.Properties;
+using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models.RSM;
-using Wellario.EMS.Models.BASE;
 using Wellario.EMS.Models.GSS;
-using Wellario.Common.Models.Financial;
 
-using HappyToLog;
 using Frm = DevExpress.XtraEditors.XtraForm;
 
 namespace Wellario.EMS.ClientsControls.RSM {
@@ -22,6 +14,50 @@ namespace Wellario.EMS.ClientsControls.RSM {
     ///     业务票收款流程窗体
     /// </summary>
     internal sealed partial class FormJobBillGatheringProcess: DXFrmTitle, IDXFrmTitle {
+        #region 构造方法
+
+        private DevExpress.XtraGrid.GridControl gridControl;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView;
+
+        /// <summary>
+        ///     列出工作单的全部收款单（现款与挂账）
+        /// </summary>
+        internal FormJobBillGatheringProcess(string jobBillCode) {
+            InitializeComponent();
+            HeaderText = Text + " " + jobBillCode;
+            System.Collections.Generic.Dictionary<string, object> inputs = new System.Collections.Generic.Dictionary<string, object> { { "JobBillCode", jobBillCode } };
+            System.Collections.ArrayList bills = new System.Collections.ArrayList();
+            foreach (System.Type type in new[] { typeof(CashGatheringBill), typeof(ChargeUpGatheringBill) }) {
+                Dalsalia.Common.Interoperation.Result result = Majordomo.CurRemoteProxy.OnQuery(type.FullName, "", inputs, false);
+                if (result.Succeed && result.Data is System.Collections.ICollection) bills.AddRange((System.Collections.ICollection)result.Data);
+            }
+            gridControl.DataSource = bills;
+        }
+
+        /// <summary>
+        ///     设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.gridControl = new DevExpress.XtraGrid.GridControl();
+            this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.SuspendLayout();
+            this.gridControl.Dock = DockStyle.Fill;
+            this.gridControl.MainView = this.gridView;
+            this.gridControl.Name = "gridControl";
+            this.gridView.Columns.AddVisible("Code", "单号");
+            this.gridView.Columns.AddVisible("BusiDate", "日期");
+            this.gridView.Columns.AddVisible("Amount", "金额");
+            this.gridView.Columns.AddVisible("IsChecked", "已审核");
+            this.gridView.OptionsBehavior.Editable = false;
+            this.Controls.Add(this.gridControl);
+            this.gridControl.BringToFront();
+            this.Name = "FormJobBillGatheringProcess";
+            this.Text = "工作单收款进度";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
         #region Implementation of IDXFrmTitle
 
         void IDXFrmTitle.OnCommit() {}

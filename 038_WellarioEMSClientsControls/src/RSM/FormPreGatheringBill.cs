@@ -1,24 +1,9 @@
-using DevExpress.XtraLayout;
 using grproLib;
 using Wellario.Common.Utilities;
-using Wellario.Common.WinForms;
-using Wellario.Common.WinForms.UIPermission;
-using Wellario.Common.WinForms.Util;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.GSS.Utils;
-using Wellario.EMS.ClientsControls.Utils;
-using Wellario.EMS.ClientsControls.Workbenches;
-using Wellario.EMS.ClientsControls.Workbenches.Queries;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.ClientsCore.Bill2s;
-using Wellario.EMS.ClientsCore.EMSBuffers.RSM;
-using Wellario.EMS.Models.Bill2s;
 using Wellario.EMS.Models.RSM;
-using Wellario.EMS.ModelsEnums;
-using Wellario.EMS.ModelsEnums.Bill2s;
-using Wellario.EMS.ModelsEnums.RSM;
-using Wellario.Service.Proxy4WCFs;
 using System.Windows.Forms;
 
 namespace Wellario.EMS.ClientsControls.RSM
@@ -28,6 +13,38 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// </summary>
     public sealed class FormPreGatheringBill : FormBill, IFormBill
     {
+        private System.Windows.Forms.PropertyGrid pgBill;
+
+        public FormPreGatheringBill()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.OnBillUpdated += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.OnBillOperated);
+            this.Controls.Add(this.pgBill);
+            this.pgBill.BringToFront();
+            this.Name = "FormPreGatheringBill";
+            this.Text = "预收款单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据
+        /// </summary>
+        public override void OnFill()
+        {
+            pgBill.SelectedObject = CurBill;
+        }
+
         void OnBillOperated(object sender, FormBillOnBillOperateEventArgs e)
         {
         }

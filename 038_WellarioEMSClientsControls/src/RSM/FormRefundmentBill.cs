@@ -2,11 +2,6 @@ using System.Windows.Forms;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.Localization;
-using Wellario.EMS.ClientsCore.EMSBuffers.BDC;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
-using Wellario.EMS.ClientsCore.LocalHelps;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.GSS;
 
@@ -17,6 +12,37 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// </summary>
     public sealed class FormRefundmentBill : FormBill, IFormBill
     {
+        private System.Windows.Forms.PropertyGrid pgBill;
+
+        public FormRefundmentBill()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.Controls.Add(this.pgBill);
+            this.pgBill.BringToFront();
+            this.Name = "FormRefundmentBill";
+            this.Text = "退款单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据
+        /// </summary>
+        public override void OnFill()
+        {
+            pgBill.SelectedObject = CurBill;
+        }
+
         /// <summary>
         /// 当前退款单
         /// </summary>

@@ -1,16 +1,11 @@
 using System;
 
 using System.Windows.Forms;
-using Wellario.Common.Models.Help;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.Localization;
 
-using Wellario.EMS.ClientsCore.LocalHelps;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
 using Wellario.EMS.Models.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
 using Wellario.EMS.Models.BDC;
 
 
@@ -21,6 +16,91 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// </summary>
     public sealed partial class FormSettleGatheringBill : FormBill, IFormBill
     {                           
+        private System.Windows.Forms.PropertyGrid pgBill;
+        private DevExpress.XtraGrid.GridControl gridControl2;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DXButton bbiReCountMoney;
+
+        public FormSettleGatheringBill()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.gridControl2 = new DevExpress.XtraGrid.GridControl();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.bbiReCountMoney = new DXButton();
+            this.SuspendLayout();
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.gridControl2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gridControl2.Height = 180;
+            this.gridControl2.MainView = this.gridView2;
+            this.gridControl2.Name = "gridControl2";
+            this.gridView2.Columns.AddVisible("ChargeUpGatheringBillCode", "结算单号");
+            this.gridView2.Columns.AddVisible("SettleAmount", "销账金额");
+            this.gridView2.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView2_CellValueChanged);
+            this.gridView2.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.OnGridView4OpabillTreatCell_ValueChanged);
+            this.bbiReCountMoney.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.bbiReCountMoney.Name = "bbiReCountMoney";
+            this.bbiReCountMoney.Text = "重算金额";
+            this.bbiReCountMoney.Click += new System.EventHandler(this.bbiReCountMoney_ItemClick);
+            this.Controls.Add(this.pgBill);
+            this.Controls.Add(this.gridControl2);
+            this.Controls.Add(this.bbiReCountMoney);
+            this.pgBill.BringToFront();
+            this.Load += new System.EventHandler(this.OnFormBill_Load);
+            this.Name = "FormSettleGatheringBill";
+            this.Text = "销售结算单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据及其销账明细
+        /// </summary>
+        public override void OnFill()
+        {
+            pgBill.SelectedObject = CurBill;
+            FormBill_Load(null, null);
+        }
+
+        /// <summary>
+        /// 明细绑定到销账表格
+        /// </summary>
+        private void FormBill_Load(object sender, EventArgs e)
+        {
+            gridControl2.DataSource = CurSettleGatheringBill == null ? null : CurSettleGatheringBill.Details;
+        }
+
+        /// <summary>
+        /// 计算实收现金：明细销账金额合计，减去扣减预存与抹零
+        /// </summary>
+        private void CaculateMoney()
+        {
+            var bill = CurSettleGatheringBill;
+            if (bill == null) return;
+            decimal total = 0;
+            foreach (global::Wellario.EMS.Models.RSM.SettleGatheringBillDetail detail in bill.Details)
+                total += detail.SettleAmount;
+            bill.CashSettleAmount = total - bill.PrereceivedSettleAmount - bill.MolingAmount;
+            pgBill.Refresh();
+        }
+
+        private void CountShishouMoney()
+        {
+            CaculateMoney();
+        }
+
+        private void btnCaculate_Click(object sender, EventArgs e)
+        {
+            CaculateMoney();
+        }
+
         private void gridView2_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             CaculateMoney();

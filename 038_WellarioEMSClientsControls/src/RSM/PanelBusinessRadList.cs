@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using Wellario.Common.Interoperation;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models.RSM;
-using DXCGPComboBox = DevExpress.XtraEditors.CheckedComboBoxEdit;
 namespace Wellario.EMS.ClientsControls.RSM
 {
     public partial class PanelBusinessRadList : UserControl

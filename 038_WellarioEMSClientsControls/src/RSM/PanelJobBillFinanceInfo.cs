@@ -3,17 +3,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Wellario.Common.Models;
 using Wellario.Common.Utilities;
-using Wellario.Common.WinForms;
-using Wellario.EMS.ClientsCore.Mapper;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.RSM;
 using Wellario.EMS.Models.CRM;
 using Wellario.Common.Interoperation;
-using Wellario.EMS.Models.AMM;
-using Wellario.Common.WinForms.Benchs;
 using Wellario.EMS.ClientsCore;
-using Sy = Wellario.EMS.ClientsCore.Systems;
-using DBHelper4EMS = Wellario.EMS.ClientsCore.DBHelpers.DBHelper4EMS;
 
 namespace Wellario.EMS.ClientsControls.RSM
 {

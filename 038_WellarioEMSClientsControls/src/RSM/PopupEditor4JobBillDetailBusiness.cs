@@ -1,16 +1,15 @@
 namespace Wellario.EMS.ClientsControls.RSM
 {
     using DevExpress.XtraEditors;
+    using Wellario.Common.WinForms4DXperience;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraTab;
-    using Dalsalia.UI.WinForms4DXperience;
     using System.ComponentModel;
     using System.Windows.Forms;
     using Wellario.EMS.Models.RSM;
-    using Wellario.EMS.ClientsCore.RSM;
 
     /// <summary>
     /// Popup with two tab pages, business and detail, each holding its own grid and view.
