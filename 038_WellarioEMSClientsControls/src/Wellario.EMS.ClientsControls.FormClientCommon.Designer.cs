@@ -56,7 +56,6 @@ namespace Wellario.EMS.ClientsControls
             // barEditItem4: 快速查找
             // 
             this.repositoryItemComboBox1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemComboBox1_ButtonClick);
-            this.barEditItem4.Caption = "快速查找";
             this.barEditItem4.Edit = this.repositoryItemComboBox1;
             this.barEditItem4.Name = "barEditItem4";
             this.barEditItem4.Width = 160;

@@ -190,13 +190,21 @@ namespace Wellario.EMS.ClientsControls
                 MessageBox.Show(this, "没有找到功能“" + menuItem.FunctionCode + "”", menuItem.Text);
                 return null;
             }
-            Type t = FindScreenType(f.Parameters);
+            return PresentScreen(f.Parameters, menuItem.Text);
+        }
+
+        /// <summary>
+        /// 按类型名呈现界面; 界面不在程序中时告知
+        /// </summary>
+        public static object PresentScreen(string typeName, string title)
+        {
+            Type t = FindScreenType(typeName);
             if (t == null)
             {
-                MessageBox.Show(this, "界面“" + f.Parameters + "”尚未提供", menuItem.Text);
+                MessageBox.Show("界面“" + typeName + "”尚未提供", title);
                 return null;
             }
-            return PresentScreen(t, menuItem.Text);
+            return PresentScreen(t, title);
         }
 
         /// <summary>
