@@ -8,7 +8,7 @@ namespace Wellario.EMS.Tests.Server
 {
     /// <summary>
     /// The server stand-in, started once per test process on a free loopback port with a fresh
-    /// database seeded with the administrator admin / admin.
+    /// database seeded with the start's seed.json (administrator admin / admin, shop, menu rows).
     /// </summary>
     public static class TestServer
     {
@@ -20,8 +20,7 @@ namespace Wellario.EMS.Tests.Server
             l.Stop();
             string dir = Path.Combine(Path.GetTempPath(), "leon-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "seed.json"), "{ \"HRM.User\": [ { \"Code\": \"admin\", \"Name\": \"管理员\", \"Password\": \"admin\" } ] }");
-            LeonServer.Leon.Start(port, Path.Combine(dir, "ems.db"), Path.Combine(dir, "seed.json"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql"));
+            LeonServer.Leon.Start(port, Path.Combine(dir, "ems.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql"));
             return port;
         });
 
