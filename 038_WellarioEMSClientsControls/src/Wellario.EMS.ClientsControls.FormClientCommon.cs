@@ -104,7 +104,12 @@ namespace Wellario.EMS.ClientsControls
             PresentHandlers4SYS();
             PresentHandlers4EPA();
             foreach (ToolStripTextBox box in ribbonStatusBar.Items.OfType<ToolStripTextBox>())
+            {
+                box.AutoSize = false;
+                box.Width = barEditItem4.Width;
+                box.ToolTipText = "快速查找";
                 box.KeyDown += repositoryItemComboBox1_KeyDown;
+            }
             if (Majordomo.CurSession == null)
                 return;
             mText1 = Majordomo.CurSession.User.Code + " " + Majordomo.CurSession.User.Name;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.ClientsHelper;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
 
@@ -75,8 +74,16 @@ namespace Wellario.EMS.ClientsControls.SYS
         private DXDgvViewer dgvViewer5;
         private void tsmiAddMission_Click(object sender, EventArgs e)
         {
-            Wellario.EMS.Models.GSS.Proceeding proceeding = new Wellario.EMS.Models.PIM.Mission();
+            Wellario.EMS.Models.Proceeding proceeding = new Wellario.EMS.Models.PIM.Mission();
             FormProceeding.Present(proceeding);
+        }
+
+        /// <summary>
+        /// 清除查询条件
+        /// </summary>
+        private void ResetPmssionStatus4DgvBussiness()
+        {
+            mDics = new Dictionary<string, object>();
         }
 
         private void btnPlanRefresh_Click(object sender, EventArgs e)
@@ -86,7 +93,7 @@ namespace Wellario.EMS.ClientsControls.SYS
 
         private void tsmiAddLogy_Click(object sender, EventArgs e)
         {
-            Wellario.EMS.Models.GSS.Proceeding proceeding = new Wellario.EMS.Models.PIM.Logy();
+            Wellario.EMS.Models.Proceeding proceeding = new Wellario.EMS.Models.PIM.Logy();
             FormProceeding.Present(proceeding);
         }
 
@@ -97,7 +104,7 @@ namespace Wellario.EMS.ClientsControls.SYS
 
         static BenchAppCenter4COA()
         {
-            Wellario.EMS.ClientsControls.HappyToLogMsg.Startup();
+            global::HappyToLogMsg.Startup();
         }
     }
 }

@@ -1,4 +1,3 @@
-extern alias WELLARIO_WINFORMS_4DXperience;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -12,14 +11,11 @@ using DevExpress.XtraTab;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using WELLARIO_WINFORMS_4DXperience::Wellario.Common.WinForms4DXperience;
-using Wellario.Common.Models;
-using Wellario.Common.WinForms;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.Common.Utilities;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
 using Wellario.EMS.Models.SYS;
-using Wellario.EMS.ClientsCore.WebApi;
 
 
 namespace Wellario.EMS.ClientsControls.SYS

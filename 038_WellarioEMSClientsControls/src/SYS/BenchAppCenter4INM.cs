@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using UUFramework = Wellario.Common.Models.UUFramework;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms.Benchs;
 using Wellario.EMS.ClientsCore;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
-using Wellario.EMS.ClientsControls.CRM;
 using Wellario.EMS.ClientsCore;
 using Wellario.Common.WinForms4DXperience;
 namespace Wellario.EMS.ClientsControls.SYS
