@@ -104,7 +104,12 @@ namespace Wellario.EMS.ClientsControls
             PresentHandlers4SYS();
             PresentHandlers4EPA();
             foreach (ToolStripTextBox box in ribbonStatusBar.Items.OfType<ToolStripTextBox>())
+            {
+                box.AutoSize = false;
+                box.Width = barEditItem4.Width;
+                box.ToolTipText = "快速查找";
                 box.KeyDown += repositoryItemComboBox1_KeyDown;
+            }
             if (Majordomo.CurSession == null)
                 return;
             mText1 = Majordomo.CurSession.User.Code + " " + Majordomo.CurSession.User.Name;
@@ -190,13 +195,21 @@ namespace Wellario.EMS.ClientsControls
                 MessageBox.Show(this, "没有找到功能“" + menuItem.FunctionCode + "”", menuItem.Text);
                 return null;
             }
-            Type t = FindScreenType(f.Parameters);
+            return PresentScreen(f.Parameters, menuItem.Text);
+        }
+
+        /// <summary>
+        /// 按类型名呈现界面; 界面不在程序中时告知
+        /// </summary>
+        public static object PresentScreen(string typeName, string title)
+        {
+            Type t = FindScreenType(typeName);
             if (t == null)
             {
-                MessageBox.Show(this, "界面“" + f.Parameters + "”尚未提供", menuItem.Text);
+                MessageBox.Show("界面“" + typeName + "”尚未提供", title);
                 return null;
             }
-            return PresentScreen(t, menuItem.Text);
+            return PresentScreen(t, title);
         }
 
         /// <summary>

@@ -144,7 +144,8 @@ namespace Wellario.EMS.Tests.HRM
                 form.Show();
                 form.Controls["txtUserCode"].Text = "t-s2";
                 form.Controls["txtPassword"].Text = "wrong";
-                Assert.NotNull(ClosingMessages(form.Commit));
+                form.Commit();
+                Assert.NotEqual("", form.Controls["lblMessage"].Text);
                 Assert.Equal("t-s1", Majordomo.CurSession.User.Code);
                 form.Controls["txtPassword"].Text = "q";
                 form.Commit();
