@@ -6,7 +6,7 @@ namespace Wellario.EMS.ClientsControls
         {
             this.SuspendLayout();
             this.HeaderText = "QQ 支持";
-            this.ClientSize = new System.Drawing.Size(400, 200);
+            this.ClientSize = new System.Drawing.Size(400, 400);
             this.Name = "FormSupportQQ";
             this.Text = "QQ 支持";
             this.ResumeLayout(false);

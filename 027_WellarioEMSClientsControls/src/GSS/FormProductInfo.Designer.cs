@@ -42,7 +42,7 @@ namespace Wellario.EMS.ClientsControls.GSS
                 this.Controls.Add(labels[i]);
                 this.Controls.Add(edits[i]);
             }
-            this.ClientSize = new System.Drawing.Size(400, 240);
+            this.ClientSize = new System.Drawing.Size(400, 400);
             this.Name = "FormProductInfo";
             this.Text = "产品信息";
             this.ResumeLayout(false);

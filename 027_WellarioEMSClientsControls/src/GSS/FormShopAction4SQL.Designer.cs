@@ -41,7 +41,7 @@ namespace Wellario.EMS.ClientsControls.GSS
             this.lblSql.Text = "SQL 语句";
             this.txtSql.SetBounds(100, 115, 380, 180);
             this.Controls.AddRange(new Control[] { lblName, txtName, lblOrder, txtOrder, lblSql, txtSql });
-            this.ClientSize = new System.Drawing.Size(500, 360);
+            this.ClientSize = new System.Drawing.Size(500, 400);
             this.Name = "FormShopAction4SQL";
             this.Text = "门店执行SQL";
             this.ResumeLayout(false);

@@ -49,7 +49,7 @@ namespace Wellario.EMS.ClientsControls.GSS
             }
             this.txtShopName.ReadOnly = true;
             this.txtRemark.Height = 50;
-            this.ClientSize = new System.Drawing.Size(440, 340);
+            this.ClientSize = new System.Drawing.Size(440, 400);
             this.Name = "FormShopEditSyncPushToShop";
             this.Text = "推送修改到门店";
             this.ResumeLayout(false);
