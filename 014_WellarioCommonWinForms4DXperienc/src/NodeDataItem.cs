@@ -8,8 +8,8 @@ namespace Wellario.Common.WinForms4DXperience
         private NodeDataItem parentNodeDataItem;
         private IList<NodeDataItem> subItems;
         internal IList<NodeDataItem> SubItems { get; }
-        public object DataItem { set { dataItem = value; } }
-        public NodeDataItem ParentNodeDataItem { set { parentNodeDataItem = value; } }
+        public object DataItem { get { return dataItem; } set { dataItem = value; } }
+        public NodeDataItem ParentNodeDataItem { get { return parentNodeDataItem; } set { parentNodeDataItem = value; } }
 
         static NodeDataItem()
         {

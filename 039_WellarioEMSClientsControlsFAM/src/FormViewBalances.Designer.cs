@@ -164,6 +164,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 
 		/// <summary>保存账户（现金、银行科目的明细科目，借方余额）</summary>
 		public override void OnCommit( ) {
+			if ( itemCode == null ) itemCode = textEditCode.Text.StartsWith( Helper4Present4FAM.BankAccountCode ) ? Helper4Present4FAM.BankAccountCode : Helper4Present4FAM.CashAccountCode;
 			string vError = FormAccountEditor.CheckAccount( textEditCode.Text.Trim( ), textEdit1.Text.Trim( ), itemCode, mAccount == null );
 			if ( vError != null ) {
 				MessageBox.Show( this, vError, this.Text );
