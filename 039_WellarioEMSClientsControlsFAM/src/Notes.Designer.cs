@@ -13,7 +13,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 		/// <summary>左侧导航条（条件面板）与右侧结果表格</summary>
 		internal static void Layout( Control bench, DevExpress.XtraEditors.SplitContainerControl split, DevExpress.XtraNavBar.NavBarControl navBar, Control viewer, ContextMenuStrip menu ) {
 			split.Dock = DockStyle.Fill;
-			split.SplitterDistance = 220;
+			split.SplitterPosition = 250;
 			navBar.Dock = DockStyle.Fill;
 			viewer.Dock = DockStyle.Fill;
 			viewer.ContextMenuStrip = menu;
