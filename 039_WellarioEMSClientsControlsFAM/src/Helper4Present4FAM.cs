@@ -98,6 +98,7 @@ namespace Wellario.EMS.ClientsControls.FAM
             }
             if (string.IsNullOrEmpty(bill.Code)) bill.Code = codePrefix + DateTime.Now.ToString("yyyyMMddHHmmssfff");
             bill.BusiDate = (DateTime)Date.EditValue;
+            if (Majordomo.CurSession != null) bill.ShopCode = Majordomo.CurSession.User.ShopCode;
             Set(bill, "DebitAccountCode", Debit.Text.Trim());
             Set(bill, "Acc4DebitAccountName", Helper4Present4FAM.FindAccount(Debit.Text.Trim()).Name);
             Set(bill, "CreditAccountCode", Credit.Text.Trim());

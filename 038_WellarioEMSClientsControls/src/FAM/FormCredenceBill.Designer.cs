@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models.FAM;
 
 namespace Wellario.EMS.ClientsControls.FAM {
@@ -112,6 +113,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
             CredenceBill vBill = CurCredenceBill;
             if (string.IsNullOrEmpty(vBill.Code)) vBill.Code = "PZ" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
             if (vBill.BusiDate == DateTime.MinValue) vBill.BusiDate = DateTime.Today;
+            if (Majordomo.CurSession != null) vBill.ShopCode = Majordomo.CurSession.User.ShopCode;
             foreach (CredenceBillDetail vDetail in vDetails) {
                 vDetail.ParentBillCode = vBill.Code;
                 vDetail.Acc4AccountName = Helper4Present4FAM.FindAccount(vDetail.AccountCode).Name;
