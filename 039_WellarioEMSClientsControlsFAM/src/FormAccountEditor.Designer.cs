@@ -55,10 +55,10 @@ namespace Wellario.EMS.ClientsControls.FAM {
 			this.radioGroup.Properties.Items.Add( new DevExpress.XtraEditors.Controls.RadioGroupItem( 0, "贷" ) );
 			this.radioGroup.Size = new System.Drawing.Size( 240, 26 );
 			this.checkEdit.Text = "明细科目";
-			Helper4Present4FAM.AddRow( this, 2, "科目编码", this.textEditCode );
-			Helper4Present4FAM.AddRow( this, 3, "科目名称", this.textEdit1 );
-			Helper4Present4FAM.AddRow( this, 4, "说明", this.textEdit2 );
-			Helper4Present4FAM.AddRow( this, 5, "余额方向", this.radioGroup );
+			Helper4Present4FAM.AddRow( this, 2, "科目编码", this.textEditCode, this.label1 );
+			Helper4Present4FAM.AddRow( this, 3, "科目名称", this.textEdit1, this.label2 );
+			Helper4Present4FAM.AddRow( this, 4, "说明", this.textEdit2, this.label3 );
+			Helper4Present4FAM.AddRow( this, 5, "余额方向", this.radioGroup, this.label4 );
 			Helper4Present4FAM.AddRow( this, 6, "", this.checkEdit );
 			this.textEditCode.Enter += new EventHandler( this.TextEdit_Enter );
 			this.textEdit1.TextChanged += new EventHandler( this.TextEdit1_TextChanged );

@@ -65,11 +65,11 @@ namespace Wellario.EMS.ClientsControls.FAM {
 			this.labelControl2 = new LabelControl( );
 			this.labelControl3 = new LabelControl( );
 			this.labelControl4 = new LabelControl( );
-			this.dxTextEdit1 = Helper4Present4FAM.AddRow( this, 2, "科目", new DXTextEdit( ) );
+			this.dxTextEdit1 = Helper4Present4FAM.AddRow( this, 2, "科目", new DXTextEdit( ), this.labelControl1 );
 			this.dxTextEdit1.ReadOnly = true;
-			this.dxTextEdit4Figure1 = Helper4Present4FAM.AddRow( this, 3, "期初余额", new DXTextEdit4Figure( ) );
-			this.dxTextEdit4Figure2 = Helper4Present4FAM.AddRow( this, 4, "本年借方累计", new DXTextEdit4Figure( ) );
-			this.dxTextEdit4Figure3 = Helper4Present4FAM.AddRow( this, 5, "本年贷方累计", new DXTextEdit4Figure( ) );
+			this.dxTextEdit4Figure1 = Helper4Present4FAM.AddRow( this, 3, "期初余额", new DXTextEdit4Figure( ), this.labelControl2 );
+			this.dxTextEdit4Figure2 = Helper4Present4FAM.AddRow( this, 4, "本年借方累计", new DXTextEdit4Figure( ), this.labelControl3 );
+			this.dxTextEdit4Figure3 = Helper4Present4FAM.AddRow( this, 5, "本年贷方累计", new DXTextEdit4Figure( ), this.labelControl4 );
 			m_systemdate = DateTime.Today.ToString( "yyyy-MM-dd" );
 			try { m_budgetPeriod = EMSBuffers.CurrentAccPCalendar.Code; }
 			catch ( Exception ) { m_budgetPeriod = ""; }

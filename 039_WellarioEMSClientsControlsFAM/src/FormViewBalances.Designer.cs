@@ -155,9 +155,9 @@ namespace Wellario.EMS.ClientsControls.FAM {
 			this.labelCode = new DevExpress.XtraEditors.LabelControl( );
 			this.labelName = new DevExpress.XtraEditors.LabelControl( );
 			this.label3 = new DevExpress.XtraEditors.LabelControl( );
-			this.textEditCode = Helper4Present4FAM.AddRow( this, 2, "账户编码", new DXTextEdit4Code( ) );
-			this.textEdit1 = Helper4Present4FAM.AddRow( this, 3, "账户名称", new DXTextEdit( ) );
-			this.textEdit2 = Helper4Present4FAM.AddRow( this, 4, "开户行及账号", new DXTextEdit( ) );
+			this.textEditCode = Helper4Present4FAM.AddRow( this, 2, "账户编码", new DXTextEdit4Code( ), this.labelCode );
+			this.textEdit1 = Helper4Present4FAM.AddRow( this, 3, "账户名称", new DXTextEdit( ), this.labelName );
+			this.textEdit2 = Helper4Present4FAM.AddRow( this, 4, "开户行及账号", new DXTextEdit( ), this.label3 );
 			this.HeaderText = "现金银行账户";
 			this.Text = "现金银行账户";
 		}

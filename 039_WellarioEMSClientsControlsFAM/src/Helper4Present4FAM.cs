@@ -17,9 +17,13 @@ namespace Wellario.EMS.ClientsControls.FAM
         internal const string CashAccountCode = "1001", BankAccountCode = "1002";
 
         /// <summary>在第row行放一个标签和它的编辑框</summary>
-        internal static T AddRow<T>(Control parent, int row, string caption, T editor) where T : Control
+        internal static T AddRow<T>(Control parent, int row, string caption, T editor, LabelControl label = null) where T : Control
         {
-            parent.Controls.Add(new LabelControl { Text = caption, Location = new Point(12, 16 + row * 30), AutoSize = true });
+            label = label ?? new LabelControl();
+            label.Text = caption;
+            label.Location = new Point(12, 16 + row * 30);
+            label.AutoSize = true;
+            parent.Controls.Add(label);
             editor.Location = new Point(110, 12 + row * 30);
             editor.Width = 240;
             parent.Controls.Add(editor);
