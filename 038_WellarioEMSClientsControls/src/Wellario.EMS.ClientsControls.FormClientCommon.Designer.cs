@@ -69,9 +69,9 @@ namespace Wellario.EMS.ClientsControls
             this.barEditItem1.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.ribbonStatusBar.ItemLinks.Add(this.barStaticItem1);
             this.ribbonStatusBar.ItemLinks.Add(this.barStaticItem2);
-            this.ribbonStatusBar.ItemLinks.Add(this.barEditItem4);
             this.ribbonStatusBar.ItemLinks.Add(this.barButtonItem1);
             this.ribbonStatusBar.ItemLinks.Add(this.barButtonItem2);
+            this.ribbonStatusBar.ItemLinks.Add(this.barEditItem4);
             this.ribbonStatusBar.Name = "ribbonStatusBar";
             this.ribbonStatusBar.Ribbon = this.ribbonControl;
             // 

@@ -105,8 +105,7 @@ namespace Wellario.EMS.ClientsControls
             PresentHandlers4EPA();
             foreach (ToolStripTextBox box in ribbonStatusBar.Items.OfType<ToolStripTextBox>())
             {
-                box.AutoSize = false;
-                box.Width = barEditItem4.Width;
+                box.TextBox.MinimumSize = new System.Drawing.Size(barEditItem4.Width, 0);
                 box.ToolTipText = "快速查找";
                 box.KeyDown += repositoryItemComboBox1_KeyDown;
             }

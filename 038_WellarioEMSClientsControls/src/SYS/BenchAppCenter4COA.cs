@@ -102,6 +102,132 @@ namespace Wellario.EMS.ClientsControls.SYS
             this.Query();
         }
 
+        public BenchAppCenter4COA()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tableLayoutPanel1 = new TableLayoutPanel();
+            this.tableLayoutPanel2 = new TableLayoutPanel();
+            this.splitContainerControl1 = new SplitContainerControl();
+            this.splitContainerControl2 = new SplitContainerControl();
+            this.navBarControl1 = new NavBarControl();
+            this.navBarGroup1 = new NavBarGroup();
+            this.navBarGroup2 = new NavBarGroup();
+            this.navBarGroup3 = new NavBarGroup();
+            this.mi_AppUser = new NavBarItem("员工");
+            this.mi_AppUserGroup = new NavBarItem("员工分组");
+            this.mi_AccessControl = new NavBarItem("权限");
+            this.mi_TaskPlanningTable = new NavBarItem("任务计划表");
+            this.mi_UserSetting = new NavBarItem("个人设置");
+            this.mi_UserSend = new NavBarItem("发送消息");
+            this.mi_SysLogList = new NavBarItem("系统日志");
+            this.mi_RuntimeMonitor = new NavBarItem("运行监控");
+            this.mi_UpdateLog = new NavBarItem("更新日志");
+            this.mi_MathCalEx = new NavBarItem("计算器");
+            this.navBarControl2 = new NavBarControl();
+            this.navBarGroup4 = new NavBarGroup();
+            this.miDynamics = new NavBarItem("动态");
+            this.dgvViewer3 = new DXDgvViewer();
+            this.dgvViewer4 = new DXDgvViewer();
+            this.dgvViewer5 = new DXDgvViewer();
+            this.cmsPlan = new ContextMenuStrip(this.components);
+            this.tsmiPlanAdd = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiPlanRefresh = new System.Windows.Forms.ToolStripMenuItem();
+            this.tssPlan2 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsmiPlanResultExport = new System.Windows.Forms.ToolStripMenuItem();
+            this.tssPlan = new System.Windows.Forms.ToolStripSeparator();
+            this.tsmiSelectAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsIssue = new ContextMenuStrip(this.components);
+            this.tsmiIssueAdd = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiIssueRefresh = new System.Windows.Forms.ToolStripMenuItem();
+            this.tss1 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsmiIssueResultExport = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsmiIssueSelectAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.tss2 = new System.Windows.Forms.ToolStripSeparator();
+            this.tss3 = new System.Windows.Forms.ToolStripSeparator();
+            this.SuspendLayout();
+            // 
+            // navBarControl1: 办公导航
+            // 
+            this.navBarGroup1.Caption = "员工与权限";
+            this.navBarGroup1.Expanded = true;
+            this.navBarGroup1.ItemLinks.Add(this.mi_AppUser);
+            this.navBarGroup1.ItemLinks.Add(this.mi_AppUserGroup);
+            this.navBarGroup1.ItemLinks.Add(this.mi_AccessControl);
+            this.navBarGroup2.Caption = "计划与消息";
+            this.navBarGroup2.Expanded = true;
+            this.navBarGroup2.ItemLinks.Add(this.mi_TaskPlanningTable);
+            this.navBarGroup2.ItemLinks.Add(this.mi_UserSetting);
+            this.navBarGroup2.ItemLinks.Add(this.mi_UserSend);
+            this.navBarGroup3.Caption = "系统";
+            this.navBarGroup3.Expanded = true;
+            this.navBarGroup3.ItemLinks.Add(this.mi_SysLogList);
+            this.navBarGroup3.ItemLinks.Add(this.mi_RuntimeMonitor);
+            this.navBarGroup3.ItemLinks.Add(this.mi_UpdateLog);
+            this.navBarGroup3.ItemLinks.Add(this.mi_MathCalEx);
+            this.navBarControl1.Dock = DockStyle.Fill;
+            this.navBarControl1.Groups.AddRange(new NavBarGroup[] { this.navBarGroup1, this.navBarGroup2, this.navBarGroup3 });
+            this.navBarGroup4.Caption = "动态";
+            this.navBarGroup4.Expanded = true;
+            this.navBarGroup4.ItemLinks.Add(this.miDynamics);
+            this.navBarControl2.Dock = DockStyle.Right;
+            this.navBarControl2.Width = 160;
+            this.navBarControl2.Groups.Add(this.navBarGroup4);
+            // 
+            // cmsPlan / cmsIssue: 任务, 日志
+            // 
+            this.tsmiPlanAdd.Text = "新建任务";
+            this.tsmiPlanAdd.Click += new EventHandler(this.tsmiAddMission_Click);
+            this.tsmiPlanRefresh.Text = "刷新";
+            this.tsmiPlanRefresh.Click += new EventHandler(this.btnPlanRefresh_Click);
+            this.tsmiPlanResultExport.Text = "导出";
+            this.tsmiSelectAll.Text = "全选";
+            this.cmsPlan.Items.AddRange(new ToolStripItem[] { this.tsmiPlanAdd, this.tsmiPlanRefresh, this.tssPlan2, this.tsmiPlanResultExport, this.tssPlan, this.tsmiSelectAll });
+            this.tsmiIssueAdd.Text = "新建日志";
+            this.tsmiIssueAdd.Click += new EventHandler(this.tsmiAddLogy_Click);
+            this.tsmiIssueRefresh.Text = "刷新";
+            this.tsmiIssueRefresh.Click += new EventHandler(this.btnIssueRefresh_Click);
+            this.tsmiIssueResultExport.Text = "导出";
+            this.tsmiIssueSelectAll.Text = "全选";
+            this.cmsIssue.Items.AddRange(new ToolStripItem[] { this.tsmiIssueAdd, this.tsmiIssueRefresh, this.tss1, this.tsmiIssueResultExport, this.toolStripSeparator5, this.tsmiIssueSelectAll, this.tss2, this.tss3 });
+            // 
+            // dgvViewer3 任务, dgvViewer4 日志, dgvViewer5 通知
+            // 
+            this.dgvViewer3.Dock = DockStyle.Fill;
+            this.dgvViewer3.ContextMenuStrip = this.cmsPlan;
+            this.dgvViewer4.Dock = DockStyle.Fill;
+            this.dgvViewer4.ContextMenuStrip = this.cmsIssue;
+            this.dgvViewer5.Dock = DockStyle.Bottom;
+            this.dgvViewer5.Height = 150;
+            this.splitContainerControl2.Dock = DockStyle.Fill;
+            this.splitContainerControl2.Horizontal = false;
+            this.splitContainerControl2.SplitterPosition = 250;
+            this.splitContainerControl2.Panel1.Controls.Add(this.dgvViewer3);
+            this.splitContainerControl2.Panel2.Controls.Add(this.dgvViewer4);
+            this.splitContainerControl2.Panel2.Controls.Add(this.dgvViewer5);
+            this.splitContainerControl2.Panel2.Controls.Add(this.navBarControl2);
+            // 
+            // splitContainerControl1: 导航在左
+            // 
+            this.splitContainerControl1.Dock = DockStyle.Fill;
+            this.splitContainerControl1.Panel1.Controls.Add(this.navBarControl1);
+            this.splitContainerControl1.Panel2.Controls.Add(this.splitContainerControl2);
+            this.splitContainerControl1.SplitterPosition = 200;
+            // 
+            // BenchAppCenter4COA
+            // 
+            this.Controls.Add(this.splitContainerControl1);
+            this.Name = "BenchAppCenter4COA";
+            this.Size = new System.Drawing.Size(900, 600);
+            this.Title = "办公中心";
+            this.ResumeLayout(false);
+        }
+
         static BenchAppCenter4COA()
         {
             global::HappyToLogMsg.Startup();

@@ -76,6 +76,219 @@ namespace Wellario.EMS.ClientsControls.SYS
 		private DevExpress.XtraEditors.LabelControl labelControl10;
 		private ToolStripSeparator toolStripSeparator2;
 		private ToolStripSeparator toolStripSeparator3;
+		public BenchAppCenter4INM()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 布局: 左为查询条件导航, 右上为单据, 右下为明细与仓库/类别导航
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.tlpMain = new TableLayoutPanel();
+			this.tlpCondition = new TableLayoutPanel();
+			this.splitMain = new SplitContainerControl();
+			this.splitApps = new SplitContainerControl();
+			this.splitDetail = new SplitContainerControl();
+			this.nvbMain = new DevExpress.XtraNavBar.NavBarControl();
+			this.nvbDetail = new DevExpress.XtraNavBar.NavBarControl();
+			this.navBarItem1 = new DevExpress.XtraNavBar.NavBarItem("刷新");
+			this.navBarItem2 = new DevExpress.XtraNavBar.NavBarItem("查询");
+			this.navBarItem3 = new DevExpress.XtraNavBar.NavBarItem("设置");
+			this.navBarItem4 = new DevExpress.XtraNavBar.NavBarItem("清除条件");
+			this.nbgQuery = new DevExpress.XtraNavBar.NavBarGroup("查询");
+			this.nbgCondition = new DevExpress.XtraNavBar.NavBarGroup("条件");
+			this.nbgOther = new DevExpress.XtraNavBar.NavBarGroup("其他");
+			this.nbgOtherCondition = new DevExpress.XtraNavBar.NavBarGroup("其他条件");
+			this.nbgStoreHouses = new DevExpress.XtraNavBar.NavBarGroup("仓库");
+			this.nbgApps = new DevExpress.XtraNavBar.NavBarGroup("单据");
+			this.nbgAppTypes = new DevExpress.XtraNavBar.NavBarGroup("单据类型");
+			this.nbgCategories = new DevExpress.XtraNavBar.NavBarGroup("物料类别");
+			this.ngcQuery = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+			this.ngcCondition = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+			this.ngcOther = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+			this.ngcStoreHouses = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+			this.ngcApps = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+			this.ngcAppTypes = new DevExpress.XtraNavBar.NavBarGroupControlContainer();
+			this.pnlDateTimeScope = new PnlDateTimeScope();
+			this.btnQueryClear = new ButQueryClear();
+			this.chkNowUse = new CheckEdit();
+			this.chkToBePosted = new CheckEdit();
+			this.cmbUsers1 = new CmbUsers();
+			this.cmbUsers2 = new CmbUsers();
+			this.lstStoreHouses = new LstMaterialStoreHouses();
+			this.ckbAppTypes = new CkbStrings();
+			this.ckbCategories = new CkbBilayers();
+			this.txtCode = new DXTextEdit4Code();
+			this.dxTextEdit1 = new DXTextEdit();
+			this.dxTextEdit2 = new DXTextEdit();
+			this.dxTextEdit3 = new DXTextEdit();
+			this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+			this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+			this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+			this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+			this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+			this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+			this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+			this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+			this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+			this.dgvApps = new DXDgvViewer();
+			this.dgvAppDetails = new DXDgvViewer();
+			this.grpDetail = new DevExpress.XtraEditors.GroupControl();
+			this.cmsApps = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.cmsDetails = new ContextMenuStrip(this.components);
+			this.toolStripMenuItem1 = new ToolStripMenuItem();
+			this.toolStripMenuItem2 = new ToolStripMenuItem();
+			this.toolStripMenuItem3 = new ToolStripMenuItem();
+			this.toolStripMenuItem4 = new ToolStripMenuItem();
+			this.toolStripMenuItem5 = new ToolStripMenuItem();
+			this.toolStripMenuItem6 = new ToolStripMenuItem();
+			this.toolStripSeparator1 = new ToolStripSeparator();
+			this.toolStripSeparator2 = new ToolStripSeparator();
+			this.toolStripSeparator3 = new ToolStripSeparator();
+			this.SuspendLayout();
+			// 
+			// ngcQuery: 日期范围与查询/清除
+			// 
+			this.pnlDateTimeScope.Dock = DockStyle.Top;
+			this.pnlDateTimeScope.OnScopeSelected += new EventHandler(this.dtpCreateDateTime_DateChanged);
+			this.btnQueryClear.Dock = DockStyle.Bottom;
+			this.btnQueryClear.OnButtonQueryClicked += new EventHandler<EventArgs>(this.lnkAppsReNew_Click);
+			this.btnQueryClear.OnButtonClearClicked += new EventHandler<EventArgs>(this.btnClearPublicity_Click);
+			this.ngcQuery.Controls.Add(this.pnlDateTimeScope);
+			this.ngcQuery.Controls.Add(this.btnQueryClear);
+			this.nbgQuery.ControlContainer = this.ngcQuery;
+			this.nbgQuery.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
+			this.nbgQuery.GroupClientHeight = 120;
+			// 
+			// ngcCondition: 在用/待过账, 经办人, 负责人
+			// 
+			this.chkNowUse.Text = "在用";
+			this.chkNowUse.Location = new System.Drawing.Point(4, 4);
+			this.chkNowUse.CheckedChanged += new EventHandler(this.chkNowUse_OnCheckedChanged);
+			this.chkToBePosted.Text = "待过账";
+			this.chkToBePosted.Location = new System.Drawing.Point(100, 4);
+			this.chkToBePosted.CheckedChanged += new EventHandler(this.chkToBePosted_OnCheckedChanged);
+			this.labelControl1.Text = "经办人";
+			this.labelControl1.Location = new System.Drawing.Point(4, 34);
+			this.cmbUsers1.Location = new System.Drawing.Point(60, 30);
+			this.cmbUsers1.OnSelectedItemChanged += new EventHandler(this.FrmAssertAppCenter_CtrlKeyDowned);
+			this.labelControl2.Text = "负责人";
+			this.labelControl2.Location = new System.Drawing.Point(4, 64);
+			this.cmbUsers2.Location = new System.Drawing.Point(60, 60);
+			this.cmbUsers2.OnSelectedItemChanged += new EventHandler(this.FrmAssertAppCenter_CtrlKeyDowned);
+			this.labelControl3.Location = new System.Drawing.Point(4, 94);
+			this.ngcCondition.Controls.AddRange(new Control[] { this.chkNowUse, this.chkToBePosted, this.labelControl1, this.cmbUsers1, this.labelControl2, this.cmbUsers2, this.labelControl3 });
+			this.nbgCondition.ControlContainer = this.ngcCondition;
+			this.nbgCondition.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
+			// 
+			// ngcOther: 编号, 名称, 规格, 备注
+			// 
+			this.labelControl4.Text = "编号";
+			this.labelControl4.Location = new System.Drawing.Point(4, 8);
+			this.txtCode.Location = new System.Drawing.Point(60, 4);
+			this.labelControl5.Text = "名称";
+			this.labelControl5.Location = new System.Drawing.Point(4, 38);
+			this.dxTextEdit1.Location = new System.Drawing.Point(60, 34);
+			this.labelControl6.Text = "规格";
+			this.labelControl6.Location = new System.Drawing.Point(4, 68);
+			this.dxTextEdit2.Location = new System.Drawing.Point(60, 64);
+			this.labelControl7.Text = "备注";
+			this.labelControl7.Location = new System.Drawing.Point(4, 98);
+			this.dxTextEdit3.Location = new System.Drawing.Point(60, 94);
+			this.labelControl8.Location = new System.Drawing.Point(4, 124);
+			this.labelControl9.Location = new System.Drawing.Point(4, 140);
+			this.labelControl10.Location = new System.Drawing.Point(4, 156);
+			this.ngcOther.Controls.AddRange(new Control[] { this.labelControl4, this.txtCode, this.labelControl5, this.dxTextEdit1, this.labelControl6, this.dxTextEdit2, this.labelControl7, this.dxTextEdit3, this.labelControl8, this.labelControl9, this.labelControl10 });
+			this.nbgOtherCondition.ControlContainer = this.ngcOther;
+			this.nbgOtherCondition.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
+			this.nbgOtherCondition.GroupClientHeight = 130;
+			this.navBarItem1.LinkClicked += delegate { this.lnkAppsReNew_Click(this, EventArgs.Empty); };
+			this.navBarItem2.LinkClicked += delegate { this.lnkQuery_MouseOver(this, EventArgs.Empty); };
+			this.navBarItem3.LinkClicked += delegate { this.lnkCfg_MouseOver(this, EventArgs.Empty); };
+			this.navBarItem4.LinkClicked += delegate { this.btnClearPublicity_Click(this, EventArgs.Empty); };
+			this.nbgOther.ItemLinks.Add(this.navBarItem1);
+			this.nbgOther.ItemLinks.Add(this.navBarItem2);
+			this.nbgOther.ItemLinks.Add(this.navBarItem3);
+			this.nbgOther.ItemLinks.Add(this.navBarItem4);
+			foreach (DevExpress.XtraNavBar.NavBarGroup oGroup in new DevExpress.XtraNavBar.NavBarGroup[] { this.nbgQuery, this.nbgCondition, this.nbgOtherCondition, this.nbgOther })
+				oGroup.Expanded = true;
+			this.nvbMain.Dock = DockStyle.Fill;
+			this.nvbMain.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] { this.nbgQuery, this.nbgCondition, this.nbgOtherCondition, this.nbgOther });
+			// 
+			// nvbDetail: 仓库, 单据类型, 物料类别
+			// 
+			this.lstStoreHouses.Dock = DockStyle.Fill;
+			this.lstStoreHouses.OnSelectedChanged += new EventHandler<EventArgs>(this.radStoreHouseScope_CheckedChanged);
+			this.ngcStoreHouses.Controls.Add(this.lstStoreHouses);
+			this.nbgStoreHouses.ControlContainer = this.ngcStoreHouses;
+			this.nbgStoreHouses.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
+			this.ckbAppTypes.Dock = DockStyle.Fill;
+			this.ckbAppTypes.OnSelectedChanged += new EventHandler<EventArgs>(this.radApps_CheckedChanged);
+			this.ngcAppTypes.Controls.Add(this.ckbAppTypes);
+			this.nbgAppTypes.ControlContainer = this.ngcAppTypes;
+			this.nbgAppTypes.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
+			this.ckbCategories.Dock = DockStyle.Fill;
+			this.ckbCategories.OnSelectedChanged += new EventHandler<EventArgs>(this.radAssertApps_CheckedChanged);
+			this.ngcApps.Controls.Add(this.ckbCategories);
+			this.nbgCategories.ControlContainer = this.ngcApps;
+			this.nbgCategories.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
+			this.nbgApps.ItemLinks.Add(new DevExpress.XtraNavBar.NavBarItem("单据"));
+			this.nbgApps.Visible = false;
+			foreach (DevExpress.XtraNavBar.NavBarGroup oGroup in new DevExpress.XtraNavBar.NavBarGroup[] { this.nbgStoreHouses, this.nbgAppTypes, this.nbgCategories })
+				oGroup.Expanded = true;
+			this.nvbDetail.Dock = DockStyle.Right;
+			this.nvbDetail.Width = 180;
+			this.nvbDetail.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] { this.nbgStoreHouses, this.nbgAppTypes, this.nbgCategories, this.nbgApps });
+			// 
+			// cmsApps / cmsDetails
+			// 
+			this.toolStripMenuItem1.Text = "刷新";
+			this.toolStripMenuItem1.Click += new EventHandler(this.lnkAppsReNew_Click);
+			this.toolStripMenuItem2.Text = "清除条件";
+			this.toolStripMenuItem2.Click += new EventHandler(this.btnClearPublicity_Click);
+			this.toolStripMenuItem3.Text = "导出";
+			this.toolStripMenuItem4.Text = "全选";
+			this.cmsApps.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripSeparator1, this.toolStripMenuItem3, this.toolStripMenuItem4 });
+			this.toolStripMenuItem5.Text = "导出";
+			this.toolStripMenuItem6.Text = "全选";
+			this.cmsDetails.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem5, this.toolStripSeparator2, this.toolStripMenuItem6, this.toolStripSeparator3 });
+			// 
+			// 单据在上, 明细在下
+			// 
+			this.dgvApps.Dock = DockStyle.Fill;
+			this.dgvApps.ContextMenuStrip = this.cmsApps;
+			this.dgvAppDetails.Dock = DockStyle.Fill;
+			this.dgvAppDetails.ContextMenuStrip = this.cmsDetails;
+			this.grpDetail.Dock = DockStyle.Fill;
+			this.grpDetail.Text = "明细";
+			this.grpDetail.Controls.Add(this.dgvAppDetails);
+			this.splitDetail.Dock = DockStyle.Fill;
+			this.splitDetail.Panel1.Controls.Add(this.grpDetail);
+			this.splitDetail.Panel2Collapsed = true;
+			this.splitApps.Dock = DockStyle.Fill;
+			this.splitApps.Horizontal = false;
+			this.splitApps.SplitterPosition = 300;
+			this.splitApps.Panel1.Controls.Add(this.dgvApps);
+			this.splitApps.Panel2.Controls.Add(this.splitDetail);
+			this.splitApps.Panel2.Controls.Add(this.nvbDetail);
+			this.splitMain.Dock = DockStyle.Fill;
+			this.splitMain.SplitterPosition = 220;
+			this.splitMain.Panel1.Controls.Add(this.nvbMain);
+			this.splitMain.Panel2.Controls.Add(this.splitApps);
+			// 
+			// BenchAppCenter4INM
+			// 
+			this.Controls.Add(this.splitMain);
+			this.Name = "BenchAppCenter4INM";
+			this.Size = new System.Drawing.Size(900, 600);
+			this.Title = "库存中心";
+			this.ResumeLayout(false);
+		}
+
 		void Wellario.EMS.BusiWinForms.Benchs.IBench.OnPrepareDataAfterShown()
 		{
 			this.ClearCondition();
