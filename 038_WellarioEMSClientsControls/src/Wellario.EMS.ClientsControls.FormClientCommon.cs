@@ -104,7 +104,11 @@ namespace Wellario.EMS.ClientsControls
             PresentHandlers4SYS();
             PresentHandlers4EPA();
             foreach (ToolStripTextBox box in ribbonStatusBar.Items.OfType<ToolStripTextBox>())
+            {
+                box.TextBox.MinimumSize = new System.Drawing.Size(barEditItem4.Width, 0);
+                box.ToolTipText = "快速查找";
                 box.KeyDown += repositoryItemComboBox1_KeyDown;
+            }
             if (Majordomo.CurSession == null)
                 return;
             mText1 = Majordomo.CurSession.User.Code + " " + Majordomo.CurSession.User.Name;
