@@ -155,15 +155,16 @@ namespace Wellario.EMS.ClientsControls.FAM {
 			this.labelCode = new DevExpress.XtraEditors.LabelControl( );
 			this.labelName = new DevExpress.XtraEditors.LabelControl( );
 			this.label3 = new DevExpress.XtraEditors.LabelControl( );
-			this.textEditCode = Helper4Present4FAM.AddRow( this, 2, "账户编码", new DXTextEdit4Code( ) );
-			this.textEdit1 = Helper4Present4FAM.AddRow( this, 3, "账户名称", new DXTextEdit( ) );
-			this.textEdit2 = Helper4Present4FAM.AddRow( this, 4, "开户行及账号", new DXTextEdit( ) );
+			this.textEditCode = Helper4Present4FAM.AddRow( this, 2, "账户编码", new DXTextEdit4Code( ), this.labelCode );
+			this.textEdit1 = Helper4Present4FAM.AddRow( this, 3, "账户名称", new DXTextEdit( ), this.labelName );
+			this.textEdit2 = Helper4Present4FAM.AddRow( this, 4, "开户行及账号", new DXTextEdit( ), this.label3 );
 			this.HeaderText = "现金银行账户";
 			this.Text = "现金银行账户";
 		}
 
 		/// <summary>保存账户（现金、银行科目的明细科目，借方余额）</summary>
 		public override void OnCommit( ) {
+			if ( itemCode == null ) itemCode = textEditCode.Text.StartsWith( Helper4Present4FAM.BankAccountCode ) ? Helper4Present4FAM.BankAccountCode : Helper4Present4FAM.CashAccountCode;
 			string vError = FormAccountEditor.CheckAccount( textEditCode.Text.Trim( ), textEdit1.Text.Trim( ), itemCode, mAccount == null );
 			if ( vError != null ) {
 				MessageBox.Show( this, vError, this.Text );
