@@ -14,6 +14,49 @@ namespace Wellario.EMS.ClientsControls.PPM
     /// </summary>
     public class BenchCashGatheringBillsConditionPanel4Others : BenchQueryConditonPanel
     {
+        private CheckEdit chxPatServedTypeZD;
+        private CheckEdit chxPatServedTypeHS;
+        private CheckEdit chxPatServedTypePT;
+        private CheckEdit chxNoTBilledUser;
+
+        public BenchCashGatheringBillsConditionPanel4Others()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.chxPatServedTypeZD = new CheckEdit();
+            this.chxPatServedTypeHS = new CheckEdit();
+            this.chxPatServedTypePT = new CheckEdit();
+            this.chxNoTBilledUser = new CheckEdit();
+            this.SuspendLayout();
+            this.chxPatServedTypeZD.Location = new System.Drawing.Point(4, 8);
+            this.chxPatServedTypeZD.Name = "chxPatServedTypeZD";
+            this.chxPatServedTypeZD.Text = "重点";
+            this.chxPatServedTypeZD.CheckedChanged += new EventHandler(this.OnChxPatServedTypeZD_CheckedChanged);
+            this.pnlCondition.Controls.Add(this.chxPatServedTypeZD);
+            this.chxPatServedTypeHS.Location = new System.Drawing.Point(4, 32);
+            this.chxPatServedTypeHS.Name = "chxPatServedTypeHS";
+            this.chxPatServedTypeHS.Text = "会员";
+            this.chxPatServedTypeHS.CheckedChanged += new EventHandler(this.OnChxPatServedTypeHS_CheckedChanged);
+            this.pnlCondition.Controls.Add(this.chxPatServedTypeHS);
+            this.chxPatServedTypePT.Location = new System.Drawing.Point(4, 56);
+            this.chxPatServedTypePT.Name = "chxPatServedTypePT";
+            this.chxPatServedTypePT.Text = "普通";
+            this.chxPatServedTypePT.CheckedChanged += new EventHandler(this.OnChxPatServedTypePT_CheckedChanged);
+            this.pnlCondition.Controls.Add(this.chxPatServedTypePT);
+            this.chxNoTBilledUser.Location = new System.Drawing.Point(4, 80);
+            this.chxNoTBilledUser.Name = "chxNoTBilledUser";
+            this.chxNoTBilledUser.Text = "未开票";
+            this.chxNoTBilledUser.CheckedChanged += new EventHandler(this.OnChxNoTBilledUser_CheckedChanged);
+            this.pnlCondition.Controls.Add(this.chxNoTBilledUser);
+            this.Name = "BenchCashGatheringBillsConditionPanel4Others";
+            this.ResumeLayout(false);
+        }
         /// <summary>
         /// Activation only sets the flag and skips the base OnActive.
         /// </summary>
