@@ -42,7 +42,7 @@ namespace Wellario.Common.WinForms4DXperience
         public event EventHandler<DXDgvEditorCmsMenuOperationEventArgs> OnCmsMenuOperation;
         public event EventHandler<EventArgs> OnCmsOpenning;
         public event EventHandler<DXDgvViewerLayoutExportEventArgs> OnLayoutExport;
-        public BandedGridView CurView { get; }
+        public BandedGridView CurView { get { return bandedGridView; } }
         public bool IsShowFooter { get; set; }
         public bool IsShowBand { get; set; }
         public bool IsShowIndicator { get; set; }

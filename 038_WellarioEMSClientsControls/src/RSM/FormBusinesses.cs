@@ -40,8 +40,39 @@ namespace Wellario.EMS.ClientsControls.RSM {
             this.dgvEditor3 = new DXDgvEditor();
             this.btnAction1 = new DXButton();
             this.btnAction2 = new DXButton();
+            this.colItem1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItem2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItem3 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItem4 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItem5 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItem6 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItem7 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.SuspendLayout();
             this.dgvEditor1.Dock = DockStyle.Fill;
+            this.colItem1.FieldName = "Code";
+            this.colItem1.Caption = "编号";
+            this.colItem1.Visible = true;
+            this.colItem2.FieldName = "Name";
+            this.colItem2.Caption = "名称";
+            this.colItem2.Visible = true;
+            this.colItem3.FieldName = "Tags";
+            this.colItem3.Caption = "标签";
+            this.colItem3.Visible = true;
+            this.colItem4.FieldName = "IsDefault";
+            this.colItem4.Caption = "默认";
+            this.colItem4.Visible = true;
+            this.colItem5.FieldName = "ParentCode";
+            this.colItem5.Caption = "主项编号";
+            this.colItem5.Visible = true;
+            this.colItem6.FieldName = "Code";
+            this.colItem6.Caption = "编号";
+            this.colItem6.Visible = true;
+            this.colItem7.FieldName = "Name";
+            this.colItem7.Caption = "名称";
+            this.colItem7.Visible = true;
+            this.dgvEditor1.CurView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colItem1, this.colItem2, this.colItem3, this.colItem4 });
+            this.dgvEditor2.CurView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colItem5, this.colItem6, this.colItem7 });
+
             this.dgvEditor1.Name = "dgvEditor1";
             this.dgvEditor1.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.grpMain.Controls.Add(this.dgvEditor1);
@@ -70,10 +101,15 @@ namespace Wellario.EMS.ClientsControls.RSM {
             this.btnAction2.Name = "btnAction2";
             this.btnAction2.Text = "查看所选主项的子项";
             this.btnAction2.Click += new EventHandler(this.treeView_AfterSelect);
+            this.grpMain.Controls.Add(this.btnAction2);
+            this.grpMain.Controls.Add(this.btnAction1);
+            this.dgvEditor1.BringToFront();
+            this.splitMain.Size = new System.Drawing.Size(960, 556);
+            this.splitMain.SplitterDistance = 380;
             this.Controls.Add(this.splitMain);
-            this.Controls.Add(this.btnAction2);
-            this.Controls.Add(this.btnAction1);
             this.splitMain.BringToFront();
+            this.ClientSize = new System.Drawing.Size(960, 600);
+            this.Padding = new Padding(0, 0, 0, 44);
             this.FormClosing += new FormClosingEventHandler(this.FormBusinesses_FormClosing);
             this.HeaderText = "经营项目";
             this.Name = "FormBusinesses";
@@ -104,10 +140,12 @@ namespace Wellario.EMS.ClientsControls.RSM {
         }
 
         /// <summary>
-        /// 新增与修改过的行保存为模型（空值按列类型补缺省值，新行补编号）
+        /// 新增与修改过的行保存为模型（未填编号的新行不存，空值按列类型补缺省值）
         /// </summary>
         private bool SaveChanges(DataTable table, Func<DataTable, ArrayList> toModels) {
-            DataTable changes = table == null ? null : table.GetChanges(DataRowState.Added | DataRowState.Modified);
+            if (table == null) return true;
+            foreach (DataRow blank in table.Select("Code IS NULL OR Code = ''", "", DataViewRowState.Added)) table.Rows.Remove(blank);
+            DataTable changes = table.GetChanges(DataRowState.Added | DataRowState.Modified);
             if (changes == null) return true;
             foreach (DataRow row in changes.Rows)
                 foreach (DataColumn col in changes.Columns)

@@ -44,6 +44,7 @@ namespace Wellario.EMS.ClientsControls.RSM
             this.gridControl2.Name = "gridControl2";
             this.gridView2.Columns.AddVisible("ChargeUpGatheringBillCode", "结算单号");
             this.gridView2.Columns.AddVisible("SettleAmount", "销账金额");
+            this.gridView2.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView2.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView2_CellValueChanged);
             this.gridView2.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.OnGridView4OpabillTreatCell_ValueChanged);
             this.bbiReCountMoney.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -74,7 +75,22 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         private void FormBill_Load(object sender, EventArgs e)
         {
-            gridControl2.DataSource = CurSettleGatheringBill == null ? null : CurSettleGatheringBill.Details;
+            var bill = CurSettleGatheringBill;
+            if (bill == null) return;
+            var lines = new System.ComponentModel.BindingList<global::Wellario.EMS.Models.RSM.SettleGatheringBillDetail>();
+            foreach (global::Wellario.EMS.Models.RSM.SettleGatheringBillDetail detail in bill.Details) lines.Add(detail);
+            lines.ListChanged += (s, args) => { bill.Details.Clear(); bill.Details.AddRange(lines); };
+            gridControl2.DataSource = lines;
+        }
+
+        /// <summary>
+        /// 明细随单据编号保存
+        /// </summary>
+        public override bool OnSaveVerifying()
+        {
+            foreach (global::Wellario.EMS.Models.RSM.SettleGatheringBillDetail detail in CurSettleGatheringBill.Details)
+                detail.ParentBillCode = CurSettleGatheringBill.Code;
+            return true;
         }
 
         /// <summary>
