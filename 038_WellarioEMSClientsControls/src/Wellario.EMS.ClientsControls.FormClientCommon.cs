@@ -116,8 +116,8 @@ namespace Wellario.EMS.ClientsControls
             this.Text = "EMS - " + mText1;
             Majordomo.OnServerCurrentTimeUpdated += Majordomo_OnServerCurrentTimeUpdated;
             BuildRibbon();
-            string appCenter = AppCenterOf(Majordomo.RunMode);
-            PresentScreen(appCenter == null ? typeof(BenchWelcome) : FindScreenType(appCenter), appCenter == null ? "欢迎" : null);
+            Type appCenter = FindScreenType(AppCenterOf(Majordomo.RunMode));
+            PresentScreen(appCenter ?? typeof(BenchWelcome), appCenter == null ? "欢迎" : null);
         }
 
         private void Majordomo_OnServerCurrentTimeUpdated(object sender, EventArgs e)
@@ -127,7 +127,7 @@ namespace Wellario.EMS.ClientsControls
         }
 
         /// <summary>
-        /// 运行方式所指的应用中心(全部/经典时为欢迎页)
+        /// 运行方式所指的应用中心(全部/经典时, 或该应用中心不在程序中时, 为欢迎页)
         /// </summary>
         internal static string AppCenterOf(RunMode runMode)
         {
