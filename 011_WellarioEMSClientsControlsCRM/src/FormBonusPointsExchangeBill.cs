@@ -60,5 +60,43 @@ namespace Wellario.EMS.ClientsControls.CRM
 
         #endregion
         #endregion
+
+        private PanelInfoFields pnlFields;
+
+        public FormBonusPointsExchangeBill()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new PanelInfoFields(typeof(BonusPointsExchangeBill), "Code", "CustomerCode", "PointStyle", "CustomerBPBeforeExchange", "CustomerBP", "CustomerBPAfterExchange", "Sys4ExchangeRemark");
+            this.pnlFields.Dock = DockStyle.Fill;
+            this.Controls.Add(this.pnlFields);
+            this.pnlFields.BringToFront();
+            this.Text = "积分兑换";
+        }
+
+        public override void OnFill()
+        {
+            this.pnlFields.Fill(this.CurBonusPointsExchangeBill);
+        }
+
+        /// <summary>
+        /// 兑换的积分须为正且不超过兑换前的积分；兑换后积分 = 兑换前积分 - 兑换的积分
+        /// </summary>
+        public override bool OnSaveVerifying()
+        {
+            BonusPointsExchangeBill vBill = this.CurBonusPointsExchangeBill;
+            if (!this.pnlFields.Verify(vBill)) return false;
+            if (vBill.CustomerBP <= 0 || vBill.CustomerBP > vBill.CustomerBPBeforeExchange)
+            {
+                this.pnlFields.ShowError("兑换的积分须大于0且不超过现有积分");
+                return false;
+            }
+            vBill.CustomerBPAfterExchange = vBill.CustomerBPBeforeExchange - vBill.CustomerBP;
+            this.pnlFields.Fill(vBill);
+            return true;
+        }
     }
 }

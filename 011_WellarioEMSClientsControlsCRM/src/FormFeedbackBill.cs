@@ -44,6 +44,32 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         #endregion
+
+        private PanelInfoFields pnlFields;
+
+        public FormFeedbackBill()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new PanelInfoFields(typeof(FeedbackBill), "Code", "CustomerCode", "Title", "Description", "Conclusion");
+            this.pnlFields.Dock = DockStyle.Fill;
+            this.Controls.Add(this.pnlFields);
+            this.pnlFields.BringToFront();
+            this.Text = "客户反馈";
+        }
+
+        public override void OnFill()
+        {
+            this.pnlFields.Fill(this.CurFeedbackBill);
+        }
+
+        public override bool OnSaveVerifying()
+        {
+            return this.pnlFields.Verify(this.CurFeedbackBill);
+        }
     }
 
 

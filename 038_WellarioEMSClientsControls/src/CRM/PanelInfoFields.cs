@@ -36,6 +36,14 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
+        /// 显示校验的错误
+        /// </summary>
+        public void ShowError(string message)
+        {
+            mError.Text = message;
+        }
+
+        /// <summary>
         /// 把记录的字段显示到文本框
         /// </summary>
         public void Fill(object customer)

@@ -16,6 +16,8 @@ namespace Wellario.EMS.Tests.CRM
     {
         internal static void Connect()
         {
+            // 界面类型由 FormInfo/FormBill.Present 在已加载的程序集中查找
+            Assert.NotNull(typeof(BenchCustomers).Assembly);
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
         }
 
