@@ -65,6 +65,16 @@ namespace Wellario.EMS.Tests.CRM
         }
 
         [Fact]
+        public void TheMenusScreenNamesOpenTheCustomerScreens()
+        {
+            Connect();
+            using (Form bench = (Form)Wellario.EMS.ClientsControls.FormClientCommon.PresentScreen(Wellario.EMS.ClientsControls.FormClientCommon.FindScreenType("BenchCustomers"), "客户"))
+                Assert.Single(bench.Controls.OfType<BenchCustomers>());
+            using (Form card = (Form)Wellario.EMS.ClientsControls.FormClientCommon.PresentScreen(Wellario.EMS.ClientsControls.FormClientCommon.FindScreenType("FormOrganCustomer"), "新建单位客户"))
+                Assert.IsType<FormOrganCustomer>(card);
+        }
+
+        [Fact]
         public void CustomerCardSavesItsFieldsAndRequiresAName()
         {
             Connect();
