@@ -196,6 +196,9 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.menuItem3.Click += new System.EventHandler(this.menuNewIndividual_Click);
             this.menuItem4.Text = "新建项目客户";
             this.menuItem4.Click += new System.EventHandler(this.menuNewProject_Click);
+            this.contextMenu.Items.Add(this.menuItem5);
+            this.menuItem5.Text = "客户账户...";
+            this.menuItem5.Click += new System.EventHandler(this.menuAccount_Click);
             // 
             // 条件: 编号、名称、电话、地址、类型
             // 

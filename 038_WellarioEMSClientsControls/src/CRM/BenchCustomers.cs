@@ -172,6 +172,14 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
+        /// 显示选定客户的往来账户
+        /// </summary>
+        private void menuAccount_Click(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(dgvViewer.SelectedKeyValue)) FormCustomerAccount.Present(dgvViewer.SelectedKeyValue);
+        }
+
+        /// <summary>
         /// 按客户的类型(Mode)建立客户资料，在其界面中打开
         /// </summary>
         public static FormInfo PresentCustomer(string code)

@@ -17,6 +17,7 @@ namespace Wellario.EMS.ClientsControls
                 if (!string.IsNullOrEmpty(e.Code)) BenchCustomers.PresentCustomer(e.Code);
                 else FormInfo.Present(e.Mode == CustomerModes.Individual ? (Customer)new IndividualCustomer() : new OrganCustomer());
             };
+            EMSPresenter.CRM.OnPresentCustomerAccount += (sender, e) => FormCustomerAccount.Present(e.CustomerCode);
             EMSPresenter.CRM.OnPresentCustomerLinkmanCopy += (sender, e) => FormLinkmansCopy.Present(e.CustomerCode);
         }
     }
