@@ -16,6 +16,8 @@ namespace Wellario.EMS.Tests.CRM
     {
         internal static void Connect()
         {
+            // 界面类型由 FormInfo/FormBill.Present 在已加载的程序集中查找
+            Assert.NotNull(typeof(BenchCustomers).Assembly);
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
         }
 
@@ -60,6 +62,16 @@ namespace Wellario.EMS.Tests.CRM
                 Assert.Equal("张三c1", Find<DXTextEdit>(card, "txtName").Text);
                 card.Close();
             }
+        }
+
+        [Fact]
+        public void TheMenusScreenNamesOpenTheCustomerScreens()
+        {
+            Connect();
+            using (Form bench = (Form)Wellario.EMS.ClientsControls.FormClientCommon.PresentScreen(Wellario.EMS.ClientsControls.FormClientCommon.FindScreenType("BenchCustomers"), "客户"))
+                Assert.Single(bench.Controls.OfType<BenchCustomers>());
+            using (Form card = (Form)Wellario.EMS.ClientsControls.FormClientCommon.PresentScreen(Wellario.EMS.ClientsControls.FormClientCommon.FindScreenType("FormOrganCustomer"), "新建单位客户"))
+                Assert.IsType<FormOrganCustomer>(card);
         }
 
         [Fact]
