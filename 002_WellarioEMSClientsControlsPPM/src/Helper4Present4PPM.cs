@@ -78,12 +78,12 @@ namespace Wellario.EMS.ClientsControls.PPM
         }
 
         /// <summary>
-        /// 查询作业单的某类相关单据（按作业单号）列入列表
+        /// 查询作业单的某类相关单据（按作业单号，没有作业单号时为所有的）列入列表
         /// </summary>
         public static void QueryJobBillRelated(DXDgvViewer viewer, Type modelType, string jobBillCode)
         {
             IDictionary<string, object> vParameters = new Dictionary<string, object>();
-            vParameters.Add("JobBillCode", jobBillCode);
+            if (jobBillCode != null) vParameters.Add("JobBillCode", jobBillCode);
             Result vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable(modelType.FullName, "", vParameters, "Code");
             if (vResult.Succeed) viewer.DataSource = vResult.Data as DataTable;
             else MessageBox.Show(vResult.ErrorExplanation, "查询");

@@ -20,6 +20,13 @@ namespace Wellario.EMS.ClientsControls.PPM
         private string mContactPhone;
         private string mContactAddress;
 
+        /// <summary>
+        /// 由菜单打开：列出所有作业单的
+        /// </summary>
+        public FormLogisticsBills() : this(null, null, null, null, null, null)
+        {
+        }
+
         public FormLogisticsBills(string jobBillCode, string jobBillTitle, string customerName, string contactMan, string contactPhone, string contactAddress)
         {
             mJobBillCode = jobBillCode;

@@ -17,6 +17,13 @@ namespace Wellario.EMS.ClientsControls.PPM
         private string mJobBillTitle;
         private string mCustomerName;
 
+        /// <summary>
+        /// 由菜单打开：列出所有作业单的
+        /// </summary>
+        public FormOutSourcingBills() : this(null, null, null)
+        {
+        }
+
         public FormOutSourcingBills(string jobBillCode, string jobBillTitle, string customerName)
         {
             mJobBillCode = jobBillCode;

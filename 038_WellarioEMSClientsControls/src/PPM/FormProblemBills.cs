@@ -17,6 +17,13 @@ namespace Wellario.EMS.ClientsControls.PPM
         private DXButton btnNew;
         private string mJobBillCode;
 
+        /// <summary>
+        /// 由菜单打开：列出所有作业单的
+        /// </summary>
+        public FormProblemBills() : this(null)
+        {
+        }
+
         public FormProblemBills(string jobBillCode)
         {
             mJobBillCode = jobBillCode;
