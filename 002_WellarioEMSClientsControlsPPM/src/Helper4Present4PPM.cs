@@ -33,6 +33,8 @@ namespace Wellario.EMS.ClientsControls.PPM
             EMSPresenter.PPM.OnPresentJobBillRelatedProblemBills += (s, e) => new FormProblemBills(e.JobBillCode).Show();
             EMSPresenter.PPM.OnPresentJobBillRelatedUsedBills += (s, e) => new FormUsedBills(e.JobBillCode).Show();
             EMSPresenter.PPM.OnPresentJobBillRelatedOutSourcingBills += (s, e) => new FormOutSourcingBills(e.JobBillCode, e.JobBillTitle, e.CustomerName).Show();
+            EMSPresenter.PPM.OnPresentJobBillRelatedSendAndGets += (s, e) => new FormProduceSendAndGet(e.JobBillCode, e.Address, e.Distance).Show();
+            EMSPresenter.PPM.OnPresentFormProduceSendAndGet += (s, e) => new FormProduceSendAndGet(e.JobBillCode, null, 0).Show();
             EMSPresenter.PPM.OnPresentJobBillRelatedLogisticsBills += (s, e) => new FormLogisticsBills(e.JobBillCode, e.JobBillTitle, e.CustomerName, e.CustomerContactMan, e.CustomerContactPhone, e.CustomerContactAddress).Show();
         }
 

@@ -143,5 +143,23 @@ namespace Wellario.EMS.Tests.PPM
             Assert.Equal("张三", row["CustomerChargeUser"]);
             Assert.Equal("一路1号", row["Address"]);
         }
+
+        [Fact]
+        public void SendAndGetArrangedFromTheJobBillIsSavedWithTheJobsAddress()
+        {
+            Connect();
+            Helper4Present4PPM.SubscribePresenterEvents();
+            using (FormJobBill job = NewJobBill("t-jb7", "展板"))
+            {
+                Save(job);
+                Assert.True(job.OnResponseMoreButtons(job.OnBuildMoreButtons().Cast<MoreTabButtonItem>().Single(i => i.Key == "SendAndGets")));
+                DXFrmTitle form = (DXFrmTitle)Application.OpenForms.Cast<Form>().Last();
+                form.Controls.Find("txtStyle", true)[0].Text = "送货";
+                form.Commit();
+                DataRow row = ((DataTable)TestServer.Leon.ViewAsDataTable(typeof(ProduceSendAndGet).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "JobBillCode", job.CurBill.Code } }, null).Data).Rows.Cast<DataRow>().Single();
+                Assert.Equal("送货", row["Style"]);
+                Assert.Equal("一路1号", row["Address"]);
+            }
+        }
     }
 }
