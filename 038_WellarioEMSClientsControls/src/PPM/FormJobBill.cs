@@ -35,6 +35,11 @@ namespace Wellario.EMS.ClientsControls.PPM
         private DXTextEdit txtAddress;
         private DXTextEdit txtDeliveryTime;
         private DXTextEdit txtProject;
+        private DXTextEdit txtStandardAmount;
+        private DXTextEdit txtReceiveAmount;
+        private DXButton btnNewDetail;
+        private DevExpress.XtraGrid.GridControl gridDetails;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetails;
 
         public FormJobBill()
         {
@@ -52,13 +57,18 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.txtAddress = new DXTextEdit();
             this.txtDeliveryTime = new DXTextEdit();
             this.txtProject = new DXTextEdit();
+            this.txtStandardAmount = new DXTextEdit();
+            this.txtReceiveAmount = new DXTextEdit();
+            this.btnNewDetail = new DXButton();
+            this.gridDetails = new DevExpress.XtraGrid.GridControl();
+            this.gridViewDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.pnlHeader.SuspendLayout();
             this.SuspendLayout();
             // 
             // pnlHeader：单号、客户、标题、联系人、电话、地址、交货时间、项目，两列排放
             // 
-            DXTextEdit[] vEdits = { txtCode, txtCustomer, txtTitle, txtContactMan, txtPhone, txtAddress, txtDeliveryTime, txtProject };
-            string[] vTexts = { "单号", "客户", "标题", "联系人", "电话", "地址", "交货时间", "项目" };
+            DXTextEdit[] vEdits = { txtCode, txtCustomer, txtTitle, txtContactMan, txtPhone, txtAddress, txtDeliveryTime, txtProject, txtStandardAmount, txtReceiveAmount };
+            string[] vTexts = { "单号", "客户", "标题", "联系人", "电话", "地址", "交货时间", "项目", "标准金额", "应收金额" };
             for (int i = 0; i < vEdits.Length; i++)
             {
                 LabelControl vLabel = new LabelControl();
@@ -73,14 +83,39 @@ namespace Wellario.EMS.ClientsControls.PPM
             }
             this.txtCode.Properties.ReadOnly = true;
             this.txtCustomer.Properties.ReadOnly = true;
-            this.pnlHeader.Dock = DockStyle.Fill;
+            this.txtStandardAmount.Properties.ReadOnly = true;
+            this.txtReceiveAmount.Properties.ReadOnly = true;
+            // 
+            // btnNewDetail
+            // 
+            this.btnNewDetail.Location = new System.Drawing.Point(12, 172);
+            this.btnNewDetail.Name = "btnNewDetail";
+            this.btnNewDetail.Size = new System.Drawing.Size(100, 28);
+            this.btnNewDetail.Text = "新增明细";
+            this.btnNewDetail.Click += new EventHandler(this.btnNewDetail_Click);
+            this.pnlHeader.Controls.Add(this.btnNewDetail);
+            this.pnlHeader.Dock = DockStyle.Top;
+            this.pnlHeader.Height = 206;
+            // 
+            // gridDetails：制作明细（业务项目、数量、单价、备注）
+            // 
+            this.gridViewDetails.Columns.AddVisible("BusinessSubCode", "业务项目");
+            this.gridViewDetails.Columns.AddVisible("Number", "数量");
+            this.gridViewDetails.Columns.AddVisible("StandardPrice", "标准单价");
+            this.gridViewDetails.Columns.AddVisible("ReceivePrice", "应收单价");
+            this.gridViewDetails.Columns.AddVisible("Remark", "备注");
+            this.gridDetails.MainView = this.gridViewDetails;
+            this.gridDetails.Dock = DockStyle.Fill;
+            this.gridDetails.Name = "gridDetails";
             this.pnlHeader.Name = "pnlHeader";
             // 
             // FormJobBill
             // 
             this.ClientSize = new System.Drawing.Size(700, 420);
+            this.Controls.Add(this.gridDetails);
+            this.Controls.SetChildIndex(this.gridDetails, 0);
             this.Controls.Add(this.pnlHeader);
-            this.Controls.SetChildIndex(this.pnlHeader, 0);
+            this.Controls.SetChildIndex(this.pnlHeader, 1);
             this.Name = "FormJobBill";
             this.Text = "作业单";
             this.pnlHeader.ResumeLayout(false);
@@ -101,6 +136,26 @@ namespace Wellario.EMS.ClientsControls.PPM
             txtAddress.EditValue = vBill.CustomerAddress;
             txtDeliveryTime.EditValue = vBill.DeliveryTime;
             txtProject.EditValue = vBill.Project;
+            txtStandardAmount.EditValue = vBill.StandardAmount;
+            txtReceiveAmount.EditValue = vBill.ReceiveAmount;
+            gridDetails.DataSource = null;
+            gridDetails.DataSource = vBill.Details;
+        }
+
+        private void btnNewDetail_Click(object sender, EventArgs e)
+        {
+            if (CurJobBill.OnNewDetail()) OnFill();
+        }
+
+        /// <summary>
+        /// 保存前由明细计算作业单的标准金额、应收金额；明细记下所属的作业单号
+        /// </summary>
+        public override bool OnSaveVerifying()
+        {
+            foreach (global::Wellario.EMS.Models.PPM.JobBillDetail vDetail in CurJobBill.Details)
+                vDetail.ParentBillCode = CurJobBill.Code;
+            CurJobBill.OnCompute();
+            return true;
         }
 
         /// <summary>

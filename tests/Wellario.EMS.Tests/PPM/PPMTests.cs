@@ -161,5 +161,34 @@ namespace Wellario.EMS.Tests.PPM
                 Assert.Equal("一路1号", row["Address"]);
             }
         }
+
+        [Fact]
+        public void JobBillTotalsAreComputedFromItsLinesOnSaveAndANewLineWaitsForTheLastToHaveABusiness()
+        {
+            Connect();
+            using (FormJobBill form = NewJobBill("t-jb8", "手提袋"))
+            {
+                Button newLine = (Button)form.Controls.Find("btnNewDetail", true).Single();
+                DataGridView lines = (DataGridView)form.Controls.Find("gridDetails", true).Single();
+                newLine.PerformClick();
+                newLine.PerformClick();
+                Assert.Equal(1, lines.Rows.Count);
+                lines.Rows[0].Cells["BusinessSubCode"].Value = "B1";
+                lines.Rows[0].Cells["Number"].Value = 10m;
+                lines.Rows[0].Cells["StandardPrice"].Value = 2m;
+                lines.Rows[0].Cells["ReceivePrice"].Value = 1.5m;
+                newLine.PerformClick();
+                Assert.Equal(2, lines.Rows.Count);
+                lines.Rows[1].Cells["BusinessSubCode"].Value = "B2";
+                lines.Rows[1].Cells["Number"].Value = 1m;
+                lines.Rows[1].Cells["StandardPrice"].Value = 5m;
+                lines.Rows[1].Cells["ReceivePrice"].Value = 5m;
+                Save(form);
+                JobBill saved = (JobBill)TestServer.Leon.Load(typeof(JobBill).FullName, form.CurBill.Code).Data;
+                Assert.Equal(25m, saved.StandardAmount);
+                Assert.Equal(20m, saved.ReceiveAmount);
+                Assert.Equal(2, saved.Details.Count);
+            }
+        }
     }
 }
