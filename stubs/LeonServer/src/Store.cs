@@ -78,7 +78,7 @@ namespace LeonServer
                     Type[] types;
                     try { types = typeof(Wellario.EMS.Models.ILeon).Assembly.GetTypes(); }
                     catch (ReflectionTypeLoadException e) { types = e.Types.Where(x => x != null).ToArray(); }
-                    mTables = types.Where(x => !x.IsAbstract && Attribute.IsDefined(x, typeof(ModelDataAttribute), true))
+                    mTables = types.Where(x => !x.IsAbstract && Attribute.IsDefined(x, typeof(ModelDataAttribute), true) && TableOf(x) != null)
                         .GroupBy(TableOf, StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => g.ToList(), StringComparer.OrdinalIgnoreCase);
                 }
                 return mTables;

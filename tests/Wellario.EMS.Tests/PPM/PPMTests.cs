@@ -190,5 +190,34 @@ namespace Wellario.EMS.Tests.PPM
                 Assert.Equal(2, saved.Details.Count);
             }
         }
+
+        [Fact]
+        public void JobLinesBenchListsTheLinesOfMatchingJobsAndOpensTheLinesJob()
+        {
+            Connect();
+            string code;
+            using (FormJobBill form = NewJobBill("t-jb9", "宣传单"))
+            {
+                ((Button)form.Controls.Find("btnNewDetail", true).Single()).PerformClick();
+                ((DataGridView)form.Controls.Find("gridDetails", true).Single()).Rows[0].Cells["BusinessSubCode"].Value = "B9";
+                Save(form);
+                code = form.CurBill.Code;
+            }
+            using (Form host = new Form())
+            {
+                BenchJobBillDetails bench = new BenchJobBillDetails();
+                host.Controls.Add(bench);
+                host.Show();
+                bench.Controls.Find("dxTextEdit2", true)[0].Text = "宣传";
+                bench.Query();
+                DXDgvViewer viewer = (DXDgvViewer)bench.Controls.Find("dxDgvViewer", true).Single();
+                DataRow line = viewer.DataSource.Rows.Cast<DataRow>().Single();
+                Assert.Equal(code, line["ParentBillCode"]);
+                Assert.Equal("B9", line["BusinessSubCode"]);
+                viewer.ContextMenuStrip.Items[0].PerformClick();
+                using (FormJobBill opened = Application.OpenForms.OfType<FormJobBill>().Last())
+                    Assert.Equal(code, opened.CurBill.Code);
+            }
+        }
     }
 }
