@@ -33,6 +33,8 @@ namespace Wellario.EMS.ClientsControls.PPM
             EMSPresenter.PPM.OnPresentJobBillRelatedProblemBills += (s, e) => new FormProblemBills(e.JobBillCode).Show();
             EMSPresenter.PPM.OnPresentJobBillRelatedUsedBills += (s, e) => new FormUsedBills(e.JobBillCode).Show();
             EMSPresenter.PPM.OnPresentJobBillRelatedOutSourcingBills += (s, e) => new FormOutSourcingBills(e.JobBillCode, e.JobBillTitle, e.CustomerName).Show();
+            EMSPresenter.PPM.OnPresentJobBillRelatedSendAndGets += (s, e) => new FormProduceSendAndGet(e.JobBillCode, e.Address, e.Distance).Show();
+            EMSPresenter.PPM.OnPresentFormProduceSendAndGet += (s, e) => new FormProduceSendAndGet(e.JobBillCode, null, 0).Show();
             EMSPresenter.PPM.OnPresentJobBillRelatedLogisticsBills += (s, e) => new FormLogisticsBills(e.JobBillCode, e.JobBillTitle, e.CustomerName, e.CustomerContactMan, e.CustomerContactPhone, e.CustomerContactAddress).Show();
         }
 
@@ -78,12 +80,12 @@ namespace Wellario.EMS.ClientsControls.PPM
         }
 
         /// <summary>
-        /// 查询作业单的某类相关单据（按作业单号）列入列表
+        /// 查询作业单的某类相关单据（按作业单号，没有作业单号时为所有的）列入列表
         /// </summary>
         public static void QueryJobBillRelated(DXDgvViewer viewer, Type modelType, string jobBillCode)
         {
             IDictionary<string, object> vParameters = new Dictionary<string, object>();
-            vParameters.Add("JobBillCode", jobBillCode);
+            if (jobBillCode != null) vParameters.Add("JobBillCode", jobBillCode);
             Result vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable(modelType.FullName, "", vParameters, "Code");
             if (vResult.Succeed) viewer.DataSource = vResult.Data as DataTable;
             else MessageBox.Show(vResult.ErrorExplanation, "查询");

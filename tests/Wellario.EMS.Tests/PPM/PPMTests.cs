@@ -143,5 +143,81 @@ namespace Wellario.EMS.Tests.PPM
             Assert.Equal("张三", row["CustomerChargeUser"]);
             Assert.Equal("一路1号", row["Address"]);
         }
+
+        [Fact]
+        public void SendAndGetArrangedFromTheJobBillIsSavedWithTheJobsAddress()
+        {
+            Connect();
+            Helper4Present4PPM.SubscribePresenterEvents();
+            using (FormJobBill job = NewJobBill("t-jb7", "展板"))
+            {
+                Save(job);
+                Assert.True(job.OnResponseMoreButtons(job.OnBuildMoreButtons().Cast<MoreTabButtonItem>().Single(i => i.Key == "SendAndGets")));
+                DXFrmTitle form = (DXFrmTitle)Application.OpenForms.Cast<Form>().Last();
+                form.Controls.Find("txtStyle", true)[0].Text = "送货";
+                form.Commit();
+                DataRow row = ((DataTable)TestServer.Leon.ViewAsDataTable(typeof(ProduceSendAndGet).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "JobBillCode", job.CurBill.Code } }, null).Data).Rows.Cast<DataRow>().Single();
+                Assert.Equal("送货", row["Style"]);
+                Assert.Equal("一路1号", row["Address"]);
+            }
+        }
+
+        [Fact]
+        public void JobBillTotalsAreComputedFromItsLinesOnSaveAndANewLineWaitsForTheLastToHaveABusiness()
+        {
+            Connect();
+            using (FormJobBill form = NewJobBill("t-jb8", "手提袋"))
+            {
+                Button newLine = (Button)form.Controls.Find("btnNewDetail", true).Single();
+                DataGridView lines = (DataGridView)form.Controls.Find("gridDetails", true).Single();
+                newLine.PerformClick();
+                newLine.PerformClick();
+                Assert.Equal(1, lines.Rows.Count);
+                lines.Rows[0].Cells["BusinessSubCode"].Value = "B1";
+                lines.Rows[0].Cells["Number"].Value = 10m;
+                lines.Rows[0].Cells["StandardPrice"].Value = 2m;
+                lines.Rows[0].Cells["ReceivePrice"].Value = 1.5m;
+                newLine.PerformClick();
+                Assert.Equal(2, lines.Rows.Count);
+                lines.Rows[1].Cells["BusinessSubCode"].Value = "B2";
+                lines.Rows[1].Cells["Number"].Value = 1m;
+                lines.Rows[1].Cells["StandardPrice"].Value = 5m;
+                lines.Rows[1].Cells["ReceivePrice"].Value = 5m;
+                Save(form);
+                JobBill saved = (JobBill)TestServer.Leon.Load(typeof(JobBill).FullName, form.CurBill.Code).Data;
+                Assert.Equal(25m, saved.StandardAmount);
+                Assert.Equal(20m, saved.ReceiveAmount);
+                Assert.Equal(2, saved.Details.Count);
+            }
+        }
+
+        [Fact]
+        public void JobLinesBenchListsTheLinesOfMatchingJobsAndOpensTheLinesJob()
+        {
+            Connect();
+            string code;
+            using (FormJobBill form = NewJobBill("t-jb9", "宣传单"))
+            {
+                ((Button)form.Controls.Find("btnNewDetail", true).Single()).PerformClick();
+                ((DataGridView)form.Controls.Find("gridDetails", true).Single()).Rows[0].Cells["BusinessSubCode"].Value = "B9";
+                Save(form);
+                code = form.CurBill.Code;
+            }
+            using (Form host = new Form())
+            {
+                BenchJobBillDetails bench = new BenchJobBillDetails();
+                host.Controls.Add(bench);
+                host.Show();
+                bench.Controls.Find("dxTextEdit2", true)[0].Text = "宣传";
+                bench.Query();
+                DXDgvViewer viewer = (DXDgvViewer)bench.Controls.Find("dxDgvViewer", true).Single();
+                DataRow line = viewer.DataSource.Rows.Cast<DataRow>().Single();
+                Assert.Equal(code, line["ParentBillCode"]);
+                Assert.Equal("B9", line["BusinessSubCode"]);
+                viewer.ContextMenuStrip.Items[0].PerformClick();
+                using (FormJobBill opened = Application.OpenForms.OfType<FormJobBill>().Last())
+                    Assert.Equal(code, opened.CurBill.Code);
+            }
+        }
     }
 }
