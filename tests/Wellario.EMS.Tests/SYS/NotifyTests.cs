@@ -28,10 +28,9 @@ namespace Wellario.EMS.Tests.SYS
                     for (DateTime until = DateTime.Now.AddSeconds(10); notify == null && DateTime.Now < until; System.Threading.Thread.Sleep(20))
                     {
                         Application.DoEvents();
-                        notify = Application.OpenForms.OfType<FormNotify>().FirstOrDefault();
+                        notify = Application.OpenForms.OfType<FormNotify>().FirstOrDefault(f => f.NotifyText == "今晚盘点");
                     }
                     Assert.NotNull(notify);
-                    Assert.Equal("今晚盘点", notify.NotifyText);
                     Assert.Same(main, notify.Owner);
                 }
                 finally
