@@ -18,16 +18,16 @@ namespace Wellario.EMS.BusiWinForms
         /// </summary>
         public string SelectedSupplierName
         {
-            // Reads the selected row through the column names "名称" and "电话". These must match the
-            // column headers of the loaded table exactly.
-            get { return GetSelectedValue("名称"); }
+            // Reads the selected row through the model's property names, which both a picked row and
+            // PushInfo hold.
+            get { return GetSelectedValue("Name"); }
         }
         /// <summary>
         /// 当前被选中的供应商电话
         /// </summary>
         public string SelectedSupplierPhone
         {
-            get { return GetSelectedValue("电话"); }
+            get { return GetSelectedValue("Phone"); }
         }
         /// <summary>
         /// 当前被选中的供应商应付款科目编码

@@ -51,7 +51,7 @@ namespace Wellario.Common.WinForms4DXperience
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public DataTable DataSourceAsDataTable { get { return gridControl.DataSource as DataTable; } set { gridControl.DataSource = value; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public ArrayList DataSourceAsArrayList { get; set; }
+        public ArrayList DataSourceAsArrayList { get { return gridControl.DataSource as ArrayList; } set { gridControl.DataSource = value; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public bool ReadOnly { get; set; }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

@@ -8,14 +8,13 @@ namespace Wellario.EMS.ClientsControls.SRM
     using Wellario.EMS.BusiWinForms.GSS;
     using Wellario.EMS.ClientsCore;
     using Wellario.EMS.Models;
-    using Wellario.EMS.Models.CMS;
     using Wellario.EMS.Models.GSS;
     using Wellario.EMS.Models.SRM;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraTab;
-    using Dalsalia.UI.WinForms4DXperience;
-    using Dalsalia.Common.Utilities;
+    using Wellario.Common.WinForms4DXperience;
+    using Wellario.Common.Utilities;
 
     /// <summary>
     /// 现金付款单-窗体
@@ -26,34 +25,34 @@ namespace Wellario.EMS.ClientsControls.SRM
         IMoreTabButton
     {
         private System.ComponentModel.IContainer components;
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip dxLabTip1;
+        private Wellario.Common.WinForms4DXperience.DXLabTip dxLabTip1;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl3;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit4Figure dxTextEdit4Figure1;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit4Figure dxTextEdit4Figure1;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private Wellario.EMS.BusiWinForms.CmbAccounts cmbAccounts1;
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip dxLabTip2;
+        private Wellario.Common.WinForms4DXperience.DXLabTip dxLabTip2;
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private Dalsalia.UI.WinForms4DXperience.DXMemoEdit dxMemoEdit1;
+        private Wellario.Common.WinForms4DXperience.DXMemoEdit dxMemoEdit1;
         private Wellario.EMS.BusiWinForms.CmbAccounts cmbAccounts2;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private Wellario.EMS.BusiWinForms.CmbEnumItems cmbEnumItems1;
         private DevExpress.XtraEditors.LabelControl labelControl7;
         private Wellario.EMS.BusiWinForms.SltSupplier sltSupplier1;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit1;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit1;
         private DevExpress.XtraEditors.LabelControl labelControl8;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit2;
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip dxLabTip3;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit3;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit2;
+        private Wellario.Common.WinForms4DXperience.DXLabTip dxLabTip3;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit3;
         private DevExpress.XtraEditors.LabelControl labelControl9;
         private Wellario.EMS.BusiWinForms.CmbUsers cmbUsers1;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit4;
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip dxLabTip4;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit4;
+        private Wellario.Common.WinForms4DXperience.DXLabTip dxLabTip4;
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.LabelControl labelControl11;
         private DevExpress.XtraEditors.LabelControl labelControl12;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit4Date dxTextEdit4Date1;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit4Date dxTextEdit4Date1;
         private DevExpress.XtraEditors.CheckEdit checkEdit1;
 
         #region 属性

@@ -12,8 +12,8 @@ namespace Wellario.EMS.ClientsControls.SRM
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraTab;
-    using Dalsalia.UI.WinForms4DXperience;
-    using Dalsalia.Common.Utilities;
+    using Wellario.Common.WinForms4DXperience;
+    using Wellario.Common.Utilities;
 
     /// <summary>
     /// 充值付款单-窗体
@@ -22,33 +22,33 @@ namespace Wellario.EMS.ClientsControls.SRM
     public sealed class FormChargeUpPaymentBill : FormBill, IFormBill, IMoreTabButton
     {
         private System.ComponentModel.IContainer components;
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip dxLabTip1;
+        private Wellario.Common.WinForms4DXperience.DXLabTip dxLabTip1;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit4Figure dxTextEdit4Figure1;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit4Figure dxTextEdit4Figure1;
         private DevExpress.XtraEditors.LabelControl labelControl3;
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip dxLabTip2;
+        private Wellario.Common.WinForms4DXperience.DXLabTip dxLabTip2;
         private DevExpress.XtraEditors.LabelControl labelControl4;
-        private Dalsalia.UI.WinForms4DXperience.DXMemoEdit dxMemoEdit1;
+        private Wellario.Common.WinForms4DXperience.DXMemoEdit dxMemoEdit1;
         private Wellario.EMS.BusiWinForms.CmbAccounts cmbAccounts1;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private Wellario.EMS.BusiWinForms.SltSupplier sltSupplier1;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit1;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit1;
         private DevExpress.XtraEditors.LabelControl labelControl6;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit2;
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip dxLabTip3;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit2;
+        private Wellario.Common.WinForms4DXperience.DXLabTip dxLabTip3;
         private System.Windows.Forms.Panel panel1;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit4Figure dxTextEdit4Figure2;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit4Figure dxTextEdit4Figure2;
         private DevExpress.XtraEditors.LabelControl labelControl7;
         private DevExpress.XtraEditors.LabelControl labelControl8;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit4Figure dxTextEdit4Figure3;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit4Figure dxTextEdit4Figure3;
         private Wellario.EMS.BusiWinForms.CmbUsers cmbUsers1;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit3;
-        private Dalsalia.UI.WinForms4DXperience.DXLabTip dxLabTip4;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit3;
+        private Wellario.Common.WinForms4DXperience.DXLabTip dxLabTip4;
         private DevExpress.XtraEditors.LabelControl labelControl9;
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.LabelControl labelControl11;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit4Date dxTextEdit4Date1;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit4Date dxTextEdit4Date1;
 
         #region 属性
 

@@ -1,23 +1,10 @@
 using DevExpress.XtraLayout;
 using Wellario.Common.Utilities;
 using Wellario.Common.WinForms;
-using Wellario.Common.WinForms.UIPermission;
-using Wellario.Common.WinForms.Util;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsControls.Workbenches;
-using Wellario.EMS.ClientsControls.Workbenches.Models;
-using Wellario.EMS.ClientsControls.Workbenches.Queries;
-using Wellario.EMS.ClientsCore.Bill2s;
-using Wellario.EMS.ClientsCore.EMSBuffers.SRM;
 using Wellario.EMS.Models;
-using Wellario.EMS.Models.Bill2s;
-using Wellario.EMS.Models.QueryCriterias;
 using Wellario.EMS.Models.SRM;
-using Wellario.EMS.ModelsEnums;
-using Wellario.EMS.ModelsEnums.Bill2s;
-using Wellario.EMS.ModelsEnums.SRM;
-using Wellario.Service.Proxy4WCFs;
 
 namespace Wellario.EMS.ClientsControls.SRM
 {
@@ -26,6 +13,37 @@ namespace Wellario.EMS.ClientsControls.SRM
     /// </summary>
     public sealed class FormChargeUpPaymentBill : FormBill, IFormBill, IMoreTabButton
     {
+
+        private System.Windows.Forms.PropertyGrid pgBill;
+
+        public FormChargeUpPaymentBill()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.Controls.Add(this.pgBill);
+            this.pgBill.BringToFront();
+            this.Name = "FormChargeUpPaymentBill";
+            this.Text = "应付单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据
+        /// </summary>
+        public override void OnFill()
+        {
+            pgBill.SelectedObject = CurBill;
+        }
         /// <summary>
         /// 当前冲销型付款单
         /// </summary>

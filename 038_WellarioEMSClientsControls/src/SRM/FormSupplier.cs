@@ -1,4 +1,3 @@
-using Wellario.EMS.ClientsCore.EMSBuffers.SRM;
 using Wellario.EMS.Models.SRM;
 using Frm = DevExpress.XtraEditors.XtraForm;
 using Wellario.EMS.ClientsControls.GSS;
@@ -8,6 +7,49 @@ using Wellario.EMS.BusiWinForms.GSS;
 
 namespace Wellario.EMS.ClientsControls.SRM {
     public sealed class FormSupplier: FormInfo, IFormInfo, IMoreTabButton {
+
+        private System.Windows.Forms.PropertyGrid pgInfo;
+
+        public FormSupplier()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pgInfo = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgInfo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgInfo.Name = "pgInfo";
+            this.Controls.Add(this.pgInfo);
+            this.pgInfo.BringToFront();
+            this.Name = "FormSupplier";
+            this.Text = "供应商";
+            this.ResumeLayout(false);
+        }
+
+        public override void OnFill()
+        {
+            pgInfo.SelectedObject = CurInfoCoded;
+        }
+
+        /// <summary>
+        /// 更多按钮：供应商账户
+        /// </summary>
+        public override System.Collections.ArrayList OnBuildMoreButtons()
+        {
+            return new System.Collections.ArrayList { new MoreTabButtonItem("Account", "供应商账户") };
+        }
+
+        public override bool OnResponseMoreButtons(MoreTabButtonItem moreTBI)
+        {
+            if (moreTBI.Key != "Account" || CurSupplier == null) return false;
+            FormSupplierAccount.Present(CurSupplier.Code);
+            return true;
+        }
         #region 属性
 
         /// <summary>
