@@ -282,9 +282,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (GridControl == null || GridControl.DataSource == null) return;
             object source = GridControl.DataSource;
             DataTable table = source as DataTable ?? (source is DataView ? ((DataView)source).Table : null);
+            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(source);
+            if (properties.Count == 0) return; // an empty untyped list has no columns to show yet
             BeginInit();
             Columns.Clear();
-            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(source))
+            foreach (PropertyDescriptor property in properties)
             {
                 string caption = table != null && table.Columns.Contains(property.Name) ? table.Columns[property.Name].Caption : property.DisplayName;
                 Columns.AddVisible(property.Name, caption);
