@@ -15,6 +15,31 @@ namespace Wellario.EMS.ClientsControls.PPM
             HappyToLogMsg.Startup();
         }
 
+        private DevExpress.XtraEditors.CheckEdit edBBGatheringed;
+        private DevExpress.XtraEditors.CheckEdit edBBPayHappened;
+
+        public BenchChargeUpPaymentBillsConditionPanel4GatheringStatus()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.edBBGatheringed = new DevExpress.XtraEditors.CheckEdit();
+            this.edBBGatheringed.Name = "edBBGatheringed";
+            this.edBBGatheringed.Text = "已收款";
+            this.edBBGatheringed.Location = new System.Drawing.Point(4, 4);
+            this.edBBGatheringed.CheckedChanged += new System.EventHandler(this.edBBGatheringed_CheckedChanged);
+            this.Controls.Add(this.edBBGatheringed);
+            this.edBBPayHappened = new DevExpress.XtraEditors.CheckEdit();
+            this.edBBPayHappened.Name = "edBBPayHappened";
+            this.edBBPayHappened.Text = "已到付款日";
+            this.edBBPayHappened.Location = new System.Drawing.Point(4, 28);
+            this.edBBPayHappened.CheckedChanged += new System.EventHandler(this.edBBPayHappened_CheckedChanged);
+            this.Controls.Add(this.edBBPayHappened);
+            this.Name = "BenchChargeUpPaymentBillsConditionPanel4GatheringStatus";
+        }
+
         #region 公有、保护属性和方法重载列表
 
         /// <summary>

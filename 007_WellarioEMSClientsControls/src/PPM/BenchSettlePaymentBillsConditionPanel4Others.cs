@@ -15,6 +15,31 @@ namespace Wellario.EMS.ClientsControls.PPM
             HappyToLogMsg.Startup();
         }
 
+        private DevExpress.XtraEditors.CheckEdit edUnConfirmCostBase;
+        private DevExpress.XtraEditors.CheckEdit edCostValueIsab;
+
+        public BenchSettlePaymentBillsConditionPanel4Others()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.edUnConfirmCostBase = new DevExpress.XtraEditors.CheckEdit();
+            this.edUnConfirmCostBase.Name = "edUnConfirmCostBase";
+            this.edUnConfirmCostBase.Text = "成本资料未确定";
+            this.edUnConfirmCostBase.Location = new System.Drawing.Point(4, 4);
+            this.edUnConfirmCostBase.CheckedChanged += new System.EventHandler(this.edUnConfirmCostBase_CheckedChanged);
+            this.Controls.Add(this.edUnConfirmCostBase);
+            this.edCostValueIsab = new DevExpress.XtraEditors.CheckEdit();
+            this.edCostValueIsab.Name = "edCostValueIsab";
+            this.edCostValueIsab.Text = "成本值异常";
+            this.edCostValueIsab.Location = new System.Drawing.Point(4, 28);
+            this.edCostValueIsab.CheckedChanged += new System.EventHandler(this.edCostValueIsab_CheckedChanged);
+            this.Controls.Add(this.edCostValueIsab);
+            this.Name = "BenchSettlePaymentBillsConditionPanel4Others";
+        }
+
         #region 公有、保护属性和方法重载列表
 
         /// <summary>
