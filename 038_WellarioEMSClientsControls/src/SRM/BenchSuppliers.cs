@@ -80,10 +80,10 @@ namespace Wellario.EMS.ClientsControls.SRM
         public override Dalsalia.Common.Interoperation.Result OnQuery()
         {
             System.Collections.Generic.Dictionary<string, object> vParameters = new System.Collections.Generic.Dictionary<string, object>();
-            if (txtCode.Text.Trim() != "") vParameters["Code"] = txtCode.Text.Trim();
-            if (txtEdit1.Text.Trim() != "") vParameters["Name"] = txtEdit1.Text.Trim();
-            if (txtEdit2.Text.Trim() != "") vParameters["Phone"] = txtEdit2.Text.Trim();
-            return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Supplier).FullName, "", vParameters, null);
+            vParameters["Code"] = txtCode.Text.Trim();
+            vParameters["Name"] = txtEdit1.Text.Trim();
+            vParameters["Phone"] = txtEdit2.Text.Trim();
+            return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Supplier).FullName, "SRM_BenchSuppliers", vParameters, null);
         }
 
         public override void OnClearCondition()
