@@ -1,15 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Wellario.EMS.ClientsCore;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
-using Dalsalia.Common.Utilities;
-using DevExpress.XtraEditors.DXErrorProvider;
-using Wellario.Log.Client.Model;
-using Wellario.Assets.Clients.Models;
-using Wellario.EMS.ClientsControls.EPS;
-using Wellario.Log.Client;
-using Wellario.EMS.ClientsControls.EPA.DOC;
 
 namespace Wellario.EMS.ClientsControls.ASM
 {

@@ -12,12 +12,13 @@ using grproLib;
 
 using Dalsalia.Common.Interoperation;
 using Dalsalia.Data.Models;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.ASM;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
 using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsCore;
 
 
 
@@ -78,6 +79,99 @@ namespace Wellario.EMS.ClientsControls.ASM {
 		/// for null before touching members.
 		/// </summary>
 		private Wellario.EMS.Models.ASM.Assert CurAssert { get { return CurInfoCoded as Wellario.EMS.Models.ASM.Assert; } }
+
+		public FormAssert() {
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 设计器支持所需的方法
+		/// </summary>
+		private void InitializeComponent() {
+			this.components = new System.ComponentModel.Container();
+			this.groupControl1 = new GroupControl(); this.groupControl1.Text = "基本信息";
+			this.groupControl2 = new GroupControl(); this.groupControl2.Text = "使用";
+			this.groupControl3 = new GroupControl(); this.groupControl3.Text = "购置";
+			this.groupControl4 = new GroupControl(); this.groupControl4.Text = "服务";
+			this.labelControl1 = new LabelControl(); this.labelControl1.Text = "设备编号";
+			this.dxTextEdit4Code1 = new DXTextEdit4Code();
+			this.labelControl2 = new LabelControl(); this.labelControl2.Text = "设备名称";
+			this.dxTextEdit1 = new DXTextEdit();
+			this.labelControl3 = new LabelControl(); this.labelControl3.Text = "规格型号";
+			this.dxTextEdit2 = new DXTextEdit();
+			this.labelControl4 = new LabelControl(); this.labelControl4.Text = "所属类别";
+			this.comboBilayers1 = new ComboBilayers();
+			this.labelControl20 = new LabelControl(); this.labelControl20.Text = "设备拼码";
+			this.dxTextEdit8 = new DXTextEdit();
+			this.labelControl5 = new LabelControl(); this.labelControl5.Text = "说明备注";
+			this.dxMemoEdit1 = new DXMemoEdit();
+			this.labelControl19 = new LabelControl(); this.labelControl19.Text = "连锁门店";
+			this.cmbShops1 = new CmbShops();
+			this.labelControl15 = new LabelControl(); this.labelControl15.Text = "使用方向";
+			this.cmbEnumItems1 = new CmbEnumItems(); this.cmbEnumItems1.EnumSpecCode = "ASM_Assert_Using";
+			this.labelControl16 = new LabelControl(); this.labelControl16.Text = "使用状态";
+			this.cmbEnumItems2 = new CmbEnumItems(); this.cmbEnumItems2.EnumSpecCode = "ASM_Assert_Status";
+			this.labelControl17 = new LabelControl(); this.labelControl17.Text = "购置方式";
+			this.cmbEnumItems3 = new CmbEnumItems(); this.cmbEnumItems3.EnumSpecCode = "ASM_Assert_PurchaseMode";
+			this.labelControl6 = new LabelControl(); this.labelControl6.Text = "供应厂商";
+			this.dxTextEdit3 = new DXTextEdit();
+			this.labelControl11 = new LabelControl(); this.labelControl11.Text = "购置日期";
+			this.dxTextEdit4Date1 = new DXTextEdit4Date();
+			this.labelControl12 = new LabelControl(); this.labelControl12.Text = "购置价格";
+			this.dxTextEdit4Figure1 = new DXTextEdit4Figure();
+			this.labelControl13 = new LabelControl(); this.labelControl13.Text = "预计残值";
+			this.dxTextEdit4Figure2 = new DXTextEdit4Figure();
+			this.labelControl14 = new LabelControl(); this.labelControl14.Text = "折旧月数";
+			this.dxTextEdit4Int1 = new DXTextEdit4Int();
+			this.labelControl18 = new LabelControl(); this.labelControl18.Text = "初始信息";
+			this.dxTextEdit7 = new DXTextEdit();
+			this.labelControl7 = new LabelControl(); this.labelControl7.Text = "服务机构";
+			this.dxTextEdit4 = new DXTextEdit();
+			this.labelControl8 = new LabelControl(); this.labelControl8.Text = "联络人员";
+			this.dxTextEdit5 = new DXTextEdit();
+			this.labelControl9 = new LabelControl(); this.labelControl9.Text = "联络电话";
+			this.dxTextEdit6 = new DXTextEdit();
+			this.labelControl10 = new LabelControl(); this.labelControl10.Text = "设备资料";
+			this.SuspendLayout();
+			Helper4Present4ASM.Place(this.groupControl1, this.labelControl1, this.dxTextEdit4Code1, this.labelControl2, this.dxTextEdit1, this.labelControl3, this.dxTextEdit2, this.labelControl4, this.comboBilayers1, this.labelControl20, this.dxTextEdit8, this.labelControl5, this.dxMemoEdit1);
+			Helper4Present4ASM.Place(this.groupControl2, this.labelControl19, this.cmbShops1, this.labelControl15, this.cmbEnumItems1, this.labelControl16, this.cmbEnumItems2);
+			Helper4Present4ASM.Place(this.groupControl3, this.labelControl17, this.cmbEnumItems3, this.labelControl6, this.dxTextEdit3, this.labelControl11, this.dxTextEdit4Date1, this.labelControl12, this.dxTextEdit4Figure1, this.labelControl13, this.dxTextEdit4Figure2, this.labelControl14, this.dxTextEdit4Int1, this.labelControl18, this.dxTextEdit7);
+			Helper4Present4ASM.Place(this.groupControl4, this.labelControl7, this.dxTextEdit4, this.labelControl8, this.dxTextEdit5, this.labelControl9, this.dxTextEdit6);
+			Helper4Present4ASM.Stack(this, this.labelControl10, this.groupControl1, this.groupControl2, this.groupControl3, this.groupControl4);
+			this.Name = "FormAssert";
+			this.Text = "设备资料";
+			this.ResumeLayout(false);
+		}
+
+		void IFormInfo.OnFill() {
+			Wellario.EMS.Models.ASM.Assert a = CurAssert;
+			dxTextEdit4Code1.Text = a.Code; dxTextEdit1.Text = a.Name; dxTextEdit2.Text = a.SpecificationStyle;
+			comboBilayers1.SelectedBilayerSubCode = a.ParentCatalogCode; dxTextEdit8.Text = a.NameFPI; dxMemoEdit1.Text = a.Remark;
+			cmbShops1.SelectedShopCode = a.ShopCode.ToString();
+			cmbEnumItems1.SelectedEnumItemCode = a.UsingEnumItemCode; cmbEnumItems2.SelectedEnumItemCode = a.StatusEnumItemCode; cmbEnumItems3.SelectedEnumItemCode = a.PurchaseModeEnumItemCode;
+			dxTextEdit3.Text = a.Supply; dxTextEdit4Date1.Value = a.PurchaseDate; dxTextEdit4Date1.Text = a.PurchaseDate == DateTime.MinValue ? "" : a.PurchaseDate.ToString("yyyy-MM-dd");
+			dxTextEdit4Figure1.Text = a.PurchasePrice.ToString(); dxTextEdit4Figure2.Text = a.SalvageCost.ToString(); dxTextEdit4Int1.Text = a.DepreciationMonths.ToString(); dxTextEdit7.Text = a.InitInformation;
+			dxTextEdit4.Text = a.ServiceProvider; dxTextEdit5.Text = a.ServiceContactManName; dxTextEdit6.Text = a.ServiceContactManPhone;
+			dxTextEdit4Code1.ReadOnly = !a.IsNew;
+		}
+
+		/// <summary>
+		/// 编号与名称必填；购置价格、残值、折旧月数须为非负数字；通过后写回当前设备
+		/// </summary>
+		bool IFormInfo.OnVerifying() {
+			Wellario.EMS.Models.ASM.Assert a = CurAssert;
+			decimal vPrice, vSalvage; int vMonths; DateTime vDate;
+			string vError = Helper4Present4ASM.CheckAssert(dxTextEdit4Code1.Text, dxTextEdit1.Text, dxTextEdit4Figure1.Text, dxTextEdit4Figure2.Text, dxTextEdit4Int1.Text, out vPrice, out vSalvage, out vMonths);
+			if (vError != null) { MessageBox.Show(this, vError, Text); return false; }
+			a.Code = dxTextEdit4Code1.Text.Trim(); a.Name = dxTextEdit1.Text.Trim(); a.SpecificationStyle = dxTextEdit2.Text;
+			a.ParentCatalogCode = comboBilayers1.SelectedBilayerSubCode ?? ""; a.NameFPI = dxTextEdit8.Text; a.Remark = dxMemoEdit1.Text;
+			int vShop; if (int.TryParse(cmbShops1.SelectedShopCode, out vShop)) a.ShopCode = vShop;
+			a.UsingEnumItemCode = cmbEnumItems1.SelectedEnumItemCode ?? ""; a.StatusEnumItemCode = cmbEnumItems2.SelectedEnumItemCode ?? ""; a.PurchaseModeEnumItemCode = cmbEnumItems3.SelectedEnumItemCode ?? "";
+			a.Supply = dxTextEdit3.Text; a.PurchaseDate = DateTime.TryParse(dxTextEdit4Date1.Text, out vDate) ? vDate : DateTime.Today;
+			a.PurchasePrice = vPrice; a.SalvageCost = vSalvage; a.DepreciationMonths = vMonths; a.InitInformation = dxTextEdit7.Text;
+			a.ServiceProvider = dxTextEdit4.Text; a.ServiceContactManName = dxTextEdit5.Text; a.ServiceContactManPhone = dxTextEdit6.Text;
+			return true;
+		}
 
 
 		#endregion
@@ -440,6 +534,81 @@ namespace Wellario.EMS.ClientsControls.ASM {
 	/// </summary>
 	/// <remarks>6.1</remarks>
 	public class Helper4Present4ASM {
+
+		/// <summary>
+		/// 把“标签、编辑框”成对地按行放进容器（容器随行数定高）
+		/// </summary>
+		internal static void Place(Control host, params Control[] labelEditPairs) {
+			for (int i = 0; i + 1 < labelEditPairs.Length; i += 2) {
+				int vTop = 28 + i / 2 * 28;
+				labelEditPairs[i].Location = new Point(10, vTop + 3);
+				labelEditPairs[i].AutoSize = true;
+				labelEditPairs[i + 1].Location = new Point(90, vTop);
+				labelEditPairs[i + 1].Size = new Size(labelEditPairs[i + 1] is DXMemoEdit ? 400 : 260, labelEditPairs[i + 1] is DXMemoEdit ? 50 : 22);
+				host.Controls.Add(labelEditPairs[i]);
+				host.Controls.Add(labelEditPairs[i + 1]);
+			}
+			host.Height = 40 + labelEditPairs.Length / 2 * 28 + (Array.Exists(labelEditPairs, c => c is DXMemoEdit) ? 28 : 0);
+		}
+
+		/// <summary>
+		/// 把各块自上而下停靠在窗体的可滚动面板里，面板放在窗体的功能区之下
+		/// </summary>
+		internal static void Stack(Control form, params Control[] blocks) {
+			Panel vPanel = new Panel();
+			vPanel.Dock = DockStyle.Fill;
+			vPanel.AutoScroll = true;
+			for (int i = blocks.Length - 1; i >= 0; i--) {
+				blocks[i].Dock = DockStyle.Top;
+				vPanel.Controls.Add(blocks[i]);
+			}
+			form.Controls.Add(vPanel);
+			vPanel.BringToFront();
+		}
+
+		/// <summary>
+		/// 设备资料的检查：编号、名称必填；价格、残值为非负数，折旧月数为非负整数
+		/// </summary>
+		internal static string CheckAssert(string code, string name, string price, string salvage, string months, out decimal vPrice, out decimal vSalvage, out int vMonths) {
+			vSalvage = 0m; vMonths = 0;
+			if (!decimal.TryParse(string.IsNullOrWhiteSpace(price) ? "0" : price, out vPrice) || vPrice < 0) return "购置价格须为不小于零的数字";
+			if (string.IsNullOrWhiteSpace(code) || string.IsNullOrWhiteSpace(name)) return "请输入设备编号和设备名称";
+			if (!decimal.TryParse(string.IsNullOrWhiteSpace(salvage) ? "0" : salvage, out vSalvage) || vSalvage < 0) return "预计残值须为不小于零的数字";
+			if (vSalvage > vPrice) return "预计残值不能大于购置价格";
+			if (!int.TryParse(string.IsNullOrWhiteSpace(months) ? "0" : months, out vMonths) || vMonths < 0) return "折旧月数须为不小于零的整数";
+			return null;
+		}
+
+		/// <summary>
+		/// 单据表头的显示：单号、日期（新单据为今天）、设备（按编号加载后放入选择器）
+		/// </summary>
+		internal static void FillHead(Bill bill, string assertCode, DXTextEdit code, DXTextEdit4Date date, SltAssert assert) {
+			code.Text = bill.IsNew ? "" : bill.Code;
+			date.Value = bill.BusiDate == DateTime.MinValue ? DateTime.Today : bill.BusiDate;
+			date.Text = date.Value.ToString("yyyy-MM-dd");
+			Wellario.EMS.Models.ASM.Assert vAssert = null;
+			if (!string.IsNullOrEmpty(assertCode)) {
+				Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnLoad(typeof(Wellario.EMS.Models.ASM.Assert).FullName, assertCode);
+				if (vResult.Succeed) vAssert = vResult.Data as Wellario.EMS.Models.ASM.Assert;
+			}
+			assert.PushInfo(vAssert, false);
+		}
+
+		/// <summary>
+		/// 单据表头的保存：须选设备；无单号的按前缀与时间编号；写回日期、经手人、门店。返回错误提示或null
+		/// </summary>
+		internal static string SaveHead(Bill bill, string prefix, SltAssert assert, DXTextEdit4Date date, CmbUsers user) {
+			if (string.IsNullOrEmpty(assert.SelectedCode)) return "请选择设备";
+			if (string.IsNullOrEmpty(bill.Code)) bill.Code = prefix + DateTime.Now.ToString("yyyyMMddHHmmssfff");
+			DateTime vDate;
+			bill.BusiDate = DateTime.TryParse(date.Text, out vDate) ? vDate : DateTime.Today;
+			if (!string.IsNullOrEmpty(user.UserCode)) { bill.ChargeUserCode = user.UserCode; bill.Acc4ChargeUserName = user.UserName; }
+			if (Majordomo.CurSession != null && Majordomo.CurSession.User != null) {
+				bill.ShopCode = Majordomo.CurSession.User.ShopCode;
+				if (string.IsNullOrEmpty(bill.ChargeUserCode)) { bill.ChargeUserCode = Majordomo.CurSession.User.Code; bill.Acc4ChargeUserName = Majordomo.CurSession.User.Name; }
+			}
+			return null;
+		}
 	}
 }
 
@@ -497,6 +666,151 @@ namespace Wellario.EMS.ClientsControls.ASM {
         private NavBarGroup navBarGroup5;
         private CkbShops ckbShops1;
         private ToolStripMenuItem toolStripMenuItem9;
+
+        public BenchAsserts() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.contextMenuStrip1 = new ContextMenuStrip(this.components);
+            this.toolStripSeparator1 = new ToolStripSeparator();
+            this.toolStripSeparator2 = new ToolStripSeparator();
+            this.toolStripSeparator3 = new ToolStripSeparator();
+            this.toolStripSeparator4 = new ToolStripSeparator();
+            this.toolStripSeparator5 = new ToolStripSeparator();
+            this.toolStripMenuItem7 = new ToolStripMenuItem("新建设备(&N)", null, new EventHandler(this.New_Click));
+            this.toolStripMenuItem1 = new ToolStripMenuItem("查看设备(&V)", null, new EventHandler(this.Modify_Click));
+            this.toolStripMenuItem2 = new ToolStripMenuItem("查询(&Q)", null, new EventHandler(this.Query_Click));
+            this.toolStripMenuItem3 = new ToolStripMenuItem("清除条件(&C)", null, new EventHandler(this.QueryClear_Click));
+            this.toolStripMenuItem8 = new ToolStripMenuItem("刷新(&R)", null, new EventHandler(this.Refresh_Click));
+            this.toolStripMenuItem4 = new ToolStripMenuItem();
+            this.toolStripMenuItem5 = new ToolStripMenuItem();
+            this.toolStripMenuItem6 = new ToolStripMenuItem();
+            this.toolStripMenuItem9 = new ToolStripMenuItem();
+            this.labelControl5 = new LabelControl(); this.labelControl5.Text = "设备编号";
+            this.dxTextEdit4Code1 = new DXTextEdit4Code();
+            this.labelControl6 = new LabelControl(); this.labelControl6.Text = "设备名称";
+            this.dxTextEdit1 = new DXTextEdit();
+            this.labelControl4 = new LabelControl(); this.labelControl4.Text = "规格型号";
+            this.dxTextEdit2 = new DXTextEdit();
+            this.labelControl1 = new LabelControl(); this.labelControl1.Text = "使用方向";
+            this.cmbEnumItems1 = new CmbEnumItems(); this.cmbEnumItems1.EnumSpecCode = "ASM_Assert_Using";
+            this.labelControl2 = new LabelControl(); this.labelControl2.Text = "使用状态";
+            this.cmbEnumItems2 = new CmbEnumItems(); this.cmbEnumItems2.EnumSpecCode = "ASM_Assert_Status";
+            this.labelControl3 = new LabelControl(); this.labelControl3.Text = "购置方式";
+            this.cmbEnumItems3 = new CmbEnumItems(); this.cmbEnumItems3.EnumSpecCode = "ASM_Assert_PurchaseMode";
+            this.butQueryClear1 = new ButQueryClear();
+            this.ckbBilayers1 = new CkbBilayers();
+            this.ckbShops1 = new CkbShops();
+            this.radPreDefineCfgs1 = new RadPreDefineCfgs();
+            this.dgvViewer = new DXDgvViewer();
+            this.splitContainerControl1 = new SplitContainerControl();
+            this.navBarControl1 = new NavBarControl();
+            this.navBarGroupControlContainer1 = new NavBarGroupControlContainer();
+            this.navBarGroupControlContainer2 = new NavBarGroupControlContainer();
+            this.navBarGroupControlContainer3 = new NavBarGroupControlContainer();
+            this.navBarGroupControlContainer4 = new NavBarGroupControlContainer();
+            this.navBarGroupControlContainer5 = new NavBarGroupControlContainer();
+            this.navBarGroup1 = new NavBarGroup("查询条件");
+            this.navBarGroup2 = new NavBarGroup("设备属性");
+            this.navBarGroup3 = new NavBarGroup("设备分类");
+            this.navBarGroup4 = new NavBarGroup("连锁门店");
+            this.navBarGroup5 = new NavBarGroup("预定义");
+            this.SuspendLayout();
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem7, this.toolStripMenuItem1, this.toolStripSeparator1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripMenuItem8 });
+            // 
+            // 查询条件
+            // 
+            Helper4Present4ASM.Place(this.navBarGroupControlContainer1, this.labelControl5, this.dxTextEdit4Code1, this.labelControl6, this.dxTextEdit1, this.labelControl4, this.dxTextEdit2);
+            this.butQueryClear1.Location = new Point(90, 110);
+            this.butQueryClear1.OnButtonQueryClicked += new EventHandler<EventArgs>(this.Query_Click);
+            this.butQueryClear1.OnButtonClearClicked += new EventHandler<EventArgs>(this.QueryClear_Click);
+            this.navBarGroupControlContainer1.Controls.Add(this.butQueryClear1);
+            Helper4Present4ASM.Place(this.navBarGroupControlContainer2, this.labelControl1, this.cmbEnumItems1, this.labelControl2, this.cmbEnumItems2, this.labelControl3, this.cmbEnumItems3);
+            this.cmbEnumItems1.SelectedIndexChanged += new EventHandler(this.Condition_Changed);
+            this.cmbEnumItems2.SelectedIndexChanged += new EventHandler(this.Condition_Changed);
+            this.cmbEnumItems3.SelectedIndexChanged += new EventHandler(this.Condition_Changed);
+            this.ckbBilayers1.Dock = DockStyle.Fill;
+            this.ckbBilayers1.OnSelectedChanged += new EventHandler<EventArgs>(this.Condition_Changed);
+            this.navBarGroupControlContainer3.Controls.Add(this.ckbBilayers1);
+            this.ckbShops1.Dock = DockStyle.Fill;
+            this.ckbShops1.ItemCheck += new ItemCheckEventHandler(this.Condition_Changed);
+            this.navBarGroupControlContainer4.Controls.Add(this.ckbShops1);
+            this.radPreDefineCfgs1.Dock = DockStyle.Fill;
+            this.radPreDefineCfgs1.OnSelectedItemChanged += new EventHandler(this.Condition_Changed);
+            this.navBarGroupControlContainer5.Controls.Add(this.radPreDefineCfgs1);
+            NavBarGroupControlContainer[] vContainers = { this.navBarGroupControlContainer1, this.navBarGroupControlContainer2, this.navBarGroupControlContainer3, this.navBarGroupControlContainer4, this.navBarGroupControlContainer5 };
+            NavBarGroup[] vGroups = { this.navBarGroup1, this.navBarGroup2, this.navBarGroup3, this.navBarGroup4, this.navBarGroup5 };
+            for (int i = 0; i < vGroups.Length; i++) {
+                vGroups[i].GroupStyle = NavBarGroupStyle.ControlContainer;
+                vGroups[i].ControlContainer = vContainers[i];
+                vGroups[i].GroupClientHeight = i < 2 ? 150 : 120;
+                vGroups[i].Expanded = i < 2;
+            }
+            this.navBarControl1.Dock = DockStyle.Fill;
+            this.navBarControl1.Controls.AddRange(vContainers);
+            this.navBarControl1.Groups.AddRange(vGroups);
+            // 
+            // dgvViewer
+            // 
+            this.dgvViewer.Dock = DockStyle.Fill;
+            this.dgvViewer.KeyColumnName = "Id";
+            this.dgvViewer.OnUserStrike += new EventHandler<EventArgs>(this.Viewer_DoubleClick);
+            this.dgvViewer.ContextMenuStrip = this.contextMenuStrip1;
+            // 
+            // splitContainerControl1
+            // 
+            this.splitContainerControl1.Dock = DockStyle.Fill;
+            this.splitContainerControl1.SplitterPosition = 380;
+            this.splitContainerControl1.Panel1.Controls.Add(this.navBarControl1);
+            this.splitContainerControl1.Panel2.Controls.Add(this.dgvViewer);
+            // 
+            // BenchAsserts
+            // 
+            this.Controls.Add(this.splitContainerControl1);
+            this.Name = "BenchAsserts";
+            this.Title = "资产台账";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 打开所选的设备（由编号加载）
+        /// </summary>
+        private void Modify_Click(object sender, EventArgs e) {
+            if (string.IsNullOrEmpty(dgvViewer.SelectedKeyValue)) return;
+            Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnLoad(typeof(Wellario.EMS.Models.ASM.Assert).FullName, new Guid(dgvViewer.SelectedKeyValue));
+            if (vResult.Succeed) FormInfo.Present((Wellario.EMS.Models.ASM.Assert)vResult.Data);
+            else NotifyMessage(vResult.ErrorExplanation);
+        }
+
+        public override void OnClearCondition() {
+            dxTextEdit4Code1.Text = dxTextEdit1.Text = dxTextEdit2.Text = "";
+            cmbEnumItems1.SelectedIndex = cmbEnumItems2.SelectedIndex = cmbEnumItems3.SelectedIndex = -1;
+        }
+
+        /// <summary>
+        /// 按编号、名称、规格（包含）及使用方向、使用状态、购置方式查询设备
+        /// </summary>
+        public override Dalsalia.Common.Interoperation.Result OnQuery() {
+            System.Collections.Generic.Dictionary<string, object> vInputs = new System.Collections.Generic.Dictionary<string, object>();
+            string[] vColumns = { "Code", "Name", "SpecificationStyle" };
+            DXTextEdit[] vTexts = { dxTextEdit4Code1, dxTextEdit1, dxTextEdit2 };
+            for (int i = 0; i < vColumns.Length; i++)
+                if (vTexts[i].Text.Trim().Length > 0) vInputs[vColumns[i] + " LIKE"] = "%" + vTexts[i].Text.Trim() + "%";
+            string[] vEnums = { "UsingEnumItemCode", "StatusEnumItemCode", "PurchaseModeEnumItemCode" };
+            CmbEnumItems[] vCmbs = { cmbEnumItems1, cmbEnumItems2, cmbEnumItems3 };
+            for (int i = 0; i < vEnums.Length; i++)
+                if (!string.IsNullOrEmpty(vCmbs[i].SelectedEnumItemCode)) vInputs[vEnums[i]] = vCmbs[i].SelectedEnumItemCode;
+            vInputs["OrderBy"] = "Code";
+            return Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.ASM.Assert).FullName, "", vInputs, "Code");
+        }
 
         private void New_Click(object sender, EventArgs e) {
 			// Opens the record form on a new, empty Assert rather than on the selected row, so no
