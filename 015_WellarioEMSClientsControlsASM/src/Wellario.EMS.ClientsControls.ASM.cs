@@ -405,6 +405,21 @@ namespace Wellario.EMS.ClientsControls.ASM {
 
 		private IContainer components;
 
+		public SltAssert() {
+			this.components = new System.ComponentModel.Container();
+			this.Name = "SltAssert";
+		}
+
+		/// <summary>
+		/// 设备记录的列改用本选择器读取的列名（编码、名称、规格型号、服务商、联络人员、联络电话）
+		/// </summary>
+		protected override System.Data.DataTable OnTranslateDataTable(System.Data.DataTable table) {
+			string[,] vNames = { { "Code", "编码" }, { "Name", "名称" }, { "SpecificationStyle", "规格型号" }, { "ServiceProvider", "服务商" }, { "ServiceContactManName", "联络人员" }, { "ServiceContactManPhone", "联络电话" } };
+			for (int i = 0; i < vNames.GetLength(0); i++)
+				if (table.Columns.Contains(vNames[i, 0])) table.Columns[vNames[i, 0]].ColumnName = vNames[i, 1];
+			return table;
+		}
+
 		#region 设计器属性
 
 
@@ -496,6 +511,79 @@ namespace Wellario.EMS.ClientsControls.ASM {
 
 		#endregion
 
+		public FormCounterBill() {
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 设计器支持所需的方法
+		/// </summary>
+		private void InitializeComponent() {
+			this.components = new System.ComponentModel.Container();
+			this.labelControl5 = new LabelControl(); this.labelControl5.Text = "单号";
+			this.dxTextEdit1 = new DXTextEdit(); this.dxTextEdit1.ReadOnly = true;
+			this.labelControl6 = new LabelControl(); this.labelControl6.Text = "日期";
+			this.dxTextEdit4Date1 = new DXTextEdit4Date();
+			this.labelControl3 = new LabelControl(); this.labelControl3.Text = "设备";
+			this.sltAssert1 = new SltAssert();
+			this.dxLabTip1 = new DXLabTip(); this.dxLabTip1.TipText = "设备名称";
+			this.dxLabTip2 = new DXLabTip(); this.dxLabTip2.TipText = "规格型号";
+			this.dxLabTip3 = new DXLabTip(); this.dxLabTip3.TipText = "单号";
+			this.labelControl2 = new LabelControl(); this.labelControl2.Text = "读数类型";
+			this.cmbEnumItems1 = new CmbEnumItems(); this.cmbEnumItems1.EnumSpecCode = "ASM_CounterBill_Style";
+			this.labelControl4 = new LabelControl(); this.labelControl4.Text = "经手人";
+			this.cmbUsers1 = new CmbUsers();
+			this.labelControl7 = new LabelControl(); this.labelControl7.Text = "读数Ａ";
+			this.dxTextEdit4Figure1 = new DXTextEdit4Figure();
+			this.labelControl8 = new LabelControl(); this.labelControl8.Text = "读数Ｂ";
+			this.dxTextEdit4Figure2 = new DXTextEdit4Figure();
+			this.labelControl9 = new LabelControl(); this.labelControl9.Text = "读数Ｃ";
+			this.dxTextEdit4Figure3 = new DXTextEdit4Figure();
+			this.labelControl10 = new LabelControl(); this.labelControl10.Text = "读数Ｄ";
+			this.dxTextEdit4Figure4 = new DXTextEdit4Figure();
+			this.labelControl11 = new LabelControl(); this.labelControl11.Text = "读数Ｅ";
+			this.dxTextEdit4Figure5 = new DXTextEdit4Figure();
+			this.labelControl1 = new LabelControl(); this.labelControl1.Text = "读数说明";
+			this.dxMemoEdit1 = new DXMemoEdit();
+			this.SuspendLayout();
+			Panel vHead = new Panel();
+			Helper4Present4ASM.Place(vHead, this.labelControl5, this.dxTextEdit1, this.labelControl6, this.dxTextEdit4Date1, this.labelControl3, this.sltAssert1, this.labelControl2, this.cmbEnumItems1, this.labelControl4, this.cmbUsers1,
+				this.labelControl7, this.dxTextEdit4Figure1, this.labelControl8, this.dxTextEdit4Figure2, this.labelControl9, this.dxTextEdit4Figure3, this.labelControl10, this.dxTextEdit4Figure4, this.labelControl11, this.dxTextEdit4Figure5, this.labelControl1, this.dxMemoEdit1);
+			Helper4Present4ASM.Stack(this, vHead);
+			this.Name = "FormCounterBill";
+			this.Text = "设备读数单";
+			this.ResumeLayout(false);
+		}
+
+		void IFormBill.OnFill() {
+			Wellario.EMS.Models.ASM.CounterBill b = CurCounterBill;
+			Helper4Present4ASM.FillHead(b, b.AssertCode, dxTextEdit1, dxTextEdit4Date1, sltAssert1);
+			cmbEnumItems1.SelectedEnumItemCode = b.StyleEnumItemCode;
+			DXTextEdit4Figure[] vCounters = { dxTextEdit4Figure1, dxTextEdit4Figure2, dxTextEdit4Figure3, dxTextEdit4Figure4, dxTextEdit4Figure5 };
+			decimal[] vValues = { b.CounterA, b.CounterB, b.CounterC, b.CounterD, b.CounterE };
+			for (int i = 0; i < vCounters.Length; i++) vCounters[i].Text = vValues[i].ToString();
+			dxMemoEdit1.Text = b.Description;
+		}
+
+		/// <summary>
+		/// 须选设备，读数须为数字；通过后写回当前读数单
+		/// </summary>
+		bool IFormBill.OnSaveVerifying() {
+			Wellario.EMS.Models.ASM.CounterBill b = CurCounterBill;
+			decimal[] vValues = new decimal[5];
+			Wellario.EMS.Models.ASM.Assert vAssert;
+			DXTextEdit4Figure[] vCounters = { dxTextEdit4Figure1, dxTextEdit4Figure2, dxTextEdit4Figure3, dxTextEdit4Figure4, dxTextEdit4Figure5 };
+			for (int i = 0; i < vCounters.Length; i++)
+				if (!decimal.TryParse(string.IsNullOrWhiteSpace(vCounters[i].Text) ? "0" : vCounters[i].Text, out vValues[i])) { MessageBox.Show(this, "读数须为数字", Text); return false; }
+			string vError = Helper4Present4ASM.SaveHead(b, "DR", sltAssert1, dxTextEdit4Date1, cmbUsers1, out vAssert);
+			if (vError != null) { MessageBox.Show(this, vError, Text); return false; }
+			b.AssertCode = vAssert.Code; b.Acc4AssertName = vAssert.Name; b.Acc4AssertSpecification = vAssert.SpecificationStyle;
+			b.StyleEnumItemCode = cmbEnumItems1.SelectedEnumItemCode ?? "";
+			b.CounterA = vValues[0]; b.CounterB = vValues[1]; b.CounterC = vValues[2]; b.CounterD = vValues[3]; b.CounterE = vValues[4];
+			b.Description = dxMemoEdit1.Text;
+			return true;
+		}
+
 
 
 
@@ -586,19 +674,25 @@ namespace Wellario.EMS.ClientsControls.ASM {
 			code.Text = bill.IsNew ? "" : bill.Code;
 			date.Value = bill.BusiDate == DateTime.MinValue ? DateTime.Today : bill.BusiDate;
 			date.Text = date.Value.ToString("yyyy-MM-dd");
-			Wellario.EMS.Models.ASM.Assert vAssert = null;
-			if (!string.IsNullOrEmpty(assertCode)) {
-				Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnLoad(typeof(Wellario.EMS.Models.ASM.Assert).FullName, assertCode);
-				if (vResult.Succeed) vAssert = vResult.Data as Wellario.EMS.Models.ASM.Assert;
-			}
-			assert.PushInfo(vAssert, false);
+			assert.PushInfo(LoadAssert(assertCode), false);
+		}
+
+		/// <summary>
+		/// 按编号加载设备，没有时为null
+		/// </summary>
+		internal static Wellario.EMS.Models.ASM.Assert LoadAssert(string assertCode) {
+			if (string.IsNullOrEmpty(assertCode)) return null;
+			Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnLoad(typeof(Wellario.EMS.Models.ASM.Assert).FullName, assertCode);
+			return vResult.Succeed ? vResult.Data as Wellario.EMS.Models.ASM.Assert : null;
 		}
 
 		/// <summary>
 		/// 单据表头的保存：须选设备；无单号的按前缀与时间编号；写回日期、经手人、门店。返回错误提示或null
 		/// </summary>
-		internal static string SaveHead(Bill bill, string prefix, SltAssert assert, DXTextEdit4Date date, CmbUsers user) {
+		internal static string SaveHead(Bill bill, string prefix, SltAssert assert, DXTextEdit4Date date, CmbUsers user, out Wellario.EMS.Models.ASM.Assert vAssert) {
+			vAssert = LoadAssert(assert.SelectedCode);
 			if (string.IsNullOrEmpty(assert.SelectedCode)) return "请选择设备";
+			if (vAssert == null) return "设备不存在: " + assert.SelectedCode;
 			if (string.IsNullOrEmpty(bill.Code)) bill.Code = prefix + DateTime.Now.ToString("yyyyMMddHHmmssfff");
 			DateTime vDate;
 			bill.BusiDate = DateTime.TryParse(date.Text, out vDate) ? vDate : DateTime.Today;
@@ -967,6 +1061,84 @@ namespace Wellario.EMS.ClientsControls.ASM {
 		private Wellario.EMS.Models.ASM.MaintenanceBill CurMaintenanceBill { get { return (Wellario.EMS.Models.ASM.MaintenanceBill)CurBill; } set { CurBill = value; } }
 
 		#endregion
+
+		public FormMaintenanceBill() {
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 设计器支持所需的方法
+		/// </summary>
+		private void InitializeComponent() {
+			this.components = new System.ComponentModel.Container();
+			this.labelControl8 = new LabelControl(); this.labelControl8.Text = "单号";
+			this.dxTextEdit4 = new DXTextEdit(); this.dxTextEdit4.ReadOnly = true;
+			this.labelControl9 = new LabelControl(); this.labelControl9.Text = "日期";
+			this.dxTextEdit4Date1 = new DXTextEdit4Date();
+			this.labelControl7 = new LabelControl(); this.labelControl7.Text = "设备";
+			this.sltAssert1 = new SltAssert();
+			this.sltAssert1.OnSelectedChanged += new EventHandler(this.sltAssert1_OnSelectedChanged);
+			this.dxLabTip1 = new DXLabTip(); this.dxLabTip1.TipText = "设备名称";
+			this.dxLabTip2 = new DXLabTip(); this.dxLabTip2.TipText = "规格型号";
+			this.dxLabTip3 = new DXLabTip(); this.dxLabTip3.TipText = "单号";
+			this.labelControl6 = new LabelControl(); this.labelControl6.Text = "维护原因";
+			this.cmbEnumItems1 = new CmbEnumItems(); this.cmbEnumItems1.EnumSpecCode = "ASM_MaintenanceBill_Reason";
+			this.labelControl10 = new LabelControl(); this.labelControl10.Text = "经手人";
+			this.cmbUsers1 = new CmbUsers();
+			this.labelControl2 = new LabelControl(); this.labelControl2.Text = "服务机构";
+			this.dxTextEdit1 = new DXTextEdit();
+			this.labelControl3 = new LabelControl(); this.labelControl3.Text = "服务人员";
+			this.dxTextEdit2 = new DXTextEdit();
+			this.labelControl4 = new LabelControl(); this.labelControl4.Text = "联系电话";
+			this.dxTextEdit3 = new DXTextEdit();
+			this.labelControl5 = new LabelControl(); this.labelControl5.Text = "服务费用";
+			this.dxTextEdit4Figure1 = new DXTextEdit4Figure();
+			this.labelControl1 = new LabelControl(); this.labelControl1.Text = "说明备注";
+			this.dxMemoEdit1 = new DXMemoEdit();
+			this.SuspendLayout();
+			Panel vHead = new Panel();
+			Helper4Present4ASM.Place(vHead, this.labelControl8, this.dxTextEdit4, this.labelControl9, this.dxTextEdit4Date1, this.labelControl7, this.sltAssert1, this.labelControl6, this.cmbEnumItems1, this.labelControl10, this.cmbUsers1,
+				this.labelControl2, this.dxTextEdit1, this.labelControl3, this.dxTextEdit2, this.labelControl4, this.dxTextEdit3, this.labelControl5, this.dxTextEdit4Figure1, this.labelControl1, this.dxMemoEdit1);
+			Helper4Present4ASM.Stack(this, vHead);
+			this.Name = "FormMaintenanceBill";
+			this.Text = "设备维护单";
+			this.ResumeLayout(false);
+		}
+
+		/// <summary>
+		/// 选定设备时带出它的服务机构、联络人员与电话
+		/// </summary>
+		private void sltAssert1_OnSelectedChanged(object sender, EventArgs e) {
+			if (IsSystemFilling) return;
+			dxTextEdit1.Text = sltAssert1.SelectedAssertServiceProvider ?? "";
+			dxTextEdit2.Text = sltAssert1.SelectedAssertServiceContactManName ?? "";
+			dxTextEdit3.Text = sltAssert1.SelectedAssertServiceContactManPhone ?? "";
+		}
+
+		void IFormBill.OnFill() {
+			Wellario.EMS.Models.ASM.MaintenanceBill b = CurMaintenanceBill;
+			Helper4Present4ASM.FillHead(b, b.AssertCode, dxTextEdit4, dxTextEdit4Date1, sltAssert1);
+			cmbEnumItems1.SelectedEnumItemCode = b.ReasonEnumItemCode;
+			dxTextEdit1.Text = b.ServiceProvider; dxTextEdit2.Text = b.ServiceContactManName; dxTextEdit3.Text = b.ServiceContactManPhone;
+			dxTextEdit4Figure1.Text = b.ServiceFee.ToString(); dxMemoEdit1.Text = b.Description;
+		}
+
+		/// <summary>
+		/// 须选设备，服务费用须为不小于零的数字；通过后写回当前维护单
+		/// </summary>
+		bool IFormBill.OnSaveVerifying() {
+			Wellario.EMS.Models.ASM.MaintenanceBill b = CurMaintenanceBill;
+			decimal vFee;
+			Wellario.EMS.Models.ASM.Assert vAssert;
+			if (!decimal.TryParse(string.IsNullOrWhiteSpace(dxTextEdit4Figure1.Text) ? "0" : dxTextEdit4Figure1.Text, out vFee) || vFee < 0) { MessageBox.Show(this, "服务费用须为不小于零的数字", Text); return false; }
+			string vError = Helper4Present4ASM.SaveHead(b, "WH", sltAssert1, dxTextEdit4Date1, cmbUsers1, out vAssert);
+			if (vError != null) { MessageBox.Show(this, vError, Text); return false; }
+			b.AssertCode = vAssert.Code; b.Acc4AssertName = vAssert.Name; b.Acc4AssertSpecification = vAssert.SpecificationStyle;
+			b.ReasonEnumItemCode = cmbEnumItems1.SelectedEnumItemCode ?? "";
+			b.ServiceProvider = dxTextEdit1.Text; b.ServiceContactManName = dxTextEdit2.Text; b.ServiceContactManPhone = dxTextEdit3.Text;
+			b.ServiceFee = vFee; b.Description = dxMemoEdit1.Text;
+			return true;
+		}
 
 		#region IFormBill Members
 

@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsControls.ASM;
+using Wellario.EMS.ClientsCore;
+using CounterBill = Wellario.EMS.Models.ASM.CounterBill;
+using MaintenanceBill = Wellario.EMS.Models.ASM.MaintenanceBill;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+using Asset = Wellario.EMS.Models.ASM.Assert;
+
+namespace Wellario.EMS.Tests.ASM
+{
+    [Collection("WinForms")]
+    public class ASMTests
+    {
+        static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                System.Reflection.FieldInfo f = t.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        static void Call(object o, Type t, string method, params object[] args)
+        {
+            t.GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(o, args);
+        }
+
+        /// <summary>连接测试服务端，并存好一台设备（有服务机构与联络人）</summary>
+        static Asset Connect(string code)
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            if (!(TestServer.Leon.Load(typeof(Asset).FullName, code).Data is Asset))
+                Assert.True(TestServer.Leon.CommitSave(new Asset { Code = code, Name = "空压机" + code, SpecificationStyle = "KY-3", ServiceProvider = "维修站", ServiceContactManName = "王工", ServiceContactManPhone = "555-9", PurchaseDate = DateTime.Today }, true).Succeed);
+            return (Asset)TestServer.Leon.Load(typeof(Asset).FullName, code).Data;
+        }
+
+        [Fact]
+        public void A1_A2_AnAssetSavedInFormAssertIsListedByBenchAssertsAndOpensOnDoubleClick()
+        {
+            Connect("a0");
+            using (FormInfo form = FormInfo.Present(new Asset()))
+            {
+                Assert.IsType<FormAssert>(form);
+                Field<DXTextEdit4Code>(form, "dxTextEdit4Code1").Text = "a1-77";
+                Field<DXTextEdit>(form, "dxTextEdit1").Text = "叉车";
+                Field<DXTextEdit4Figure>(form, "dxTextEdit4Figure1").Text = "5000";
+                Field<DXTextEdit4Int>(form, "dxTextEdit4Int1").Text = "60";
+                Call(form, typeof(FormInfo), "DoInfoOperation", 1);
+            }
+            Asset saved = (Asset)TestServer.Leon.Load(typeof(Asset).FullName, "a1-77").Data;
+            Assert.Equal("叉车", saved.Name);
+            Assert.Equal(5000m, saved.PurchasePrice);
+            Assert.Equal(60, saved.DepreciationMonths);
+            using (BenchAsserts bench = new BenchAsserts())
+            {
+                Field<DXTextEdit>(bench, "dxTextEdit1").Text = "叉";
+                bench.Query();
+                DXDgvViewer viewer = Field<DXDgvViewer>(bench, "dgvViewer");
+                Assert.Equal(new[] { "a1-77" }, viewer.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
+                Call(bench, typeof(BenchAsserts), "Viewer_DoubleClick", null, null);
+                FormAssert opened = Application.OpenForms.OfType<FormAssert>().Last();
+                Assert.Equal("叉车", Field<DXTextEdit>(opened, "dxTextEdit1").Text);
+                opened.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AssetRulesNeedCodeNameAndNonNegativeFiguresWithSalvageNotAbovePrice()
+        {
+            decimal p, s; int m;
+            Assert.Equal("请输入设备编号和设备名称", Helper4Present4ASM.CheckAssert("a", " ", "", "", "", out p, out s, out m));
+            Assert.Equal("购置价格须为不小于零的数字", Helper4Present4ASM.CheckAssert("a", "b", "-1", "", "", out p, out s, out m));
+            Assert.Equal("预计残值不能大于购置价格", Helper4Present4ASM.CheckAssert("a", "b", "10", "11", "", out p, out s, out m));
+            Assert.Equal("折旧月数须为不小于零的整数", Helper4Present4ASM.CheckAssert("a", "b", "10", "1", "x", out p, out s, out m));
+            Assert.Null(Helper4Present4ASM.CheckAssert("a", "b", "10", "1", "12", out p, out s, out m));
+            Assert.Equal(12, m);
+        }
+
+        [Fact]
+        public void A4_A7_ACounterBillTakesThePickedAssetAndItsReadingsAndReloads()
+        {
+            Asset asset = Connect("a4");
+            using (FormBill form = FormBill.Present(new CounterBill()))
+            {
+                Assert.IsType<FormCounterBill>(form);
+                Field<SltAssert>(form, "sltAssert1").PushInfo(asset.Id.ToString(), true);
+                Assert.Equal("空压机a4", Field<SltAssert>(form, "sltAssert1").SelectedAssertName);
+                Field<DXTextEdit4Figure>(form, "dxTextEdit4Figure1").Text = "12.5";
+                Field<DXTextEdit4Figure>(form, "dxTextEdit4Figure5").Text = "3";
+                Call(form, typeof(FormBill), "DoBillCommit", 0);
+                CounterBill bill = (CounterBill)TestServer.Leon.Load(typeof(CounterBill).FullName, form.CurBill.Code).Data;
+                Assert.Equal("a4", bill.AssertCode);
+                Assert.Equal("空压机a4", bill.Acc4AssertName);
+                Assert.Equal(12.5m, bill.CounterA);
+                Assert.Equal(3m, bill.CounterE);
+                Call(form, typeof(FormBill), "DoBillRefresh");
+                Assert.Equal("a4", Field<SltAssert>(form, "sltAssert1").SelectedCode);
+            }
+        }
+
+        [Fact]
+        public void A6_AMaintenanceBillTakesTheAssetsServiceContactsAndItsFee()
+        {
+            Asset asset = Connect("a6");
+            using (FormBill form = FormBill.Present(new MaintenanceBill()))
+            {
+                Assert.IsType<FormMaintenanceBill>(form);
+                Field<SltAssert>(form, "sltAssert1").PushInfo(asset.Id.ToString(), true);
+                Assert.Equal("维修站", Field<DXTextEdit>(form, "dxTextEdit1").Text);
+                Assert.Equal("王工", Field<DXTextEdit>(form, "dxTextEdit2").Text);
+                Field<DXTextEdit4Figure>(form, "dxTextEdit4Figure1").Text = "300";
+                Call(form, typeof(FormBill), "DoBillCommit", 0);
+                MaintenanceBill bill = (MaintenanceBill)TestServer.Leon.Load(typeof(MaintenanceBill).FullName, form.CurBill.Code).Data;
+                Assert.Equal("555-9", bill.ServiceContactManPhone);
+                Assert.Equal(300m, bill.ServiceFee);
+                Assert.Equal("KY-3", bill.Acc4AssertSpecification);
+            }
+        }
+
+        [Fact]
+        public void BillHeadsNeedAnExistingPickedAsset()
+        {
+            Connect("a0");
+            Asset found;
+            using (SltAssert slt = new SltAssert())
+                Assert.Equal("请选择设备", Helper4Present4ASM.SaveHead(new CounterBill(), "DR", slt, new DXTextEdit4Date(), new CmbUsers(), out found));
+            Assert.Null(Helper4Present4ASM.LoadAssert("none"));
+        }
+    }
+}
