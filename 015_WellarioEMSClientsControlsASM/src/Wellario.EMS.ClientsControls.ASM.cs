@@ -678,6 +678,20 @@ namespace Wellario.EMS.ClientsControls.ASM {
 		}
 
 		/// <summary>
+		/// 列表（明细、模型）转成以属性名为列的数据表
+		/// </summary>
+		internal static System.Data.DataTable ToTable(System.Collections.IList items, string[] columns) {
+			System.Data.DataTable vTable = new System.Data.DataTable();
+			foreach (string vColumn in columns) vTable.Columns.Add(vColumn);
+			foreach (object vItem in items) {
+				System.Data.DataRow vRow = vTable.NewRow();
+				foreach (string vColumn in columns) vRow[vColumn] = vItem.GetType().GetProperty(vColumn).GetValue(vItem, null);
+				vTable.Rows.Add(vRow);
+			}
+			return vTable;
+		}
+
+		/// <summary>
 		/// 按编号加载设备，没有时为null
 		/// </summary>
 		internal static Wellario.EMS.Models.ASM.Assert LoadAssert(string assertCode) {
@@ -902,7 +916,6 @@ namespace Wellario.EMS.ClientsControls.ASM {
             CmbEnumItems[] vCmbs = { cmbEnumItems1, cmbEnumItems2, cmbEnumItems3 };
             for (int i = 0; i < vEnums.Length; i++)
                 if (!string.IsNullOrEmpty(vCmbs[i].SelectedEnumItemCode)) vInputs[vEnums[i]] = vCmbs[i].SelectedEnumItemCode;
-            vInputs["OrderBy"] = "Code";
             return Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.ASM.Assert).FullName, "", vInputs, "Code");
         }
 
@@ -991,6 +1004,129 @@ namespace Wellario.EMS.ClientsControls.ASM {
 		private Wellario.EMS.Models.ASM.NumberBill CurNumberBill { get { return (Wellario.EMS.Models.ASM.NumberBill)CurBill; } }
 
 		#endregion
+
+		/// <summary>
+		/// 明细表的列：明细属性名（前两列取自计数规格，其余由抄表人填写）
+		/// </summary>
+		private static readonly string[] mDetailColumns = { "NumberSpecCode", "Acc4NumberSpecName", "NumberCost", "LastRealBalance", "CurRealBalance", "ProductNumber", "ProductWasteNumber", "PunishWasteNumber", "BusinessFreeNumber", "Remark" };
+
+		public FormNumberBill() {
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 设计器支持所需的方法
+		/// </summary>
+		private void InitializeComponent() {
+			this.components = new System.ComponentModel.Container();
+			this.labelControl5 = new LabelControl(); this.labelControl5.Text = "单号";
+			this.dxTextEdit2 = new DXTextEdit(); this.dxTextEdit2.ReadOnly = true;
+			this.labelControl6 = new LabelControl(); this.labelControl6.Text = "日期";
+			this.dxTextEdit4Date1 = new DXTextEdit4Date();
+			this.labelControl3 = new LabelControl(); this.labelControl3.Text = "设备";
+			this.sltAssert1 = new SltAssert();
+			this.sltAssert1.OnSelectedChanged += new EventHandler(this.sltAssert1_OnSelectedChanged);
+			this.dxLabTip1 = new DXLabTip(); this.dxLabTip1.TipText = "设备名称";
+			this.dxLabTip2 = new DXLabTip(); this.dxLabTip2.TipText = "规格型号";
+			this.dxLabTip3 = new DXLabTip(); this.dxLabTip3.TipText = "单号";
+			this.labelControl2 = new LabelControl(); this.labelControl2.Text = "抄表类型";
+			this.cmbEnumItems1 = new CmbEnumItems(); this.cmbEnumItems1.EnumSpecCode = "ASM_NumberBill_Style";
+			this.labelControl4 = new LabelControl(); this.labelControl4.Text = "经手人";
+			this.cmbUsers1 = new CmbUsers();
+			this.labelControl1 = new LabelControl(); this.labelControl1.Text = "说明备注";
+			this.dxTextEdit1 = new DXTextEdit();
+			this.dgvEditor = new DXDgvEditor();
+			this.dgvEditor.Dock = DockStyle.Fill;
+			this.dgvEditor.OnCellValueChanged += new EventHandler<DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs>(this.dgvEditor_OnCellValueChanged);
+			this.SuspendLayout();
+			Panel vHead = new Panel();
+			Helper4Present4ASM.Place(vHead, this.labelControl5, this.dxTextEdit2, this.labelControl6, this.dxTextEdit4Date1, this.labelControl3, this.sltAssert1, this.labelControl2, this.cmbEnumItems1, this.labelControl4, this.cmbUsers1, this.labelControl1, this.dxTextEdit1);
+			vHead.Dock = DockStyle.Top;
+			this.Controls.Add(this.dgvEditor);
+			this.Controls.Add(vHead);
+			this.dgvEditor.BringToFront();
+			vHead.SendToBack();
+			this.Name = "FormNumberBill";
+			this.Text = "设备抄表单";
+			this.ResumeLayout(false);
+		}
+
+		/// <summary>
+		/// 选定设备时按它的计数规格列出明细，上轮抄表数字取自设备计数状态
+		/// </summary>
+		private void sltAssert1_OnSelectedChanged(object sender, EventArgs e) {
+			if (IsSystemFilling) return;
+			System.Collections.ArrayList vDetails = new System.Collections.ArrayList();
+			System.Collections.Generic.Dictionary<string, object> vInputs = new System.Collections.Generic.Dictionary<string, object> { { "AssertCode", sltAssert1.SelectedCode ?? "" } };
+			Dalsalia.Common.Interoperation.Result vSpecs = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.ASM.AssertNumberSpec).FullName, "", vInputs, "Code");
+			Dalsalia.Common.Interoperation.Result vStatus = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.ASM.AssertNumberStatus).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "AssertCode", sltAssert1.SelectedCode ?? "" } }, "AssertNumberSpecCode");
+			if (vSpecs.Succeed)
+				foreach (System.Data.DataRow vRow in vSpecs.DataAsDataTable.Rows) {
+					Wellario.EMS.Models.ASM.NumberBillDetail vDetail = new Wellario.EMS.Models.ASM.NumberBillDetail();
+					vDetail.NumberSpecCode = vRow["Code"].ToString(); vDetail.Acc4NumberSpecName = vRow["NumberName"].ToString(); vDetail.NumberCost = Convert.ToDecimal(vRow["Cost"]);
+					if (vStatus.Succeed)
+						foreach (System.Data.DataRow vLast in vStatus.DataAsDataTable.Select("AssertNumberSpecCode = '" + vDetail.NumberSpecCode.Replace("'", "''") + "'"))
+							vDetail.LastRealBalance = Convert.ToDecimal(vLast["Number4Real"]);
+					vDetails.Add(vDetail);
+				}
+			dgvEditor.DataSourceAsDataTable = Helper4Present4ASM.ToTable(vDetails, mDetailColumns);
+		}
+
+		private void dgvEditor_OnCellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e) {
+			string vError = ReadDetails();
+			dxLabTip3.TipText = vError ?? CurNumberBill.Amount.ToString("0.00");
+		}
+
+		/// <summary>
+		/// 把明细表读回单据（旧明细转入待删）并重算金额；数字有误时返回提示
+		/// </summary>
+		internal string ReadDetails() {
+			Wellario.EMS.Models.ASM.NumberBill b = CurNumberBill;
+			System.Collections.ArrayList vDetails = new System.Collections.ArrayList();
+			System.Data.DataTable vTable = dgvEditor.DataSourceAsDataTable;
+			if (vTable != null)
+				foreach (System.Data.DataRow vRow in vTable.Rows) {
+					if (vRow.RowState == System.Data.DataRowState.Deleted) continue;
+					Wellario.EMS.Models.ASM.NumberBillDetail vDetail = new Wellario.EMS.Models.ASM.NumberBillDetail();
+					foreach (string vColumn in mDetailColumns) {
+						System.Reflection.PropertyInfo vProperty = vDetail.GetType().GetProperty(vColumn);
+						string vText = Convert.ToString(vRow[vColumn]).Trim();
+						decimal vValue;
+						if (vProperty.PropertyType == typeof(string)) vProperty.SetValue(vDetail, vText, null);
+						else if (decimal.TryParse(vText.Length == 0 ? "0" : vText, out vValue)) vProperty.SetValue(vDetail, vValue, null);
+						else return "明细的数字有误: " + vText;
+					}
+					vDetail.ParentBillCode = b.Code;
+					vDetails.Add(vDetail);
+				}
+			foreach (object vOld in b.Details) if (!b.Details2Delete.Contains(vOld)) b.Details2Delete.Add(vOld);
+			b.Details = vDetails;
+			b.OnCompute();
+			return null;
+		}
+
+		void IFormBill.OnFill() {
+			Wellario.EMS.Models.ASM.NumberBill b = CurNumberBill;
+			Helper4Present4ASM.FillHead(b, b.AssertCode, dxTextEdit2, dxTextEdit4Date1, sltAssert1);
+			cmbEnumItems1.SelectedEnumItemCode = b.StyleEnumItemCode;
+			dxTextEdit1.Text = b.Remark;
+			dgvEditor.DataSourceAsDataTable = Helper4Present4ASM.ToTable(b.Details, mDetailColumns);
+			dxLabTip3.TipText = b.Amount.ToString("0.00");
+		}
+
+		/// <summary>
+		/// 须选设备，明细数字有效；通过后写回表头与明细，金额由明细计算
+		/// </summary>
+		bool IFormBill.OnSaveVerifying() {
+			Wellario.EMS.Models.ASM.NumberBill b = CurNumberBill;
+			Wellario.EMS.Models.ASM.Assert vAssert;
+			string vError = Helper4Present4ASM.SaveHead(b, "CB", sltAssert1, dxTextEdit4Date1, cmbUsers1, out vAssert) ?? ReadDetails();
+			if (vError != null) { MessageBox.Show(this, vError, Text); return false; }
+			b.AssertCode = vAssert.Code; b.Acc4AssertName = vAssert.Name; b.Acc4AssertSpecification = vAssert.SpecificationStyle;
+			b.StyleEnumItemCode = cmbEnumItems1.SelectedEnumItemCode ?? "";
+			b.Remark = dxTextEdit1.Text;
+			return true;
+		}
 
 
 		#region IFormBill Members

@@ -8,6 +8,10 @@ using Wellario.EMS.ClientsControls.ASM;
 using Wellario.EMS.ClientsCore;
 using CounterBill = Wellario.EMS.Models.ASM.CounterBill;
 using MaintenanceBill = Wellario.EMS.Models.ASM.MaintenanceBill;
+using NumberBill = Wellario.EMS.Models.ASM.NumberBill;
+using NumberBillDetail = Wellario.EMS.Models.ASM.NumberBillDetail;
+using AssertNumberSpec = Wellario.EMS.Models.ASM.AssertNumberSpec;
+using AssertNumberStatus = Wellario.EMS.Models.ASM.AssertNumberStatus;
 using Wellario.EMS.Tests.Server;
 using Xunit;
 using Asset = Wellario.EMS.Models.ASM.Assert;
@@ -121,6 +125,29 @@ namespace Wellario.EMS.Tests.ASM
                 Assert.Equal("555-9", bill.ServiceContactManPhone);
                 Assert.Equal(300m, bill.ServiceFee);
                 Assert.Equal("KY-3", bill.Acc4AssertSpecification);
+            }
+        }
+
+        [Fact]
+        public void A5_ANumberBillListsTheAssetsCountersFromTheLastReadingAndComputesItsAmount()
+        {
+            Asset asset = Connect("a5");
+            Assert.Equal("", TestServer.Leon.CommitSave(new AssertNumberSpec { Code = "a5-s1", AssertCode = "a5", NumberName = "计件", Cost = 1.255m }, true).ErrorExplanation ?? "");
+            Assert.Equal("", TestServer.Leon.CommitSave(new AssertNumberStatus { AssertCode = "a5", AssertNumberSpecCode = "a5-s1", Number4Real = 100m }, true).ErrorExplanation ?? "");
+            using (FormBill form = FormBill.Present(new NumberBill()))
+            {
+                Assert.IsType<FormNumberBill>(form);
+                Field<SltAssert>(form, "sltAssert1").PushInfo(asset.Id.ToString(), true);
+                DataRow row = Field<DXDgvEditor>(form, "dgvEditor").DataSourceAsDataTable.Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "a5-s1", "计件" }, new[] { row["NumberSpecCode"], row["Acc4NumberSpecName"] });
+                Assert.Equal(new[] { 1.255m, 100m }, new[] { Convert.ToDecimal(row["NumberCost"]), Convert.ToDecimal(row["LastRealBalance"]) });
+                row["CurRealBalance"] = "130"; row["ProductNumber"] = "20"; row["ProductWasteNumber"] = "5"; row["PunishWasteNumber"] = "5";
+                Call(form, typeof(FormBill), "DoBillCommit", 0);
+                NumberBill bill = (NumberBill)TestServer.Leon.Load(typeof(NumberBill).FullName, form.CurBill.Code).Data;
+                Assert.Equal(37.65m, bill.Amount);
+                Assert.Equal(130m, ((NumberBillDetail)bill.Details.Cast<object>().Single()).CurRealBalance);
+                Field<DXDgvEditor>(form, "dgvEditor").DataSourceAsDataTable.Rows[0]["ProductNumber"] = "x";
+                Assert.Equal("明细的数字有误: x", ((FormNumberBill)form).ReadDetails());
             }
         }
 
