@@ -245,6 +245,46 @@ namespace Wellario.EMS.ClientsControls.ASM {
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem toolStripMenuItem2;
 
+        public BenchAssertNumberSpecMonite() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.contextMenuStrip1 = new ContextMenuStrip(this.components);
+            this.toolStripMenuItem1 = new ToolStripMenuItem("刷新(&R)", null, new EventHandler(this.Refresh_Click));
+            this.toolStripSeparator1 = new ToolStripSeparator();
+            this.toolStripMenuItem2 = new ToolStripMenuItem("计数规格(&S)", null, new EventHandler(this.Specs_Click));
+            this.dgvViewer = new DXDgvViewer();
+            this.SuspendLayout();
+            this.contextMenuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripSeparator1, this.toolStripMenuItem2 });
+            this.dgvViewer.Dock = DockStyle.Fill;
+            this.dgvViewer.KeyColumnName = "Id";
+            this.dgvViewer.ContextMenuStrip = this.contextMenuStrip1;
+            this.Controls.Add(this.dgvViewer);
+            this.Name = "BenchAssertNumberSpecMonite";
+            this.Title = "设备计数监控";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 打开计数规格，关闭后刷新
+        /// </summary>
+        private void Specs_Click(object sender, EventArgs e) {
+            using (FormAssertNumberSpecs vForm = new FormAssertNumberSpecs()) vForm.ShowDialog(this);
+            Query();
+        }
+
+        /// <summary>
+        /// 各设备各计数规格的当前计数（按设备、规格）
+        /// </summary>
+        public override Dalsalia.Common.Interoperation.Result OnQuery() {
+            return Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.ASM.AssertNumberStatus).FullName, "", new System.Collections.Generic.Dictionary<string, object>(), "AssertCode,AssertNumberSpecCode");
+        }
+
         /// <summary>
         /// Runs after the bench is shown. It clears the conditions before querying, so the first
         /// load always starts from empty conditions and never from leftover input.

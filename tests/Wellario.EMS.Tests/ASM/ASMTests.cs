@@ -152,6 +152,31 @@ namespace Wellario.EMS.Tests.ASM
         }
 
         [Fact]
+        public void A3_NumberSpecsAddedInFormAssertNumberSpecsAreSavedAndTheMonitorListsCounters()
+        {
+            Connect("a3");
+            Assert.True(TestServer.Leon.CommitSave(new AssertNumberStatus { AssertCode = "a3", AssertNumberSpecCode = "a3-s9", Number4Real = 7m }, true).Succeed);
+            using (FormAssertNumberSpecs form = new FormAssertNumberSpecs())
+            {
+                form.Search();
+                DataTable table = Field<DXDgvEditor>(form, "dgvResult").DataSourceAsDataTable;
+                table.Rows.Add(DBNull.Value, "a3-s9", "nobody", "计时", 2m);
+                Assert.Equal("设备不存在: nobody", form.SaveSpecs());
+                table.Rows[table.Rows.Count - 1]["AssertCode"] = "a3";
+                table.Rows[table.Rows.Count - 1]["Cost"] = -1m;
+                Assert.Equal("抄表单价须为不小于零的数字: a3-s9", form.SaveSpecs());
+                table.Rows[table.Rows.Count - 1]["Cost"] = 2m;
+                Assert.Null(form.SaveSpecs());
+                Assert.Single(Field<DXDgvEditor>(form, "dgvResult").DataSourceAsDataTable.Select("Code = 'a3-s9' AND AssertCode = 'a3'"));
+            }
+            using (BenchAssertNumberSpecMonite bench = new BenchAssertNumberSpecMonite())
+            {
+                bench.Query();
+                Assert.Contains(Field<DXDgvViewer>(bench, "dgvViewer").DataSource.Rows.Cast<DataRow>(), r => (string)r["AssertNumberSpecCode"] == "a3-s9" && Convert.ToDecimal(r["Number4Real"]) == 7m);
+            }
+        }
+
+        [Fact]
         public void BillHeadsNeedAnExistingPickedAsset()
         {
             Connect("a0");
