@@ -36,18 +36,21 @@ namespace Wellario.EMS.ClientsControls.ASM
             this.dgvResult = new DXDgvEditor();
             this.btnCancel = new DXButton();
             this.SuspendLayout();
-            this.dgvResult.Dock = DockStyle.Fill;
+            this.ClientSize = new System.Drawing.Size(640, 420);
+            this.dgvResult.Location = new System.Drawing.Point(8, 44);
+            this.dgvResult.Size = new System.Drawing.Size(624, 316);
+            this.dgvResult.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.btnCancel.Text = "关闭";
-            this.btnCancel.Dock = DockStyle.Bottom;
+            this.btnCancel.Location = new System.Drawing.Point(8, 378);
+            this.btnCancel.Size = new System.Drawing.Size(100, 30);
+            this.btnCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.Controls.Add(this.dgvResult);
             this.Controls.Add(this.btnCancel);
-            this.dgvResult.BringToFront();
             this.HeaderText = "设备计数规格";
             this.CommitButtonText = "保存";
             this.Name = "FormAssertNumberSpecs";
             this.Text = "设备计数规格";
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.ResumeLayout(false);
         }
 

@@ -1082,10 +1082,10 @@ namespace Wellario.EMS.ClientsControls.ASM {
 			Panel vHead = new Panel();
 			Helper4Present4ASM.Place(vHead, this.labelControl5, this.dxTextEdit2, this.labelControl6, this.dxTextEdit4Date1, this.labelControl3, this.sltAssert1, this.labelControl2, this.cmbEnumItems1, this.labelControl4, this.cmbUsers1, this.labelControl1, this.dxTextEdit1);
 			vHead.Dock = DockStyle.Top;
-			this.Controls.Add(this.dgvEditor);
 			this.Controls.Add(vHead);
+			this.Controls.Add(this.dgvEditor);
+			vHead.BringToFront();
 			this.dgvEditor.BringToFront();
-			vHead.SendToBack();
 			this.Name = "FormNumberBill";
 			this.Text = "设备抄表单";
 			this.ResumeLayout(false);
