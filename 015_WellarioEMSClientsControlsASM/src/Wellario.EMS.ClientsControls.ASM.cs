@@ -156,6 +156,20 @@ namespace Wellario.EMS.ClientsControls.ASM {
 		}
 
 		/// <summary>
+		/// 工具箱：设备计数规格
+		/// </summary>
+		System.Collections.ArrayList IMoreTabButton.OnBuildMoreButtons() {
+			MoreTabButtonItem vItem = new MoreTabButtonItem("AssertNumberSpecs", "计数规格");
+			return new System.Collections.ArrayList { vItem };
+		}
+
+		bool IMoreTabButton.OnResponseMoreButtons(MoreTabButtonItem moreTBI) {
+			if (moreTBI.Key != "AssertNumberSpecs") return false;
+			using (FormAssertNumberSpecs vForm = new FormAssertNumberSpecs()) vForm.ShowDialog(this);
+			return true;
+		}
+
+		/// <summary>
 		/// 编号与名称必填；购置价格、残值、折旧月数须为非负数字；通过后写回当前设备
 		/// </summary>
 		bool IFormInfo.OnVerifying() {
