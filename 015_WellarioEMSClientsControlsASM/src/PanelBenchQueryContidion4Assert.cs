@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Wellario.Common.WinForms4DXperience;
+using Dalsalia.UI.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.ClientsCore;
 using Dalsalia.Data.Models;
