@@ -201,6 +201,7 @@ namespace Wellario.EMS.BusiWinForms
         public Proceeding CurProceeding
         {
             get { return this.mProceeding; }
+            set { this.mProceeding = value; }
         }
 
         /// <summary>当前业务事项</summary>

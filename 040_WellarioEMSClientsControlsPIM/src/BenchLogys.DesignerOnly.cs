@@ -7,7 +7,7 @@ namespace Wellario.EMS.ClientsControls.PIM
     partial class BenchLogys
     {
         private System.ComponentModel.IContainer components;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit txtProject;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit txtProject;
         private DevExpress.XtraEditors.LabelControl lblProject;
         private Wellario.EMS.BusiWinForms.CmbUsers cmbUsers;
         private DevExpress.XtraEditors.LabelControl lblUsers;
@@ -18,7 +18,7 @@ namespace Wellario.EMS.ClientsControls.PIM
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem mnjAdd;
         private System.Windows.Forms.ToolStripMenuItem mniModify;
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer gridView1;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer gridView1;
         private Wellario.EMS.BusiWinForms.PnlDateTimeScope pnlDateTimeScope;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private DevExpress.XtraEditors.LabelControl lblManagers;
@@ -31,9 +31,9 @@ namespace Wellario.EMS.ClientsControls.PIM
         private DevExpress.XtraNavBar.NavBarGroupControlContainer navBarGroupControlContainer1;
         private DevExpress.XtraNavBar.NavBarGroupControlContainer navBarGroupControlContainer2;
         private DevExpress.XtraNavBar.NavBarGroup navBarGroup2;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit2;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit2;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit3;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit3;
         private DevExpress.XtraNavBar.NavBarGroup navBarGroup3;
         private DevExpress.XtraNavBar.NavBarGroupControlContainer navBarGroupControlContainer3;
         private Wellario.EMS.BusiWinForms.CkbShops ckbShops;

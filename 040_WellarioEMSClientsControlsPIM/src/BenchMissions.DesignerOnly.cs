@@ -7,7 +7,7 @@ namespace Wellario.EMS.ClientsControls.PIM
     partial class BenchMissions
     {
         private System.ComponentModel.IContainer components;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit1;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit1;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private Wellario.EMS.BusiWinForms.CmbUsers cmbUserRespons;
         private DevExpress.XtraEditors.LabelControl labelControl2;
@@ -19,14 +19,14 @@ namespace Wellario.EMS.ClientsControls.PIM
         private System.Windows.Forms.ToolStripMenuItem menuNew;
         private System.Windows.Forms.ToolStripMenuItem mniModify;
         private Wellario.EMS.BusiWinForms.SltCustomer sltCustomer;
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dxDgvViewer1;
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer dxDgvViewer1;
         private Wellario.EMS.BusiWinForms.PnlDateTimeScope pnlDateTimeScope;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl4;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit2;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit2;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private Wellario.EMS.BusiWinForms.CmbLinkmans cmbLinkmans;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit dxTextEdit3;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit dxTextEdit3;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private Wellario.EMS.BusiWinForms.ButQueryClear btnGo;
         private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;

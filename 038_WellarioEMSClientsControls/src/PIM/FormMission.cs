@@ -1,14 +1,12 @@
+using System.Windows.Forms;
 using grproLib;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.PIM;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout.Utils;
 using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.BusiWinForms;
 using Wellario.Common.WinForms;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.ClientsCore.GSS;
-using Wellario.EMS.ClientsCore.PIM;
 
 namespace Wellario.EMS.ClientsControls.PIM
 {
@@ -30,8 +28,59 @@ namespace Wellario.EMS.ClientsControls.PIM
         void IFormProceeding.OnPrint(GridppReport report)
         {
         }
+        public FormMission()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.label1 = new LabelControl();
+            this.textEdit1 = new DXTextEdit();
+            this.label2 = new LabelControl();
+            this.dateTimeEdit1 = new DXTextEdit4DateTime();
+            this.label3 = new LabelControl();
+            this.dateTimeEdit2 = new DXTextEdit4DateTime();
+            this.label4 = new LabelControl();
+            this.radioGroup = new RadioGroup();
+            this.label5 = new LabelControl();
+            this.customerSelect = new Wellario.EMS.BusiWinForms.SltCustomer();
+            this.label6 = new LabelControl();
+            this.linkmansCombo = new Wellario.EMS.ClientsControls.CRM.ComboLinkmans();
+            this.label7 = new LabelControl();
+            this.textEdit2 = new DXTextEdit();
+            this.label8 = new LabelControl();
+            this.usersCheck = new CkbUsers();
+            this.label9 = new LabelControl();
+            this.contentEdit = new DXMemoEdit();
+            this.SuspendLayout();
+            this.label1.Text = "主题";
+            this.label2.Text = "开始时间";
+            this.label3.Text = "结束时间";
+            this.label4.Text = "优先级";
+            this.label5.Text = "相关客户";
+            this.label6.Text = "联络人";
+            this.label7.Text = "负责人";
+            this.label8.Text = "参与人员";
+            this.label9.Text = "内容";
+            Control[] vRows = { label1, textEdit1, label2, dateTimeEdit1, label3, dateTimeEdit2, label4, radioGroup, label5, customerSelect,
+                label6, linkmansCombo, label7, textEdit2, label8, usersCheck, label9, contentEdit };
+            for (int i = 0; i < vRows.Length; i += 2)
+            {
+                vRows[i].Location = new System.Drawing.Point(12, 160 + i * 15);
+                vRows[i + 1].Location = new System.Drawing.Point(90, 157 + i * 15);
+                vRows[i + 1].Width = 400;
+            }
+            this.contentEdit.Height = 120;
+            this.Controls.AddRange(vRows);
+            this.ClientSize = new System.Drawing.Size(520, 440);
+            this.Name = "FormMission";
+            this.Text = "任务";
+            this.ResumeLayout(false);
+        }
         private System.ComponentModel.IContainer components;
-        private Wellario.EMS.ClientsControls.CRM.SltCustomer customerSelect;
+        private Wellario.EMS.BusiWinForms.SltCustomer customerSelect;
         private LabelControl label1;
         private DXTextEdit4DateTime dateTimeEdit1;
         private LabelControl label2;
@@ -69,6 +118,47 @@ namespace Wellario.EMS.ClientsControls.PIM
         void IFormProceeding.OnPrint(GridppReport report)
         {
         }
+        public FormLogy()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.label1 = new LabelControl();
+            this.textEdit1 = new DXTextEdit();
+            this.label2 = new LabelControl();
+            this.customerSelect = new Wellario.EMS.BusiWinForms.SltCustomer();
+            this.label3 = new LabelControl();
+            this.linkmansCombo = new Wellario.EMS.ClientsControls.CRM.ComboLinkmans();
+            this.label4 = new LabelControl();
+            this.textEdit2 = new DXTextEdit();
+            this.label5 = new LabelControl();
+            this.usersCheck = new CkbUsers();
+            this.label6 = new LabelControl();
+            this.contentEdit = new DXMemoEdit();
+            this.SuspendLayout();
+            this.label1.Text = "主题";
+            this.label2.Text = "相关客户";
+            this.label3.Text = "联络人";
+            this.label4.Text = "负责人";
+            this.label5.Text = "参与人员";
+            this.label6.Text = "内容";
+            Control[] vRows = { label1, textEdit1, label2, customerSelect, label3, linkmansCombo, label4, textEdit2, label5, usersCheck, label6, contentEdit };
+            for (int i = 0; i < vRows.Length; i += 2)
+            {
+                vRows[i].Location = new System.Drawing.Point(12, 160 + i * 15);
+                vRows[i + 1].Location = new System.Drawing.Point(90, 157 + i * 15);
+                vRows[i + 1].Width = 400;
+            }
+            this.contentEdit.Height = 120;
+            this.Controls.AddRange(vRows);
+            this.ClientSize = new System.Drawing.Size(520, 380);
+            this.Name = "FormLogy";
+            this.Text = "日志";
+            this.ResumeLayout(false);
+        }
         private System.ComponentModel.IContainer components;
         private LabelControl label1;
         private DXMemoEdit contentEdit;
@@ -80,7 +170,7 @@ namespace Wellario.EMS.ClientsControls.PIM
         private LabelControl label4;
         private Wellario.EMS.ClientsControls.CRM.ComboLinkmans linkmansCombo;
         private LabelControl label5;
-        private Wellario.EMS.ClientsControls.CRM.SltCustomer customerSelect;
+        private Wellario.EMS.BusiWinForms.SltCustomer customerSelect;
         private LabelControl label6;
     }
 }
