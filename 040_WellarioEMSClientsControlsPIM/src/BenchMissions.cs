@@ -27,8 +27,11 @@ namespace Wellario.EMS.ClientsControls.PIM
         public override Dalsalia.Common.Interoperation.Result OnQuery()
         {
             System.Collections.Generic.IDictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
-            vConditions.Add("StartTime >=", pnlDateTimeScope.Start);
-            vConditions.Add("StartTime <=", pnlDateTimeScope.End);
+            if (pnlDateTimeScope.Style != DateTimeScopeStyle.All)
+            {
+                vConditions.Add("StartTime >=", pnlDateTimeScope.Start);
+                vConditions.Add("StartTime <=", pnlDateTimeScope.End);
+            }
             if (dxTextEdit1.Text.Length > 0) vConditions.Add("Title LIKE", "%" + dxTextEdit1.Text + "%");
             if (dxTextEdit2.Text.Length > 0) vConditions.Add("Description LIKE", "%" + dxTextEdit2.Text + "%");
             if (dxTextEdit3.Text.Length > 0) vConditions.Add("Tag LIKE", "%" + dxTextEdit3.Text + "%");
@@ -40,8 +43,14 @@ namespace Wellario.EMS.ClientsControls.PIM
             return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.PIM.Mission).FullName, "", vConditions, "StartTime DESC");
         }
 
+        public override void OnPrepareControlsAfterShown()
+        {
+            pnlDateTimeScope.Active(DateTimeScopeStyle.All);
+        }
+
         public override void OnClearCondition()
         {
+            pnlDateTimeScope.Active(DateTimeScopeStyle.All);
             dxTextEdit1.Text = dxTextEdit2.Text = dxTextEdit3.Text = cmbLinkmans.Text = "";
             cmbUserRespons.EditValue = cmbUserColsers.EditValue = null;
             cmbMissionStates.SelectedIndex = 0;

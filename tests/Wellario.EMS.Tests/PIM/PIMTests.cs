@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsControls.PIM;
+using Wellario.EMS.ClientsControls.SYS;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models.PIM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.PIM
+{
+    [Collection("WinForms")]
+    public class PIMTests
+    {
+        private static void Connect()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+        }
+
+        private static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        [Fact]
+        public void OfficeCentreNewTaskAndNewLogOpenTheirForms()
+        {
+            using (BenchAppCenter4COA bench = new BenchAppCenter4COA())
+            {
+                Click(bench, "tsmiAddMission_Click");
+                FormMission mission = Application.OpenForms.OfType<FormMission>().Last();
+                Assert.True(mission.CurProceeding is Mission && mission.CurProceeding.IsNew);
+                mission.Close();
+                Click(bench, "tsmiAddLogy_Click");
+                FormLogy logy = Application.OpenForms.OfType<FormLogy>().Last();
+                Assert.IsType<Logy>(logy.CurProceeding);
+                logy.Close();
+            }
+        }
+
+        [Fact]
+        public void MissionsBenchListsTheMissionsOfItsConditionsAndOpensThePickedOne()
+        {
+            Connect();
+            Mission vMission = new Mission { Title = "回访客户-m1", StartTime = DateTime.Now, EndTime = DateTime.Now.AddDays(1) };
+            Assert.True(TestServer.Leon.CommitSave(vMission, false).Succeed);
+            using (Form host = new Form())
+            {
+                BenchMissions bench = new BenchMissions();
+                host.Controls.Add(bench);
+                host.Show();
+                Field<Control>(bench, "dxTextEdit1").Text = "m1";
+                bench.Query();
+                DXDgvViewer viewer = Field<DXDgvViewer>(bench, "dxDgvViewer1");
+                Assert.Equal(1, viewer.DataRowsCount);
+                Click(bench, "mniModify_Click");
+                FormMission form = Application.OpenForms.OfType<FormMission>().Last();
+                Assert.Equal("回访客户-m1", form.CurProceeding.Title);
+                form.Close();
+                Field<Control>(bench, "dxTextEdit1").Text = "none-such";
+                bench.Query();
+                Assert.Equal(0, viewer.DataRowsCount);
+            }
+        }
+    }
+}
