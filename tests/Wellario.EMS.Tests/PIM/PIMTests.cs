@@ -71,5 +71,26 @@ namespace Wellario.EMS.Tests.PIM
                 Assert.Equal(0, viewer.DataRowsCount);
             }
         }
+
+        [Fact]
+        public void LogysBenchListsTheWorkLogsOfItsConditionsAndOpensThePickedOne()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Logy { Title = "拜访记录-m2", Description = "谈报价" }, false).Succeed);
+            using (Form host = new Form())
+            {
+                BenchLogys bench = new BenchLogys();
+                host.Controls.Add(bench);
+                host.Show();
+                Field<Control>(bench, "txtProject").Text = "m2";
+                bench.Query();
+                DXDgvViewer viewer = Field<DXDgvViewer>(bench, "gridView1");
+                Assert.Equal("谈报价", viewer.DataSource.Rows.Cast<System.Data.DataRow>().Single()["Description"]);
+                Click(bench, "mniModify_Click");
+                FormLogy form = Application.OpenForms.OfType<FormLogy>().Last();
+                Assert.Equal("拜访记录-m2", form.CurProceeding.Title);
+                form.Close();
+            }
+        }
     }
 }
