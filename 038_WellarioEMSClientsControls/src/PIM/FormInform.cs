@@ -24,6 +24,44 @@ namespace Wellario.EMS.ClientsControls.PIM
     {
         #region 组件设计器生成的代码 生命周期相关的内容。
 
+        public FormInform()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.labelControl5 = new LabelControl();
+            this.txeSubject = new DXTextEdit();
+            this.labelControl2 = new LabelControl();
+            this.txeTaskCreatorName = new DXTextEdit();
+            this.labelControl4 = new LabelControl();
+            this.medContent = new DXMemoEdit();
+            this.labelControl1 = new LabelControl();
+            this.SuspendLayout();
+            this.labelControl5.Text = "主题";
+            this.labelControl2.Text = "发布人";
+            this.labelControl4.Text = "内容";
+            this.labelControl1.Text = "";
+            Control[] vRows = { labelControl5, txeSubject, labelControl2, txeTaskCreatorName, labelControl4, medContent };
+            for (int i = 0; i < vRows.Length; i += 2)
+            {
+                vRows[i].Location = new System.Drawing.Point(12, 160 + i * 15);
+                vRows[i + 1].Location = new System.Drawing.Point(90, 157 + i * 15);
+                vRows[i + 1].Width = 400;
+            }
+            this.medContent.Height = 160;
+            this.labelControl1.Location = new System.Drawing.Point(12, 420);
+            this.txeTaskCreatorName.Properties.ReadOnly = true;
+            this.Controls.AddRange(vRows);
+            this.Controls.Add(this.labelControl1);
+            this.ClientSize = new System.Drawing.Size(520, 450);
+            this.Name = "FormInform";
+            this.Text = "通知";
+            this.ResumeLayout(false);
+        }
+
         private IContainer components;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private Wellario.Common.WinForms4DXperience.DXTextEdit txeTaskCreatorName;
@@ -65,7 +103,7 @@ namespace Wellario.EMS.ClientsControls.PIM
         #endregion
         static FormInform()
         {
-            Wellario.EMS.ClientsControls.HappyToLogMsg.Startup();
+            HappyToLogMsg.Startup();
         }
     }
 }
