@@ -10,6 +10,42 @@ namespace Wellario.EMS.ClientsControls.PIM
     {
         #region Methods
 
+        public FormWorkReport()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit1 = new Wellario.Common.WinForms4DXperience.DXTextEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbUsers = new CmbUsers();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit2 = new Wellario.Common.WinForms4DXperience.DXTextEdit();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.memoEdit = new Wellario.Common.WinForms4DXperience.DXMemoEdit();
+            this.SuspendLayout();
+            this.labelControl1.Text = "主题";
+            this.labelControl2.Text = "接收人";
+            this.labelControl3.Text = "回复";
+            this.labelControl4.Text = "内容";
+            System.Windows.Forms.Control[] vRows = { labelControl1, textEdit1, labelControl2, cmbUsers, labelControl3, textEdit2, labelControl4, memoEdit };
+            for (int i = 0; i < vRows.Length; i += 2)
+            {
+                vRows[i].Location = new System.Drawing.Point(12, 160 + i * 15);
+                vRows[i + 1].Location = new System.Drawing.Point(90, 157 + i * 15);
+                vRows[i + 1].Width = 400;
+            }
+            this.memoEdit.Height = 160;
+            this.Controls.AddRange(vRows);
+            this.ClientSize = new System.Drawing.Size(520, 450);
+            this.Name = "FormWorkReport";
+            this.Text = "工作汇报";
+            this.ResumeLayout(false);
+        }
+
         void IFormProceeding.OnPrint(GridppReport ReportSource)
         {
         }

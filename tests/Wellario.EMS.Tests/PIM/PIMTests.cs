@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.Benchs;
 using Wellario.EMS.ClientsControls.PIM;
 using Wellario.EMS.ClientsControls.SYS;
 using Wellario.EMS.ClientsCore;
@@ -91,6 +92,38 @@ namespace Wellario.EMS.Tests.PIM
                 Assert.Equal("拜访记录-m2", form.CurProceeding.Title);
                 form.Close();
             }
+        }
+        /// <summary>Types the title condition, queries, and opens the single listed row the way the bench's open item does.</summary>
+        private static TForm ListAndOpen<TForm>(BenchQuery bench, string titleField, string gridField, string openHandler, string title) where TForm : FormProceeding
+        {
+            using (Form host = new Form())
+            {
+                host.Controls.Add(bench);
+                host.Show();
+                Field<Control>(bench, titleField).Text = title;
+                bench.Query();
+                Assert.Equal(1, Field<DXDgvViewer>(bench, gridField).DataRowsCount);
+                Click(bench, openHandler);
+                return Application.OpenForms.OfType<TForm>().Last();
+            }
+        }
+
+        [Fact]
+        public void InformsBenchListsNoticesAndOpensThePickedOne()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Inform { Title = "放假通知-m3" }, false).Succeed);
+            using (FormInform form = ListAndOpen<FormInform>(new BenchInforms(), "txeSubject", "dgvViewer4Logs", "dgvViewer4Logs_UserStrike", "m3"))
+                Assert.Equal("放假通知-m3", form.CurProceeding.Title);
+        }
+
+        [Fact]
+        public void WorkReportsBenchListsReportsAndOpensThePickedOne()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new WorkReport { Title = "周报-m4" }, false).Succeed);
+            using (FormWorkReport form = ListAndOpen<FormWorkReport>(new BenchWorkReports(), "textEdit1", "dgvViewer", "OpenWorkReport", "m4"))
+                Assert.Equal("周报-m4", form.CurProceeding.Title);
         }
     }
 }
