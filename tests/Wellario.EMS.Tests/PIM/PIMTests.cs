@@ -125,5 +125,21 @@ namespace Wellario.EMS.Tests.PIM
             using (FormWorkReport form = ListAndOpen<FormWorkReport>(new BenchWorkReports(), "textEdit1", "dgvViewer", "OpenWorkReport", "m4"))
                 Assert.Equal("周报-m4", form.CurProceeding.Title);
         }
+        [Fact]
+        public void NotesFormSavesTheTypedNoteAndListsOnlyOwnOrSharedNotes()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            using (FormNotes form = FormNotes.Present())
+            {
+                Field<Control>(form, "txtNote").Text = "明天九点开会-m5";
+                Click(form, "lblSave_Click");
+                DXDgvViewer grid = Field<DXDgvViewer>(form, "dgvNotes");
+                Assert.Contains(grid.DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Detail"] == "明天九点开会-m5");
+                Assert.Same(form, FormNotes.Present());
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "ckbIsInnerCompanyNotes").Checked = true;
+                Assert.DoesNotContain(grid.DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Detail"] == "明天九点开会-m5");
+            }
+        }
     }
 }
