@@ -7,10 +7,44 @@ using Wellario.EMS.ClientsCore;
 using Wellario.EMS.BusiWinForms;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.Common.Utilities;
-using Wellario.Common.Sounds;
 namespace Wellario.EMS.ClientsControls.PIM {
     public partial class  FormTextMessage : DXFrmTitle, IDXFrmTitle
     {
+        private static FormTextMessage mForm;
+        private DXTextEdit txtMessage;
+        private DXLabLink lnkReceived;
+        private DXLabLink lnkSent;
+
+        public FormTextMessage()
+        {
+            InitializeComponent();
+        }
+
+        void IDXFrmTitle.OnCommit()
+        {
+        }
+
+        private void InitializeComponent()
+        {
+            this.txtMessage = new DXTextEdit();
+            this.lnkReceived = new DXLabLink();
+            this.lnkSent = new DXLabLink();
+            this.SuspendLayout();
+            this.txtMessage.SetBounds(12, 12, 360, 22);
+            this.lnkReceived.Text = "我收到的";
+            this.lnkReceived.SetBounds(12, 44, 100, 18);
+            this.lnkSent.Text = "我发出的";
+            this.lnkSent.SetBounds(120, 44, 100, 18);
+            this.txtMessage.KeyPress += new KeyPressEventHandler(this.txtMessage_KeyPress);
+            this.lnkReceived.Click += new EventHandler(this.lnkReceived_Click);
+            this.lnkSent.Click += new EventHandler(this.lnkSent_Click);
+            this.Controls.AddRange(new Control[] { this.txtMessage, this.lnkReceived, this.lnkSent });
+            this.ClientSize = new System.Drawing.Size(384, 72);
+            this.Name = "FormTextMessage";
+            this.Text = "内部消息";
+            this.ResumeLayout(false);
+        }
+
         public static bool IsNeedPresent
         {
             get

@@ -9,6 +9,53 @@ using Wellario.Common.Utilities;
 namespace Wellario.EMS.ClientsControls.PIM {
     public partial class FormTextMessages : DXFrmTitle, IDXFrmTitle
     {
+        private static FormTextMessages mForm;
+        private DXDgvViewer dgvMessages;
+
+        public FormTextMessages()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>打开我发出的消息（只开一个）</summary>
+        public static FormTextMessages Present()
+        {
+            if (mForm == null)
+            {
+                mForm = new FormTextMessages();
+                mForm.Disposed += new EventHandler(mForm_Disposed);
+            }
+            mForm.Show();
+            mForm.Activate();
+            return mForm;
+        }
+
+        void IDXFrmTitle.OnCommit()
+        {
+        }
+
+        /// <summary>列出我发出的消息</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            System.Collections.Generic.IDictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
+            vConditions.Add("SendUserCode", Majordomo.CurSession.User.Code);
+            var vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(TextMessage).FullName, "", vConditions, "Code DESC");
+            if (vResult.Succeed) dgvMessages.DataSource = vResult.DataAsDataTable;
+        }
+
+        private void InitializeComponent()
+        {
+            this.dgvMessages = new DXDgvViewer();
+            this.SuspendLayout();
+            this.dgvMessages.Dock = DockStyle.Fill;
+            this.Controls.Add(this.dgvMessages);
+            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Name = "FormTextMessages";
+            this.Text = "我发出的消息";
+            this.ResumeLayout(false);
+        }
+
         private static void mForm_Disposed(object sender, EventArgs e)
         {
             FormTextMessages.mForm = null;

@@ -141,5 +141,25 @@ namespace Wellario.EMS.Tests.PIM
                 Assert.DoesNotContain(grid.DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Detail"] == "明天九点开会-m5");
             }
         }
+        [Fact]
+        public void MessageFormLinksListTheSignedInUsersSentAndReceivedMessages()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new TextMessage { Code = 601, SendUserCode = "admin", RecieveUserCode = "u2", Message = "发出-m6" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new TextMessage { Code = 602, SendUserCode = "u2", RecieveUserCode = "admin", Message = "收到-m6" }, true).Succeed);
+            using (FormTextMessage form = new FormTextMessage())
+            {
+                Click(form, "lnkSent_Click");
+                Click(form, "lnkReceived_Click");
+                using (FormTextMessages sent = Application.OpenForms.OfType<FormTextMessages>().Single())
+                using (FormTextMessages4Me received = Application.OpenForms.OfType<FormTextMessages4Me>().Single())
+                {
+                    Assert.Contains(Field<DXDgvViewer>(sent, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "发出-m6");
+                    Assert.DoesNotContain(Field<DXDgvViewer>(sent, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "收到-m6");
+                    Assert.Contains(Field<DXDgvViewer>(received, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "收到-m6");
+                }
+            }
+        }
     }
 }
