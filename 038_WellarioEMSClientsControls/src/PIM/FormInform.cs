@@ -45,11 +45,10 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.labelControl4.Text = "内容";
             this.labelControl1.Text = "";
             Control[] vRows = { labelControl5, txeSubject, labelControl2, txeTaskCreatorName, labelControl4, medContent };
-            for (int i = 0; i < vRows.Length; i += 2)
+            for (int i = 0, y = 160; i < vRows.Length; y += vRows[i + 1].Height + 8, i += 2)
             {
-                vRows[i].Location = new System.Drawing.Point(12, 160 + i * 15);
-                vRows[i + 1].Location = new System.Drawing.Point(90, 157 + i * 15);
-                vRows[i + 1].Width = 400;
+                vRows[i].Location = new System.Drawing.Point(12, y + 3);
+                vRows[i + 1].SetBounds(90, y, 400, System.Math.Max(vRows[i + 1].Height, 22));
             }
             this.medContent.Height = 160;
             this.labelControl1.Location = new System.Drawing.Point(12, 420);

@@ -66,15 +66,14 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.label9.Text = "内容";
             Control[] vRows = { label1, textEdit1, label2, dateTimeEdit1, label3, dateTimeEdit2, label4, radioGroup, label5, customerSelect,
                 label6, linkmansCombo, label7, textEdit2, label8, usersCheck, label9, contentEdit };
-            for (int i = 0; i < vRows.Length; i += 2)
+            for (int i = 0, y = 160; i < vRows.Length; y += vRows[i + 1].Height + 8, i += 2)
             {
-                vRows[i].Location = new System.Drawing.Point(12, 160 + i * 15);
-                vRows[i + 1].Location = new System.Drawing.Point(90, 157 + i * 15);
-                vRows[i + 1].Width = 400;
+                vRows[i].Location = new System.Drawing.Point(12, y + 3);
+                vRows[i + 1].SetBounds(90, y, 400, System.Math.Max(vRows[i + 1].Height, 22));
             }
             this.contentEdit.Height = 120;
             this.Controls.AddRange(vRows);
-            this.ClientSize = new System.Drawing.Size(520, 440);
+            this.ClientSize = new System.Drawing.Size(520, 680);
             this.Name = "FormMission";
             this.Text = "任务";
             this.ResumeLayout(false);
@@ -146,15 +145,14 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.label5.Text = "参与人员";
             this.label6.Text = "内容";
             Control[] vRows = { label1, textEdit1, label2, customerSelect, label3, linkmansCombo, label4, textEdit2, label5, usersCheck, label6, contentEdit };
-            for (int i = 0; i < vRows.Length; i += 2)
+            for (int i = 0, y = 160; i < vRows.Length; y += vRows[i + 1].Height + 8, i += 2)
             {
-                vRows[i].Location = new System.Drawing.Point(12, 160 + i * 15);
-                vRows[i + 1].Location = new System.Drawing.Point(90, 157 + i * 15);
-                vRows[i + 1].Width = 400;
+                vRows[i].Location = new System.Drawing.Point(12, y + 3);
+                vRows[i + 1].SetBounds(90, y, 400, System.Math.Max(vRows[i + 1].Height, 22));
             }
             this.contentEdit.Height = 120;
             this.Controls.AddRange(vRows);
-            this.ClientSize = new System.Drawing.Size(520, 380);
+            this.ClientSize = new System.Drawing.Size(520, 600);
             this.Name = "FormLogy";
             this.Text = "日志";
             this.ResumeLayout(false);

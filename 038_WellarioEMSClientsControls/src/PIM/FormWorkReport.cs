@@ -32,11 +32,10 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.labelControl3.Text = "回复";
             this.labelControl4.Text = "内容";
             System.Windows.Forms.Control[] vRows = { labelControl1, textEdit1, labelControl2, cmbUsers, labelControl3, textEdit2, labelControl4, memoEdit };
-            for (int i = 0; i < vRows.Length; i += 2)
+            for (int i = 0, y = 160; i < vRows.Length; y += vRows[i + 1].Height + 8, i += 2)
             {
-                vRows[i].Location = new System.Drawing.Point(12, 160 + i * 15);
-                vRows[i + 1].Location = new System.Drawing.Point(90, 157 + i * 15);
-                vRows[i + 1].Width = 400;
+                vRows[i].Location = new System.Drawing.Point(12, y + 3);
+                vRows[i + 1].SetBounds(90, y, 400, System.Math.Max(vRows[i + 1].Height, 22));
             }
             this.memoEdit.Height = 160;
             this.Controls.AddRange(vRows);
