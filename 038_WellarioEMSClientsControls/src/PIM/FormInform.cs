@@ -61,6 +61,14 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.ResumeLayout(false);
         }
 
+        /// <summary>把当前通知填入界面</summary>
+        public override void OnFill()
+        {
+            txeSubject.Text = CurInform.Title;
+            txeTaskCreatorName.Text = CurInform.Acc4Sys4CreateUserName;
+            medContent.Text = CurInform.Description;
+        }
+
         private IContainer components;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private Wellario.Common.WinForms4DXperience.DXTextEdit txeTaskCreatorName;

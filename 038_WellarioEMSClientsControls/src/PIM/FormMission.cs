@@ -25,6 +25,16 @@ namespace Wellario.EMS.ClientsControls.PIM
             }
         }
 
+        /// <summary>把当前任务填入界面</summary>
+        public override void OnFill()
+        {
+            textEdit1.Text = CurMission.Title;
+            dateTimeEdit1.Text = CurMission.StartTime.ToString("yyyy-MM-dd HH:mm");
+            dateTimeEdit2.Text = CurMission.EndTime.ToString("yyyy-MM-dd HH:mm");
+            textEdit2.Text = CurMission.Acc4ChargeUserName;
+            contentEdit.Text = CurMission.Description;
+        }
+
         void IFormProceeding.OnPrint(GridppReport report)
         {
         }
@@ -112,6 +122,14 @@ namespace Wellario.EMS.ClientsControls.PIM
             {
                 CurProceeding = value;
             }
+        }
+
+        /// <summary>把当前日志填入界面</summary>
+        public override void OnFill()
+        {
+            textEdit1.Text = CurLogy.Title;
+            textEdit2.Text = CurLogy.Acc4ChargeUserName;
+            contentEdit.Text = CurLogy.Description;
         }
 
         void IFormProceeding.OnPrint(GridppReport report)

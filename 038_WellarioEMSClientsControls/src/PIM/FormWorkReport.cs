@@ -45,6 +45,15 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.ResumeLayout(false);
         }
 
+        /// <summary>把当前工作汇报填入界面</summary>
+        public override void OnFill()
+        {
+            textEdit1.Text = CurWorkReport.Title;
+            cmbUsers.EditValue = CurWorkReport.RecieveUserCode;
+            textEdit2.Text = CurWorkReport.ReplyInformation;
+            memoEdit.Text = CurWorkReport.Description;
+        }
+
         void IFormProceeding.OnPrint(GridppReport ReportSource)
         {
         }

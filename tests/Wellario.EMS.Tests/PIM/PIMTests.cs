@@ -65,7 +65,7 @@ namespace Wellario.EMS.Tests.PIM
                 Assert.Equal(1, viewer.DataRowsCount);
                 Click(bench, "mniModify_Click");
                 FormMission form = Application.OpenForms.OfType<FormMission>().Last();
-                Assert.Equal("回访客户-m1", form.CurProceeding.Title);
+                Assert.Equal("回访客户-m1", Field<Control>(form, "textEdit1").Text);
                 form.Close();
                 Field<Control>(bench, "dxTextEdit1").Text = "none-such";
                 bench.Query();
@@ -89,7 +89,7 @@ namespace Wellario.EMS.Tests.PIM
                 Assert.Equal("谈报价", viewer.DataSource.Rows.Cast<System.Data.DataRow>().Single()["Description"]);
                 Click(bench, "mniModify_Click");
                 FormLogy form = Application.OpenForms.OfType<FormLogy>().Last();
-                Assert.Equal("拜访记录-m2", form.CurProceeding.Title);
+                Assert.Equal("谈报价", Field<Control>(form, "contentEdit").Text);
                 form.Close();
             }
         }
@@ -114,7 +114,7 @@ namespace Wellario.EMS.Tests.PIM
             Connect();
             Assert.True(TestServer.Leon.CommitSave(new Inform { Title = "放假通知-m3" }, false).Succeed);
             using (FormInform form = ListAndOpen<FormInform>(new BenchInforms(), "txeSubject", "dgvViewer4Logs", "dgvViewer4Logs_UserStrike", "m3"))
-                Assert.Equal("放假通知-m3", form.CurProceeding.Title);
+                Assert.Equal("放假通知-m3", Field<Control>(form, "txeSubject").Text);
         }
 
         [Fact]
@@ -123,7 +123,7 @@ namespace Wellario.EMS.Tests.PIM
             Connect();
             Assert.True(TestServer.Leon.CommitSave(new WorkReport { Title = "周报-m4" }, false).Succeed);
             using (FormWorkReport form = ListAndOpen<FormWorkReport>(new BenchWorkReports(), "textEdit1", "dgvViewer", "OpenWorkReport", "m4"))
-                Assert.Equal("周报-m4", form.CurProceeding.Title);
+                Assert.Equal("周报-m4", Field<Control>(form, "textEdit1").Text);
         }
         [Fact]
         public void NotesFormSavesTheTypedNoteAndListsOnlyOwnOrSharedNotes()
