@@ -1,9 +1,0 @@
-namespace Wellario.EMS.ClientsControls
-{
-    public partial class FormClientCommon
-    {
-        partial void PresentHandlers4PIM()
-        {
-        }
-    }
-}
