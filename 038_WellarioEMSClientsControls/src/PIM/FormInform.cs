@@ -24,6 +24,51 @@ namespace Wellario.EMS.ClientsControls.PIM
     {
         #region 组件设计器生成的代码 生命周期相关的内容。
 
+        public FormInform()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.labelControl5 = new LabelControl();
+            this.txeSubject = new DXTextEdit();
+            this.labelControl2 = new LabelControl();
+            this.txeTaskCreatorName = new DXTextEdit();
+            this.labelControl4 = new LabelControl();
+            this.medContent = new DXMemoEdit();
+            this.labelControl1 = new LabelControl();
+            this.SuspendLayout();
+            this.labelControl5.Text = "主题";
+            this.labelControl2.Text = "发布人";
+            this.labelControl4.Text = "内容";
+            this.labelControl1.Text = "";
+            Control[] vRows = { labelControl5, txeSubject, labelControl2, txeTaskCreatorName, labelControl4, medContent };
+            for (int i = 0, y = 160; i < vRows.Length; y += vRows[i + 1].Height + 8, i += 2)
+            {
+                vRows[i].Location = new System.Drawing.Point(12, y + 3);
+                vRows[i + 1].SetBounds(90, y, 400, System.Math.Max(vRows[i + 1].Height, 22));
+            }
+            this.medContent.Height = 160;
+            this.labelControl1.Location = new System.Drawing.Point(12, 420);
+            this.txeTaskCreatorName.Properties.ReadOnly = true;
+            this.Controls.AddRange(vRows);
+            this.Controls.Add(this.labelControl1);
+            this.ClientSize = new System.Drawing.Size(520, 450);
+            this.Name = "FormInform";
+            this.Text = "通知";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>把当前通知填入界面</summary>
+        public override void OnFill()
+        {
+            txeSubject.Text = CurInform.Title;
+            txeTaskCreatorName.Text = CurInform.Acc4Sys4CreateUserName;
+            medContent.Text = CurInform.Description;
+        }
+
         private IContainer components;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private Wellario.Common.WinForms4DXperience.DXTextEdit txeTaskCreatorName;
@@ -65,7 +110,7 @@ namespace Wellario.EMS.ClientsControls.PIM
         #endregion
         static FormInform()
         {
-            Wellario.EMS.ClientsControls.HappyToLogMsg.Startup();
+            HappyToLogMsg.Startup();
         }
     }
 }

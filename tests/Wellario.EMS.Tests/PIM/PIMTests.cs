@@ -1,0 +1,165 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.Benchs;
+using Wellario.EMS.ClientsControls.PIM;
+using Wellario.EMS.ClientsControls.SYS;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models.PIM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.PIM
+{
+    [Collection("WinForms")]
+    public class PIMTests
+    {
+        private static void Connect()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+        }
+
+        private static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        [Fact]
+        public void OfficeCentreNewTaskAndNewLogOpenTheirForms()
+        {
+            using (BenchAppCenter4COA bench = new BenchAppCenter4COA())
+            {
+                Click(bench, "tsmiAddMission_Click");
+                FormMission mission = Application.OpenForms.OfType<FormMission>().Last();
+                Assert.True(mission.CurProceeding is Mission && mission.CurProceeding.IsNew);
+                mission.Close();
+                Click(bench, "tsmiAddLogy_Click");
+                FormLogy logy = Application.OpenForms.OfType<FormLogy>().Last();
+                Assert.IsType<Logy>(logy.CurProceeding);
+                logy.Close();
+            }
+        }
+
+        [Fact]
+        public void MissionsBenchListsTheMissionsOfItsConditionsAndOpensThePickedOne()
+        {
+            Connect();
+            Mission vMission = new Mission { Title = "回访客户-m1", StartTime = DateTime.Now, EndTime = DateTime.Now.AddDays(1) };
+            Assert.True(TestServer.Leon.CommitSave(vMission, false).Succeed);
+            using (Form host = new Form())
+            {
+                BenchMissions bench = new BenchMissions();
+                host.Controls.Add(bench);
+                host.Show();
+                Field<Control>(bench, "dxTextEdit1").Text = "m1";
+                bench.Query();
+                DXDgvViewer viewer = Field<DXDgvViewer>(bench, "dxDgvViewer1");
+                Assert.Equal(1, viewer.DataRowsCount);
+                Click(bench, "mniModify_Click");
+                FormMission form = Application.OpenForms.OfType<FormMission>().Last();
+                Assert.Equal("回访客户-m1", Field<Control>(form, "textEdit1").Text);
+                form.Close();
+                Field<Control>(bench, "dxTextEdit1").Text = "none-such";
+                bench.Query();
+                Assert.Equal(0, viewer.DataRowsCount);
+            }
+        }
+
+        [Fact]
+        public void LogysBenchListsTheWorkLogsOfItsConditionsAndOpensThePickedOne()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Logy { Title = "拜访记录-m2", Description = "谈报价" }, false).Succeed);
+            using (Form host = new Form())
+            {
+                BenchLogys bench = new BenchLogys();
+                host.Controls.Add(bench);
+                host.Show();
+                Field<Control>(bench, "txtProject").Text = "m2";
+                bench.Query();
+                DXDgvViewer viewer = Field<DXDgvViewer>(bench, "gridView1");
+                Assert.Equal("谈报价", viewer.DataSource.Rows.Cast<System.Data.DataRow>().Single()["Description"]);
+                Click(bench, "mniModify_Click");
+                FormLogy form = Application.OpenForms.OfType<FormLogy>().Last();
+                Assert.Equal("谈报价", Field<Control>(form, "contentEdit").Text);
+                form.Close();
+            }
+        }
+        /// <summary>Types the title condition, queries, and opens the single listed row the way the bench's open item does.</summary>
+        private static TForm ListAndOpen<TForm>(BenchQuery bench, string titleField, string gridField, string openHandler, string title) where TForm : FormProceeding
+        {
+            using (Form host = new Form())
+            {
+                host.Controls.Add(bench);
+                host.Show();
+                Field<Control>(bench, titleField).Text = title;
+                bench.Query();
+                Assert.Equal(1, Field<DXDgvViewer>(bench, gridField).DataRowsCount);
+                Click(bench, openHandler);
+                return Application.OpenForms.OfType<TForm>().Last();
+            }
+        }
+
+        [Fact]
+        public void InformsBenchListsNoticesAndOpensThePickedOne()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Inform { Title = "放假通知-m3" }, false).Succeed);
+            using (FormInform form = ListAndOpen<FormInform>(new BenchInforms(), "txeSubject", "dgvViewer4Logs", "dgvViewer4Logs_UserStrike", "m3"))
+                Assert.Equal("放假通知-m3", Field<Control>(form, "txeSubject").Text);
+        }
+
+        [Fact]
+        public void WorkReportsBenchListsReportsAndOpensThePickedOne()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new WorkReport { Title = "周报-m4" }, false).Succeed);
+            using (FormWorkReport form = ListAndOpen<FormWorkReport>(new BenchWorkReports(), "textEdit1", "dgvViewer", "OpenWorkReport", "m4"))
+                Assert.Equal("周报-m4", Field<Control>(form, "textEdit1").Text);
+        }
+        [Fact]
+        public void NotesFormSavesTheTypedNoteAndListsOnlyOwnOrSharedNotes()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            using (FormNotes form = FormNotes.Present())
+            {
+                Field<Control>(form, "txtNote").Text = "明天九点开会-m5";
+                Click(form, "lblSave_Click");
+                DXDgvViewer grid = Field<DXDgvViewer>(form, "dgvNotes");
+                Assert.Contains(grid.DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Detail"] == "明天九点开会-m5");
+                Assert.Same(form, FormNotes.Present());
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "ckbIsInnerCompanyNotes").Checked = true;
+                Assert.DoesNotContain(grid.DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Detail"] == "明天九点开会-m5");
+            }
+        }
+        [Fact]
+        public void MessageFormLinksListTheSignedInUsersSentAndReceivedMessages()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new TextMessage { Code = 601, SendUserCode = "admin", RecieveUserCode = "u2", Message = "发出-m6" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new TextMessage { Code = 602, SendUserCode = "u2", RecieveUserCode = "admin", Message = "收到-m6" }, true).Succeed);
+            using (FormTextMessage form = new FormTextMessage())
+            {
+                Click(form, "lnkSent_Click");
+                Click(form, "lnkReceived_Click");
+                using (FormTextMessages sent = Application.OpenForms.OfType<FormTextMessages>().Single())
+                using (FormTextMessages4Me received = Application.OpenForms.OfType<FormTextMessages4Me>().Single())
+                {
+                    Assert.Contains(Field<DXDgvViewer>(sent, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "发出-m6");
+                    Assert.DoesNotContain(Field<DXDgvViewer>(sent, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "收到-m6");
+                    Assert.Contains(Field<DXDgvViewer>(received, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "收到-m6");
+                }
+            }
+        }
+    }
+}
