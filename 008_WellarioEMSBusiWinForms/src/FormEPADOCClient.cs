@@ -492,6 +492,13 @@ namespace Wellario.EMS.BusiWinForms
         }
 
         /// <summary>
+        /// 从菜单打开：文档库的根目录
+        /// </summary>
+        public FormEPADOCClient() : this(string.Empty)
+        {
+        }
+
+        /// <summary>
         /// 打开文档库：rootPath为附件根路径（信息或单据的EPAFileRootPath）
         /// </summary>
         public FormEPADOCClient(string rootPath)
