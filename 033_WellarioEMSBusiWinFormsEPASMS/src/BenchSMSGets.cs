@@ -93,6 +93,24 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             base.QueryAutoImmediately();
         }
 
+        /// <summary>
+        /// 按时间范围查询收到的短信
+        /// </summary>
+        public override Dalsalia.Common.Interoperation.Result OnQuery() {
+            // 先把短信网关收到的短信记下, 再查询
+            foreach ( System.Collections.Generic.KeyValuePair<string, string> vGot in SmsGateway.Gateway.Receive() ) {
+                Wellario.EMS.Models.EPA.SMSGet vGet = new Wellario.EMS.Models.EPA.SMSGet();
+                vGet.Code = DateTime.Now.ToString( "yyyyMMddHHmmssfff" ) + vGet.Id.ToString( "N" ).Substring( 0, 4 );
+                vGet.FromPhone = vGot.Key;
+                vGet.Message = vGot.Value;
+                Dalsalia.Common.Interoperation.Result vSaved = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnCommitSave( vGet, true );
+                if ( !vSaved.Succeed ) return vSaved;
+            }
+            System.Collections.Generic.Dictionary<string, object> vParameters = new System.Collections.Generic.Dictionary<string, object>();
+            vParameters["Start"] = this.mDateTimeScope.Start;
+            vParameters["End"] = this.mDateTimeScope.End;
+            return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable( typeof( Wellario.EMS.Models.EPA.SMSGet ).FullName, "EPA_BenchSMSGets", vParameters, null );
+        }
         #endregion
 
         #region - Ui  设计 -

@@ -122,6 +122,15 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             // Same path as the first option box; keep both in step if the query trigger changes.
             base.QueryAutoImmediately();
         }
+        /// <summary>
+        /// 按时间范围查询发出的短信
+        /// </summary>
+        public override Dalsalia.Common.Interoperation.Result OnQuery() {
+            System.Collections.Generic.Dictionary<string, object> vParameters = new System.Collections.Generic.Dictionary<string, object>();
+            vParameters["Start"] = this.mDateTimeScope.Start;
+            vParameters["End"] = this.mDateTimeScope.End;
+            return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable( typeof( Wellario.EMS.Models.EPA.SMSSend ).FullName, "EPA_BenchSMSSends", vParameters, null );
+        }
 #endregion
 
 #region - Ui  设计 -

@@ -52,6 +52,42 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             this.evt_SendTimeModeChanged();
         }
 
+        /// <summary>
+        /// 补发：按每个接收号码记一条发送记录；即刻发送的经短信网关发出，指定时间的只记下计划时间
+        /// </summary>
+        private void sender_mbtnOk_Click( Object sender, EventArgs e ) {
+            string[] vPhones = this.mmemDestPhones.Text.Split( new char[] { ',', ';', '，', '；', ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries );
+            bool isAssignTime = this.mtxtSendDateTime.Enabled;
+            if ( vPhones.Length == 0 || this.mmemMessage.Text.Trim().Length == 0 || ( isAssignTime && this.mtxtSendDateTime.Text.Trim().Length == 0 ) ) {
+                MessageBox.Show( this, "请输入接收号码、短信内容" + ( isAssignTime ? "和发送时间" : "" ), this.Text );
+                return;
+            }
+            string vCode = DateTime.Now.ToString( "yyyyMMddHHmmssfff" );
+            for ( int i = 0; i < vPhones.Length; i++ ) {
+                Wellario.EMS.Models.EPA.SMSSend vSend = new Wellario.EMS.Models.EPA.SMSSend();
+                vSend.Code = vCode + i.ToString( "000" );
+                vSend.ToPhone = vPhones[i];
+                vSend.Message = this.mmemMessage.Text;
+                if ( Wellario.EMS.ClientsCore.Majordomo.CurSession != null ) {
+                    vSend.OperUserCode = Wellario.EMS.ClientsCore.Majordomo.CurSession.User.Code;
+                    vSend.Acc4OperUserName = Wellario.EMS.ClientsCore.Majordomo.CurSession.User.Name;
+                }
+                if ( isAssignTime ) {
+                    vSend.PlanTime = this.mtxtSendDateTime.Text;
+                } else {
+                    SmsGateway.Gateway.Send( vSend.ToPhone, vSend.Message );
+                    vSend.IsSucceed = true;
+                    vSend.SucceedTime = DateTime.Now.ToString( "yyyy-MM-dd HH:mm:ss" );
+                }
+                Dalsalia.Common.Interoperation.Result vResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnCommitSave( vSend, true );
+                if ( !vResult.Succeed ) {
+                    MessageBox.Show( this, vResult.ErrorExplanation, this.Text );
+                    return;
+                }
+            }
+            this.DialogResult = DialogResult.OK;
+        }
+
     #endregion
 
     #region    -     Design    -
@@ -137,6 +173,7 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             this.mbtnOk.Name = "mbtnOk";
             this.mbtnOk.Size = new System.Drawing.Size(100, 30);
             this.mbtnOk.Text = "补发";
+            this.mbtnOk.Click += new System.EventHandler(this.sender_mbtnOk_Click);
             // 
             // mcmsMain
             // 

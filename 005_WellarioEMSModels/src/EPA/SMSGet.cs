@@ -8,6 +8,7 @@
 using System;
 using System.Data;
 using Dalsalia.Data.Models.Attributes;
+using Dalsalia.Data.Attributes;
 
 namespace Wellario.EMS.Models.EPA
 {
@@ -15,6 +16,7 @@ namespace Wellario.EMS.Models.EPA
     /// 接收到的系统短信
     /// </summary>
     [Serializable]
+    [ModelData(TableName = "EPA_SMSGet")]
     public class SMSGet : Wellario.EMS.Models.GSS.EMSModel
     {
         private String mCode;
@@ -39,6 +41,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         /// 获取或设置经济号
         /// </summary>
+        [ModelPropertyData]
         public System.String Code
         {
             get { return mCode; }
@@ -47,6 +50,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         /// 获取或设置创建时间
         /// </summary>
+        [ModelPropertyData]
         public System.DateTime CreateTime
         {
             get { return mCreateTime; }
@@ -55,6 +59,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         ///  获取或设置是否为系统自动产生的
         /// </summary>
+        [ModelPropertyData]
         public System.Boolean IsSystemOperate
         {
             get { return mIsSystemOperate; }
@@ -63,6 +68,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         ///  获取或设置发短信方号码
         /// </summary>
+        [ModelPropertyData]
         public System.String FromPhone
         {
             get { return mFromPhone; }
@@ -71,6 +77,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         ///  获取或设置收短信方号码
         /// </summary>
+        [ModelPropertyData]
         public System.String ToPhone
         {
             get { return mToPhone; }
@@ -79,6 +86,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         ///  获取或设置短信内容
         /// </summary>
+        [ModelPropertyData]
         public System.String Message
         {
             get { return mMessage; }
@@ -87,6 +95,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         /// 获取或设置客户编号（关系值）
         /// </summary>
+        [ModelPropertyData]
         public System.String Acc4CustomerCode
         {
             get { return mAcc4CustomerCode; }
@@ -95,6 +104,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         /// 获取或设置客户名称（关系值）
         /// </summary>
+        [ModelPropertyData]
         public System.String Acc4CustomerName
         {
             get { return mAcc4CustomerName; }
@@ -103,6 +113,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         /// 获取或设置客户联系电话（关系值）
         /// </summary>
+        [ModelPropertyData]
         public System.String Acc4CustomerPhone
         {
             get { return mAcc4CustomerPhone; }
@@ -111,6 +122,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         /// 获取或设置联系人姓名
         /// </summary>
+        [ModelPropertyData]
         public System.String Acc4LinkmanName
         {
             get { return mAcc4LinkmanName; }
@@ -119,6 +131,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         /// 获取或设置提交该短信条目的系统用户编号
         /// </summary>
+        [ModelPropertyData]
         public System.String OperUserCode
         {
             get { return mOperUserCode; }
@@ -127,6 +140,7 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         /// 获取或设置操作员姓名（关系值）
         /// </summary>
+        [ModelPropertyData]
         public System.String Acc4OperUserName
         {
             get { return mAcc4OperUserName; }
@@ -160,6 +174,17 @@ namespace Wellario.EMS.Models.EPA
         {
             // This constructor assigns no field itself; only the base load and ValueToCache run.
             base.ValueToCache();
+        }
+
+        /// <summary>
+        /// 以经济号为键(表中没有 Id 列)
+        /// </summary>
+        public override string AE_GetPrimaryKeySqlString() {
+            return "[Code]=@PK_Code";
+        }
+
+        public override System.Data.SqlClient.SqlParameter[] AE_GetPrimaryKeySqlParameters() {
+            return new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("PK_Code", mCode) };
         }
     }
 }

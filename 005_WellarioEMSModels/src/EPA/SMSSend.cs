@@ -7,11 +7,13 @@
  */
 using System;
 using System.Data;
+using Dalsalia.Data.Attributes;
 using Wellario.EMS.Models.GSS;
 
 namespace Wellario.EMS.Models.EPA
 {
     [Serializable]
+    [ModelData(TableName = "EPA_SMSSend")]
     public class SMSSend : Wellario.EMS.Models.GSS.EMSModel
     {
         #region Constructors
@@ -81,71 +83,85 @@ namespace Wellario.EMS.Models.EPA
 
         #region Properties
 
+        [ModelPropertyData]
         public string Code
         {
             get { return mCode; }
             set { mCode = value; }
         }
+        [ModelPropertyData]
         public DateTime CreateTime
         {
             get { return mCreateTime; }
             set { mCreateTime = value; }
         }
+        [ModelPropertyData]
         public bool IsSystemOperate
         {
             get { return mIsSystemOperate; }
             set { mIsSystemOperate = value; }
         }
+        [ModelPropertyData]
         public string FromPhone
         {
             get { return mFromPhone; }
             set { mFromPhone = value; }
         }
+        [ModelPropertyData]
         public string ToPhone
         {
             get { return mToPhone; }
             set { mToPhone = value; }
         }
+        [ModelPropertyData]
         public string Message
         {
             get { return mMessage; }
             set { mMessage = value; }
         }
+        [ModelPropertyData]
         public string Acc4CustomerCode
         {
             get { return mAcc4CustomerCode; }
             set { mAcc4CustomerCode = value; }
         }
+        [ModelPropertyData]
         public string Acc4CustomerName
         {
             get { return mAcc4CustomerName; }
             set { mAcc4CustomerName = value; }
         }
+        [ModelPropertyData]
         public string Acc4CustomerPhone
         {
             get { return mAcc4CustomerPhone; }
             set { mAcc4CustomerPhone = value; }
         }
+        [ModelPropertyData]
         public string Acc4LinkmanName
         {
             get { return mAcc4LinkmanName; }
             set { mAcc4LinkmanName = value; }
         }
+        [ModelPropertyData]
         public string OperUserCode
         {
             get { return mOperUserCode; }
             set { mOperUserCode = value; }
         }
+        [ModelPropertyData]
         public string Acc4OperUserName
         {
             get { return mAcc4OperUserName; }
             set { mAcc4OperUserName = value; }
         }
+        [ModelPropertyData]
         public int PRI
         {
             get { return mPRI; }
             set { mPRI = value; }
         }
+        [ModelPropertyData]
         public bool IsSucceed
         {
             get { return mIsSucceed; }
@@ -154,11 +170,13 @@ namespace Wellario.EMS.Models.EPA
         /// <summary>
         /// Reads and writes mSendTime; the public name differs from the field name.
         /// </summary>
+        [ModelPropertyData]
         public string SucceedTime
         {
             get { return mSendTime; }
             set { mSendTime = value; }
         }
+        [ModelPropertyData]
         public string PlanTime
         {
             get { return mPlanTime; }
@@ -170,5 +188,16 @@ namespace Wellario.EMS.Models.EPA
 
 
         #endregion
+
+        /// <summary>
+        /// 以经济号为键(表中没有 Id 列)
+        /// </summary>
+        public override string AE_GetPrimaryKeySqlString() {
+            return "[Code]=@PK_Code";
+        }
+
+        public override System.Data.SqlClient.SqlParameter[] AE_GetPrimaryKeySqlParameters() {
+            return new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("PK_Code", mCode) };
+        }
     }
 }

@@ -1,0 +1,62 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.EPA.SMS;
+using Wellario.EMS.Tests.CRM;
+using Xunit;
+
+namespace Wellario.EMS.Tests.EPA
+{
+    /// <summary>
+    /// Sending through the SMS gateway stand-in and the sent/received logs, against the server stand-in.
+    /// </summary>
+    [Collection("WinForms")]
+    public class SmsTests
+    {
+        private static DataTable QueryToday(Wellario.EMS.BusiWinForms.Benchs.BenchQuery bench)
+        {
+            using (FormBench form = FormBench.Present(bench, null))
+            {
+                Application.DoEvents();
+                PnlDateTimeScope scope = CustomerTests.Find<PnlDateTimeScope>(bench, "mDateTimeScope");
+                scope.Start = DateTime.Today;
+                scope.End = DateTime.Today;
+                bench.Query();
+                return CustomerTests.Find<DXDgvViewer>(bench, "mdgvViewer").DataSource;
+            }
+        }
+
+        [Fact]
+        public void ResendSendsToEachPhoneAndTheSentLogListsThem()
+        {
+            CustomerTests.Connect();
+            string text = "补发" + Guid.NewGuid().ToString("N");
+            using (FormSMSSender form = (FormSMSSender)Activator.CreateInstance(Wellario.EMS.ClientsControls.FormClientCommon.FindScreenType("FormSMSSender")))
+            {
+                form.Show();
+                CustomerTests.Find<DevExpress.XtraEditors.MemoEdit>(form, "mmemDestPhones").Text = "13800000001，13800000002";
+                CustomerTests.Find<DevExpress.XtraEditors.MemoEdit>(form, "mmemMessage").Text = text;
+                CustomerTests.Find<DXButton>(form, "mbtnOk").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(new[] { "13800000001", "13800000002" }, File.ReadAllLines(Path.Combine(SmsGateway.Gateway.Folder, "sent.txt"))
+                .Where(l => l.EndsWith(text)).Select(l => l.Split('\t')[1]));
+            Assert.Equal(new[] { "13800000001", "13800000002" }, QueryToday(new BenchSMSSends()).Rows.Cast<DataRow>()
+                .Where(r => (string)r["Message"] == text).Select(r => (string)r["ToPhone"]).OrderBy(x => x));
+        }
+
+        [Fact]
+        public void TheReceivedLogTakesInWhatTheGatewayGot()
+        {
+            CustomerTests.Connect();
+            string text = "收到" + Guid.NewGuid().ToString("N");
+            SmsGateway.Gateway.Feed("13900000009", text);
+            Assert.Equal("13900000009", QueryToday(new BenchSMSGets()).Rows.Cast<DataRow>().Single(r => (string)r["Message"] == text)["FromPhone"]);
+            Assert.Empty(SmsGateway.Gateway.Receive());
+        }
+    }
+}
