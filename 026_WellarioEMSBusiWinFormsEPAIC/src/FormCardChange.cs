@@ -44,6 +44,64 @@ namespace Wellario.EMS.BusiWinForms.EPA.IC
         public FormCardChange()
         {
             InitializeComponent();
+            icCard = new WellarioICCard();
+        }
+
+        /// <summary>
+        /// 读卡：读出读卡器上原卡的卡号，并显示卡的客户
+        /// </summary>
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                dxTextEdit1.Text = icCard.WellarioSN;
+                labelControl7.Text = string.Empty;
+            }
+            catch (System.InvalidOperationException ex)
+            {
+                labelControl7.Text = ex.Message;
+                return;
+            }
+            Wellario.EMS.Models.CRM.Card vCard = LoadCard(dxTextEdit1.Text.Trim());
+            textEdit1.Text = vCard == null ? string.Empty : vCard.CustomerCode;
+        }
+
+        private static Wellario.EMS.Models.CRM.Card LoadCard(string code)
+        {
+            if (code.Length == 0) return null;
+            Dalsalia.Common.Interoperation.Result vResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnLoad(typeof(Wellario.EMS.Models.CRM.Card).FullName, code);
+            return vResult.Succeed ? vResult.Data as Wellario.EMS.Models.CRM.Card : null;
+        }
+
+        /// <summary>
+        /// 换卡：原卡的记录改用新卡号（备注记在备注A），新卡号写入读卡器上的新卡
+        /// </summary>
+        public override void OnCommit()
+        {
+            string vNew = codeEdit1.Text.Trim();
+            Wellario.EMS.Models.CRM.Card vCard = LoadCard(dxTextEdit1.Text.Trim());
+            labelControl7.Text = vCard == null ? "原卡不存在" : string.Empty;
+            labelControl8.Text = vNew.Length == 0 ? "请输入新卡号" : LoadCard(vNew) != null ? "新卡号已被使用" : string.Empty;
+            labelControl9.Text = codeEdit2.Text.Trim() != vNew ? "两次输入的新卡号不同" : string.Empty;
+            if (labelControl7.Text.Length + labelControl8.Text.Length + labelControl9.Text.Length > 0) return;
+            try
+            {
+                icCard.WellarioSN = vNew;
+            }
+            catch (System.InvalidOperationException ex)
+            {
+                labelControl8.Text = ex.Message;
+                return;
+            }
+            vCard.Code = vNew;
+            if (dxTextEdit2.Text.Trim().Length > 0) vCard.RemarkA = dxTextEdit2.Text.Trim();
+            Dalsalia.Common.Interoperation.Result vResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnCommitSave(vCard, false);
+            if (!vResult.Succeed)
+            {
+                labelControl8.Text = vResult.ErrorExplanation;
+                return;
+            }
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -115,10 +173,11 @@ namespace Wellario.EMS.BusiWinForms.EPA.IC
             this.labelControl8.Name = "labelControl8";
             this.labelControl9.Location = new System.Drawing.Point(370, 150);
             this.labelControl9.Name = "labelControl9";
-            this.button1.Location = new System.Drawing.Point(370, 116);
+            this.button1.Location = new System.Drawing.Point(20, 240);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(80, 26);
             this.button1.Text = "读卡";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // FormCardChange
             // 

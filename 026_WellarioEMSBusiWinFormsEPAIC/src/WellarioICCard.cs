@@ -5,5 +5,13 @@ namespace Wellario.EMS.ICCard
     /// </summary>
     public class WellarioICCard
     {
+        /// <summary>
+        /// 0区:卡号
+        /// </summary>
+        public string WellarioSN
+        {
+            get { return ICCardReader.Reader.Read(0, 2); }
+            set { ICCardReader.Reader.Write(0, 2, value); }
+        }
     }
 }
