@@ -19,7 +19,9 @@ SERVER=$!
 mkdir -p 044_WellarioEMSClient/bin/Debug/EPADOC
 /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d 044_WellarioEMSClient/bin/Debug/EPADOC -u epa -P epa 2>/dev/null &
 FTP=$!
-trap 'kill $SERVER $FTP 2>/dev/null' EXIT
+/usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox 044_WellarioEMSClient/bin/Debug/Mail &
+SMTP=$!
+trap 'kill $SERVER $FTP $SMTP 2>/dev/null' EXIT
 for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null && break; sleep 0.2; done
 CONFIG=044_WellarioEMSClient/bin/Debug/Wellario.EMS.Client.exe.config
 sed -i "s/key=\"ServerPort\" value=\"[0-9]*\"/key=\"ServerPort\" value=\"$PORT\"/" $CONFIG
