@@ -1,6 +1,6 @@
 namespace Wellario.EMS.ClientsControls.ALM
 {
-    public class FormAlarmer : Dalsalia.UI.WinForms4DXperience.DXFrmTitle, Dalsalia.UI.WinForms4DXperience.IDXFrmTitle
+    public partial class FormAlarmer : Wellario.Common.WinForms4DXperience.DXFrmTitle, Wellario.Common.WinForms4DXperience.IDXFrmTitle
     {
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl panelControl1;
@@ -31,7 +31,7 @@ namespace Wellario.EMS.ClientsControls.ALM
         private DevExpress.XtraEditors.LabelControl labelControl17;
         private DevExpress.XtraEditors.LabelControl labelControl18;
         private DevExpress.XtraEditors.LabelControl labelControl19;
-        private Dalsalia.UI.WinForms4DXperience.DXTextEdit4DateTime dxTextEdit4DateTime1;
+        private Wellario.Common.WinForms4DXperience.DXTextEdit4DateTime dxTextEdit4DateTime1;
         private DevExpress.XtraEditors.LabelControl labelControl20;
         private DevExpress.XtraEditors.LabelControl labelControl21;
         private DevExpress.XtraEditors.LabelControl labelControl22;
@@ -42,7 +42,7 @@ namespace Wellario.EMS.ClientsControls.ALM
             Commit();
         }
 
-        bool Dalsalia.UI.WinForms4DXperience.IDXFrmTitle.OnConfirmClose()
+        bool Wellario.Common.WinForms4DXperience.IDXFrmTitle.OnConfirmClose()
         {
             return true;
         }

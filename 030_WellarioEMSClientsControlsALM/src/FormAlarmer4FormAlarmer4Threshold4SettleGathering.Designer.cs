@@ -1,17 +1,59 @@
 namespace Wellario.EMS.ClientsControls.ALM
 {
-    public class FormAlarmer4FormAlarmer4Threshold4SettleGathering : Dalsalia.UI.WinForms4DXperience.DXFrmTitle, Dalsalia.UI.WinForms4DXperience.IDXFrmTitle
+    public partial class FormAlarmer4FormAlarmer4Threshold4SettleGathering : FormAlarmer, Wellario.Common.WinForms4DXperience.IDXFrmTitle
     {
         private System.ComponentModel.IContainer components = null;
-        private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dxDgvViewer1;
-        private Dalsalia.UI.WinForms4DXperience.DXButton dxButton1;
-
-        void Dalsalia.UI.WinForms4DXperience.IDXFrmTitle.OnCommit()
+        private Wellario.Common.WinForms4DXperience.DXDgvViewer dxDgvViewer1;
+        private Wellario.Common.WinForms4DXperience.DXButton dxButton1;
+        public FormAlarmer4FormAlarmer4Threshold4SettleGathering()
         {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.dxDgvViewer1 = new Wellario.Common.WinForms4DXperience.DXDgvViewer();
+            this.dxButton1 = new Wellario.Common.WinForms4DXperience.DXButton();
+            this.SuspendLayout();
+            // 
+            // dxDgvViewer1
+            // 
+            this.dxDgvViewer1.Location = new System.Drawing.Point(12, 40);
+            this.dxDgvViewer1.Name = "dxDgvViewer1";
+            this.dxDgvViewer1.Size = new System.Drawing.Size(760, 300);
+            this.dxDgvViewer1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            // 
+            // dxButton1
+            // 
+            this.dxButton1.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.dxButton1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.dxButton1.Location = new System.Drawing.Point(652, 356);
+            this.dxButton1.Name = "dxButton1";
+            this.dxButton1.Size = new System.Drawing.Size(120, 36);
+            this.dxButton1.Text = "关闭";
+            // 
+            // FormAlarmer4FormAlarmer4Threshold4SettleGathering
+            // 
+            this.ClientSize = new System.Drawing.Size(784, 404);
+            this.Controls.Add(this.dxDgvViewer1);
+            this.Controls.Add(this.dxButton1);
+            this.Name = "FormAlarmer4FormAlarmer4Threshold4SettleGathering";
+            this.Text = "结算收款超过额度预警";
+            this.HeaderText = "结算收款超过额度预警";
+            this.CommitButtonText = "刷新";
+            this.ResumeLayout(false);
+        }
+
+
+        void Wellario.Common.WinForms4DXperience.IDXFrmTitle.OnCommit()
+
+        {
+
+            ShowAlarms(dxDgvViewer1, typeof(Wellario.EMS.Models.RSM.SettleGatheringBill), "ALM_Threshold4SettleGathering");
 
         }
 
-        bool Dalsalia.UI.WinForms4DXperience.IDXFrmTitle.OnConfirmClose()
+        bool Wellario.Common.WinForms4DXperience.IDXFrmTitle.OnConfirmClose()
         {
             return true;
         }

@@ -1,9 +1,40 @@
 using Wellario.Common.WinForms4DXperience;
 namespace Wellario.EMS.ClientsControls {
-    public class FormAlarmer4StockMoreAlarm : DXFrmTitle, IDXFrmTitle
+    public partial class FormAlarmer4StockMoreAlarm : ALM.FormAlarmer, IDXFrmTitle
     {
+        private DXDgvViewer dxDgvViewer1;
+
+        public FormAlarmer4StockMoreAlarm()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.dxDgvViewer1 = new Wellario.Common.WinForms4DXperience.DXDgvViewer();
+            this.SuspendLayout();
+            // 
+            // dxDgvViewer1
+            // 
+            this.dxDgvViewer1.Location = new System.Drawing.Point(12, 40);
+            this.dxDgvViewer1.Name = "dxDgvViewer1";
+            this.dxDgvViewer1.Size = new System.Drawing.Size(760, 300);
+            this.dxDgvViewer1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            // 
+            // FormAlarmer4StockMoreAlarm
+            // 
+            this.ClientSize = new System.Drawing.Size(784, 404);
+            this.Controls.Add(this.dxDgvViewer1);
+            this.Name = "FormAlarmer4StockMoreAlarm";
+            this.Text = "库存超储预警";
+            this.HeaderText = "库存超储预警";
+            this.CommitButtonText = "刷新";
+            this.ResumeLayout(false);
+        }
+
         void IDXFrmTitle.OnCommit()
         {
+            ShowAlarms(dxDgvViewer1, typeof(Wellario.EMS.Models.INM.MaterialStock), "ALM_StockMoreAlarm");
         }
 
         bool IDXFrmTitle.OnConfirmClose()

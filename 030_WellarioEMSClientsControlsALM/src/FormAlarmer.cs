@@ -1,0 +1,33 @@
+namespace Wellario.EMS.ClientsControls.ALM
+{
+    using System.Collections.Generic;
+    using System.Data;
+    using Dalsalia.Common.Interoperation;
+    using Wellario.Common.WinForms4DXperience;
+    using Wellario.EMS.ClientsCore;
+
+    public partial class FormAlarmer
+    {
+        /// <summary>
+        /// 预警的额度(阈值规则的 @Limit)
+        /// </summary>
+        public decimal Limit { get; set; }
+
+        /// <summary>
+        /// 列出满足预警规则的记录: 规则为模型库的 sql/视图名.sql, 经服务器查询
+        /// </summary>
+        protected DataTable ShowAlarms(DXDgvViewer viewer, System.Type model, string viewName)
+        {
+            Dictionary<string, object> vInputs = new Dictionary<string, object>();
+            vInputs.Add("Limit", Limit);
+            Result r = Majordomo.CurRemoteProxy.OnViewAsDataTable(model.FullName, viewName, vInputs, "");
+            if (!r.Succeed)
+            {
+                System.Windows.Forms.MessageBox.Show(this, r.ErrorExplanation, this.Text);
+                return null;
+            }
+            viewer.DataSource = r.DataAsDataTable;
+            return viewer.DataSource;
+        }
+    }
+}
