@@ -20,6 +20,7 @@ namespace Wellario.EMS.ClientsControls.ALM
         {
             Dictionary<string, object> vInputs = new Dictionary<string, object>();
             vInputs.Add("Limit", Limit);
+            vInputs.Add("Now", System.DateTime.Now);
             Result r = Majordomo.CurRemoteProxy.OnViewAsDataTable(model.FullName, viewName, vInputs, "");
             if (!r.Succeed)
             {

@@ -1,0 +1,3 @@
+SELECT COUNT(*) AS LogCount
+FROM SYS_OperationLog
+HAVING COUNT(*) > @Limit

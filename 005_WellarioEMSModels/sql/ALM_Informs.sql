@@ -1,0 +1,3 @@
+SELECT *
+FROM PIM_Inform
+WHERE ValidDate IS NULL OR ValidDate >= @Now

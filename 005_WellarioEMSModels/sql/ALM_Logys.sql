@@ -1,0 +1,3 @@
+SELECT *
+FROM PIM_Logy
+WHERE ReplyDateTime IS NULL

@@ -1,0 +1,3 @@
+SELECT Code, BusiDate, Title, Acc4CustomerName, StandardAmount, ReceiveAmount
+FROM PPM_JobBill
+WHERE ReceiveAmount < StandardAmount

@@ -1,0 +1,3 @@
+SELECT *
+FROM PIM_WorkReport
+WHERE ReadCompleteTime IS NULL
