@@ -1,3 +1,3 @@
 SELECT COUNT(*) AS LogCount
 FROM SYS_OperationLog
-HAVING COUNT(*) > @Limit
+HAVING COUNT(*) > CAST(@Limit AS REAL)

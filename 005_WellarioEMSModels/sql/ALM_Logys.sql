@@ -1,3 +1,3 @@
 SELECT *
 FROM PIM_Logy
-WHERE ReplyDateTime IS NULL
+WHERE ReplyDateTime IS NULL OR ReplyDateTime = ''

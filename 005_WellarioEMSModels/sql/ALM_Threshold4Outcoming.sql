@@ -1,3 +1,3 @@
 SELECT Code, BusiDate, CustomerCode, Acc4CustomerName, Amount, Description
 FROM FAM_OutgoingBill
-WHERE Amount > @Limit
+WHERE Amount > CAST(@Limit AS REAL)

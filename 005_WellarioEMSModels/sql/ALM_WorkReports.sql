@@ -1,3 +1,3 @@
 SELECT *
 FROM PIM_WorkReport
-WHERE ReadCompleteTime IS NULL
+WHERE ReadCompleteTime IS NULL OR ReadCompleteTime = ''

@@ -56,5 +56,117 @@ namespace Wellario.EMS.Tests.ALM
                 Assert.True(r.Succeed, rule + ": " + r.ErrorExplanation);
             }
         }
+
+        [Fact]
+        public void ThresholdAlarmsListWhatExceedsTheLimit()
+        {
+            SaveJobBill("alm-m1", 0, 0, 5, false);
+            SaveJobBill("alm-m2", 0, 0, 50, false);
+            List<string> moling = Alarms(new FormAlarmer4FormAlarmer4Threshold4JobBillMoling(), "Code", 10);
+            Assert.Contains("alm-m2", moling);
+            Assert.DoesNotContain("alm-m1", moling);
+            // 供应商的付款合计超过额度
+            Save(new Wellario.EMS.Models.SRM.CashPaymentBill { Code = "alm-p1", SupplierCode = "alm-s1", Amount = 6 });
+            Save(new Wellario.EMS.Models.SRM.CashPaymentBill { Code = "alm-p2", SupplierCode = "alm-s1", Amount = 6 });
+            Assert.Contains("alm-s1", Alarms(new FormAlarmer4FormAlarmer4Threshold4CashPayment(), "SupplierCode", 10));
+            Assert.DoesNotContain("alm-s1", Alarms(new FormAlarmer4FormAlarmer4Threshold4CashPayment(), "SupplierCode", 12));
+        }
+
+        [Fact]
+        public void CreditLimitAlarmListsCustomersOwingMoreThanTheirLimit()
+        {
+            Save(new Customer { Code = "alm-c1", Name = "甲", CreditLimited = 100 });
+            Save(new Customer { Code = "alm-c2", Name = "乙", CreditLimited = 100 });
+            Save(new JobBill { Code = "alm-cj1", CustomerCode = "alm-c1", ReceiveAmount = 150, GatheredAmount = 20 });
+            Save(new JobBill { Code = "alm-cj2", CustomerCode = "alm-c2", ReceiveAmount = 150, GatheredAmount = 60 });
+            List<string> over = Alarms(new FormAlarmer4CreditLimitedAlarm(), "Code");
+            Assert.Contains("alm-c1", over);
+            Assert.DoesNotContain("alm-c2", over);
+        }
+
+        [Fact]
+        public void UnCreditedChargeUpGatheringsAreListedOnceChecked()
+        {
+            Save(new Wellario.EMS.Models.RSM.ChargeUpGatheringBill { Code = "alm-g1", Amount = 100, SettledAmount = 40 });
+            Save(new Wellario.EMS.Models.RSM.ChargeUpGatheringBill { Code = "alm-g2", Amount = 100, SettledAmount = 100 });
+            Assert.True(TestServer.Leon.CommitCheck(typeof(Wellario.EMS.Models.RSM.ChargeUpGatheringBill).FullName, "alm-g1").Succeed);
+            Assert.True(TestServer.Leon.CommitCheck(typeof(Wellario.EMS.Models.RSM.ChargeUpGatheringBill).FullName, "alm-g2").Succeed);
+            List<string> open = Alarms(new FormAlarmer4UnCreditChargeUpGatheringAlarm(), "Code");
+            Assert.Contains("alm-g1", open);
+            Assert.DoesNotContain("alm-g2", open);
+        }
+
+        [Fact]
+        public void JobBillAlarmsFollowCheckAndPrice()
+        {
+            SaveJobBill("alm-z1", 0, 0, 0, true);
+            SaveJobBill("alm-z2", 0, 0, 0, false);
+            SaveJobBill("alm-z3", 10, 8, 0, true);
+            List<string> zero = Alarms(new FormAlarmer4CheckedZeroJobBill(), "Code");
+            Assert.Contains("alm-z1", zero);
+            Assert.DoesNotContain("alm-z2", zero);
+            Assert.DoesNotContain("alm-z3", zero);
+            Assert.Contains("alm-z3", Alarms(new FormAlarmer4ReceivePriceLow(), "Code"));
+            Assert.Contains("alm-z3", Alarms(new FormAlarmer4ReceivePriceHasChanged(), "Code"));
+            Assert.DoesNotContain("alm-z1", Alarms(new FormAlarmer4ReceivePriceHasChanged(), "Code"));
+        }
+
+        [Fact]
+        public void UnSubmitAlarmCountsUncheckedBillsOfEachUser()
+        {
+            Save(new JobBill { Code = "alm-u1", ChargeUserCode = "alm-user" });
+            Save(new JobBill { Code = "alm-u2", ChargeUserCode = "alm-user" });
+            Assert.Contains("alm-user", Alarms(new FormAlarmer4UnSubmitAlarm(), "ChargeUserCode", 1));
+            Assert.DoesNotContain("alm-user", Alarms(new FormAlarmer4UnSubmitAlarm(), "ChargeUserCode", 2));
+        }
+
+        [Fact]
+        public void UncheckedStocktakesAreListed()
+        {
+            Save(new CheckBill { Code = "alm-k1" });
+            Save(new CheckBill { Code = "alm-k2" });
+            Assert.True(TestServer.Leon.CommitCheck(typeof(CheckBill).FullName, "alm-k2").Succeed);
+            List<string> open = Alarms(new FormAlarmer4UnCheckCheckBills(), "Code");
+            Assert.Contains("alm-k1", open);
+            Assert.DoesNotContain("alm-k2", open);
+        }
+
+        [Fact]
+        public void StockAlarmsCompareTheStockWithTheLimit()
+        {
+            Save(new MaterialStock { MaterialCode = "alm-mt1", Number = 3 });
+            Save(new MaterialStock { MaterialCode = "alm-mt2", Number = 30 });
+            List<string> less = Alarms(new FormAlarmer4StockLessAlarm(), "MaterialCode", 10);
+            List<string> more = Alarms(new FormAlarmer4StockMoreAlarm(), "MaterialCode", 10);
+            Assert.Contains("alm-mt1", less);
+            Assert.DoesNotContain("alm-mt2", less);
+            Assert.Contains("alm-mt2", more);
+            Assert.DoesNotContain("alm-mt1", more);
+        }
+
+        [Fact]
+        public void DeleteJobLogsRemindsOnceTheLogsPassTheLimit()
+        {
+            Save(new Wellario.EMS.Models.SYS.OperationLog { ModelName = "alm-l1" });
+            Assert.NotEmpty(Alarms(new FormAlarmer4DeleteJobLogs(), "LogCount", 0));
+            Assert.Empty(Alarms(new FormAlarmer4DeleteJobLogs(), "LogCount", 1000000));
+        }
+
+        [Fact]
+        public void PimRemindersListValidInformsAndUnansweredLogsAndReports()
+        {
+            Save(new Inform { Title = "alm-i1", ValidDate = DateTime.Now.AddDays(1) });
+            Save(new Inform { Title = "alm-i2", ValidDate = DateTime.Now.AddDays(-1) });
+            List<string> informs = Alarms(new FormAlarmer4Informs(), "Title");
+            Assert.Contains("alm-i1", informs);
+            Assert.DoesNotContain("alm-i2", informs);
+            Save(new Logy { Title = "alm-y1" });
+            Save(new Logy { Title = "alm-y2", ReplyDateTime = "2026-01-01" });
+            List<string> logys = Alarms(new FormAlarmer4Logys(), "Title");
+            Assert.Contains("alm-y1", logys);
+            Assert.DoesNotContain("alm-y2", logys);
+            Save(new WorkReport { Title = "alm-w1" });
+            Assert.Contains("alm-w1", Alarms(new FormAlarmer4WorkReports(), "Title"));
+        }
     }
 }
