@@ -14,9 +14,14 @@ namespace Wellario.EMS.ClientsControls.ALM
         public decimal Limit { get; set; }
 
         /// <summary>
+        /// 上次查询到的预警记录
+        /// </summary>
+        public DataTable AlarmRows { get; private set; }
+
+        /// <summary>
         /// 列出满足预警规则的记录: 规则为模型库的 sql/视图名.sql, 经服务器查询
         /// </summary>
-        protected DataTable ShowAlarms(DXDgvViewer viewer, System.Type model, string viewName)
+        protected void ShowAlarms(DXDgvViewer viewer, System.Type model, string viewName)
         {
             Dictionary<string, object> vInputs = new Dictionary<string, object>();
             vInputs.Add("Limit", Limit);
@@ -25,10 +30,9 @@ namespace Wellario.EMS.ClientsControls.ALM
             if (!r.Succeed)
             {
                 System.Windows.Forms.MessageBox.Show(this, r.ErrorExplanation, this.Text);
-                return null;
+                return;
             }
-            viewer.DataSource = r.DataAsDataTable;
-            return viewer.DataSource;
+            viewer.DataSource = AlarmRows = r.DataAsDataTable;
         }
     }
 }

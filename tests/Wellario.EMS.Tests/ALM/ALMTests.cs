@@ -168,5 +168,33 @@ namespace Wellario.EMS.Tests.ALM
             Save(new WorkReport { Title = "alm-w1" });
             Assert.Contains("alm-w1", Alarms(new FormAlarmer4WorkReports(), "Title"));
         }
+
+        [Fact]
+        public void TheMainWindowRaisesTheAlarmsThatHaveRecords()
+        {
+            SaveJobBill("alm-r1", 0, 0, 0, true);
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            try
+            {
+                using (FormClientCommon main = new FormClientCommon())
+                {
+                    main.Show();
+                    Wellario.EMS.BusiWinForms.GSS.FormNotify notify = null;
+                    for (DateTime until = DateTime.Now.AddSeconds(10); notify == null && DateTime.Now < until; System.Threading.Thread.Sleep(20))
+                    {
+                        Application.DoEvents();
+                        notify = Application.OpenForms.OfType<Wellario.EMS.BusiWinForms.GSS.FormNotify>().FirstOrDefault(f => f.Text == "预警");
+                    }
+                    Assert.NotNull(notify);
+                    Assert.Contains("零金额工单: ", notify.NotifyText);
+                    notify.Close();
+                }
+            }
+            finally
+            {
+                Majordomo.SignOut();
+            }
+        }
     }
 }
