@@ -196,5 +196,14 @@ namespace Wellario.EMS.Tests.ALM
                 Majordomo.SignOut();
             }
         }
+
+        [Fact]
+        public void EveryAlarmMenuRowNamesAnAlarmer()
+        {
+            string seed = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json"));
+            string[] names = System.Text.RegularExpressions.Regex.Matches(seed, "\"Parameters\": \"(FormAlarmer4\\w+)\"").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
+            Assert.Equal(19, names.Length);
+            Assert.All(names, n => Assert.True(typeof(FormAlarmer).IsAssignableFrom(FormClientCommon.FindScreenType(n)), n));
+        }
     }
 }
