@@ -28,7 +28,7 @@ namespace Wellario.EMS.Tests.SYS
                     for (DateTime until = DateTime.Now.AddSeconds(10); notify == null && DateTime.Now < until; System.Threading.Thread.Sleep(20))
                     {
                         Application.DoEvents();
-                        notify = Application.OpenForms.OfType<FormNotify>().FirstOrDefault();
+                        notify = Application.OpenForms.OfType<FormNotify>().FirstOrDefault(f => f.Text != "预警");
                     }
                     Assert.NotNull(notify);
                     Assert.Equal("今晚盘点", notify.NotifyText);
