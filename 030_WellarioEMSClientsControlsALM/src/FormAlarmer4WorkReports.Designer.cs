@@ -25,9 +25,9 @@ namespace Wellario.EMS.ClientsControls.ALM
             // 
             // dxButton1
             // 
-            this.dxButton1.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.dxButton1.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.dxButton1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.dxButton1.Location = new System.Drawing.Point(652, 356);
+            this.dxButton1.Location = new System.Drawing.Point(12, 356);
             this.dxButton1.Name = "dxButton1";
             this.dxButton1.Size = new System.Drawing.Size(120, 36);
             this.dxButton1.Text = "关闭";
