@@ -36,6 +36,8 @@ namespace Wellario.EMS.ClientsControls.PPM
             EMSPresenter.PPM.OnPresentJobBillRelatedSendAndGets += (s, e) => new FormProduceSendAndGet(e.JobBillCode, e.Address, e.Distance).Show();
             EMSPresenter.PPM.OnPresentFormProduceSendAndGet += (s, e) => new FormProduceSendAndGet(e.JobBillCode, null, 0).Show();
             EMSPresenter.PPM.OnPresentJobBillRelatedLogisticsBills += (s, e) => new FormLogisticsBills(e.JobBillCode, e.JobBillTitle, e.CustomerName, e.CustomerContactMan, e.CustomerContactPhone, e.CustomerContactAddress).Show();
+            EMSPresenter.PPM.OnPresentJobBillRelatedUserAssigns += (s, e) => new FormUserAssign(e.JobBillCode).Show();
+            EMSPresenter.PPM.OnPresentJobBillRelatedProduceLogs += (s, e) => FormBench.Present(new BenchProduceLogs { JobBillCode = e.JobBillCode }, null);
         }
 
         /// <summary>

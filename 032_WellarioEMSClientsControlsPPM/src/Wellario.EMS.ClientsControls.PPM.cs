@@ -188,7 +188,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
     /// <summary>
     /// [待生产清单-生产通知单]维护 界面
     /// </summary>
-    public sealed class FormProduceTakeOver : Wellario.Common.WinForms4DXperience.DXFrmTitle, Wellario.Common.WinForms4DXperience.IDXFrmTitle {
+    public sealed partial class FormProduceTakeOver : Wellario.Common.WinForms4DXperience.DXFrmTitle, Wellario.Common.WinForms4DXperience.IDXFrmTitle {
         
         /// <summary>
         /// 是否处于[按生产通知单]维护进程之中 
@@ -373,7 +373,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
     /// <summary>
     /// [按生产通知单]接手管理 查询界面
     /// </summary>
-    public sealed class BenchProduceTakeOvers : Wellario.EMS.BusiWinForms.Benchs.BenchQuery, Wellario.EMS.BusiWinForms.Benchs.IBenchQuery, Wellario.EMS.BusiWinForms.Benchs.IBench {
+    public sealed partial class BenchProduceTakeOvers : Wellario.EMS.BusiWinForms.Benchs.BenchQuery, Wellario.EMS.BusiWinForms.Benchs.IBenchQuery, Wellario.EMS.BusiWinForms.Benchs.IBench {
         
         private System.ComponentModel.IContainer components;
         

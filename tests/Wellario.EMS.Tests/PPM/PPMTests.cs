@@ -219,5 +219,122 @@ namespace Wellario.EMS.Tests.PPM
                     Assert.Equal(code, opened.CurBill.Code);
             }
         }
+
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static DataTable QueryBench(Wellario.EMS.BusiWinForms.Benchs.BenchQuery bench, Action<Wellario.EMS.BusiWinForms.Benchs.BenchQuery> conditions)
+        {
+            using (Form host = new Form())
+            {
+                host.Controls.Add(bench);
+                host.Show();
+                conditions(bench);
+                bench.Query();
+                return ((DXDgvViewer)FindViewer(bench)).DataSource;
+            }
+        }
+
+        private static Control FindViewer(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is DXDgvViewer) return c;
+                Control found = FindViewer(c);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void UserAssignMadeFromTheJobBillIsSavedAndListedOnTheAssignsBench()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            Helper4Present4PPM.SubscribePresenterEvents();
+            Assert.True(TestServer.Leon.CommitSave(new AssignSpec { Code = "AS1", Name = "排版" }, false).Succeed);
+            EMSBuffers.PPM.AssignSpecs.Clear();
+            string code, user = ((Wellario.EMS.Models.HRM.User)EMSBuffers.HRM.Users[0]).Code;
+            using (FormJobBill job = NewJobBill("t-jb10", "台历"))
+            {
+                Save(job);
+                code = job.CurBill.Code;
+                Assert.True(job.OnResponseMoreButtons(job.OnBuildMoreButtons().Cast<MoreTabButtonItem>().Single(i => i.Key == "UserAssigns")));
+                using (FormUserAssign form = Application.OpenForms.OfType<FormUserAssign>().Last())
+                {
+                    Field<CmbUsers>(form, "cmbUsers").EditValue = user;
+                    Field<CmbAssignSpecs>(form, "cmbAssignSpecs").SelectedAssignSpecCode = "AS1";
+                    Assert.Equal(user, Field<CmbUsers>(form, "cmbUsers").UserCode);
+                    Assert.NotNull(Field<CmbAssignSpecs>(form, "cmbAssignSpecs").SelectedAssignSpec);
+                    Field<NumericUpDown>(form, "numQtyAssign").Value = 3;
+                    Field<DXButton>(form, "btnApply").PerformClick();
+                    Assert.True(form.IsChanged);
+                    Assert.Equal("排版", Field<DXDgvViewer>(form, "gridListAssignDetails").DataSource.Rows.Cast<DataRow>().Single()["AssignSpecName"]);
+                }
+            }
+            DataRow row = QueryBench(new BenchUserAssigns(), b => Field<DXTextEdit>(b, "txtSalesOrder").Text = code).Rows.Cast<DataRow>().Single();
+            Assert.Equal(user, row["UserCode"]);
+            Assert.Equal(3m, Convert.ToDecimal(row["AssignSpecComputeScore"]));
+        }
+
+        [Fact]
+        public void TakeOverIsSavedOnlyWhenEditedAndListedOnTheTakeOversBench()
+        {
+            Connect();
+            using (FormProduceTakeOver form = FormProduceTakeOver.Present())
+            {
+                Field<DXTextEdit>(form, "txtCustomName").Text = "一组";
+                form.OnCommit();
+                Assert.Empty(QueryBench(new BenchProduceTakeOvers(), b => Field<DXMemoEdit>(b, "memProdNoteStatus4Query").Text = "夜班交接").Rows);
+                Field<DXMemoEdit>(form, "memDefferedOrAdvancedReason").Text = "夜班交接";
+                form.OnCommit();
+            }
+            DataRow row = QueryBench(new BenchProduceTakeOvers(), b => Field<DXMemoEdit>(b, "memProdNoteStatus4Query").Text = "夜班交接").Rows.Cast<DataRow>().Single();
+            Assert.Equal("一组", row["GroupCode"]);
+        }
+
+        [Fact]
+        public void ProduceLogsButtonOfTheJobBillOpensTheLogsBenchOnThatJobWhichListsItsReports()
+        {
+            Connect();
+            Helper4Present4PPM.SubscribePresenterEvents();
+            using (FormJobBill job = NewJobBill("t-jb11", "挂历"))
+            {
+                Save(job);
+                ProduceLog log = new ProduceLog { JobBillCode = job.CurBill.Code, Title = "印刷" };
+                Assert.True(TestServer.Leon.CommitSave(log, false).Succeed);
+                Assert.True(job.OnResponseMoreButtons(job.OnBuildMoreButtons().Cast<MoreTabButtonItem>().Single(i => i.Key == "ProduceLogs")));
+                using (FormBench form = Application.OpenForms.OfType<FormBench>().Last())
+                {
+                    BenchProduceLogs bench = form.Controls.OfType<BenchProduceLogs>().Single();
+                    Assert.Equal(job.CurBill.Code, bench.JobBillCode);
+                    bench.Query();
+                    Assert.Equal("印刷", ((DXDgvViewer)FindViewer(bench)).DataSource.Rows.Cast<DataRow>().Single()["Title"]);
+                }
+            }
+        }
+
+        [Fact]
+        public void AssignSpecTypedIntoTheSettingIsSavedWithItsPercentAndUsers()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            using (FormAssignSpecSetting form = FormAssignSpecSetting.Present())
+            {
+                Field<DXTextEdit>(form, "textEdit1").Text = "AS9";
+                Field<DXTextEdit>(form, "textEdit2").Text = "装订";
+                Field<DXTextEdit4Int>(form, "intEdit").Value = 25;
+                Field<DXTextEdit4Figure>(form, "figureEdit").Value = 1.5m;
+                Field<CheckedListBox>(form, "checkedListBox").SetItemChecked(0, true);
+                Field<DXButton>(form, "button1").PerformClick();
+                Assert.Equal("AS9", ((AssignSpec)Field<ListBox>(form, "listBox").SelectedItem).Code);
+            }
+            AssignSpec saved = EMSBuffers.PPM.AssignSpecs.Specs.Cast<AssignSpec>().Single(a => a.Code == "AS9");
+            Assert.Equal(0.25m, saved.ComputePercent);
+            Assert.Equal(1.5m, saved.ComputeScore);
+            Assert.Equal("admin", saved.Users);
+        }
     }
 }
