@@ -336,5 +336,22 @@ namespace Wellario.EMS.Tests.PPM
             Assert.Equal(1.5m, saved.ComputeScore);
             Assert.Equal("admin", saved.Users);
         }
+
+        [Fact]
+        public void ProduceFlowTypedIntoTheSettingIsSavedAndListed()
+        {
+            Connect();
+            using (FormProduceFlowSpecSetting form = FormProduceFlowSpecSetting.Present())
+            {
+                Field<NumericUpDown>(form, "nudOrder").Value = 7;
+                Field<DXTextEdit>(form, "txtName").Text = "覆膜";
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "chkOption3").Checked = true;
+                Field<DXButton>(form, "btnApply").PerformClick();
+                Assert.Equal("07-覆膜", Field<DevExpress.XtraTreeList.TreeList>(form, "treeSpecs").FocusedNode.Text);
+            }
+            ProduceFlowSpec saved = EMSBuffers.PPM.Produce.ProduceFlowSpecs.Cast<ProduceFlowSpec>().Single(f => f.Name == "覆膜");
+            Assert.Equal("7", saved.Code);
+            Assert.True(saved.EPA4BSB4Show4Produce);
+        }
     }
 }
