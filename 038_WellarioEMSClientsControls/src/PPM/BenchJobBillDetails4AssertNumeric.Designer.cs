@@ -32,7 +32,7 @@ namespace Wellario.EMS.ClientsControls.PPM
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private Wellario.Common.WinForms4DXperience.DXTextEdit textEdit2;
         private DevExpress.XtraEditors.LabelControl labelControl2;
-        private Wellario.EMS.ClientsControls.CRM.SltCustomer sltCustomer;
+        private Wellario.EMS.BusiWinForms.SltCustomer sltCustomer;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private Wellario.Common.WinForms4DXperience.DXTextEdit textEdit3;
         private DevExpress.XtraEditors.LabelControl labelControl4;

@@ -353,5 +353,22 @@ namespace Wellario.EMS.Tests.PPM
             Assert.Equal("7", saved.Code);
             Assert.True(saved.EPA4BSB4Show4Produce);
         }
+
+        [Fact]
+        public void AssetCountBenchListsTheCountsOfMatchingJobsWithTheJobsTitle()
+        {
+            Connect();
+            string code;
+            using (FormJobBill job = NewJobBill("t-jb12", "门票"))
+            {
+                Save(job);
+                code = job.CurBill.Code;
+            }
+            Assert.True(TestServer.Leon.CommitSave(new JobBillDetailNumericAssert { JobBillCode = code, Acc4AssertName = "印刷机", NumberProduce = 500 }, false).Succeed);
+            DataRow row = QueryBench(new BenchJobBillDetails4AssertNumeric(), b => Field<DXTextEdit>(b, "textEdit1").Text = code).Rows.Cast<DataRow>().Single();
+            Assert.Equal("门票", row["JobBillTitle"]);
+            Assert.Equal(500m, Convert.ToDecimal(row["NumberProduce"]));
+            Assert.Empty(QueryBench(new BenchJobBillDetails4AssertNumeric(), b => { Field<DXTextEdit>(b, "textEdit1").Text = code; Field<DXTextEdit>(b, "textEdit3").Text = "裁纸机"; }).Rows);
+        }
     }
 }
