@@ -69,14 +69,14 @@ namespace Wellario.EMS.ClientsControls.PPM
 			this.contextMenu2.Items.AddRange(new ToolStripItem[] { this.menuItem3, this.menuItem4, this.menuItem5 });
 			this.groupControl1.Text = "分配规则";
 			this.groupControl1.Location = new System.Drawing.Point(12, 50);
-			this.groupControl1.Size = new System.Drawing.Size(220, 330);
+			this.groupControl1.Size = new System.Drawing.Size(220, 290);
 			this.listBox.Dock = DockStyle.Fill;
 			this.listBox.ContextMenuStrip = this.contextMenu1;
 			this.listBox.SelectedIndexChanged += (s, e) => ShowSpec(this.listBox.SelectedItem as AssignSpec);
 			this.groupControl1.Controls.Add(this.listBox);
 			this.groupControl2.Text = "所选规则（编号为空时为新规则）";
 			this.groupControl2.Location = new System.Drawing.Point(244, 50);
-			this.groupControl2.Size = new System.Drawing.Size(330, 330);
+			this.groupControl2.Size = new System.Drawing.Size(330, 290);
 			int vY = 28;
 			foreach (Control[] vRow in new Control[][] { new Control[] { this.label1, this.textEdit1 }, new Control[] { this.label2, this.textEdit2 },
 				new Control[] { this.label3, this.intEdit }, new Control[] { this.label4, this.figureEdit }, new Control[] { this.label5, this.checkedListBox } })
@@ -92,14 +92,14 @@ namespace Wellario.EMS.ClientsControls.PPM
 			this.label3.Text = "百分比(%)";
 			this.label4.Text = "分数";
 			this.label5.Text = "参与人员";
-			this.checkedListBox.Size = new System.Drawing.Size(220, 170);
+			this.checkedListBox.Size = new System.Drawing.Size(220, 130);
 			this.checkedListBox.ContextMenuStrip = this.contextMenu2;
 			this.button1.Text = "提交";
-			this.button1.Location = new System.Drawing.Point(384, 390);
+			this.button1.Location = new System.Drawing.Point(12, 390);
 			this.button1.Size = new System.Drawing.Size(90, 30);
 			this.button1.Click += new EventHandler(this.OnFirstActionClick);
 			this.button2.Text = "退出";
-			this.button2.Location = new System.Drawing.Point(484, 390);
+			this.button2.Location = new System.Drawing.Point(112, 390);
 			this.button2.Size = new System.Drawing.Size(90, 30);
 			this.button2.Click += new EventHandler(this.OnSecondActionClick);
 			foreach (Control vEdit in new Control[] { this.textEdit1, this.textEdit2, this.intEdit, this.figureEdit })
@@ -168,6 +168,11 @@ namespace Wellario.EMS.ClientsControls.PPM
 				return;
 			}
 			LoadSpecs(vSpec.Code);
+		}
+
+		public override void OnCommit()
+		{
+			OO01();
 		}
 
 		/// <summary>

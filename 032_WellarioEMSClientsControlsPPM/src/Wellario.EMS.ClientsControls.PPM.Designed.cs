@@ -11,7 +11,6 @@ namespace Wellario.EMS.ClientsControls.PPM {
     /// 分派中心-[按操作员]：布局、分派（记下一条员工绩效）
     /// </summary>
     public sealed partial class FormUserAssign {
-        private DXButton btnApply;
 
         public FormUserAssign(string jobBillCode) {
             currentAssignKey = jobBillCode;
@@ -40,7 +39,6 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.mnuShowReFieldsToolStripMenuItem = new ToolStripMenuItem("显示只读字段(&R)");
             this.toolStripSeparator2 = new ToolStripSeparator();
             this.mnuAssignDetailIdToolStripMenuItem = new ToolStripMenuItem("分派明细ID(&I)");
-            this.btnApply = new DXButton();
             this.btnCancel = new DXButton();
             this.SuspendLayout();
             this.cm4AD.Items.AddRange(new ToolStripItem[] { this.mnuToolStripMenuItem1, this.tssToolStripSeparator1, this.mnuShowReFieldsToolStripMenuItem, this.toolStripSeparator2, this.mnuAssignDetailIdToolStripMenuItem });
@@ -70,23 +68,26 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.lblQuantityProduced.Text = "分派明细";
             this.lblQuantityProduced.Location = new System.Drawing.Point(20, 170);
             this.gridListAssignDetails.Location = new System.Drawing.Point(20, 190);
-            this.gridListAssignDetails.Size = new System.Drawing.Size(600, 200);
+            this.gridListAssignDetails.Size = new System.Drawing.Size(600, 160);
             this.gridListAssignDetails.KeyColumnName = "Id";
             this.gridListAssignDetails.ContextMenuStrip = this.cm4AD;
-            this.btnApply.Text = "分派";
-            this.btnApply.Location = new System.Drawing.Point(420, 400);
-            this.btnApply.Size = new System.Drawing.Size(90, 30);
-            this.btnApply.Click += new EventHandler(this.OnApplyAssign);
             this.btnCancel.Text = "关闭";
-            this.btnCancel.Location = new System.Drawing.Point(530, 400);
+            this.btnCancel.Location = new System.Drawing.Point(20, 400);
             this.btnCancel.Size = new System.Drawing.Size(90, 30);
             this.btnCancel.Click += (s, e) => this.Close();
-            this.Controls.AddRange(new Control[] { this.lblUserName, this.cmbUsers, this.lblAssignProductcode, this.cmbAssignSpecs, this.lblQuantityAssigned, this.numQtyAssign, this.lblQtyUnit, this.numUnitQty, this.lblAssignNote, this.memAssignNote, this.lblQuantityProduced, this.gridListAssignDetails, this.btnApply, this.btnCancel });
+            this.Controls.AddRange(new Control[] { this.lblUserName, this.cmbUsers, this.lblAssignProductcode, this.cmbAssignSpecs, this.lblQuantityAssigned, this.numQtyAssign, this.lblQtyUnit, this.numUnitQty, this.lblAssignNote, this.memAssignNote, this.lblQuantityProduced, this.gridListAssignDetails, this.btnCancel });
             this.ClientSize = new System.Drawing.Size(640, 440);
             this.HeaderText = "分派中心：" + currentAssignKey;
             this.Text = this.HeaderText;
             this.Name = "FormUserAssign";
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 提交即分派
+        /// </summary>
+        public override void OnCommit() {
+            OnApplyAssign(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -269,7 +270,6 @@ namespace Wellario.EMS.ClientsControls.PPM {
     /// [待生产清单-生产通知单]维护 界面：布局、保存一条班组交接
     /// </summary>
     public sealed partial class FormProduceTakeOver {
-        private DXButton btnSave;
 
         public FormProduceTakeOver() {
             InitializeComponent();
@@ -310,7 +310,6 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.memDefferedReason = new DXMemoEdit();
             this.lblUpdateReason = new DevExpress.XtraEditors.LabelControl();
             this.lblTimeProduced = new DevExpress.XtraEditors.LabelControl();
-            this.btnSave = new DXButton();
             this.SuspendLayout();
             int vY = 50;
             foreach (Control[] vRow in new Control[][] {
@@ -343,11 +342,6 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.cmbOpUserName4Checked.EditValueChanged += new EventHandler(this.cmbOpUserName4Checked_EditValueChanged);
             this.memDefferedOrAdvancedReason.EditValueChanged += new EventHandler(this.memDefferedOrAdvancedReason_EditValueChanged);
             this.memDefferedReason.EditValueChanged += new EventHandler(this.memDefferedReason_EditValueChanged);
-            this.btnSave.Text = "保存";
-            this.btnSave.Location = new System.Drawing.Point(500, vY + 10);
-            this.btnSave.Size = new System.Drawing.Size(90, 30);
-            this.btnSave.Click += (s, e) => this.OnCommit();
-            this.Controls.Add(this.btnSave);
             this.ClientSize = new System.Drawing.Size(640, vY + 60);
             this.HeaderText = "班组交接";
             this.Text = this.HeaderText;

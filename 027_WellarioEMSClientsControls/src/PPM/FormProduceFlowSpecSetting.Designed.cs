@@ -97,10 +97,10 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.grpDetail.Size = new System.Drawing.Size(310, 250);
             this.grpDetail.Controls.AddRange(new Control[] { this.lblCode, this.nudOrder, this.lblDesc, this.txtName, this.lblOrder, this.colorEdit, this.chkOption1, this.chkOption2, this.chkOption3, this.btnApply });
             this.btnSave.Text = "确定";
-            this.btnSave.Location = new System.Drawing.Point(364, 310);
+            this.btnSave.Location = new System.Drawing.Point(12, 310);
             this.btnSave.Click += new EventHandler(this.OKButton_Click);
             this.btnCancel.Text = "取消";
-            this.btnCancel.Location = new System.Drawing.Point(464, 310);
+            this.btnCancel.Location = new System.Drawing.Point(112, 310);
             this.btnCancel.Click += (s, e) => this.Close();
             this.Controls.AddRange(new Control[] { this.grpSpecs, this.grpDetail, this.btnSave, this.btnCancel });
             this.ClientSize = new System.Drawing.Size(570, 350);
@@ -178,6 +178,11 @@ namespace Wellario.EMS.ClientsControls.PPM
         {
             treeSpecs.FocusedNode = null;
             ShowSpec(null);
+        }
+
+        public override void OnCommit()
+        {
+            ConfirmSetting();
         }
 
         private void ConfirmSetting()

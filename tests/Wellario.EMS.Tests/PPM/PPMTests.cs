@@ -269,7 +269,7 @@ namespace Wellario.EMS.Tests.PPM
                     Assert.Equal(user, Field<CmbUsers>(form, "cmbUsers").UserCode);
                     Assert.NotNull(Field<CmbAssignSpecs>(form, "cmbAssignSpecs").SelectedAssignSpec);
                     Field<NumericUpDown>(form, "numQtyAssign").Value = 3;
-                    Field<DXButton>(form, "btnApply").PerformClick();
+                    form.Commit();
                     Assert.True(form.IsChanged);
                     Assert.Equal("排版", Field<DXDgvViewer>(form, "gridListAssignDetails").DataSource.Rows.Cast<DataRow>().Single()["AssignSpecName"]);
                 }
