@@ -204,6 +204,8 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.ng4Tactic.ControlContainer = this.ngc4OrderMemo;
             this.ckcShops.Dock = DockStyle.Fill;
             this.ngc4RealStatus.Controls.Add(this.ckcShops);
+            this.ckcShops.SelectedIndexChanged += new EventHandler(this.ckcShops_CheckedChanged);
+            this.pnlDateTimeScopeOp1.OnScopeSelected += new EventHandler(this.pnlDateTimeScopeOp1_ValueChanged);
             this.ng4SortingType.ControlContainer = this.ngc4RealStatus;
             foreach (DevExpress.XtraNavBar.NavBarGroup vGroup in new DevExpress.XtraNavBar.NavBarGroup[] { this.ng4Ops, this.ng4Tactic, this.ng4SortingType }) {
                 vGroup.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
@@ -414,6 +416,8 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.ng4Tactic.GroupClientHeight = 135;
             this.ckcShops.Dock = DockStyle.Fill;
             this.ngc4ProdNoteStatus.Controls.Add(this.ckcShops);
+            this.ckcShops.SelectedIndexChanged += new EventHandler(this.ckcShops_CheckedChanged);
+            this.pnlDateTimeScopeOp1.OnScopeSelected += new EventHandler(this.pnlDateTimeScopeOp1_ValueChanged);
             this.ng4Shops.ControlContainer = this.ngc4ProdNoteStatus;
             foreach (DevExpress.XtraNavBar.NavBarGroup vGroup in new DevExpress.XtraNavBar.NavBarGroup[] { this.ng4Tactic, this.ng4Shops }) {
                 vGroup.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;

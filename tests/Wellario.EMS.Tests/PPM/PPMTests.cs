@@ -370,5 +370,23 @@ namespace Wellario.EMS.Tests.PPM
             Assert.Equal(500m, Convert.ToDecimal(row["NumberProduce"]));
             Assert.Empty(QueryBench(new BenchJobBillDetails4AssertNumeric(), b => { Field<DXTextEdit>(b, "textEdit1").Text = code; Field<DXTextEdit>(b, "textEdit3").Text = "裁纸机"; }).Rows);
         }
+
+        [Fact]
+        public void MaterialUseBenchListsTheMaterialsRequisitionedForMatchingJobs()
+        {
+            Connect();
+            string code;
+            using (FormJobBill job = NewJobBill("t-jb13", "吊旗"))
+            {
+                Save(job);
+                code = job.CurBill.Code;
+            }
+            Wellario.EMS.Models.INM.UsedBill used = new Wellario.EMS.Models.INM.UsedBill { Code = "UB-t13", JobBillCode = code };
+            Assert.True(TestServer.Leon.CommitSave(used, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.INM.UsedBillDetail { ParentBillCode = "UB-t13", Acc4MaterialName = "铜版纸", NumberUsed = 20 }, false).Succeed);
+            DataRow row = QueryBench(new BenchJobBillDetails4MaterialUse(), b => Field<DXTextEdit>(b, "dxTextEdit1").Text = code).Rows.Cast<DataRow>().Single();
+            Assert.Equal("铜版纸", row["Acc4MaterialName"]);
+            Assert.Equal("吊旗", row["JobBillTitle"]);
+        }
     }
 }
