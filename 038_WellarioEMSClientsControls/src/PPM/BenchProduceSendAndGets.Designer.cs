@@ -4,7 +4,7 @@ namespace Wellario.EMS.ClientsControls.PPM
     /// <summary>
     ///     快速练习台：编辑或查看生产任务单
     /// </summary>
-    public sealed class BenchProduceSendAndGets : BenchQuery, IBenchQuery, IBench
+    public sealed partial class BenchProduceSendAndGets : BenchQuery, IBenchQuery, IBench
     {
         #region Fields
 
@@ -40,7 +40,7 @@ namespace Wellario.EMS.ClientsControls.PPM
         private DevExpress.XtraEditors.LabelControl labelControl7;
         private Wellario.EMS.BusiWinForms.CmbStrings cmbStrings;
         private Wellario.Common.WinForms4DXperience.DXTextEdit textEdit2;
-        private Wellario.EMS.ClientsControls.CRM.SltCustomer sltCustomer;
+        private Wellario.EMS.BusiWinForms.SltCustomer sltCustomer;
         private Wellario.Common.WinForms4DXperience.DXTextEdit textEdit3;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem5;

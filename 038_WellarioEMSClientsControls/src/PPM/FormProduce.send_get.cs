@@ -50,6 +50,16 @@ namespace Wellario.EMS.ClientsControls.PPM
             }
             this.Close();
         }
+        /// <summary>
+        /// 打开新的取送安排（给定作业单号）
+        /// </summary>
+        public static FormProduceSendAndGet Present(string jobBillCode)
+        {
+            FormProduceSendAndGet vForm = new FormProduceSendAndGet(jobBillCode, null, 0);
+            vForm.Show();
+            return vForm;
+        }
+
         public FormProduceSendAndGet()
         {
             #region 初始化工作

@@ -388,5 +388,15 @@ namespace Wellario.EMS.Tests.PPM
             Assert.Equal("铜版纸", row["Acc4MaterialName"]);
             Assert.Equal("吊旗", row["JobBillTitle"]);
         }
+
+        [Fact]
+        public void SendAndGetsBenchListsTheArrangementsOfMatchingJobsByCompletion()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new ProduceSendAndGet { JobBillCode = "JB-t14", Address = "三路3号", IsComplete = true }, false).Succeed);
+            Func<bool, DataTable> query = done => QueryBench(new BenchProduceSendAndGets(), b => { Field<DXTextEdit>(b, "textEdit1").Text = "JB-t14"; Field<DevExpress.XtraEditors.CheckEdit>(b, done ? "checkEdit2" : "checkEdit1").Checked = true; });
+            Assert.Equal("三路3号", query(true).Rows.Cast<DataRow>().Single()["Address"]);
+            Assert.Empty(query(false).Rows);
+        }
     }
 }
