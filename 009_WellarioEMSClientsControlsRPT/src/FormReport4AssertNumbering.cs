@@ -3,11 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Wellario.EMS.Models;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 namespace Wellario.EMS.ClientsControls.RPT
 {
@@ -64,7 +63,7 @@ namespace Wellario.EMS.ClientsControls.RPT
         /// Clear resets every condition and then commits, refreshing the pivot to the unfiltered
         /// data.
         /// </summary>
-        private void ButQueryClear_Clear(object sender, System.EventArgs e) { ClearConditions(); Commit(); }
+        private void ButQueryClear_Clear(object sender, System.EventArgs e) { ResetConditions(); Commit(); }
         /// <summary>
         /// Empty handler: validation never cancels, so focus can always leave the control.
         /// </summary>

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 
 namespace Wellario.EMS.ClientsControls.RPT
@@ -10,7 +10,7 @@ namespace Wellario.EMS.ClientsControls.RPT
     /// <summary>
     /// 固定资产：资产现值查询
     /// </summary>
-    public sealed class FormReport4AssertPresentValues : DXFrmTitle, IDXFrmTitle
+    public sealed partial class FormReport4AssertPresentValues : DXFrmTitle, IDXFrmTitle
     {
         private IContainer components;
         private DXDgvViewer dgvViewer;

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.XtraNavBar;
 
 namespace Wellario.EMS.ClientsControls.RPT
@@ -11,7 +11,7 @@ namespace Wellario.EMS.ClientsControls.RPT
     /// Report form for customer spread by enum category, shown as a pivot grid and filtered by date
     /// range and shops.
     /// </summary>
-    public class FormReport4CustomerDistributing4EnumTypes : DXFrmTitle, IDXFrmTitle
+    public partial class FormReport4CustomerDistributing4EnumTypes : DXFrmTitle, IDXFrmTitle
     {
         private IContainer components;
         private DXButton btnExport;

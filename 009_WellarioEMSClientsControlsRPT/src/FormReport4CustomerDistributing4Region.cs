@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraNavBar;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.Models;
 using Wellario.EMS.BusiWinForms;
 
@@ -16,7 +16,7 @@ namespace Wellario.EMS.ClientsControls.RPT
     /// Report form for customer spread by region, with pie and bar chart tabs plus a detail tab
     /// holding the pivot grid, filtered by date range and shops.
     /// </summary>
-    public class FormReport4CustomerDistributing4Region : DXFrmTitle, IDXFrmTitle
+    public partial class FormReport4CustomerDistributing4Region : DXFrmTitle, IDXFrmTitle
     {
         private System.ComponentModel.IContainer components;
 

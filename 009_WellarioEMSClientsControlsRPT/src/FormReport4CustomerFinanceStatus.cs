@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 
 namespace Wellario.EMS.ClientsControls.RPT
@@ -53,7 +53,7 @@ namespace Wellario.EMS.ClientsControls.RPT
         /// Both context menu items route to the query button handler with null sender and args, so
         /// that handler must not depend on either.
         /// </summary>
-        private void MenuItem_Click(object sender, System.EventArgs e) { BtnQuery_Click(null, null); }
+        private void MenuItem_Click(object sender, System.EventArgs e) { RunQuery(null, null); }
         /// <summary>
         /// Filter changes commit at once instead of waiting for a query.
         /// </summary>

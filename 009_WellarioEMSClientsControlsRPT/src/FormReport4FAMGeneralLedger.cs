@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Dalsalia.Data.Models;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.Models;
 
@@ -13,7 +13,7 @@ namespace Wellario.EMS.ClientsControls.RPT
     /// <summary>
     /// 报表：总账统计表
     /// </summary>
-    public sealed class FormReport4FAMGeneralLedger : DXFrmTitle, IDXFrmTitle
+    public sealed partial class FormReport4FAMGeneralLedger : DXFrmTitle, IDXFrmTitle
     {
         private IContainer components;
         private DXDgvViewer dgvViewer;

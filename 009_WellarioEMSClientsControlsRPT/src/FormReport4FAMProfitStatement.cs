@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Dalsalia.Data.Models;
 
@@ -48,6 +48,6 @@ namespace Wellario.EMS.ClientsControls.RPT
         /// <summary>
         /// Clear resets the conditions and then commits, so the statement reloads straight away.
         /// </summary>
-        private void ButQueryClear_Clear(object sender, System.EventArgs e) { ClearConditions(); Commit(); }
+        private void ButQueryClear_Clear(object sender, System.EventArgs e) { ResetConditions(); Commit(); }
     }
 }

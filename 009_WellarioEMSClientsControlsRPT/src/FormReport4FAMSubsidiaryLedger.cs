@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Dalsalia.Data.Models;
 
@@ -52,7 +52,7 @@ namespace Wellario.EMS.ClientsControls.RPT
         /// The menu item calls the query handler with null arguments, so that handler must tolerate
         /// a null sender and args.
         /// </summary>
-        private void MenuItem_Click(object sender, System.EventArgs e) { BtnQuery_Click(null, null); }
+        private void MenuItem_Click(object sender, System.EventArgs e) { RunQuery(null, null); }
 
         /// <summary>
         /// Changing the account first resets the dependent conditions and then commits, so stale

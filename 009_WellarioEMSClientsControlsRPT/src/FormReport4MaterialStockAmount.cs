@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Wellario.EMS.Models;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -42,5 +42,39 @@ namespace Wellario.EMS.ClientsControls.RPT
             // charts and export.
             InitializeComponent();
         }
-    }
+    
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.xtraTabControl = new XtraTabControl();
+            this.xtraTabPage1 = new XtraTabPage();
+            this.xtraTabPage2 = new XtraTabPage();
+            this.xtraTabPage3 = new XtraTabPage();
+            this.dgvViewer = new DXDgvViewer();
+            this.chartPies1 = new DXChartPies();
+            this.chartPies2 = new DXChartPies();
+            this.btnExport = new DXButton();
+            this.SuspendLayout();
+            this.dgvViewer.Dock = this.chartPies1.Dock = this.chartPies2.Dock = this.xtraTabControl.Dock = DockStyle.Fill;
+            this.xtraTabPage1.Text = "账面金额";
+            this.xtraTabPage1.Controls.Add(this.dgvViewer);
+            this.xtraTabPage2.Text = "按仓库";
+            this.xtraTabPage2.Controls.Add(this.chartPies1);
+            this.xtraTabPage3.Text = "按分类";
+            this.xtraTabPage3.Controls.Add(this.chartPies2);
+            this.xtraTabControl.TabPages.AddRange(new TabPage[] { this.xtraTabPage1, this.xtraTabPage2, this.xtraTabPage3 });
+            this.btnExport.Text = "导出";
+            this.btnExport.Location = new System.Drawing.Point(10, 560);
+            this.btnExport.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.btnExport.Click += (s, e) => Report4RPT.Export(this.dgvViewer.DataSource);
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Padding = new Padding(0, 0, 0, 50);
+            this.Controls.Add(this.btnExport);
+            this.Controls.Add(this.xtraTabControl);
+            this.xtraTabControl.BringToFront();
+            this.HeaderText = this.Text = "耗材库存账面金额";
+            this.Name = "FormReport4MaterialStockAmount";
+            this.ResumeLayout(false);
+        }
+}
 }

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 namespace Wellario.EMS.ClientsControls.RPT
 {

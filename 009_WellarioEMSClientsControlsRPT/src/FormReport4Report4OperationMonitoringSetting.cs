@@ -1,14 +1,14 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.ClientsControls.RPT
 {
     /// <summary>
     /// 运营监测预警：可视化预警设置
     /// </summary>
-    public class FormReport4Report4OperationMonitoringSetting : DXFrmTitle, IDXFrmTitle
+    public partial class FormReport4Report4OperationMonitoringSetting : DXFrmTitle, IDXFrmTitle
     {
         private IContainer components;
         private LabelControl labelControl1;

@@ -7,25 +7,17 @@ namespace Wellario.EMS.ClientsControls.RPT
     using DevExpress.XtraNavBar;
     using DevExpress.XtraPivotGrid;
     using DevExpress.XtraTab;
-    using Dalsalia.Common.Extensions;
     using Dalsalia.Common.Interoperation;
-    using Dalsalia.Common.Misc;
-    using Dalsalia.DataObject.Common;
-    using Dalsalia.DataObject.DbContexts;
-    using Dalsalia.DataObject.Entities;
-    using Dalsalia.DataObject.Enums;
-    using Dalsalia.UI.WinForms4DXperience;
-    using Dalsalia.UI.WinForms4DXperience.PublicURLs;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.Entities.Enums;
 
     /// <summary>
     /// 客户TOP统计
     /// </summary>
-    public class FormReport4CustomerTopX : DXFrmTitle, IDXFrmTitle
+    public partial class FormReport4CustomerTopX : DXFrmTitle, IDXFrmTitle
     {
         #region 字段
 

@@ -6,17 +6,11 @@ namespace Wellario.EMS.ClientsControls.RPT
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraNavBar;
     using Dalsalia.Common.Interoperation;
-    using Dalsalia.DataObject.Common;
-    using Dalsalia.DataObject.DbContexts;
-    using Dalsalia.DataObject.Entities;
-    using Dalsalia.DataObject.Enums;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.Entities.Common;
-    using Wellario.EMS.Entities.Enums;
 
     /// <summary>
     /// 报表：财务部损益表
@@ -64,7 +58,7 @@ namespace Wellario.EMS.ClientsControls.RPT
         /// <param name="e">事件附带的参数</param>
         private void Button查询_Click(object sender, EventArgs e)
         {
-            this.插补查询选项();
+            this.ResetConditions();
             this.Commit();
         }
 

@@ -7,21 +7,16 @@ namespace Wellario.EMS.ClientsControls.RPT
     using DevExpress.XtraNavBar;
     using DevExpress.XtraTab;
     using Dalsalia.Common.Interoperation;
-    using Dalsalia.DataObject.Common;
-    using Dalsalia.DataObject.Entities;
-    using Dalsalia.DataObject.Enums;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.Entities.Common;
-    using Wellario.EMS.Entities.Enums;
 
     /// <summary>
     /// 报表：作业零售统计
     /// </summary>
-    public sealed class FormReport4JobBillRetailPerformance : DXFrmTitle, IDXFrmTitle
+    public sealed partial class FormReport4JobBillRetailPerformance : DXFrmTitle, IDXFrmTitle
     {
         #region 字段
 

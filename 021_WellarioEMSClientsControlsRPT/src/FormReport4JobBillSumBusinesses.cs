@@ -1,22 +1,17 @@
 namespace Wellario.EMS.ClientsControls.RPT
 {
     using DevExpress.Data;
-    using DevExpress.PivotGrid.Criteria;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraNavBar;
     using DevExpress.XtraPivotGrid;
     using Dalsalia.Common.Interoperation;
-    using Dalsalia.DataObject.Entities;
-    using Dalsalia.DataObject.Enums;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.Entities.Common;
-    using Wellario.EMS.Entities.Enums;
 
     /// <summary>
     /// 报表：作业销售统计
@@ -62,7 +57,7 @@ namespace Wellario.EMS.ClientsControls.RPT
         /// <param name="e">事件附带的参数</param>
         private void Button查询_Click(object sender, EventArgs e)
         {
-            this.插补查询选项();
+            this.ResetConditions();
             this.Commit();
         }
 

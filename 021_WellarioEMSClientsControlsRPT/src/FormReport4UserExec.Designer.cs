@@ -16,7 +16,7 @@ namespace Wellario.EMS.ClientsControls.RPT
 		private DevExpress.XtraTab.XtraTabPage xtp1;
 		private DevExpress.XtraTab.XtraTabPage xtp2;
 		private DevExpress.XtraTab.XtraTabPage xtp3;
-		private Dalsalia.UI.WinForms4DXperience.DXButton dxButton1;
+		private Wellario.Common.WinForms4DXperience.DXButton dxButton1;
 		private Wellario.EMS.BusiWinForms.ButQueryClear butQueryClear;
 		private DevExpress.XtraTab.XtraTabPage xtp4;
 		private DevExpress.XtraTab.XtraTabPage xtp5;

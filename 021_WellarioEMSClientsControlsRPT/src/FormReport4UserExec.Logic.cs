@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using Dalsalia.Common.Interoperation;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.XtraPivotGrid;
 using Wellario.EMS.Models;
 using Wellario.EMS.ClientsCore;

@@ -4,10 +4,10 @@ namespace Wellario.EMS.ClientsControls.RPT
 	{
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.TableLayoutPanel tlpMain;
-		private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dgvViewer1;
-		private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dgvViewer2;
-		private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dgvViewer3;
-		private Dalsalia.UI.WinForms4DXperience.DXDgvViewer dgvViewer4;
+		private Wellario.Common.WinForms4DXperience.DXDgvViewer dgvViewer1;
+		private Wellario.Common.WinForms4DXperience.DXDgvViewer dgvViewer2;
+		private Wellario.Common.WinForms4DXperience.DXDgvViewer dgvViewer3;
+		private Wellario.Common.WinForms4DXperience.DXDgvViewer dgvViewer4;
 		private DevExpress.XtraEditors.PanelControl pnlMain;
 		private DevExpress.XtraEditors.SplitContainerControl splitMain;
 		private DevExpress.XtraNavBar.NavBarControl navBar;
@@ -16,9 +16,9 @@ namespace Wellario.EMS.ClientsControls.RPT
 		private DevExpress.XtraTab.XtraTabControl xtctl;
 		private DevExpress.XtraTab.XtraTabPage xtpList;
 		private DevExpress.XtraTab.XtraTabPage xtpBars;
-		private Dalsalia.UI.WinForms4DXperience.DXChartBars chartBars;
+		private Wellario.Common.WinForms4DXperience.DXChartBars chartBars;
 		private DevExpress.XtraTab.XtraTabPage xtpPies;
-		private Dalsalia.UI.WinForms4DXperience.DXChartPies chartPies;
+		private Wellario.Common.WinForms4DXperience.DXChartPies chartPies;
 		private Wellario.EMS.BusiWinForms.PnlDateTimeScope pnlDateTimeScope;
 		private Wellario.EMS.BusiWinForms.ButQueryClear butQueryClear;
 		private System.Windows.Forms.ContextMenuStrip cms1;

@@ -4,7 +4,7 @@ using Dalsalia.Common.Interoperation;
 using DevExpress.XtraPivotGrid;
 using Wellario.EMS.Models;
 using Wellario.EMS.ClientsControls.RSM;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.XtraGrid.Columns;
 using Wellario.EMS.ClientsControls.CRM;
 
@@ -32,7 +32,7 @@ namespace Wellario.EMS.ClientsControls.RPT
 
         private void btn_Click(object sender, EventArgs e)//清空
         {
-            OnInitialize();
+            ResetConditions();
             Commit();
         }
         #endregion

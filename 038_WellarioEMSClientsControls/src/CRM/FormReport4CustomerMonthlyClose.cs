@@ -3,24 +3,15 @@ namespace Wellario.EMS.ClientsControls.CRM
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
-    using Wellario.Common.WinForms.ImageGallery;
-    using Wellario.Common.WinForms.ImageGallery.Wait3DControl;
-    using Wellario.Common.WinForms.ImageGallery.Wait4PictrueBox;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
-    using Wellario.EMS.BusiWinForms.QueryCondition.CRM;
     using Wellario.EMS.ClientsCore;
     using Wellario.EMS.ClientsCore.Properties;
     using Wellario.EMS.Models;
-    using Wellario.EMS.Models.LinqI;
 
     public sealed partial class FormReport4CustomerMonthlyClose : DXFrmTitle, IDXFrmTitle
     {
@@ -54,11 +45,6 @@ namespace Wellario.EMS.ClientsControls.CRM
         {
         }
 
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
-        }
-
         private void CommitHandler4(object sender, EventArgs e)
         {
             Commit();
@@ -83,9 +69,17 @@ namespace Wellario.EMS.ClientsControls.CRM
         {
         }
 
-        static FormReport4CustomerMonthlyClose()
+        /// <summary>
+        /// 查询：提交条件，由 OnCommit 取报表的行
+        /// </summary>
+        private void RunQuery(object sender, EventArgs e)
         {
-            HappyToLogMsg.Startup();
+            Commit();
+        }
+
+        private void Button导出_Click(object sender, EventArgs e)
+        {
+            RPT.Report4RPT.Export(dgvViewer.DataSource);
         }
     }
 }

@@ -3,24 +3,17 @@ namespace Wellario.EMS.ClientsControls.RPT
     using DevExpress.Data;
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using DevExpress.XtraPivotGrid;
     using System;
     using System.ComponentModel;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.QueryCondition.CRM;
-    using Wellario.EMS.BusiWinForms.QueryCondition.FAM;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.FAM;
-    using Wellario.EMS.Models.LinqI;
 
     public partial class FormReport4AssertNumbering : DXFrmTitle, IDXFrmTitle
     {
@@ -36,11 +29,6 @@ namespace Wellario.EMS.ClientsControls.RPT
         private void CommitHandler2(object sender, EventArgs e)
         {
             Commit();
-        }
-
-        public bool OnConfirmClose()
-        {
-            return true;
         }
 
         private void CommitHandler3(object sender, EventArgs e)

@@ -8,23 +8,16 @@ using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.CRM;
 
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
 using DevExpress.XtraEditors.Controls;
 
 
 namespace Wellario.EMS.ClientsControls.RPT
 {
     [EMSCaption("客户决策者分布报表")]
-    public class FormReport4CustomerDistributing4EnumTypes : DXFrmTitle, IDXFrmTitle
+    public partial class FormReport4CustomerDistributing4EnumTypes : DXFrmTitle, IDXFrmTitle
     {
         #region IDXFrmTitle 成员
 
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
-        }
-        
         #endregion
 
         private void edtLevelThresholds_EditValueChanged(object sender, EventArgs e)

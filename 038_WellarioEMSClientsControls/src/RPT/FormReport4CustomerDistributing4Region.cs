@@ -7,21 +7,14 @@ using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.CRM;
 
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
 
 namespace Wellario.EMS.ClientsControls.RPT
 {
     [EMSCaption("客户地域分布报表")]
-    public class FormReport4CustomerDistributing4Region : DXFrmTitle, IDXFrmTitle
+    public partial class FormReport4CustomerDistributing4Region : DXFrmTitle, IDXFrmTitle
     {
         #region IDXFrmTitle 成员
 
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
-        }
-        
         #endregion
 
     }

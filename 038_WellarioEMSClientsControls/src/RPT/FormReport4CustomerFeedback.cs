@@ -3,19 +3,14 @@ namespace Wellario.EMS.ClientsControls.RPT
     using DevExpress.Data;
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using DevExpress.XtraPivotGrid;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.SRM;
 
@@ -24,11 +19,6 @@ namespace Wellario.EMS.ClientsControls.RPT
         private void CommitHandler1(object sender, EventArgs e)
         {
             Commit();
-        }
-
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
         }
 
         private void CommitHandler2(object sender, EventArgs e)

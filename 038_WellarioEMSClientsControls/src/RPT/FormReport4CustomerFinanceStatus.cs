@@ -2,20 +2,14 @@ namespace Wellario.EMS.ClientsControls.RPT
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
-    using Wellario.EMS.Models.LinqI;
 
     public sealed partial class FormReport4CustomerFinanceStatus : DXFrmTitle, IDXFrmTitle
     {
@@ -44,9 +38,12 @@ namespace Wellario.EMS.ClientsControls.RPT
             Commit();
         }
 
-        bool IDXFrmTitle.OnConfirmClose()
+        /// <summary>
+        /// 查询：提交条件，由 OnCommit 取报表的行
+        /// </summary>
+        private void RunQuery(object sender, EventArgs e)
         {
-            return true;
+            Commit();
         }
 
         static FormReport4CustomerFinanceStatus()

@@ -2,9 +2,6 @@ using System;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.ClientsControls.Localization;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
-using Wellario.EMS.ClientsCore.EMSWebAPIs.BDC;
 using Wellario.EMS.Models.BDC;
 using DevExpress.XtraGrid.Columns;
 
@@ -51,11 +48,6 @@ namespace Wellario.EMS.ClientsControls.RPT
         private void comboBoxEdit7_EditValueChanged(object sender, EventArgs e)
         {
             Commit();
-        }
-
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
         }
 
         private void sendtotaskbarCheckEdit_EditValueChanged(object sender, EventArgs e)

@@ -3,13 +3,8 @@ using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.ClientsControls.Localization;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.BusiWinForms.GSS;
-using Wellario.EMS.ClientsCore.EMSBuffers.GSS;
-using Wellario.EMS.ClientsCore.EMSWebAPIs;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.Models.Local;
-using Wellario.EMS.ClientsCore.LocalHelps;
-using Wellario.Common.Models.Help;
 using Wellario.EMS.BusiWinForms;
 
 namespace Wellario.EMS.ClientsControls.RPT
@@ -32,11 +27,6 @@ namespace Wellario.EMS.ClientsControls.RPT
             Commit();
         }
 
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
-        }
-
 
         private void deAccountMonth4_EditValueChanged(object sender, EventArgs e)
         {
@@ -45,7 +35,7 @@ namespace Wellario.EMS.ClientsControls.RPT
 
         private void dateEdit1_EditValueChanged(object sender, EventArgs e)
         {
-            ClearDateEdits();
+            ResetConditions();
 
             Commit();
         }

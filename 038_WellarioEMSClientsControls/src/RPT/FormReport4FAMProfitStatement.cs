@@ -2,21 +2,14 @@ namespace Wellario.EMS.ClientsControls.RPT
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
-    using Wellario.EMS.BusiWinForms.QueryCondition.FAM;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
-    using Wellario.EMS.Models.LinqI;
 
     public sealed partial class FormReport4FAMProfitStatement : DXFrmTitle, IDXFrmTitle
     {
@@ -28,11 +21,6 @@ namespace Wellario.EMS.ClientsControls.RPT
         private void CommitHandler2(object sender, EventArgs e)
         {
             Commit();
-        }
-
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
         }
 
         private void CommitHandler3(object sender, EventArgs e)

@@ -2,24 +2,15 @@ namespace Wellario.EMS.ClientsControls.RPT
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
-    using Wellario.EMS.BusiWinForms.QueryCondition.CRM;
-    using Wellario.EMS.BusiWinForms.QueryCondition.FAM;
-    using Wellario.EMS.BusiWinForms.QueryCondition.PPM;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.FAM;
-    using Wellario.EMS.Models.LinqI;
 
     public sealed partial class FormReport4FAMSubsidiaryLedger : DXFrmTitle, IDXFrmTitle
     {
@@ -49,11 +40,6 @@ namespace Wellario.EMS.ClientsControls.RPT
             Commit();
         }
 
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
-        }
-
         private void CommitHandler4(object sender, EventArgs e)
         {
             Commit();
@@ -67,6 +53,14 @@ namespace Wellario.EMS.ClientsControls.RPT
         private void ResetAndCommitHandler2(object sender, EventArgs e)
         {
             ResetConditions();
+            Commit();
+        }
+
+        /// <summary>
+        /// 查询：提交条件，由 OnCommit 取报表的行
+        /// </summary>
+        private void RunQuery(object sender, EventArgs e)
+        {
             Commit();
         }
 

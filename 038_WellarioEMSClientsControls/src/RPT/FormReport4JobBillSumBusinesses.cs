@@ -2,20 +2,13 @@ namespace Wellario.EMS.ClientsControls.RPT
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
-    using Wellario.EMS.BusiWinForms.QueryCondition.CRM;
-    using Wellario.EMS.BusiWinForms.QueryCondition.PPM;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.SRM;
 
@@ -24,11 +17,6 @@ namespace Wellario.EMS.ClientsControls.RPT
         private void CommitHandler1(object sender, EventArgs e)
         {
             Commit();
-        }
-
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
         }
 
         private void CommitHandler2(object sender, EventArgs e)
@@ -42,9 +30,5 @@ namespace Wellario.EMS.ClientsControls.RPT
             Commit();
         }
 
-        static FormReport4JobBillSumBusinesses()
-        {
-            HappyToLogMsg.Startup();
-        }
     }
 }

@@ -2,19 +2,13 @@ namespace Wellario.EMS.ClientsControls.RPT
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
-    using Wellario.EMS.BusiWinForms.QueryCondition.SRM;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.SRM;
 
@@ -55,11 +49,6 @@ namespace Wellario.EMS.ClientsControls.RPT
             Commit();
         }
 
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
-        }
-
         private void CommitHandler7(object sender, EventArgs e)
         {
             Commit();
@@ -67,10 +56,18 @@ namespace Wellario.EMS.ClientsControls.RPT
 
         private void UpdateConditionsHandler(object sender, EventArgs e)
         {
-            UpdateConditions();
+            ResetConditions();
         }
 
         private void CommitHandler8(object sender, EventArgs e)
+        {
+            Commit();
+        }
+
+        /// <summary>
+        /// 查询：提交条件，由 OnCommit 取报表的行
+        /// </summary>
+        private void RunQuery(object sender, EventArgs e)
         {
             Commit();
         }

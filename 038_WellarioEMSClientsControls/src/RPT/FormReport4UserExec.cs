@@ -3,24 +3,17 @@ namespace Wellario.EMS.ClientsControls.RPT
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
-    using Wellario.EMS.BusiWinForms.QueryCondition.CRM;
-    using Wellario.EMS.BusiWinForms.QueryCondition.HRM;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.HRM;
 
-    public class FormReport4UserExec : DXFrmTitle, IDXFrmTitle
+    public partial class FormReport4UserExec : DXFrmTitle, IDXFrmTitle
     {
         private void CommitHandler1(object sender, EventArgs e)
         {
@@ -37,19 +30,10 @@ namespace Wellario.EMS.ClientsControls.RPT
             Commit();
         }
 
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
-        }
-
         private void CommitHandler4(object sender, EventArgs e)
         {
             Commit();
         }
 
-        static FormReport4UserExec()
-        {
-            HappyToLogMsg.Startup();
-        }
     }
 }

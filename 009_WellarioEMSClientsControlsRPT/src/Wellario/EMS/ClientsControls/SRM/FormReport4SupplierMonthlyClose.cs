@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalsalia.Data.Models;
-using Dalsalia.UI.WinForms4DXperience;
+using Wellario.Common.WinForms4DXperience;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
@@ -63,7 +63,7 @@ namespace Wellario.EMS.ClientsControls.SRM
         /// Every context menu item wired here re-runs the query handler with null arguments, so
         /// that handler must not rely on sender or event args.
         /// </summary>
-        private void MenuItem_Click(object sender, System.EventArgs e) { BtnQuery_Click(null, null); }
+        private void MenuItem_Click(object sender, System.EventArgs e) { RunQuery(null, null); }
         /// <summary>
         /// Option changes share the immediate Commit path.
         /// </summary>

@@ -7,18 +7,11 @@ namespace Wellario.EMS.ClientsControls.CRM
     using DevExpress.XtraNavBar;
     using DevExpress.XtraTab;
     using Dalsalia.Common.Interoperation;
-    using Dalsalia.DataObject.Common;
-    using Dalsalia.DataObject.DbContexts;
-    using Dalsalia.DataObject.Entities;
-    using Dalsalia.DataObject.Enums;
-    using Dalsalia.UI.WinForms4DXperience;
+    using Wellario.Common.WinForms4DXperience;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.Common;
-    using Wellario.EMS.Entities.Common;
-    using Wellario.EMS.Entities.Enums;
 
     public sealed partial class FormReport4CustomerMonthlyClose : DXFrmTitle, IDXFrmTitle
     {
@@ -77,7 +70,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// <param name="e">事件附带的参数</param>
         private void Button查询_Click(object sender, EventArgs e)
         {
-            this.插补查询选项();
+            this.ResetConditions();
             this.Commit();
         }
 
