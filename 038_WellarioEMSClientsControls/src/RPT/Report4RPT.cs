@@ -7,16 +7,26 @@ namespace Wellario.EMS.ClientsControls.RPT
     using System.Linq;
     using System.Windows.Forms;
     using Dalsalia.Common.Interoperation;
+    using Dalsalia.Data.Attributes;
     using Wellario.EMS.ClientsCore;
 
     /// <summary>
-    /// 报表的查询与导出：以视图模型的全名向服务端查询（条件键为“列 运算符”，值为参数），服务端以模型表名的 SQL 为数据源
+    /// 报表的查询与导出：以视图模型的全名和其表名的 SQL 向服务端查询，条件为 SQL 的参数
     /// </summary>
     internal static class Report4RPT
     {
         public static DataTable Query(Type viewModel, IDictionary<string, object> conditions)
         {
-            Result r = Majordomo.CurRemoteProxy.OnViewAsDataTable(viewModel.FullName, "", conditions, "");
+            ModelDataAttribute vData = (ModelDataAttribute)Attribute.GetCustomAttribute(viewModel, typeof(ModelDataAttribute), true);
+            return Query(viewModel, vData.TableName, conditions);
+        }
+
+        /// <summary>
+        /// 以 sqlName（空时按模型的列筛选，条件键为“列 运算符”）查询视图模型的行
+        /// </summary>
+        public static DataTable Query(Type viewModel, string sqlName, IDictionary<string, object> conditions)
+        {
+            Result r = Majordomo.CurRemoteProxy.OnViewAsDataTable(viewModel.FullName, sqlName, conditions, "");
             if (!r.Succeed)
                 throw new InvalidOperationException(r.ErrorExplanation);
             return r.DataAsDataTable;

@@ -1,0 +1,54 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.ClientsControls.RPT;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Models.PPM;
+using Wellario.EMS.Models.RSM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.RPT
+{
+    [Collection("WinForms")]
+    public class RPTTests
+    {
+        private static void Connect()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+        }
+
+        private static void SaveChecked(Dalsalia.Data.Models.Model bill, string code)
+        {
+            Assert.True(TestServer.Leon.CommitSave(bill, false).Succeed);
+            Assert.True(TestServer.Leon.CommitCheck(bill.GetType().FullName, code).Succeed);
+        }
+
+        private static DataTable Rows(DXFrmTitle form)
+        {
+            return ((DXDgvViewer)form.GetType().GetField("dgvViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
+        }
+
+        [Fact]
+        public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt6", Name = "客户六" }, false).Succeed);
+            SaveChecked(new JobBill { Code = "t-rpt6-j", CustomerCode = "t-rpt6", BusiDate = DateTime.Today, ReceiveAmount = 100m }, "t-rpt6-j");
+            SaveChecked(new GatheringBill { Code = "t-rpt6-g", CustomerCode = "t-rpt6", BusiDate = DateTime.Today, Amount = 30m }, "t-rpt6-g");
+            using (FormReport4CustomerFinanceStatus form = new FormReport4CustomerFinanceStatus())
+            {
+                form.Show();
+                form.Commit();
+                DataRow row = Rows(form).Rows.Cast<DataRow>().Single(r => (string)r["客户编号"] == "t-rpt6");
+                Assert.Equal(100m, Convert.ToDecimal(row["应收增加"]));
+                Assert.Equal(30m, Convert.ToDecimal(row["应收减少"]));
+                Assert.Equal(70m, Convert.ToDecimal(row["应收结余"]));
+                Assert.Equal(-70m, Convert.ToDecimal(row["财务余额"]));
+            }
+        }
+    }
+}
