@@ -1049,6 +1049,7 @@ namespace Wellario.EMS.ClientsCore
             /// 事件：按科目编码打开账页
             /// </summary>
             public static event EventHandler<EventArgs4PresentFormReport4FAMSubsidiaryLedger> OnPresentFormReport4FAMSubsidiaryLedger;
+            public static void PresentFormReport4FAMSubsidiaryLedger(object sender, string accountCode) { if (OnPresentFormReport4FAMSubsidiaryLedger != null) OnPresentFormReport4FAMSubsidiaryLedger(sender, new EventArgs4PresentFormReport4FAMSubsidiaryLedger(accountCode)); }
 
             /// <summary>
             /// 事件：客户对帐

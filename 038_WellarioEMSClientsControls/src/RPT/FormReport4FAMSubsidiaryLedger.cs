@@ -57,6 +57,37 @@ namespace Wellario.EMS.ClientsControls.RPT
         }
 
         /// <summary>
+        /// 未在科目框中选取时使用的科目（由 FAM 的明细账事件给出）
+        /// </summary>
+        private string mAccountCode;
+
+        /// <summary>
+        /// 打开某科目（含下级科目）的明细账并立即查询
+        /// </summary>
+        public FormReport4FAMSubsidiaryLedger(string accountCode) : this()
+        {
+            mAccountCode = accountCode;
+            Commit();
+        }
+
+        /// <summary>
+        /// 按科目、会计期间范围、摘要关键字、门店及借贷方选项列出记账明细
+        /// </summary>
+        public override void OnCommit()
+        {
+            System.Collections.Generic.Dictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
+            string vCode = cmbAccounts.SelectedAccountCode ?? mAccountCode;
+            if (!string.IsNullOrEmpty(vCode)) vConditions.Add("AccountCode LIKE", vCode + "%");
+            vConditions.Add("AccPID >=", pnlAccPIDScope.AccPIDStart);
+            vConditions.Add("AccPID <=", pnlAccPIDScope.AccPIDEnd);
+            if (txtKeyword.Text.Length > 0) vConditions.Add("Summary LIKE", "%" + txtKeyword.Text + "%");
+            if (!string.IsNullOrEmpty(cmbShops.SelectedShopCode)) vConditions.Add("ShopCode", long.Parse(cmbShops.SelectedShopCode));
+            if (!checkEdit1.Checked) vConditions.Add("Debit", 0);
+            if (!checkEdit2.Checked) vConditions.Add("Credit", 0);
+            dgvViewer.DataSource = Report4RPT.Query(typeof(AccountRecord4Detail4CashAndBankView), "", vConditions);
+        }
+
+        /// <summary>
         /// 查询：提交条件，由 OnCommit 取报表的行
         /// </summary>
         private void RunQuery(object sender, EventArgs e)

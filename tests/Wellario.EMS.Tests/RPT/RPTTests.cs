@@ -2,10 +2,13 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.ClientsControls.RPT;
 using Wellario.EMS.ClientsCore;
+using Wellario.EMS.ClientsControls;
 using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.PPM;
 using Wellario.EMS.Models.RSM;
 using Wellario.EMS.Tests.Server;
@@ -27,7 +30,7 @@ namespace Wellario.EMS.Tests.RPT
             Assert.True(TestServer.Leon.CommitCheck(bill.GetType().FullName, code).Succeed);
         }
 
-        private static DataTable Rows(DXFrmTitle form)
+        private static DataTable Rows(Form form)
         {
             return ((DXDgvViewer)form.GetType().GetField("dgvViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
         }
@@ -50,5 +53,23 @@ namespace Wellario.EMS.Tests.RPT
                 Assert.Equal(-70m, Convert.ToDecimal(row["财务余额"]));
             }
         }
-    }
+    
+        [Fact]
+        public void SubsidiaryLedgerOpensFromTheFAMEventWithTheLinesOfTheAccountAndItsSubAccounts()
+        {
+            Connect();
+            SaveChecked(new IncomingBill { Code = "t-rpt11", DebitAccountCode = "100199", CreditAccountCode = "6001", BusiDate = DateTime.Today, Amount = 55m }, "t-rpt11");
+            using (FormClientCommon main = new FormClientCommon())
+            {
+                main.Show();
+                EMSPresenter.FAM.PresentFormReport4FAMSubsidiaryLedger(main, "1001");
+                using (Form form = Application.OpenForms.OfType<FormReport4FAMSubsidiaryLedger>().Last())
+                {
+                    DataRow row = Rows(form).Rows.Cast<DataRow>().Single(r => (string)r["BillCode"] == "t-rpt11");
+                    Assert.Equal(55m, Convert.ToDecimal(row["Debit"]));
+                    Assert.DoesNotContain(Rows(form).Rows.Cast<DataRow>(), r => !((string)r["AccountCode"]).StartsWith("1001"));
+                }
+            }
+        }
+}
 }
