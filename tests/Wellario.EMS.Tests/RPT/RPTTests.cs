@@ -71,5 +71,29 @@ namespace Wellario.EMS.Tests.RPT
                 }
             }
         }
+
+        [Fact]
+        public void GeneralLedgerSumsTheSubAccountsAndOpensTheLedgerOfTheDoubleClickedAccount()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Account { Code = "9901", Name = "测试科目", BalanceIsDebit = 1 }, false).Succeed);
+            SaveChecked(new IncomingBill { Code = "t-rpt10", DebitAccountCode = "990101", CreditAccountCode = "6001", BusiDate = DateTime.Today, Amount = 20m }, "t-rpt10");
+            using (FormClientCommon main = new FormClientCommon())
+            using (FormReport4FAMGeneralLedger form = new FormReport4FAMGeneralLedger())
+            {
+                main.Show();
+                form.Show();
+                form.Commit();
+                DataRow row = Rows(form).Rows.Cast<DataRow>().Single(r => (string)r["科目编号"] == "9901");
+                Assert.Equal(20m, Convert.ToDecimal(row["借方发生"]));
+                Assert.Equal(20m, Convert.ToDecimal(row["期末余额"]));
+
+                DXDgvViewer viewer = (DXDgvViewer)typeof(FormReport4FAMGeneralLedger).GetField("dgvViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                viewer.View4BandedGrid.FocusedRowHandle = Rows(form).Rows.IndexOf(row);
+                typeof(DXDgvViewer).GetMethod("mView_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
+                using (Form ledger = Application.OpenForms.OfType<FormReport4FAMSubsidiaryLedger>().Last())
+                    Assert.Equal("990101", (string)Assert.Single(Rows(ledger).Rows.Cast<DataRow>())["AccountCode"]);
+            }
+        }
 }
 }
