@@ -95,5 +95,25 @@ namespace Wellario.EMS.Tests.RPT
                     Assert.Equal("990101", (string)Assert.Single(Rows(ledger).Rows.Cast<DataRow>())["AccountCode"]);
             }
         }
+
+        [Fact]
+        public void SalesByBusinessItemListsTheLinesOfCheckedJobBillsInTheDateScopeWithTheirMargin()
+        {
+            Connect();
+            SaveChecked(new JobBill { Code = "t-rpt14", CustomerCode = "c14", BusiDate = DateTime.Today }, "t-rpt14");
+            Assert.True(TestServer.Leon.CommitSave(new JobBillDetail { ParentBillCode = "t-rpt14", Acc4BusinessSubName = "名片", Number = 3m, ReceivePrice = 10m, CostPrice = 4m }, false).Succeed);
+            using (FormReport4JobBillSumBusinesses form = new FormReport4JobBillSumBusinesses())
+            {
+                form.Show();
+                BusiWinForms.PnlDateTimeScope scope = (BusiWinForms.PnlDateTimeScope)typeof(FormReport4JobBillSumBusinesses).GetField("_pnlDateTimeScope1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                scope.Start = DateTime.Today;
+                scope.End = DateTime.Today.AddDays(1);
+                form.Commit();
+                DevExpress.XtraPivotGrid.PivotGridControl pivot = (DevExpress.XtraPivotGrid.PivotGridControl)typeof(FormReport4JobBillSumBusinesses).GetField("_pivotGridControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                DataRow row = ((DataTable)pivot.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["工单编号"] == "t-rpt14");
+                Assert.Equal(30m, Convert.ToDecimal(row["实售金额"]));
+                Assert.Equal(18m, Convert.ToDecimal(row["毛利"]));
+            }
+        }
 }
 }
