@@ -2,24 +2,15 @@ namespace Wellario.EMS.ClientsControls.RPT
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using System;
     using System.Resources;
     using System.Windows.Forms;
     using Wellario.Common.WinForms;
-    using Wellario.Common.WinForms.ComponentEx;
-    using Wellario.Common.WinForms.DataBinding;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
-    using Wellario.EMS.BusiWinForms.Models;
-    using Wellario.EMS.BusiWinForms.QueryCondition.CRM;
-    using Wellario.EMS.BusiWinForms.QueryCondition.FAM;
-    using Wellario.EMS.BusiWinForms.QueryCondition.PPM;
     using Wellario.EMS.ClientsCore;
-    using Wellario.EMS.ClientsCore.Reports;
     using Wellario.EMS.Models;
     using Wellario.EMS.Models.FAM;
-    using Wellario.EMS.Models.LinqI;
 
     public sealed partial class FormReport4FAMGeneralLedger : DXFrmTitle, IDXFrmTitle
     {
@@ -36,11 +27,6 @@ namespace Wellario.EMS.ClientsControls.RPT
         private void CommitHandler3(object sender, EventArgs e)
         {
             Commit();
-        }
-
-        bool IDXFrmTitle.OnConfirmClose()
-        {
-            return true;
         }
 
         private void EmptyHandler1(object sender, EventArgs e)
@@ -60,6 +46,22 @@ namespace Wellario.EMS.ClientsControls.RPT
         {
             ResetConditions();
             Commit();
+        }
+
+        /// <summary>
+        /// 按会计期间范围、科目编号范围与级次（首级 4 位，每下一级 2 位）、门店列出各科目的期初、借贷发生与期末余额；双击科目打开其明细账
+        /// </summary>
+        public override void OnCommit()
+        {
+            System.Collections.Generic.Dictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
+            vConditions.Add("AccPIDStart", pnlAccPIDScope.AccPIDStart);
+            vConditions.Add("AccPIDEnd", pnlAccPIDScope.AccPIDEnd);
+            vConditions.Add("CodeFrom", cmbAccountsFrom.SelectedAccountCode ?? "");
+            vConditions.Add("CodeTo", cmbAccountsTo.SelectedAccountCode ?? "");
+            vConditions.Add("CodeLength", 2 + 2 * (int)numericUpDown.Value);
+            vConditions.Add("ShopCode", cmbShops.SelectedShopCode ?? "");
+            vConditions.Add("OnlyAmounts", checkEdit.Checked ? 1 : 0);
+            dgvViewer.DataSource = Report4RPT.Query(typeof(Account), "RPT_Report4FAMGeneralLedger", vConditions);
         }
 
         static FormReport4FAMGeneralLedger()

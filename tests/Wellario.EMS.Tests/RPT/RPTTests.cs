@@ -1,0 +1,119 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.ClientsControls.RPT;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.ClientsControls;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Models.FAM;
+using Wellario.EMS.Models.PPM;
+using Wellario.EMS.Models.RSM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.RPT
+{
+    [Collection("WinForms")]
+    public class RPTTests
+    {
+        private static void Connect()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+        }
+
+        private static void SaveChecked(Dalsalia.Data.Models.Model bill, string code)
+        {
+            Assert.True(TestServer.Leon.CommitSave(bill, false).Succeed);
+            Assert.True(TestServer.Leon.CommitCheck(bill.GetType().FullName, code).Succeed);
+        }
+
+        private static DataTable Rows(Form form)
+        {
+            return ((DXDgvViewer)form.GetType().GetField("dgvViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
+        }
+
+        [Fact]
+        public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt6", Name = "客户六" }, false).Succeed);
+            SaveChecked(new JobBill { Code = "t-rpt6-j", CustomerCode = "t-rpt6", BusiDate = DateTime.Today, ReceiveAmount = 100m }, "t-rpt6-j");
+            SaveChecked(new GatheringBill { Code = "t-rpt6-g", CustomerCode = "t-rpt6", BusiDate = DateTime.Today, Amount = 30m }, "t-rpt6-g");
+            using (FormReport4CustomerFinanceStatus form = new FormReport4CustomerFinanceStatus())
+            {
+                form.Show();
+                form.Commit();
+                DataRow row = Rows(form).Rows.Cast<DataRow>().Single(r => (string)r["客户编号"] == "t-rpt6");
+                Assert.Equal(100m, Convert.ToDecimal(row["应收增加"]));
+                Assert.Equal(30m, Convert.ToDecimal(row["应收减少"]));
+                Assert.Equal(70m, Convert.ToDecimal(row["应收结余"]));
+                Assert.Equal(-70m, Convert.ToDecimal(row["财务余额"]));
+            }
+        }
+    
+        [Fact]
+        public void SubsidiaryLedgerOpensFromTheFAMEventWithTheLinesOfTheAccountAndItsSubAccounts()
+        {
+            Connect();
+            SaveChecked(new IncomingBill { Code = "t-rpt11", DebitAccountCode = "100199", CreditAccountCode = "6001", BusiDate = DateTime.Today, Amount = 55m }, "t-rpt11");
+            using (FormClientCommon main = new FormClientCommon())
+            {
+                main.Show();
+                EMSPresenter.FAM.PresentFormReport4FAMSubsidiaryLedger(main, "1001");
+                using (Form form = Application.OpenForms.OfType<FormReport4FAMSubsidiaryLedger>().Last())
+                {
+                    DataRow row = Rows(form).Rows.Cast<DataRow>().Single(r => (string)r["BillCode"] == "t-rpt11");
+                    Assert.Equal(55m, Convert.ToDecimal(row["Debit"]));
+                    Assert.DoesNotContain(Rows(form).Rows.Cast<DataRow>(), r => !((string)r["AccountCode"]).StartsWith("1001"));
+                }
+            }
+        }
+
+        [Fact]
+        public void GeneralLedgerSumsTheSubAccountsAndOpensTheLedgerOfTheDoubleClickedAccount()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Account { Code = "9901", Name = "测试科目", BalanceIsDebit = 1 }, false).Succeed);
+            SaveChecked(new IncomingBill { Code = "t-rpt10", DebitAccountCode = "990101", CreditAccountCode = "6001", BusiDate = DateTime.Today, Amount = 20m }, "t-rpt10");
+            using (FormClientCommon main = new FormClientCommon())
+            using (FormReport4FAMGeneralLedger form = new FormReport4FAMGeneralLedger())
+            {
+                main.Show();
+                form.Show();
+                form.Commit();
+                DataRow row = Rows(form).Rows.Cast<DataRow>().Single(r => (string)r["科目编号"] == "9901");
+                Assert.Equal(20m, Convert.ToDecimal(row["借方发生"]));
+                Assert.Equal(20m, Convert.ToDecimal(row["期末余额"]));
+
+                DXDgvViewer viewer = (DXDgvViewer)typeof(FormReport4FAMGeneralLedger).GetField("dgvViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                viewer.View4BandedGrid.FocusedRowHandle = Rows(form).Rows.IndexOf(row);
+                typeof(DXDgvViewer).GetMethod("mView_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
+                using (Form ledger = Application.OpenForms.OfType<FormReport4FAMSubsidiaryLedger>().Last())
+                    Assert.Equal("990101", (string)Assert.Single(Rows(ledger).Rows.Cast<DataRow>())["AccountCode"]);
+            }
+        }
+
+        [Fact]
+        public void SalesByBusinessItemListsTheLinesOfCheckedJobBillsInTheDateScopeWithTheirMargin()
+        {
+            Connect();
+            SaveChecked(new JobBill { Code = "t-rpt14", CustomerCode = "c14", BusiDate = DateTime.Today }, "t-rpt14");
+            Assert.True(TestServer.Leon.CommitSave(new JobBillDetail { ParentBillCode = "t-rpt14", Acc4BusinessSubName = "名片", Number = 3m, ReceivePrice = 10m, CostPrice = 4m }, false).Succeed);
+            using (FormReport4JobBillSumBusinesses form = new FormReport4JobBillSumBusinesses())
+            {
+                form.Show();
+                BusiWinForms.PnlDateTimeScope scope = (BusiWinForms.PnlDateTimeScope)typeof(FormReport4JobBillSumBusinesses).GetField("_pnlDateTimeScope1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                scope.Start = DateTime.Today;
+                scope.End = DateTime.Today.AddDays(1);
+                form.Commit();
+                DevExpress.XtraPivotGrid.PivotGridControl pivot = (DevExpress.XtraPivotGrid.PivotGridControl)typeof(FormReport4JobBillSumBusinesses).GetField("_pivotGridControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                DataRow row = ((DataTable)pivot.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["工单编号"] == "t-rpt14");
+                Assert.Equal(30m, Convert.ToDecimal(row["实售金额"]));
+                Assert.Equal(18m, Convert.ToDecimal(row["毛利"]));
+            }
+        }
+}
+}
