@@ -22,6 +22,7 @@ namespace Wellario.EMS.Tests.RPT
         private static void Connect()
         {
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            Majordomo.SignOut(); // a session left by another test would narrow the reports to its shop
         }
 
         private static void SaveChecked(Dalsalia.Data.Models.Model bill, string code)
