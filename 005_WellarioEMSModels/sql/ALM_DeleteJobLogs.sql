@@ -1,3 +1,3 @@
 SELECT COUNT(*) AS LogCount
 FROM SYS_OperationLog
-HAVING COUNT(*) > CAST(@Limit AS REAL)
+HAVING COUNT(*) > @Limit

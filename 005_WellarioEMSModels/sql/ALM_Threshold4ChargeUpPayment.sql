@@ -1,3 +1,3 @@
 SELECT Code, BusiDate, SupplierCode, Acc4SupplierName, Amount, SettledAmount, Amount - SettledAmount AS UnSettledAmount
 FROM SRM_ChargeUpPaymentBill
-WHERE Amount - SettledAmount > CAST(@Limit AS REAL)
+WHERE Amount - SettledAmount > @Limit

@@ -1,3 +1,3 @@
 SELECT Code, BusiDate, Title, Acc4CustomerName, ReceiveAmount, MolingAmount
 FROM PPM_JobBill
-WHERE MolingAmount > CAST(@Limit AS REAL)
+WHERE MolingAmount > @Limit

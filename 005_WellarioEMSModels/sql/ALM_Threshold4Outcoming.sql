@@ -1,3 +1,3 @@
 SELECT Code, BusiDate, CustomerCode, Acc4CustomerName, Amount, Description
 FROM FAM_OutgoingBill
-WHERE Amount > CAST(@Limit AS REAL)
+WHERE Amount > @Limit

@@ -1,3 +1,3 @@
 SELECT Code, BusiDate, CustomerCode, Acc4CustomerName, CashSettleAmount, MolingAmount
 FROM RSM_SettleGatheringBill
-WHERE CashSettleAmount > CAST(@Limit AS REAL)
+WHERE CashSettleAmount > @Limit

@@ -1,3 +1,3 @@
 SELECT Code, BusiDate, SupplierCode, Acc4SupplierName, CashSettleAmount, MolingAmount
 FROM SRM_SettlePaymentBill
-WHERE CashSettleAmount > CAST(@Limit AS REAL)
+WHERE CashSettleAmount > @Limit

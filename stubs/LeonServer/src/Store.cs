@@ -143,7 +143,7 @@ namespace LeonServer
             {
                 object v = p.Value;
                 cmd.Parameters.AddWithValue(p.Key.StartsWith("@") ? p.Key : "@" + p.Key,
-                    v == null ? DBNull.Value : v is Guid ? v.ToString() : v is Enum ? Convert.ToInt32(v) : v);
+                    v == null ? DBNull.Value : v is Guid ? v.ToString() : v is Enum ? Convert.ToInt32(v) : v is decimal ? Convert.ToDouble(v) : v);
             }
             return cmd;
         }
