@@ -256,6 +256,8 @@ namespace Wellario.EMS.BusiWinForms
                 vParameters["IsNotChecked"] = this.chkCondition2.Checked;
                 vParameters["Keyword"] = this.txtCondition.Text;
                 vParameters["ShopCodes"] = this.ckbShops.SelectedShopCodes ?? string.Empty;
+                foreach (BenchQueryConditonPanel vPanel in this.conditionPanels)
+                    vPanel.OnFillInputValues(vParameters);
                 Dalsalia.Common.Interoperation.Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnViewAsDataTable(this.billType.FullName, this.queryName, vParameters, "Sys4CreateTime");
                 if (vResult.Succeed)
                     this.dgv.DataSource = vResult.DataAsDataTable;

@@ -48,8 +48,8 @@ namespace Wellario.EMS.ClientsControls.FAM
 
         public override void OnFillInputValues(IDictionary<string, object> values)
         {
-            if (this.chkDate.Checked) values["BusiDate>="] = this.dateFrom.DateTime.Date;
-            if (!string.IsNullOrEmpty(this.cmbAccount.Text)) values["DebitAccountCode"] = this.cmbAccount.Text;
+            values["BusiDateFrom"] = this.chkDate.Checked ? (object)this.dateFrom.DateTime.Date : string.Empty;
+            values["DebitAccountCode"] = this.cmbAccount.Text;
         }
     }
 
@@ -78,7 +78,7 @@ namespace Wellario.EMS.ClientsControls.FAM
 
         public override void OnFillInputValues(IDictionary<string, object> values)
         {
-            if (this.chkDate.Checked) values["Sys4CreateTime>="] = this.dateFrom.DateTime.Date;
+            values["CreateDateFrom"] = this.chkDate.Checked ? (object)this.dateFrom.DateTime.Date : string.Empty;
         }
     }
 }

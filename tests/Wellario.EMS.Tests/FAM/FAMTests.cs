@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsControls;
 using Wellario.EMS.ClientsControls.FAM;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models;
@@ -194,6 +195,53 @@ namespace Wellario.EMS.Tests.FAM
                 Assert.Contains("借方合计 25.00", Field<Control>(form, "labTotals").Text);
                 typeof(FormBill).GetMethod("DoBillCommit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { 0 });
                 Assert.Equal(2, ((CredenceBill)TestServer.Leon.Load(typeof(CredenceBill).FullName, form.CurBill.Code).Data).Details.Count);
+            }
+        }
+
+        [Fact]
+        public void F8_F10_TheFeaturePanelsNarrowTheBillQueryOfTheBench()
+        {
+            Connect();
+            DateTime day = DateTime.Today.AddDays(-3);
+            Assert.True(TestServer.Leon.CommitSave(new OutgoingBill { Code = "t-f8a", BusiDate = day, DebitAccountCode = "6601", Amount = 1m }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new OutgoingBill { Code = "t-f8b", BusiDate = day.AddDays(-1), DebitAccountCode = "100101", Amount = 1m }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new CredenceBill { Code = "t-f10a", BusiDate = day }, false).Succeed);
+            BenchOutgoingBillsConditionPanel4Feature outgoing = new BenchOutgoingBillsConditionPanel4Feature();
+            using (BenchQuery4Bills bench = new BenchQuery4Bills())
+            {
+                bench.Active(typeof(OutgoingBill), "FAM_BenchOutgoingBills", DateTimeScopeStyle.FromDrawnToNight, new BenchQueryConditonPanel[] { outgoing });
+                Func<string[]> codes = () => bench.Dgv.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).Where(c => c.StartsWith("t-f")).OrderBy(c => c).ToArray();
+                Assert.Equal(new[] { "t-f8a", "t-f8b" }, codes());
+                ComboBox account = Field<ComboBox>(outgoing, "cmbAccount");
+                account.Items.AddRange(new object[] { "", "6601" });
+                account.SelectedItem = "6601";
+                Assert.Equal(new[] { "t-f8a" }, codes());
+                account.SelectedIndex = 0;
+                Field<DevExpress.XtraEditors.DateEdit>(outgoing, "dateFrom").DateTime = day;
+                Field<DevExpress.XtraEditors.CheckEdit>(outgoing, "chkDate").Checked = true;
+                Assert.Equal(new[] { "t-f8a" }, codes());
+            }
+            BenchCredenceBillsConditionPanel4Feature credence = new BenchCredenceBillsConditionPanel4Feature();
+            using (BenchQuery4Bills bench = new BenchQuery4Bills())
+            {
+                bench.Active(typeof(CredenceBill), "FAM_BenchCredenceBills", DateTimeScopeStyle.FromDrawnToNight, new BenchQueryConditonPanel[] { credence });
+                Assert.Contains(bench.Dgv.DataSource.Rows.Cast<DataRow>(), r => (string)r["Code"] == "t-f10a");
+                Field<DevExpress.XtraEditors.DateEdit>(credence, "dateFrom").DateTime = DateTime.Today.AddDays(1);
+                Field<DevExpress.XtraEditors.CheckEdit>(credence, "chkDate").Checked = true;
+                Assert.DoesNotContain(bench.Dgv.DataSource.Rows.Cast<DataRow>(), r => (string)r["Code"] == "t-f10a");
+            }
+        }
+
+        [Fact]
+        public void F14_TheFinanceCentreOpensFromItsMenuRowAndItsMenuMakesANewIncomeBill()
+        {
+            Connect();
+            using (Form form = (Form)FormClientCommon.PresentScreen(FormClientCommon.FindScreenType("BenchAppCenter4FAM"), "财务中心"))
+            {
+                Wellario.EMS.ClientsControls.SYS.BenchAppCenter4FAM bench = form.Controls.OfType<Wellario.EMS.ClientsControls.SYS.BenchAppCenter4FAM>().Single();
+                Field<ToolStripMenuItem>(bench, "menuItem1").PerformClick();
+                FormBill bill = Application.OpenForms.OfType<FormBill>().Single(f => f.CurBill is IncomingBill && f.CurBill.IsNew);
+                bill.Close();
             }
         }
 
