@@ -9,9 +9,14 @@ namespace Wellario.EMS.ClientsControls.ALM
     public partial class FormAlarmer
     {
         /// <summary>
-        /// 预警的额度(阈值规则的 @Limit)
+        /// 预警的额度(阈值规则的 @Limit): 未指定时取程序设置 "ALM.预警窗体类名", 没有该设置时为 0
         /// </summary>
-        public decimal Limit { get; set; }
+        public decimal Limit
+        {
+            get { return mLimit ?? decimal.Parse(System.Configuration.ConfigurationManager.AppSettings["ALM." + GetType().Name] ?? "0", System.Globalization.CultureInfo.InvariantCulture); }
+            set { mLimit = value; }
+        }
+        private decimal? mLimit;
 
         /// <summary>
         /// 上次查询到的预警记录

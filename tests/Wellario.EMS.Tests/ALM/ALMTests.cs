@@ -20,12 +20,12 @@ namespace Wellario.EMS.Tests.ALM
     public class ALMTests
     {
         /// <summary>Opens the alarmer as the menu does (shown: its rule runs) and returns the codes it lists.</summary>
-        private static List<string> Alarms(FormAlarmer form, string column, decimal limit = 0)
+        private static List<string> Alarms(FormAlarmer form, string column, decimal? limit = null)
         {
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
             using (form)
             {
-                form.Limit = limit;
+                if (limit.HasValue) form.Limit = limit.Value;
                 form.Show();
                 Application.DoEvents();
                 DataTable dt = ((DXDgvViewer)form.Controls["dxDgvViewer1"]).DataSource;
@@ -70,6 +70,16 @@ namespace Wellario.EMS.Tests.ALM
             Save(new Wellario.EMS.Models.SRM.CashPaymentBill { Code = "alm-p2", SupplierCode = "alm-s1", Amount = 6 });
             Assert.Contains("alm-s1", Alarms(new FormAlarmer4FormAlarmer4Threshold4CashPayment(), "SupplierCode", 10));
             Assert.DoesNotContain("alm-s1", Alarms(new FormAlarmer4FormAlarmer4Threshold4CashPayment(), "SupplierCode", 12));
+        }
+
+        [Fact]
+        public void AnAlarmNotGivenALimitTakesItsSetting()
+        {
+            Save(new Wellario.EMS.Models.FAM.OutgoingBill { Code = "alm-o1", Amount = 6000 });
+            Save(new Wellario.EMS.Models.FAM.OutgoingBill { Code = "alm-o2", Amount = 4000 });
+            List<string> over = Alarms(new FormAlarmer4FormAlarmer4Threshold4Outcoming(), "Code");
+            Assert.Contains("alm-o1", over);
+            Assert.DoesNotContain("alm-o2", over);
         }
 
         [Fact]
@@ -142,6 +152,10 @@ namespace Wellario.EMS.Tests.ALM
             Assert.DoesNotContain("alm-mt2", less);
             Assert.Contains("alm-mt2", more);
             Assert.DoesNotContain("alm-mt1", more);
+            // 耗材自己的最低/最高库存优先于额度
+            Save(new MaterialExtend { Code = "alm-mt1", LowestStockNumber = 2, HighestStockNumber = 2 });
+            Assert.DoesNotContain("alm-mt1", Alarms(new FormAlarmer4StockLessAlarm(), "MaterialCode", 10));
+            Assert.Contains("alm-mt1", Alarms(new FormAlarmer4StockMoreAlarm(), "MaterialCode", 10));
         }
 
         [Fact]
