@@ -64,6 +64,7 @@ namespace Wellario.EMS.ClientsControls.RPT
         {
             // Must run first; the nav bar groups below are only created by InitializeComponent.
             InitializeComponent();
+            pnlDateTimeScope.Active(DateTimeScopeStyle.Month_DateTime);
            
             //订单目录[展开]
             navBarGroupOrders.Expanded = true;
@@ -82,7 +83,7 @@ namespace Wellario.EMS.ClientsControls.RPT
             this.splitContainerControl = new SplitContainerControl();
             this.navBarControl = new NavBarControl();
             this.navBarGroupOrders = new NavBarGroup("查询条件");
-            this.navBarGroup2 = new NavBarGroup("反馈类别");
+            this.navBarGroup2 = new NavBarGroup("单据状态");
             this.navBarGroup3 = new NavBarGroup("门店");
             this.navBarGroupControlContainer1 = new NavBarGroupControlContainer();
             this.navBarGroupControlContainer2 = new NavBarGroupControlContainer();
@@ -105,9 +106,10 @@ namespace Wellario.EMS.ClientsControls.RPT
             this.butQueryClear.OnButtonQueryClicked += new System.EventHandler<System.EventArgs>(this.Condition_Changed);
             this.butQueryClear.OnButtonClearClicked += new System.EventHandler<System.EventArgs>(this.ButQueryClear_Clear);
             this.navBarGroupControlContainer1.Controls.AddRange(new Control[] { this.butQueryClear, this.pnlDateTimeScope });
-            this.checkEdit1.Text = "满意";
-            this.checkEdit2.Text = "一般";
-            this.checkEdit3.Text = "不满意";
+            this.checkEdit1.Text = "已审核";
+            this.checkEdit2.Text = "未审核";
+            this.checkEdit3.Text = "仅列出有处理结论的";
+            this.checkEdit1.Checked = this.checkEdit2.Checked = true;
             this.checkEdit1.Location = new System.Drawing.Point(8, 4);
             this.checkEdit2.Location = new System.Drawing.Point(8, 28);
             this.checkEdit3.Location = new System.Drawing.Point(8, 52);

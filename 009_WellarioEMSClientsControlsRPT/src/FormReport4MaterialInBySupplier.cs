@@ -80,6 +80,7 @@ namespace Wellario.EMS.ClientsControls.RPT
         {
             // Must run before the nav bar group is touched, since the group is created here.
             InitializeComponent();
+            pnlDateTimeScope.Active(DateTimeScopeStyle.Month_DateTime);
             //采购
             navBarGroupPurchase.Expanded = true;
 
@@ -128,7 +129,7 @@ namespace Wellario.EMS.ClientsControls.RPT
             this.labelControl1.Text = "仓库";
             this.labelControl1.Location = new System.Drawing.Point(4, 6);
             this.cmbMaterialStoreHouses.Location = new System.Drawing.Point(60, 4);
-            this.labelControl2.Text = "采购员";
+            this.labelControl2.Text = "采购/审核";
             this.labelControl2.Location = new System.Drawing.Point(4, 34);
             this.cmbUsers1.Location = new System.Drawing.Point(60, 32);
             this.cmbUsers2.Location = new System.Drawing.Point(60, 60);

@@ -41,6 +41,7 @@ namespace Wellario.EMS.ClientsControls.RPT
             // No filter handlers are wired in this class; the screen only holds the grid, two pie
             // charts and export.
             InitializeComponent();
+            Commit();
         }
     
         private void InitializeComponent()

@@ -47,6 +47,21 @@ namespace Wellario.EMS.ClientsControls.RPT
             Commit();
         }
 
+        /// <summary>
+        /// 按日期范围、门店与单据状态列出客户反馈单
+        /// </summary>
+        public override void OnCommit()
+        {
+            System.Collections.Generic.Dictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
+            vConditions.Add("Start", pnlDateTimeScope.Start.ToString("yyyy-MM-dd HH:mm:ss"));
+            vConditions.Add("End", pnlDateTimeScope.End.ToString("yyyy-MM-dd HH:mm:ss"));
+            vConditions.Add("ShopCodes", ckbShops.SelectedShopCodes ?? "");
+            vConditions.Add("Checked", checkEdit1.Checked ? 1 : 0);
+            vConditions.Add("Unchecked", checkEdit2.Checked ? 1 : 0);
+            vConditions.Add("OnlyConcluded", checkEdit3.Checked ? 1 : 0);
+            dgvViewer.DataSource = Report4RPT.Query(typeof(Wellario.EMS.Models.CRM.FeedbackBillView), "RPT_Report4CustomerFeedback", vConditions);
+        }
+
         static FormReport4CustomerFeedback()
         {
             HappyToLogMsg.Startup();

@@ -14,6 +14,13 @@ namespace Wellario.EMS.ClientsControls.RPT
 
     public sealed partial class FormReport4MaterialStockAmount : DXFrmTitle, IDXFrmTitle
     {
+        /// <summary>
+        /// 列出各门店、分仓耗材的库存数量与账面金额
+        /// </summary>
+        public override void OnCommit()
+        {
+            dgvViewer.DataSource = Report4RPT.Query(typeof(Wellario.EMS.Models.INM.MaterialStock), "RPT_Report4MaterialStockAmount", null);
+        }
 
         static FormReport4MaterialStockAmount()
         {

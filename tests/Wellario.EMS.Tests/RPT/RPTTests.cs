@@ -9,6 +9,7 @@ using Wellario.EMS.ClientsCore;
 using Wellario.EMS.ClientsControls;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.FAM;
+using Wellario.EMS.Models.INM;
 using Wellario.EMS.Models.PPM;
 using Wellario.EMS.Models.RSM;
 using Wellario.EMS.Tests.Server;
@@ -34,6 +35,73 @@ namespace Wellario.EMS.Tests.RPT
         private static DataTable Rows(Form form)
         {
             return ((DXDgvViewer)form.GetType().GetField("dgvViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
+        }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// 报表由菜单项的屏幕名打开（与主窗体打开菜单项时相同的类型查找）
+        /// </summary>
+        private static DXFrmTitle Open(string name)
+        {
+            return (DXFrmTitle)Activator.CreateInstance(FormClientCommon.FindScreenType(name));
+        }
+
+        private static DataRow Row(Form form, string column, string value)
+        {
+            return Rows(form).Rows.Cast<DataRow>().Single(r => (string)r[column] == value);
+        }
+
+        [Fact]
+        public void CustomerFeedbackListsTheFeedbackBillsOfTheScopeByTheirState()
+        {
+            Connect();
+            SaveChecked(new FeedbackBill { Code = "t-rpt5", CustomerCode = "c5", Title = "送货慢", Conclusion = "已改", BusiDate = DateTime.Today }, "t-rpt5");
+            Assert.True(TestServer.Leon.CommitSave(new FeedbackBill { Code = "t-rpt5u", CustomerCode = "c5", Title = "未审", BusiDate = DateTime.Today }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4CustomerFeedback"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                Assert.Equal("送货慢", Row(form, "反馈单号", "t-rpt5")["反馈主题"]);
+                Row(form, "反馈单号", "t-rpt5u");
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "checkEdit3").Checked = true;
+                Assert.Single(Rows(form).Rows.Cast<DataRow>(), r => ((string)r["反馈单号"]).StartsWith("t-rpt5"));
+            }
+        }
+
+        [Fact]
+        public void MaterialInBySupplierListsTheLinesOfCheckedInBills()
+        {
+            Connect();
+            SaveChecked(new InBill { Code = "t-rpt15", SupplierCode = "s15", BusiDate = DateTime.Today }, "t-rpt15");
+            Assert.True(TestServer.Leon.CommitSave(new InBillDetail { ParentBillCode = "t-rpt15", MaterialCode = "m15", Number = 2m, Price = 5m }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4MaterialInBySupplier"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                DataRow row = Row(form, "入库单号", "t-rpt15");
+                Assert.Equal("s15", row["供应商编号"]);
+                Assert.Equal(10m, Convert.ToDecimal(row["金额小计"]));
+            }
+        }
+
+        [Fact]
+        public void MaterialStockAmountValuesTheStockAtTheAveragePriceOfCheckedInBills()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Material { Code = "t-rpt16", Name = "纸16" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new MaterialStock { MaterialCode = "t-rpt16", Number = 4m }, false).Succeed);
+            SaveChecked(new InBill { Code = "t-rpt16", SupplierCode = "s16", BusiDate = DateTime.Today }, "t-rpt16");
+            Assert.True(TestServer.Leon.CommitSave(new InBillDetail { ParentBillCode = "t-rpt16", MaterialCode = "t-rpt16", Number = 2m, Price = 15m }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4MaterialStockAmount"))
+                Assert.Equal(60m, Convert.ToDecimal(Row(form, "耗材编号", "t-rpt16")["账面金额"]));
         }
 
         [Fact]
