@@ -101,6 +101,71 @@ namespace Wellario.EMS.ClientsControls.RPT
             HappyToLogMsg.Startup();
         }
 
+        public FormReport4FAMProfitAndLoss()
+        {
+            InitializeComponent();
+            _pnlAccPID.SelectDefault();
+        }
+
+        private void InitializeComponent()
+        {
+            this._designerObjContainer = new System.ComponentModel.Container();
+            this.dgvViewer1 = new DXDgvViewer();
+            this._checkEdit包含虚成本分摊 = new CheckEdit();
+            this._pnlAccPID = new PnlAccPID();
+            this._panelControl = new PanelControl();
+            this._splitContainerControl = new SplitContainerControl();
+            this._navBarControl = new NavBarControl();
+            this._navBarGroup01Conditions = new NavBarGroup("查询条件");
+            this._navBarGroup02Group = new NavBarGroup("选项");
+            this._navBarGroup04Shop = new NavBarGroup("门店");
+            this._navBarGroupControlContainer01Conditions = new NavBarGroupControlContainer();
+            this._navBarGroupControlContainer02Group = new NavBarGroupControlContainer();
+            this._navBarGroupControlContainer04Shop = new NavBarGroupControlContainer();
+            this._labelControl1 = new LabelControl();
+            this._button查询 = new DXButton();
+            this._butQueryClear = new ButQueryClear();
+            this._ckbShops = new CkbShops();
+            this.SuspendLayout();
+            this._labelControl1.Text = "会计期间";
+            this._labelControl1.Location = new System.Drawing.Point(4, 6);
+            this._pnlAccPID.Location = new System.Drawing.Point(4, 26);
+            this._pnlAccPID.OnSelectedScopeChanged += new System.EventHandler(this.PnlAccPID_ValueChanged);
+            this._button查询.Text = "查询";
+            this._button查询.Location = new System.Drawing.Point(4, 90);
+            this._button查询.Click += new System.EventHandler(this.Button修改_Click);
+            this._butQueryClear.Location = new System.Drawing.Point(110, 90);
+            this._butQueryClear.OnButtonQueryClicked += new System.EventHandler<System.EventArgs>(this.Button修改_Click);
+            this._butQueryClear.OnButtonClearClicked += new System.EventHandler<System.EventArgs>(this.Button查询_Click);
+            this._navBarGroupControlContainer01Conditions.Controls.AddRange(new Control[] { this._labelControl1, this._pnlAccPID, this._button查询, this._butQueryClear });
+            this._checkEdit包含虚成本分摊.Text = "包含虚成本分摊";
+            this._checkEdit包含虚成本分摊.Location = new System.Drawing.Point(4, 4);
+            this._checkEdit包含虚成本分摊.AutoSize = true;
+            this._checkEdit包含虚成本分摊.CheckedChanged += new System.EventHandler(this.CheckBoxIncludeOFC_SelectedIndexChanged);
+            this._navBarGroupControlContainer02Group.Controls.Add(this._checkEdit包含虚成本分摊);
+            this._ckbShops.Dock = DockStyle.Fill;
+            this._ckbShops.ItemCheck += new ItemCheckEventHandler(this.CkbShops_ValueChanged);
+            this._navBarGroupControlContainer04Shop.Controls.Add(this._ckbShops);
+            this._navBarGroup01Conditions.GroupStyle = this._navBarGroup02Group.GroupStyle = this._navBarGroup04Shop.GroupStyle = NavBarGroupStyle.ControlContainer;
+            this._navBarGroup01Conditions.ControlContainer = this._navBarGroupControlContainer01Conditions;
+            this._navBarGroup01Conditions.GroupClientHeight = 130;
+            this._navBarGroup01Conditions.Expanded = true;
+            this._navBarGroup02Group.ControlContainer = this._navBarGroupControlContainer02Group;
+            this._navBarGroup04Shop.ControlContainer = this._navBarGroupControlContainer04Shop;
+            this._navBarControl.Groups.AddRange(new NavBarGroup[] { this._navBarGroup01Conditions, this._navBarGroup02Group, this._navBarGroup04Shop });
+            this._navBarControl.Dock = this._splitContainerControl.Dock = this._panelControl.Dock = this.dgvViewer1.Dock = DockStyle.Fill;
+            this._splitContainerControl.Panel1.Controls.Add(this._navBarControl);
+            this._splitContainerControl.Panel2.Controls.Add(this.dgvViewer1);
+            this._splitContainerControl.SplitterPosition = 260;
+            this._panelControl.Controls.Add(this._splitContainerControl);
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Padding = new Padding(0, 0, 0, 50);
+            this.Controls.Add(this._panelControl);
+            this.HeaderText = this.Text = "损益表";
+            this.Name = "FormReport4FAMProfitAndLoss";
+            this.ResumeLayout(false);
+        }
+
         #endregion
 
         #region 用户界面设计器自动生成的对象

@@ -32,9 +32,9 @@ namespace Wellario.EMS.Tests.RPT
             Assert.True(TestServer.Leon.CommitCheck(bill.GetType().FullName, code).Succeed);
         }
 
-        private static DataTable Rows(Form form)
+        private static DataTable Rows(Form form, string viewer = "dgvViewer")
         {
-            return ((DXDgvViewer)form.GetType().GetField("dgvViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
+            return ((DXDgvViewer)form.GetType().GetField(viewer, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
         }
 
         private static T Field<T>(Form form, string name)
@@ -102,6 +102,22 @@ namespace Wellario.EMS.Tests.RPT
             Assert.True(TestServer.Leon.CommitSave(new InBillDetail { ParentBillCode = "t-rpt16", MaterialCode = "t-rpt16", Number = 2m, Price = 15m }, false).Succeed);
             using (DXFrmTitle form = Open("FormReport4MaterialStockAmount"))
                 Assert.Equal(60m, Convert.ToDecimal(Row(form, "耗材编号", "t-rpt16")["账面金额"]));
+        }
+
+        [Fact]
+        public void ProfitAndLossSumsTheIncomeAndExpenseAccountsOfThePeriod()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Account { Code = "6912", Name = "测试收入", BalanceIsDebit = 0 }, false).Succeed);
+            SaveChecked(new IncomingBill { Code = "t-rpt12", DebitAccountCode = "100199", CreditAccountCode = "691201", BusiDate = DateTime.Today, Amount = 40m }, "t-rpt12");
+            using (DXFrmTitle form = Open("FormReport4FAMProfitAndLoss"))
+            {
+                form.Show();
+                form.Commit();
+                DataRow row = Rows(form, "dgvViewer1").Rows.Cast<DataRow>().Single(r => (string)r["Code"] == "6912");
+                Assert.Equal(40m, Convert.ToDecimal(row["发生额结余"]));
+                Assert.Equal("收入", row["损益类型"]);
+            }
         }
 
         [Fact]
