@@ -121,6 +121,26 @@ namespace Wellario.EMS.Tests.RPT
         }
 
         [Fact]
+        public void CustomerTopXRanksTheCustomersByTheReceivedAmountOfTheirJobBills()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt7", Name = "客户七" }, false).Succeed);
+            SaveChecked(new JobBill { Code = "t-rpt7-1", CustomerCode = "t-rpt7", BusiDate = DateTime.Today, ReceiveAmount = 900000m }, "t-rpt7-1");
+            SaveChecked(new JobBill { Code = "t-rpt7-2", CustomerCode = "t-rpt7", BusiDate = DateTime.Today, ReceiveAmount = 100000m }, "t-rpt7-2");
+            using (DXFrmTitle form = Open("FormReport4CustomerTopX"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                Field<DXTextEdit4Int>(form, "_gtxtRankedSize").Value = 1;
+                form.Commit();
+                DataRow row = Assert.Single(Rows(form, "dXDgvViewer1").Rows.Cast<DataRow>());
+                Assert.Equal("t-rpt7", row["客户编号"]);
+                Assert.Equal(1000000m, Convert.ToDecimal(row["工单实收"]));
+            }
+        }
+
+        [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
             Connect();
