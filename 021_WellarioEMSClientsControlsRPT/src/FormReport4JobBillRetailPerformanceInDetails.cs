@@ -99,6 +99,125 @@ namespace Wellario.EMS.ClientsControls.RPT
             HappyToLogMsg.Startup();
         }
 
+        public FormReport4JobBillRetailPerformanceInDetails()
+        {
+            InitializeComponent();
+            _pnlDateTimeScope1.Active(DateTimeScopeStyle.Month_DateTime);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this._sltCustomer基本信息 = new SltCustomer();
+            this._sltCustomer = new SltCustomer();
+            this._cmbLinkmans基本信息 = new CmbLinkmans();
+            this._labelControl2 = new LabelControl();
+            this._splitContainerControl = new SplitContainerControl();
+            this._navBarControl = new NavBarControl();
+            this._navBarGroup01Conditions = new NavBarGroup("查询条件");
+            this._navBarGroup02Result = new NavBarGroup("显示汇总");
+            this._navBarGroupBizMode = new NavBarGroup("客户与销售顾问");
+            this._navBarGroupShops = new NavBarGroup("门店");
+            this._navBarGroupControlContainer01Conditions = new NavBarGroupControlContainer();
+            this.navBarGroupControlContainer02 = new NavBarGroupControlContainer();
+            this._navBarGroupControlContainer03Conditions = new NavBarGroupControlContainer();
+            this._navBarGroupControlContainerShops = new NavBarGroupControlContainer();
+            this._labelControl3 = new LabelControl();
+            this._ckbShopsShops = new CkbShops();
+            this.dXDgvViewer1 = new DXDgvViewer();
+            this._radioGroup显示汇总 = new RadioGroup();
+            this._panelControl = new PanelControl();
+            this._pnlDateTimeScope1 = new PnlDateTimeScope();
+            this._button查询 = new DXButton();
+            this._butQueryClear = new ButQueryClear();
+            this._checkEdit制单 = new CheckEdit();
+            this._checkEdit退货 = new CheckEdit();
+            this._cmbUsers4CustomerCharge相关人员 = new CmbUsers4CustomerCharge();
+            this._labelControl相关人员 = new LabelControl();
+            this._labelControl销售顾问 = new LabelControl();
+            this._cmbUsers = new CmbUsers();
+            this._checkEdit是否乱价 = new CheckEdit();
+            this._dteBillDateTimeS = new DXTextEdit4Date();
+            this._dteBillDateTimeE = new DXTextEdit4Date();
+            this._checkEdit制单结束时间 = new CheckEdit();
+            this._labelControl作业日期S = new LabelControl();
+            this._labelControl作业日期E = new LabelControl();
+            this.SuspendLayout();
+            this._pnlDateTimeScope1.Location = new System.Drawing.Point(4, 4);
+            this._pnlDateTimeScope1.OnScopeSelected += new EventHandler(this.Button修改_Click);
+            this._checkEdit制单结束时间.Text = "按制单时间";
+            this._checkEdit制单结束时间.Location = new System.Drawing.Point(4, 96);
+            this._checkEdit制单结束时间.AutoSize = true;
+            this._checkEdit制单结束时间.CheckedChanged += new EventHandler(this.CommitHandler1);
+            this._labelControl作业日期S.Text = "从";
+            this._labelControl作业日期E.Text = "至";
+            this._labelControl作业日期S.Location = new System.Drawing.Point(4, 122);
+            this._dteBillDateTimeS.Location = new System.Drawing.Point(24, 120);
+            this._labelControl作业日期E.Location = new System.Drawing.Point(130, 122);
+            this._dteBillDateTimeE.Location = new System.Drawing.Point(150, 120);
+            this._checkEdit制单.Text = "制单";
+            this._checkEdit退货.Text = "退货";
+            this._checkEdit制单.Location = new System.Drawing.Point(4, 148);
+            this._checkEdit退货.Location = new System.Drawing.Point(110, 148);
+            this._checkEdit制单.CheckedChanged += new EventHandler(this.CommitHandler2);
+            this._checkEdit退货.CheckedChanged += new EventHandler(this.CommitHandler3);
+            this._button查询.Text = "查询";
+            this._button查询.Location = new System.Drawing.Point(4, 176);
+            this._button查询.Click += new EventHandler(this.Button修改_Click);
+            this._butQueryClear.Location = new System.Drawing.Point(110, 176);
+            this._butQueryClear.OnButtonQueryClicked += new EventHandler<EventArgs>(this.Button修改_Click);
+            this._butQueryClear.OnButtonClearClicked += new EventHandler<EventArgs>(this.Button查询_Click);
+            this._navBarGroupControlContainer01Conditions.Controls.AddRange(new Control[] { this._pnlDateTimeScope1, this._checkEdit制单结束时间, this._labelControl作业日期S, this._dteBillDateTimeS, this._labelControl作业日期E, this._dteBillDateTimeE, this._checkEdit制单, this._checkEdit退货, this._button查询, this._butQueryClear });
+            this._radioGroup显示汇总.Location = new System.Drawing.Point(4, 4);
+            this._radioGroup显示汇总.Size = new System.Drawing.Size(220, 26);
+            this._radioGroup显示汇总.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "按销售顾问"), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "按客户") });
+            this._radioGroup显示汇总.SelectedIndexChanged += new EventHandler(this.RadioGroup显示汇总_SelectedIndexChanged);
+            this.navBarGroupControlContainer02.Controls.Add(this._radioGroup显示汇总);
+            this._labelControl2.Text = "客户";
+            this._labelControl2.Location = new System.Drawing.Point(4, 6);
+            this._sltCustomer基本信息.Location = new System.Drawing.Point(70, 4);
+            this._sltCustomer基本信息.OnSelectedChanged += new EventHandler(this.CommitHandler4);
+            this._labelControl3.Text = "联系人";
+            this._labelControl3.Location = new System.Drawing.Point(4, 34);
+            this._cmbLinkmans基本信息.Location = new System.Drawing.Point(70, 32);
+            this._labelControl销售顾问.Text = "销售顾问";
+            this._labelControl销售顾问.Location = new System.Drawing.Point(4, 62);
+            this._cmbUsers.Location = new System.Drawing.Point(70, 60);
+            this._cmbUsers.OnSelectedItemChanged += new EventHandler(this.CommitHandler5);
+            this._labelControl相关人员.Text = "销售负责";
+            this._labelControl相关人员.Location = new System.Drawing.Point(4, 90);
+            this._cmbUsers4CustomerCharge相关人员.Location = new System.Drawing.Point(70, 88);
+            this._cmbUsers4CustomerCharge相关人员.OnSelectedItemChanged += new EventHandler(this.CommitHandler6);
+            this._checkEdit是否乱价.Text = "只列出改过价的";
+            this._checkEdit是否乱价.Location = new System.Drawing.Point(4, 118);
+            this._checkEdit是否乱价.AutoSize = true;
+            this._checkEdit是否乱价.CheckedChanged += new EventHandler(this.Button修改_Click);
+            this._navBarGroupControlContainer03Conditions.Controls.AddRange(new Control[] { this._labelControl2, this._sltCustomer基本信息, this._labelControl3, this._cmbLinkmans基本信息, this._labelControl销售顾问, this._cmbUsers, this._labelControl相关人员, this._cmbUsers4CustomerCharge相关人员, this._checkEdit是否乱价 });
+            this._ckbShopsShops.Dock = DockStyle.Fill;
+            this._navBarGroupControlContainerShops.Controls.Add(this._ckbShopsShops);
+            NavBarGroup[] vGroups = { this._navBarGroup01Conditions, this._navBarGroup02Result, this._navBarGroupBizMode, this._navBarGroupShops };
+            NavBarGroupControlContainer[] vContainers = { this._navBarGroupControlContainer01Conditions, this.navBarGroupControlContainer02, this._navBarGroupControlContainer03Conditions, this._navBarGroupControlContainerShops };
+            for (int i = 0; i < vGroups.Length; i++)
+            {
+                vGroups[i].GroupStyle = NavBarGroupStyle.ControlContainer;
+                vGroups[i].ControlContainer = vContainers[i];
+            }
+            this._navBarGroup01Conditions.GroupClientHeight = 210;
+            this._navBarGroup01Conditions.Expanded = true;
+            this._navBarControl.Groups.AddRange(vGroups);
+            this._navBarControl.Dock = this._splitContainerControl.Dock = this._panelControl.Dock = this.dXDgvViewer1.Dock = DockStyle.Fill;
+            this._splitContainerControl.Panel1.Controls.Add(this._navBarControl);
+            this._splitContainerControl.Panel2.Controls.Add(this.dXDgvViewer1);
+            this._splitContainerControl.SplitterPosition = 260;
+            this._panelControl.Controls.Add(this._splitContainerControl);
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Padding = new Padding(0, 0, 0, 50);
+            this.Controls.Add(this._panelControl);
+            this.HeaderText = this.Text = "零售业绩明细";
+            this.Name = "FormReport4JobBillRetailPerformanceInDetails";
+            this.ResumeLayout(false);
+        }
+
         #endregion
 
         #region 用户界面设计器自动生成的对象

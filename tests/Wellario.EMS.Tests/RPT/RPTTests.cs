@@ -141,6 +141,28 @@ namespace Wellario.EMS.Tests.RPT
         }
 
         [Fact]
+        public void RetailPerformanceSumsTheJobBillsPerSalesmanAndOpensTheBillsOfTheDoubleClickedOne()
+        {
+            Connect();
+            SaveChecked(new JobBill { Code = "t-rpt13", CustomerCode = "c13", PerformanceUserCode = "u-rpt13", Acc4PerformanceUserName = "销售十三", BusiDate = DateTime.Today, StandardAmount = 100m, ReceiveAmount = 80m }, "t-rpt13");
+            using (DXFrmTitle form = Open("FormReport4JobBillRetailPerformance"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope1").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope1").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                DataRow row = Rows(form, "_dgvViewer").Rows.Cast<DataRow>().Single(r => (string)r["编号"] == "u-rpt13");
+                Assert.Equal(20m, Convert.ToDecimal(row["优惠金额"]));
+
+                DXDgvViewer viewer = Field<DXDgvViewer>(form, "_dgvViewer");
+                viewer.View4BandedGrid.FocusedRowHandle = Rows(form, "_dgvViewer").Rows.IndexOf(row);
+                typeof(DXDgvViewer).GetMethod("mView_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
+                using (Form details = Application.OpenForms.OfType<FormReport4JobBillRetailPerformanceInDetails>().Last())
+                    Assert.Equal("t-rpt13", Assert.Single(Rows(details, "dXDgvViewer1").Rows.Cast<DataRow>())["工单编号"]);
+            }
+        }
+
+        [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
             Connect();
