@@ -77,6 +77,20 @@ namespace Wellario.EMS.ClientsControls.CRM
             Commit();
         }
 
+        /// <summary>
+        /// 按客户关键字、结算方式（记账客户或全部）、销售负责、客户分组、门店列出客户的应收、已收与未结余额
+        /// </summary>
+        public override void OnCommit()
+        {
+            System.Collections.Generic.Dictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
+            vConditions.Add("Keyword", _txtCustomers1.Text ?? "");
+            vConditions.Add("OnlyChargeUp", _radioGroup类型.SelectedIndex == 1 ? 0 : 1);
+            vConditions.Add("ChargeUserCode", _cmbUsers4CustomerCharge相关人员.UserCode ?? "");
+            vConditions.Add("GroupSpecCodes", _lstCustomerGroups.SelectedCustomerGroupSpecCodes ?? "");
+            vConditions.Add("ShopCodes", _ckbShops1.SelectedShopCodes ?? "");
+            dgvViewer.DataSource = RPT.Report4RPT.Query(typeof(Wellario.EMS.Models.CRM.Customer), "RPT_Report4CustomerMonthlyClose", vConditions);
+        }
+
         private void Button导出_Click(object sender, EventArgs e)
         {
             RPT.Report4RPT.Export(dgvViewer.DataSource);

@@ -163,6 +163,24 @@ namespace Wellario.EMS.Tests.RPT
         }
 
         [Fact]
+        public void CustomerMonthlyCloseListsTheOpenBalanceOfTheChargeUpCustomersMatchingTheKeyword()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt8", Name = "客户八", DefaultBalanceMode = true, MonthlyCloseDay = 25 }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt8c", Name = "现结八" }, false).Succeed);
+            SaveChecked(new JobBill { Code = "t-rpt8-j", CustomerCode = "t-rpt8", BusiDate = DateTime.Today, ReceiveAmount = 100m }, "t-rpt8-j");
+            SaveChecked(new GatheringBill { Code = "t-rpt8-g", CustomerCode = "t-rpt8", BusiDate = DateTime.Today, Amount = 40m }, "t-rpt8-g");
+            using (DXFrmTitle form = Open("FormReport4CustomerMonthlyClose"))
+            {
+                form.Show();
+                Field<DXTextEdit>(form, "_txtCustomers1").Text = "t-rpt8";
+                DataRow row = Assert.Single(Rows(form).Rows.Cast<DataRow>());
+                Assert.Equal("t-rpt8", row["客户编号"]);
+                Assert.Equal(60m, Convert.ToDecimal(row["未结余额"]));
+            }
+        }
+
+        [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
             Connect();
