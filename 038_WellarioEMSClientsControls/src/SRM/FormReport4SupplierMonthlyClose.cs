@@ -54,6 +54,18 @@ namespace Wellario.EMS.ClientsControls.SRM
             Commit();
         }
 
+        /// <summary>
+        /// 按供应商关键字、业务分组、门店列出供应商的入库、已结与未结金额
+        /// </summary>
+        public override void OnCommit()
+        {
+            System.Collections.Generic.Dictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
+            vConditions.Add("Keyword", txtKeyword.Text ?? "");
+            vConditions.Add("GroupSpecCodes", string.Join(",", lstEnumItems.CheckedEnumItemCodes ?? new string[0]));
+            vConditions.Add("ShopCodes", ckbShops.SelectedShopCodes ?? "");
+            dgvViewer1.DataSource = RPT.Report4RPT.Query(typeof(Wellario.EMS.Models.SRM.Supplier), "RPT_Report4SupplierMonthlyClose", vConditions);
+        }
+
         static FormReport4SupplierMonthlyClose()
         {
             HappyToLogMsg.Startup();

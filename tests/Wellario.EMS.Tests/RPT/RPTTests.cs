@@ -181,6 +181,22 @@ namespace Wellario.EMS.Tests.RPT
         }
 
         [Fact]
+        public void SupplierMonthlyCloseListsTheOpenPayablesOfTheSuppliersMatchingTheKeyword()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.SRM.Supplier { Code = "t-rpt9", Name = "供应商九" }, false).Succeed);
+            SaveChecked(new InBill { Code = "t-rpt9-i", SupplierCode = "t-rpt9", BusiDate = DateTime.Today, Amount = 50m }, "t-rpt9-i");
+            SaveChecked(new Wellario.EMS.Models.SRM.SettlePaymentBill { Code = "t-rpt9-p", SupplierCode = "t-rpt9", BusiDate = DateTime.Today, CashSettleAmount = 20m }, "t-rpt9-p");
+            using (DXFrmTitle form = Open("FormReport4SupplierMonthlyClose"))
+            {
+                form.Show();
+                Field<DXTextEdit>(form, "txtKeyword").Text = "t-rpt9";
+                DataRow row = Assert.Single(Rows(form, "dgvViewer1").Rows.Cast<DataRow>());
+                Assert.Equal(30m, Convert.ToDecimal(row["未结余额"]));
+            }
+        }
+
+        [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
             Connect();
