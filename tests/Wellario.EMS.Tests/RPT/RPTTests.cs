@@ -9,6 +9,7 @@ using Wellario.EMS.ClientsCore;
 using Wellario.EMS.ClientsControls;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.FAM;
+using Wellario.EMS.Models.INM;
 using Wellario.EMS.Models.PPM;
 using Wellario.EMS.Models.RSM;
 using Wellario.EMS.Tests.Server;
@@ -31,9 +32,168 @@ namespace Wellario.EMS.Tests.RPT
             Assert.True(TestServer.Leon.CommitCheck(bill.GetType().FullName, code).Succeed);
         }
 
-        private static DataTable Rows(Form form)
+        private static DataTable Rows(Form form, string viewer = "dgvViewer")
         {
-            return ((DXDgvViewer)form.GetType().GetField("dgvViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
+            return ((DXDgvViewer)form.GetType().GetField(viewer, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DataSource;
+        }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// 报表由菜单项的屏幕名打开（与主窗体打开菜单项时相同的类型查找）
+        /// </summary>
+        private static DXFrmTitle Open(string name)
+        {
+            return (DXFrmTitle)Activator.CreateInstance(FormClientCommon.FindScreenType(name));
+        }
+
+        private static DataRow Row(Form form, string column, string value)
+        {
+            return Rows(form).Rows.Cast<DataRow>().Single(r => (string)r[column] == value);
+        }
+
+        [Fact]
+        public void CustomerFeedbackListsTheFeedbackBillsOfTheScopeByTheirState()
+        {
+            Connect();
+            SaveChecked(new FeedbackBill { Code = "t-rpt5", CustomerCode = "c5", Title = "送货慢", Conclusion = "已改", BusiDate = DateTime.Today }, "t-rpt5");
+            Assert.True(TestServer.Leon.CommitSave(new FeedbackBill { Code = "t-rpt5u", CustomerCode = "c5", Title = "未审", BusiDate = DateTime.Today }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4CustomerFeedback"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                Assert.Equal("送货慢", Row(form, "反馈单号", "t-rpt5")["反馈主题"]);
+                Row(form, "反馈单号", "t-rpt5u");
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "checkEdit3").Checked = true;
+                Assert.Single(Rows(form).Rows.Cast<DataRow>(), r => ((string)r["反馈单号"]).StartsWith("t-rpt5"));
+            }
+        }
+
+        [Fact]
+        public void MaterialInBySupplierListsTheLinesOfCheckedInBills()
+        {
+            Connect();
+            SaveChecked(new InBill { Code = "t-rpt15", SupplierCode = "s15", BusiDate = DateTime.Today }, "t-rpt15");
+            Assert.True(TestServer.Leon.CommitSave(new InBillDetail { ParentBillCode = "t-rpt15", MaterialCode = "m15", Number = 2m, Price = 5m }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4MaterialInBySupplier"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                DataRow row = Row(form, "入库单号", "t-rpt15");
+                Assert.Equal("s15", row["供应商编号"]);
+                Assert.Equal(10m, Convert.ToDecimal(row["金额小计"]));
+            }
+        }
+
+        [Fact]
+        public void MaterialStockAmountValuesTheStockAtTheAveragePriceOfCheckedInBills()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Material { Code = "t-rpt16", Name = "纸16" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new MaterialStock { MaterialCode = "t-rpt16", Number = 4m }, false).Succeed);
+            SaveChecked(new InBill { Code = "t-rpt16", SupplierCode = "s16", BusiDate = DateTime.Today }, "t-rpt16");
+            Assert.True(TestServer.Leon.CommitSave(new InBillDetail { ParentBillCode = "t-rpt16", MaterialCode = "t-rpt16", Number = 2m, Price = 15m }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4MaterialStockAmount"))
+                Assert.Equal(60m, Convert.ToDecimal(Row(form, "耗材编号", "t-rpt16")["账面金额"]));
+        }
+
+        [Fact]
+        public void ProfitAndLossSumsTheIncomeAndExpenseAccountsOfThePeriod()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Account { Code = "6912", Name = "测试收入", BalanceIsDebit = 0 }, false).Succeed);
+            SaveChecked(new IncomingBill { Code = "t-rpt12", DebitAccountCode = "100199", CreditAccountCode = "691201", BusiDate = DateTime.Today, Amount = 40m }, "t-rpt12");
+            using (DXFrmTitle form = Open("FormReport4FAMProfitAndLoss"))
+            {
+                form.Show();
+                form.Commit();
+                DataRow row = Rows(form, "dgvViewer1").Rows.Cast<DataRow>().Single(r => (string)r["Code"] == "6912");
+                Assert.Equal(40m, Convert.ToDecimal(row["发生额结余"]));
+                Assert.Equal("收入", row["损益类型"]);
+            }
+        }
+
+        [Fact]
+        public void CustomerTopXRanksTheCustomersByTheReceivedAmountOfTheirJobBills()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt7", Name = "客户七" }, false).Succeed);
+            SaveChecked(new JobBill { Code = "t-rpt7-1", CustomerCode = "t-rpt7", BusiDate = DateTime.Today, ReceiveAmount = 900000m }, "t-rpt7-1");
+            SaveChecked(new JobBill { Code = "t-rpt7-2", CustomerCode = "t-rpt7", BusiDate = DateTime.Today, ReceiveAmount = 100000m }, "t-rpt7-2");
+            using (DXFrmTitle form = Open("FormReport4CustomerTopX"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                Field<DXTextEdit4Int>(form, "_gtxtRankedSize").Value = 1;
+                form.Commit();
+                DataRow row = Assert.Single(Rows(form, "dXDgvViewer1").Rows.Cast<DataRow>());
+                Assert.Equal("t-rpt7", row["客户编号"]);
+                Assert.Equal(1000000m, Convert.ToDecimal(row["工单实收"]));
+            }
+        }
+
+        [Fact]
+        public void RetailPerformanceSumsTheJobBillsPerSalesmanAndOpensTheBillsOfTheDoubleClickedOne()
+        {
+            Connect();
+            SaveChecked(new JobBill { Code = "t-rpt13", CustomerCode = "c13", PerformanceUserCode = "u-rpt13", Acc4PerformanceUserName = "销售十三", BusiDate = DateTime.Today, StandardAmount = 100m, ReceiveAmount = 80m }, "t-rpt13");
+            using (DXFrmTitle form = Open("FormReport4JobBillRetailPerformance"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope1").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope1").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                DataRow row = Rows(form, "_dgvViewer").Rows.Cast<DataRow>().Single(r => (string)r["编号"] == "u-rpt13");
+                Assert.Equal(20m, Convert.ToDecimal(row["优惠金额"]));
+
+                DXDgvViewer viewer = Field<DXDgvViewer>(form, "_dgvViewer");
+                viewer.View4BandedGrid.FocusedRowHandle = Rows(form, "_dgvViewer").Rows.IndexOf(row);
+                typeof(DXDgvViewer).GetMethod("mView_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
+                using (Form details = Application.OpenForms.OfType<FormReport4JobBillRetailPerformanceInDetails>().Last())
+                    Assert.Equal("t-rpt13", Assert.Single(Rows(details, "dXDgvViewer1").Rows.Cast<DataRow>())["工单编号"]);
+            }
+        }
+
+        [Fact]
+        public void CustomerMonthlyCloseListsTheOpenBalanceOfTheChargeUpCustomersMatchingTheKeyword()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt8", Name = "客户八", DefaultBalanceMode = true, MonthlyCloseDay = 25 }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt8c", Name = "现结八" }, false).Succeed);
+            SaveChecked(new JobBill { Code = "t-rpt8-j", CustomerCode = "t-rpt8", BusiDate = DateTime.Today, ReceiveAmount = 100m }, "t-rpt8-j");
+            SaveChecked(new GatheringBill { Code = "t-rpt8-g", CustomerCode = "t-rpt8", BusiDate = DateTime.Today, Amount = 40m }, "t-rpt8-g");
+            using (DXFrmTitle form = Open("FormReport4CustomerMonthlyClose"))
+            {
+                form.Show();
+                Field<DXTextEdit>(form, "_txtCustomers1").Text = "t-rpt8";
+                DataRow row = Assert.Single(Rows(form).Rows.Cast<DataRow>());
+                Assert.Equal("t-rpt8", row["客户编号"]);
+                Assert.Equal(60m, Convert.ToDecimal(row["未结余额"]));
+            }
+        }
+
+        [Fact]
+        public void SupplierMonthlyCloseListsTheOpenPayablesOfTheSuppliersMatchingTheKeyword()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.SRM.Supplier { Code = "t-rpt9", Name = "供应商九" }, false).Succeed);
+            SaveChecked(new InBill { Code = "t-rpt9-i", SupplierCode = "t-rpt9", BusiDate = DateTime.Today, Amount = 50m }, "t-rpt9-i");
+            SaveChecked(new Wellario.EMS.Models.SRM.SettlePaymentBill { Code = "t-rpt9-p", SupplierCode = "t-rpt9", BusiDate = DateTime.Today, CashSettleAmount = 20m }, "t-rpt9-p");
+            using (DXFrmTitle form = Open("FormReport4SupplierMonthlyClose"))
+            {
+                form.Show();
+                Field<DXTextEdit>(form, "txtKeyword").Text = "t-rpt9";
+                DataRow row = Assert.Single(Rows(form, "dgvViewer1").Rows.Cast<DataRow>());
+                Assert.Equal(30m, Convert.ToDecimal(row["未结余额"]));
+            }
         }
 
         [Fact]
