@@ -366,5 +366,15 @@ namespace Wellario.EMS.BusiWinForms {
             }
         }
         private Customer mCustomer;
+
+        /// <summary>
+        /// 客户记录的列以本选择框读取的中文名显示和读取（编码、名称、电话、地址、建交日期）
+        /// </summary>
+        protected override System.Data.DataTable OnTranslateDataTable(System.Data.DataTable table) {
+            string[] vNames = { "Code", "编码", "Name", "名称", "Phone", "电话", "Address", "地址", "FundDate", "建交日期" };
+            for (int i = 0; i < vNames.Length; i += 2)
+                if (table.Columns.Contains(vNames[i])) table.Columns[vNames[i]].ColumnName = vNames[i + 1];
+            return table;
+        }
     }
 }

@@ -95,6 +95,17 @@ namespace Wellario.EMS.Tests.CRM
             }
         }
 
+        [Fact]
+        public void CustomerSelectorPicksACustomerFromItsListAndReadsItsCodeNameAndPhone()
+        {
+            Connect();
+            OrganCustomer customer = new OrganCustomer { Code = "c23-a", Name = "选择公司c23", Phone = "555-23" };
+            Save(customer);
+            SltCustomer slt = new SltCustomer();
+            slt.PushInfo(customer.Id.ToString());
+            Assert.Equal(new[] { "c23-a", "选择公司c23", "555-23" }, new[] { slt.SelectedCode, slt.SelectedCustomerName, slt.SelectedCustomerPhone });
+        }
+
         internal static void DoSave(FormInfo form)
         {
             typeof(FormInfo).GetMethod("DoInfoOperation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { 1 });
