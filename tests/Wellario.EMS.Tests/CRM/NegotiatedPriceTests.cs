@@ -69,5 +69,34 @@ namespace Wellario.EMS.Tests.CRM
             }
             Assert.Equal(new[] { "B1:7", "B2:5" }, Prices("c14-b").Cast<NegotiatedPrice>().Select(p => p.BusinessSubCode + ":" + p.Price.ToString("0")).OrderBy(x => x));
         }
+    
+        [Fact]
+        public void GroupNegotiatedPricesSavesANewRowRefusesOneWithoutItemAndDeletesIt()
+        {
+            CustomerTests.Connect();
+            System.Func<ArrayList> saved = () => (ArrayList)TestServer.Leon.Query(typeof(GroupNegotiatedPrice).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "GroupSpecCode", "c15-g" } }, false).Data;
+            using (FormGroupNegotiatedPrices form = (FormGroupNegotiatedPrices)Wellario.EMS.ClientsControls.FormClientCommon.FindScreenType("FormGroupNegotiatedPrices").GetConstructor(System.Type.EmptyTypes).Invoke(null))
+            {
+                form.Show();
+                Application.DoEvents();
+                DXDgvEditor editor = CustomerTests.Find<DXDgvEditor>(form, "dgvEditor");
+                editor.ContextMenuStrip.Items[0].PerformClick();
+                System.Data.DataRow row = editor.DataSourceAsDataTable.Rows.Cast<System.Data.DataRow>().Last();
+                row["GroupSpecCode"] = "c15-g";
+                form.Commit();
+                Assert.Equal("分组编号与子项编号不能为空", form.HeaderText);
+
+                row["BusinessSubCode"] = "B15";
+                row["Price"] = 12.5m;
+                form.Commit();
+                Assert.Equal(12.5m, ((GroupNegotiatedPrice)saved().Cast<object>().Single()).Price);
+
+                System.Data.DataTable table = editor.DataSourceAsDataTable;
+                editor.CurView.FocusedRowHandle = table.Rows.IndexOf(table.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["GroupSpecCode"] == "c15-g"));
+                editor.ContextMenuStrip.Items[2].PerformClick();
+                form.Commit();
+                Assert.Empty(saved());
+            }
+        }
     }
 }
