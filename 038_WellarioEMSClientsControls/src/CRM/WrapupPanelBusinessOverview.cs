@@ -3,10 +3,8 @@ using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.PIM;
 using Wellario.Common.Device.ICCard;
 using Wellario.Common.Interoperation;
-using Wellario.Common.WinForms.Devices;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.ClientsCore.CRM;
 
 namespace Wellario.EMS.ClientsControls.CRM
 {
@@ -15,6 +13,11 @@ namespace Wellario.EMS.ClientsControls.CRM
         public WrapupPanelBusinessOverview()
         {
             this.InitializeComponent();
+        }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.Name = "WrapupPanelBusinessOverview";
         }
         private System.ComponentModel.IContainer components;
     }
