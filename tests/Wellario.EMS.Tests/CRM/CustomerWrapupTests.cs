@@ -37,5 +37,22 @@ namespace Wellario.EMS.Tests.CRM
                 Assert.Equal("B3", CustomerTests.Find<DXDgvViewer>(form, "historyViewer8").DataSource.Rows.Cast<System.Data.DataRow>().Single()["BusinessSubCode"]);
             }
         }
+
+        [Fact]
+        public void ValueAnalysisCountsAndSumsThePickedCustomersBillsByKind()
+        {
+            CustomerTests.Connect();
+            OrganCustomer customer = new OrganCustomer { Code = "c11-a", Name = "价值公司" };
+            CustomerTests.Save(customer);
+            foreach (decimal amount in new[] { 100m, 50m })
+                Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.RSM.CashGatheringBill { Code = "c11-g" + amount, CustomerCode = "c11-a", Amount = amount }, true).Succeed);
+            using (Form form = (Form)Activator.CreateInstance(Wellario.EMS.ClientsControls.FormClientCommon.FindScreenType("FormCustomerValueAnalysis")))
+            {
+                form.Show();
+                CustomerTests.Find<SltCustomer>(form, "sltCustomer").PushInfo(customer, true);
+                System.Data.DataRow cash = CustomerTests.Find<DXDgvViewer>(form, "dgv1").DataSource.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["类别"] == "现款收款");
+                Assert.Equal(new object[] { 2, 150m }, new[] { cash["单数"], cash["金额"] });
+            }
+        }
     }
 }
