@@ -134,6 +134,7 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.dgvViewer4Logs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvViewer4Logs.ContextMenuStrip = this.cms;
             this.dgvViewer4Logs.KeyColumnName = "Id";
+            this.dgvViewer4Logs.OnUserStrike += new System.EventHandler<System.EventArgs>(this.dgvViewer4Logs_UserStrike);
             this.lbcStuffOPcontent.AutoSize = false;
             this.lbcStuffOPcontent.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.lbcStuffOPcontent.Height = 40;
@@ -190,6 +191,17 @@ namespace Wellario.EMS.ClientsControls.PPM
             if (txeStuffOPName.Text.Length > 0) vConditions.Add("Title LIKE", "%" + txeStuffOPName.Text + "%");
             if (txeDescription.Text.Length > 0) vConditions.Add("Detail LIKE", "%" + txeDescription.Text + "%");
             return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.PPM.ProduceLog).FullName, "", vConditions, "CreateTime DESC");
+        }
+
+        /// <summary>
+        /// 双击日志：为其作业单（没有选定行时为条件中的作业单）报工，报工后重新查询
+        /// </summary>
+        private void dgvViewer4Logs_UserStrike(object sender, System.EventArgs e)
+        {
+            string vCode = dgvViewer4Logs.GetSelectedRowCellValue<string>("JobBillCode");
+            FormProduceLog vForm = new FormProduceLog(string.IsNullOrEmpty(vCode) ? JobBillCode : vCode);
+            vForm.FormClosed += delegate { base.Query(); };
+            vForm.Show();
         }
 
         private void btnQuery_Click(object sender, System.EventArgs e)

@@ -311,7 +311,13 @@ namespace Wellario.EMS.Tests.PPM
                     BenchProduceLogs bench = form.Controls.OfType<BenchProduceLogs>().Single();
                     Assert.Equal(job.CurBill.Code, bench.JobBillCode);
                     bench.Query();
-                    Assert.Equal("印刷", ((DXDgvViewer)FindViewer(bench)).DataSource.Rows.Cast<DataRow>().Single()["Title"]);
+                    DXDgvViewer viewer = (DXDgvViewer)FindViewer(bench);
+                    Assert.Equal("印刷", viewer.DataSource.Rows.Cast<DataRow>().Single()["Title"]);
+                    typeof(DXDgvViewer).GetMethod("mView_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
+                    FormProduceLog report = Application.OpenForms.OfType<FormProduceLog>().Single();
+                    report.Controls["txtTitle"].Text = "装订";
+                    report.Commit();
+                    Assert.Equal(new[] { "印刷", "装订" }, viewer.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Title"]).OrderBy(t => t, StringComparer.Ordinal).ToArray());
                 }
             }
         }
