@@ -323,6 +323,29 @@ namespace Wellario.EMS.Tests.PPM
         }
 
         [Fact]
+        public void AppCentreFromItsMenuRowListsUnfinishedJobsAndTheLogsOfTheJobCodeSearched()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new JobBill { Code = "t-ac1", Title = "在制" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new JobBill { Code = "t-ac2", Title = "完工", CompleteTime = "2026-12-01" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new ProduceLog { JobBillCode = "t-ac1", Title = "覆膜" }, false).Succeed);
+            using (FormBench form = (FormBench)Wellario.EMS.ClientsControls.FormClientCommon.PresentScreen("BenchAppCenter4PPM", "生产中心"))
+            {
+                Control bench = form.Controls.OfType<Wellario.EMS.ClientsControls.SYS.BenchAppCenter4PPM>().Single();
+                DXDgvViewer viewer = (DXDgvViewer)FindViewer(bench);
+                var codes = viewer.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToList();
+                Assert.Contains("t-ac1", codes);
+                Assert.DoesNotContain("t-ac2", codes);
+                DevExpress.XtraNavBar.NavBarControl nav = ((Control)viewer).Parent.Parent.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DevExpress.XtraNavBar.NavBarControl>()).Single();
+                typeof(DevExpress.XtraNavBar.NavBarControl).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nav, new object[] { nav.Groups.SelectMany(g => g.ItemLinks).Single(l => l.Item.Name == "ProduceLog") });
+                Control search = nav.Groups.Single(g => g.ControlContainer != null).ControlContainer;
+                search.Controls.OfType<DXTextEdit>().Single().Text = "t-ac1";
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search.Controls.OfType<DXButton>().Single(), new object[] { EventArgs.Empty });
+                Assert.Equal("覆膜", viewer.DataSource.Rows.Cast<DataRow>().Single()["Title"]);
+            }
+        }
+
+        [Fact]
         public void AssignSpecTypedIntoTheSettingIsSavedWithItsPercentAndUsers()
         {
             Connect();
