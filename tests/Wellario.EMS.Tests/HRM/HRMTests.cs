@@ -189,5 +189,39 @@ namespace Wellario.EMS.Tests.HRM
             }
             Assert.Equal("员工t-sl", picked.UserSimplified.Name);
         }
+
+        [Fact]
+        public void FormWageSpecsSavesTypedItemsAndTheSubsidiesCheckedForAPostClassOnly()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            Assert.True(TestServer.Leon.CommitSave(new Wage4PostSpec { Id = Guid.NewGuid(), PostClassStyleCode = "t-ws岗", Amount = 800 }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Wage4SubSidySpec { Id = Guid.NewGuid(), Code = "t-ws补", Name = "餐补", Amount = 300 }, true).Succeed);
+            Func<FormWageSpecs> open = () => { FormWageSpecs f = new FormWageSpecs(); f.Show(); Application.DoEvents(); Field<TabControl>(f, "tabControl").SelectedIndex = 1; return f; };
+            using (FormWageSpecs form = open())
+            {
+                DataTable basics = Field<DXDgvEditor>(form, "gridEditor1").DataSourceAsDataTable;
+                DataRow typed = basics.NewRow();
+                typed["PostCode"] = "t-ws1";
+                typed["Amount"] = 3000m;
+                basics.Rows.Add(typed);
+                CheckedListBox subsidies = Field<CheckedListBox>(form, "checkedListBox");
+                int subsidy = subsidies.Items.IndexOf("t-ws补");
+                subsidies.SetItemChecked(subsidy, true);
+                Assert.False(subsidies.GetItemChecked(subsidy));
+                TreeView posts = Field<TreeView>(form, "treeView");
+                posts.SelectedNode = posts.Nodes.Cast<TreeNode>().Single(n => n.Text == "t-ws岗");
+                subsidies.SetItemChecked(subsidy, true);
+                form.Commit();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            using (FormWageSpecs form = open())
+            {
+                Assert.Equal(3000m, Field<DXDgvEditor>(form, "gridEditor1").DataSourceAsDataTable.Select("PostCode = 't-ws1'").Single()["Amount"]);
+                TreeView posts = Field<TreeView>(form, "treeView");
+                posts.SelectedNode = posts.Nodes.Cast<TreeNode>().Single(n => n.Text == "t-ws岗");
+                CheckedListBox subsidies = Field<CheckedListBox>(form, "checkedListBox");
+                Assert.True(subsidies.GetItemChecked(subsidies.Items.IndexOf("t-ws补")));
+            }
+        }
     }
 }
