@@ -66,6 +66,21 @@ namespace Wellario.EMS.ClientsControls.PPM
         }
 
         /// <summary>
+        /// 消息条在屏幕右下角、已弹出的消息条之上显示；关闭时移出其列表
+        /// </summary>
+        public static void ShowMessageBar(Form bar, System.Collections.ArrayList bars)
+        {
+            System.Drawing.Rectangle vArea = Screen.PrimaryScreen.WorkingArea;
+            int vTop = vArea.Bottom;
+            foreach (Form vOpen in bars) vTop = Math.Min(vTop, vOpen.Top);
+            bar.StartPosition = FormStartPosition.Manual;
+            bar.Location = new System.Drawing.Point(vArea.Right - bar.Width, vTop - bar.Height);
+            bars.Add(bar);
+            bar.FormClosed += delegate { bars.Remove(bar); };
+            bar.Show();
+        }
+
+        /// <summary>
         /// 列表窗体的“新建”按钮
         /// </summary>
         public static DXButton AddNewButton(DXFrmTitle form, EventHandler click)

@@ -346,6 +346,46 @@ namespace Wellario.EMS.Tests.PPM
         }
 
         [Fact]
+        public void JobMessagesFromTheServerPopUpAsBarsWhoseLinkOpensTheJob()
+        {
+            Connect();
+            using (Wellario.EMS.ClientsControls.FormClientCommon main = new Wellario.EMS.ClientsControls.FormClientCommon())
+            using (FormJobBill job = NewJobBill("t-mb1", "名片"))
+            {
+                Save(job);
+                main.Show();
+                Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+                try
+                {
+                    Func<Func<Form, bool>, Form> waitFor = found =>
+                    {
+                        for (DateTime until = DateTime.Now.AddSeconds(10); DateTime.Now < until; System.Threading.Thread.Sleep(20))
+                        {
+                            Application.DoEvents();
+                            Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(found);
+                            if (f != null) return f;
+                        }
+                        return null;
+                    };
+                    Majordomo.CurRemoteProxy.OnAssignMessage(new Wellario.EMS.Models.SYS.CommMessage(Wellario.EMS.Models.SYS.CommMessageStyle.JobBillHasUpdated, "admin", "admin", job.CurBill.Code, "客户t-mb1", "交货时间改了", "", ""));
+                    Form updated = waitFor(f => f is FormJobBillMessageBar4Updated);
+                    Assert.Contains(updated.Controls.Cast<Control>(), c => c.Text == "客户：客户t-mb1");
+                    Majordomo.CurRemoteProxy.OnAssignMessage(new Wellario.EMS.Models.SYS.CommMessage(Wellario.EMS.Models.SYS.CommMessageStyle.JobBillYouDeal, "admin", "admin", job.CurBill.Code, "请排版", "", "", ""));
+                    Form youDeal = waitFor(f => f is FormJobBillMessageBar4YouDeal);
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(youDeal.Controls["lnkJobBillList"], new object[] { EventArgs.Empty });
+                    Assert.True(youDeal.IsDisposed);
+                    using (FormJobBill opened = (FormJobBill)waitFor(f => f is FormJobBill && f != job))
+                        Assert.Equal("名片", ((JobBill)opened.CurBill).Title);
+                    updated.Close();
+                }
+                finally
+                {
+                    Majordomo.SignOut();
+                }
+            }
+        }
+
+        [Fact]
         public void AssignSpecTypedIntoTheSettingIsSavedWithItsPercentAndUsers()
         {
             Connect();
