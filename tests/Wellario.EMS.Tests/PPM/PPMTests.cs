@@ -311,7 +311,76 @@ namespace Wellario.EMS.Tests.PPM
                     BenchProduceLogs bench = form.Controls.OfType<BenchProduceLogs>().Single();
                     Assert.Equal(job.CurBill.Code, bench.JobBillCode);
                     bench.Query();
-                    Assert.Equal("印刷", ((DXDgvViewer)FindViewer(bench)).DataSource.Rows.Cast<DataRow>().Single()["Title"]);
+                    DXDgvViewer viewer = (DXDgvViewer)FindViewer(bench);
+                    Assert.Equal("印刷", viewer.DataSource.Rows.Cast<DataRow>().Single()["Title"]);
+                    typeof(DXDgvViewer).GetMethod("mView_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
+                    FormProduceLog report = Application.OpenForms.OfType<FormProduceLog>().Single();
+                    report.Controls["txtTitle"].Text = "装订";
+                    report.Commit();
+                    Assert.Equal(new[] { "印刷", "装订" }, viewer.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Title"]).OrderBy(t => t, StringComparer.Ordinal).ToArray());
+                }
+            }
+        }
+
+        [Fact]
+        public void AppCentreFromItsMenuRowListsUnfinishedJobsAndTheLogsOfTheJobCodeSearched()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new JobBill { Code = "t-ac1", Title = "在制" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new JobBill { Code = "t-ac2", Title = "完工", CompleteTime = "2026-12-01" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new ProduceLog { JobBillCode = "t-ac1", Title = "覆膜" }, false).Succeed);
+            using (FormBench form = (FormBench)Wellario.EMS.ClientsControls.FormClientCommon.PresentScreen("BenchAppCenter4PPM", "生产中心"))
+            {
+                Control bench = form.Controls.OfType<Wellario.EMS.ClientsControls.SYS.BenchAppCenter4PPM>().Single();
+                DXDgvViewer viewer = (DXDgvViewer)FindViewer(bench);
+                var codes = viewer.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToList();
+                Assert.Contains("t-ac1", codes);
+                Assert.DoesNotContain("t-ac2", codes);
+                DevExpress.XtraNavBar.NavBarControl nav = ((Control)viewer).Parent.Parent.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DevExpress.XtraNavBar.NavBarControl>()).Single();
+                typeof(DevExpress.XtraNavBar.NavBarControl).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nav, new object[] { nav.Groups.SelectMany(g => g.ItemLinks).Single(l => l.Item.Name == "ProduceLog") });
+                Control search = nav.Groups.Single(g => g.ControlContainer != null).ControlContainer;
+                search.Controls.OfType<DXTextEdit>().Single().Text = "t-ac1";
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search.Controls.OfType<DXButton>().Single(), new object[] { EventArgs.Empty });
+                Assert.Equal("覆膜", viewer.DataSource.Rows.Cast<DataRow>().Single()["Title"]);
+            }
+        }
+
+        [Fact]
+        public void JobMessagesFromTheServerPopUpAsBarsWhoseLinkOpensTheJob()
+        {
+            Connect();
+            using (Wellario.EMS.ClientsControls.FormClientCommon main = new Wellario.EMS.ClientsControls.FormClientCommon())
+            using (FormJobBill job = NewJobBill("t-mb1", "名片"))
+            {
+                Save(job);
+                main.Show();
+                Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+                try
+                {
+                    Func<Func<Form, bool>, Form> waitFor = found =>
+                    {
+                        for (DateTime until = DateTime.Now.AddSeconds(10); DateTime.Now < until; System.Threading.Thread.Sleep(20))
+                        {
+                            Application.DoEvents();
+                            Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(found);
+                            if (f != null) return f;
+                        }
+                        return null;
+                    };
+                    Majordomo.CurRemoteProxy.OnAssignMessage(new Wellario.EMS.Models.SYS.CommMessage(Wellario.EMS.Models.SYS.CommMessageStyle.JobBillHasUpdated, "admin", "admin", job.CurBill.Code, "客户t-mb1", "交货时间改了", "", ""));
+                    Form updated = waitFor(f => f is FormJobBillMessageBar4Updated);
+                    Assert.Contains(updated.Controls.Cast<Control>(), c => c.Text == "客户：客户t-mb1");
+                    Majordomo.CurRemoteProxy.OnAssignMessage(new Wellario.EMS.Models.SYS.CommMessage(Wellario.EMS.Models.SYS.CommMessageStyle.JobBillYouDeal, "admin", "admin", job.CurBill.Code, "请排版", "", "", ""));
+                    Form youDeal = waitFor(f => f is FormJobBillMessageBar4YouDeal);
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(youDeal.Controls["lnkJobBillList"], new object[] { EventArgs.Empty });
+                    Assert.True(youDeal.IsDisposed);
+                    using (FormJobBill opened = (FormJobBill)waitFor(f => f is FormJobBill && f != job))
+                        Assert.Equal("名片", ((JobBill)opened.CurBill).Title);
+                    updated.Close();
+                }
+                finally
+                {
+                    Majordomo.SignOut();
                 }
             }
         }
