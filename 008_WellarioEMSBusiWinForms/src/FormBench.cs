@@ -79,7 +79,7 @@ namespace Wellario.EMS.BusiWinForms
             BenchQuery oQuery = mBench as BenchQuery;
             object oDelivery = null;
             DXDgvViewer oViewer = oQuery == null ? null : oQuery.CurDgvViewer;
-            if (oViewer != null) oDelivery = oViewer.SelectedKeyValues;
+            if (oViewer != null) oDelivery = oQuery.OnDelivery(oViewer.SelectedKeyValues);
             mRecall(oDelivery);
             this.Close();
         }

@@ -14,7 +14,7 @@ namespace Wellario.Common.WinForms4DXperience
     /// <summary>
     /// 消息框
     /// </summary>
-    public class DXMsg : XtraMessageBoxForm
+    public partial class DXMsg : XtraMessageBoxForm
     {
         private Color mThemeColor;
         /// <summary>

@@ -354,6 +354,14 @@ namespace Wellario.EMS.Models.SRM
             mCreditAccountCode = string.Empty;
             mAmount = 0.00M;
         }
+
+        /// <summary>
+        /// 待核销（未结付）的金额：应付金额减去已结付金额
+        /// </summary>
+        public decimal GetAmountWriteOff()
+        {
+            return mAmount - mSettledAmount;
+        }
         #endregion
         #region 重写基类方法
         /// <summary>

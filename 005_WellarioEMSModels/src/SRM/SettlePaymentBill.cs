@@ -362,6 +362,18 @@ namespace Wellario.EMS.Models.SRM
         }
 
         /// <summary>
+        /// 结付单：给定供应商、业务日期、明细（null为没有）与现金结付额
+        /// </summary>
+        public SettlePaymentBill(string supplierCode, DateTime busiDate, ArrayList details, decimal cashSettleAmount)
+            : this()
+        {
+            mSupplierCode = supplierCode;
+            BusiDate = busiDate;
+            if (details != null) Details.AddRange(details);
+            mCashSettleAmount = cashSettleAmount;
+        }
+
+        /// <summary>
         /// Joins Code, supplier name and Remark with slashes. For example, Code "JF01", supplier
         /// "Acme" and an empty Remark give "JF01/Acme/" with a trailing slash.
         /// </summary>

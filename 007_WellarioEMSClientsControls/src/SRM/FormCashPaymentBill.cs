@@ -15,6 +15,7 @@ namespace Wellario.EMS.ClientsControls.SRM
     using DevExpress.XtraTab;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.Common.Utilities;
+    using FormMsgBox = Wellario.Common.WinForms4DXperience.DXMsg;
 
     /// <summary>
     /// 现金付款单-窗体
@@ -55,6 +56,51 @@ namespace Wellario.EMS.ClientsControls.SRM
         private Wellario.Common.WinForms4DXperience.DXTextEdit4Date dxTextEdit4Date1;
         private DevExpress.XtraEditors.CheckEdit checkEdit1;
 
+        private System.Windows.Forms.PropertyGrid pgBill;
+
+        public FormCashPaymentBill()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.Controls.Add(this.pgBill);
+            this.pgBill.BringToFront();
+            this.Name = "FormCashPaymentBill";
+            this.Text = "现付单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据
+        /// </summary>
+        public override void OnFill()
+        {
+            pgBill.SelectedObject = CurBill;
+        }
+
+        /// <summary>
+        /// 更多按钮：相关业务单据
+        /// </summary>
+        public override System.Collections.ArrayList OnBuildMoreButtons()
+        {
+            return new System.Collections.ArrayList { new MoreTabButtonItem("RelatedBusinessBill", "相关业务单据") };
+        }
+
+        public override bool OnResponseMoreButtons(MoreTabButtonItem moreTBI)
+        {
+            OnBtnMoreTabClick_RelatedBusinessBill(this, System.EventArgs.Empty);
+            return true;
+        }
+
         #region 属性
 
         /// <summary>
@@ -93,9 +139,9 @@ namespace Wellario.EMS.ClientsControls.SRM
 
             // A fresh list form is opened on each click, so repeated clicks open separate views.
             var frm = new FormSettlePaymentBills();
-            // Related settlement bills are found by this bill's CashPaymentBillCode; a bill whose
+            // Related settlement bills are found by this bill's Code; a bill whose
             // code is not yet set gives a filter on an empty or null code.
-            var filter = new FilterRelatedBusinessBill4CashPaymentBill(curBill.CashPaymentBillCode);
+            var filter = new FilterRelatedBusinessBill4CashPaymentBill(curBill.Code);
             FormBench.Present(frm, filter);
         }
         #endregion

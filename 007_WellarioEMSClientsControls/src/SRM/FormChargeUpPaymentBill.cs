@@ -14,6 +14,8 @@ namespace Wellario.EMS.ClientsControls.SRM
     using DevExpress.XtraTab;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.Common.Utilities;
+    using FormMsgBox = Wellario.Common.WinForms4DXperience.DXMsg;
+    using IBill = Wellario.EMS.Models.Bill;
 
     /// <summary>
     /// 充值付款单-窗体
@@ -49,6 +51,52 @@ namespace Wellario.EMS.ClientsControls.SRM
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.LabelControl labelControl11;
         private Wellario.Common.WinForms4DXperience.DXTextEdit4Date dxTextEdit4Date1;
+
+        private System.Windows.Forms.PropertyGrid pgBill;
+
+        public FormChargeUpPaymentBill()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.SuspendLayout();
+            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgBill.Name = "pgBill";
+            this.Controls.Add(this.pgBill);
+            this.pgBill.BringToFront();
+            this.Name = "FormChargeUpPaymentBill";
+            this.Text = "应付单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据
+        /// </summary>
+        public override void OnFill()
+        {
+            pgBill.SelectedObject = CurBill;
+        }
+
+        /// <summary>
+        /// 更多按钮：相关业务单据、结算付款单
+        /// </summary>
+        public override System.Collections.ArrayList OnBuildMoreButtons()
+        {
+            return new System.Collections.ArrayList { new MoreTabButtonItem("RelatedBusinessBill", "相关业务单据"), new MoreTabButtonItem("SettlePaymentBill", "结算付款单") };
+        }
+
+        public override bool OnResponseMoreButtons(MoreTabButtonItem moreTBI)
+        {
+            if (moreTBI.Key == "SettlePaymentBill") OnBtnMoreTabClick_SettlePaymentBill(this, EventArgs.Empty);
+            else OnBtnMoreTabClick_RelatedBusinessBill(this, EventArgs.Empty);
+            return true;
+        }
 
         #region 属性
 
@@ -132,10 +180,10 @@ namespace Wellario.EMS.ClientsControls.SRM
                 // A result that is not a settlement bill, or one with no detail lines, is replaced
                 // by a new settlement bill for this top-up's supplier and storage time, carrying
                 // the amount from GetAmountWriteOff.
-                if (settleBill == null || settleBill.SettlePaymentBillDtlList.IsNullOrEmptyEx())
+                if (settleBill == null || settleBill.Details.IsNullOrEmptyEx())
                 {
-                    settleBill = new SettlePaymentBill(bill.Supplier,
-                        bill.StorageTime,
+                    settleBill = new SettlePaymentBill(bill.SupplierCode,
+                        bill.BusiDate,
                         null,
                         bill.GetAmountWriteOff());
                 }

@@ -280,6 +280,13 @@ namespace Wellario.EMS.BusiWinForms.Benchs {
             if (mIsAsyncCommitoneQueryCmd) Query();
         }
 
+        /// <summary>
+        /// 交付所选记录（FormBench的交付回调收到的）：缺省为选定行的关键值
+        /// </summary>
+        public virtual object OnDelivery(System.Collections.ArrayList keyValues) {
+            return keyValues;
+        }
+
         #region IBenchQuery 的缺省实现（工作台重新实现接口时以工作台的为准）
         public virtual void OnPrepareControlsAfterShown() {
         }
