@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
@@ -110,6 +111,10 @@ namespace Wellario.EMS.BusiWinForms
                 PostIconImageIndex();
             }
         }
+
+        /// <summary>两级数据配置编号（如 AssertCatalogs）：第一次显示时载入其父项与子项</summary>
+        [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
+        public string BilayerSpecCode { get; set; }
         #endregion
 
         #region ======【方法】======
@@ -117,6 +122,45 @@ namespace Wellario.EMS.BusiWinForms
         public CkbBilayers()
         {
             InitializeComponent();
+        }
+
+        /// <summary>第一次显示时载入配置的父项（节点）与子项（可勾选的层次）</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (this.Nodes.Count > 0 || string.IsNullOrEmpty(BilayerSpecCode) || !PickItem.CanLoad(this)) return;
+            DataTable vSpecs = View(typeof(BilayerSpec), "Code", BilayerSpecCode);
+            if (vSpecs == null || vSpecs.Rows.Count == 0) return;
+            string vCodePre = vSpecs.Rows[0]["CodePre"] + "%";
+            foreach (DataRow vRow in View(typeof(BilayerParent), "Code LIKE", vCodePre).Rows)
+                this.Nodes.Add(vRow["Code"].ToString(), vRow["Value"].ToString());
+            foreach (DataRow vRow in View(typeof(BilayerSub), "ParentCode LIKE", vCodePre).Rows)
+            {
+                MicaNodeInfo4GSS vInfo = new MicaNodeInfo4GSS { Code = vRow["Code"].ToString(), Text = vRow["Value"].ToString(), ParentCode = vRow["ParentCode"].ToString() };
+                TreeNode[] vParents = this.Nodes.Find(vInfo.ParentCode, false);
+                if (vParents.Length == 0) continue;
+                this.mTemMatrix[vInfo.Code] = vInfo;
+                vParents[0].Nodes.Add(new TreeNode(vInfo.Text) { Tag = vInfo });
+            }
+        }
+
+        private static DataTable View(Type type, string condition, string value)
+        {
+            Dictionary<string, object> vInputs = new Dictionary<string, object>();
+            vInputs[condition] = value;
+            return Majordomo.CurRemoteProxy.OnViewAsDataTable(type.FullName, "", vInputs, "Code").DataAsDataTable;
+        }
+
+        /// <summary>勾选子项后记下被选中的层次并通知</summary>
+        protected override void OnAfterCheck(TreeViewEventArgs e)
+        {
+            base.OnAfterCheck(e);
+            MicaNodeInfo4GSS vInfo = e.Node.Tag as MicaNodeInfo4GSS;
+            if (vInfo == null || vInfo.IsChecked == e.Node.Checked) return;
+            vInfo.IsChecked = e.Node.Checked;
+            if (vInfo.IsChecked) this.CheckedBilayerSubCodeHashSet.Add(vInfo.Code);
+            else this.CheckedBilayerSubCodeHashSet.Remove(vInfo.Code);
+            if (OnSelectedChanged != null) OnSelectedChanged(this, EventArgs.Empty);
         }
 
         /// <summary>取消全部选中</summary>

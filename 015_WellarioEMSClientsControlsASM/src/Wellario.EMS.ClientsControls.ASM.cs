@@ -900,6 +900,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
             this.cmbEnumItems2.SelectedIndexChanged += new EventHandler(this.Condition_Changed);
             this.cmbEnumItems3.SelectedIndexChanged += new EventHandler(this.Condition_Changed);
             this.ckbBilayers1.Dock = DockStyle.Fill;
+            this.ckbBilayers1.BilayerSpecCode = "AssertCatalogs";
             this.ckbBilayers1.OnSelectedChanged += new EventHandler<EventArgs>(this.Condition_Changed);
             this.navBarGroupControlContainer3.Controls.Add(this.ckbBilayers1);
             this.ckbShops1.Dock = DockStyle.Fill;
@@ -958,7 +959,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
         }
 
         /// <summary>
-        /// 按编号、名称、规格（包含）及使用方向、使用状态、购置方式查询设备
+        /// 按编号、名称、规格（包含）及使用方向、使用状态、购置方式、设备分类、连锁门店查询设备
         /// </summary>
         public override Dalsalia.Common.Interoperation.Result OnQuery() {
             System.Collections.Generic.Dictionary<string, object> vInputs = new System.Collections.Generic.Dictionary<string, object>();
@@ -970,6 +971,8 @@ namespace Wellario.EMS.ClientsControls.ASM {
             CmbEnumItems[] vCmbs = { cmbEnumItems1, cmbEnumItems2, cmbEnumItems3 };
             for (int i = 0; i < vEnums.Length; i++)
                 if (!string.IsNullOrEmpty(vCmbs[i].SelectedEnumItemCode)) vInputs[vEnums[i]] = vCmbs[i].SelectedEnumItemCode;
+            if (ckbBilayers1.CheckedBilayerSubCodeString.Length > 0) vInputs["ParentCatalogCode IN"] = ckbBilayers1.CheckedBilayerSubCodeString;
+            if (!string.IsNullOrEmpty(ckbShops1.SelectedShopCodes)) vInputs["ShopCode IN"] = ckbShops1.SelectedShopCodes;
             return Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.ASM.Assert).FullName, "", vInputs, "Code");
         }
 

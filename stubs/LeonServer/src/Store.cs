@@ -186,7 +186,7 @@ namespace LeonServer
 
         #region 查询
         /// <summary>
-        /// 模型的数据：inputs 的键为列名（可带比较符 =、&lt;&gt;、&gt;=、&lt;=、&gt;、&lt;、LIKE），值为参数；
+        /// 模型的数据：inputs 的键为列名（可带比较符 =、&lt;&gt;、&gt;=、&lt;=、&gt;、&lt;、LIKE、IN（值以逗号分隔）），值为参数；
         /// OrderBy 为排序列（可带 DESC，逗号分隔），Top 为最多行数
         /// </summary>
         public DataTable Select(Type t, IDictionary<string, object> inputs)
@@ -215,11 +215,13 @@ namespace LeonServer
                     ps["@top"] = Convert.ToInt32(kv.Value);
                     continue;
                 }
-                Match m = Regex.Match(kv.Key, @"^\[?(\w+)\]?\s*(=|<>|>=|<=|>|<|LIKE)?$", RegexOptions.IgnoreCase);
+                Match m = Regex.Match(kv.Key, @"^\[?(\w+)\]?\s*(=|<>|>=|<=|>|<|LIKE|IN)?$", RegexOptions.IgnoreCase);
                 if (!m.Success) throw new ArgumentException("查询条件无效: " + kv.Key);
                 string column = "[" + m.Groups[1].Value + "]", op = m.Groups[2].Length > 0 ? m.Groups[2].Value : "=";
                 if (kv.Value == null)
                     where.Add(column + (op == "<>" ? " IS NOT NULL" : " IS NULL"));
+                else if (op.ToUpper() == "IN")
+                    where.Add(column + " IN (" + string.Join(",", kv.Value.ToString().Split(',').Select(v => { string n = "@p" + ps.Count; ps[n] = v; return n; })) + ")");
                 else
                 {
                     string name = "@p" + ps.Count;

@@ -76,6 +76,44 @@ namespace Wellario.EMS.Tests.ASM
         }
 
         [Fact]
+        public void A1_TheLedgerListsOnlyTheAssetsOfTheTickedCategoriesAndShops()
+        {
+            Connect("a0");
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerSpec { Code = "AssertCatalogs", CodePre = "a1c", ParentName = "大类", SubName = "小类", Description = "设备分类", VersionConditions = "" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerParent { Code = "a1c1", Value = "动力" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerSub { Code = "a1c11", ParentCode = "a1c1", Value = "空压" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerSub { Code = "a1c12", ParentCode = "a1c1", Value = "锅炉" }, true).Succeed);
+            foreach (string[] a in new[] { new[] { "a1-f1", "a1c11", "1" }, new[] { "a1-f2", "a1c12", "1" }, new[] { "a1-f3", "a1c11", "2" } })
+                Assert.True(TestServer.Leon.CommitSave(new Asset { Code = a[0], Name = "筛选" + a[0], ParentCatalogCode = a[1], ShopCode = int.Parse(a[2]) }, true).Succeed);
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            try
+            {
+                using (Form host = new Form())
+                using (BenchAsserts bench = new BenchAsserts())
+                {
+                    host.Controls.Add(bench);
+                    host.Show();
+                    bench.ClearCondition();
+                    Field<DXTextEdit>(bench, "dxTextEdit1").Text = "筛选";
+                    CkbBilayers categories = Field<CkbBilayers>(bench, "ckbBilayers1");
+                    CkbShops shops = Field<CkbShops>(bench, "ckbShops1");
+                    Field<DevExpress.XtraNavBar.NavBarGroup>(bench, "navBarGroup3").Expanded = Field<DevExpress.XtraNavBar.NavBarGroup>(bench, "navBarGroup4").Expanded = true;
+                    categories.Nodes[0].Nodes[0].Checked = true;
+                    bench.Query();
+                    DXDgvViewer viewer = Field<DXDgvViewer>(bench, "dgvViewer");
+                    Assert.Equal(new[] { "a1-f1", "a1-f3" }, viewer.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
+                    shops.SetItemChecked(0, true);
+                    bench.Query();
+                    Assert.Equal(new[] { "a1-f1" }, viewer.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
+                }
+            }
+            finally
+            {
+                Majordomo.SignOut();
+            }
+        }
+
+        [Fact]
         public void AssetRulesNeedCodeNameAndNonNegativeFiguresWithSalvageNotAbovePrice()
         {
             decimal p, s; int m;
