@@ -79,11 +79,7 @@ namespace Wellario.EMS.Tests.ASM
         public void A1_TheLedgerListsOnlyTheAssetsOfTheTickedCategoriesAndShops()
         {
             Connect("a0");
-            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerSpec { Code = "AssertCatalogs", CodePre = "a1c", ParentName = "大类", SubName = "小类", Description = "设备分类", VersionConditions = "" }, true).Succeed);
-            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerParent { Code = "a1c1", Value = "动力" }, true).Succeed);
-            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerSub { Code = "a1c11", ParentCode = "a1c1", Value = "空压" }, true).Succeed);
-            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerSub { Code = "a1c12", ParentCode = "a1c1", Value = "锅炉" }, true).Succeed);
-            foreach (string[] a in new[] { new[] { "a1-f1", "a1c11", "1" }, new[] { "a1-f2", "a1c12", "1" }, new[] { "a1-f3", "a1c11", "2" } })
+            foreach (string[] a in new[] { new[] { "a1-f1", "AC0101", "1" }, new[] { "a1-f2", "AC0102", "1" }, new[] { "a1-f3", "AC0101", "2" } })
                 Assert.True(TestServer.Leon.CommitSave(new Asset { Code = a[0], Name = "筛选" + a[0], ParentCatalogCode = a[1], ShopCode = int.Parse(a[2]) }, true).Succeed);
             Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
             try
