@@ -36,6 +36,64 @@ namespace Wellario.EMS.BusiWinForms.EPA.IC
         }
 
         /// <summary>
+        /// 收款时验证该客户的卡
+        /// </summary>
+        public FormCardValidateWhenGathering(Customer customer) : this()
+        {
+            this.customer = customer;
+            icCard = new WellarioICCard();
+        }
+
+        /// <summary>
+        /// 验证通过的卡号
+        /// </summary>
+        public string CardCode
+        {
+            get { return textEdit1.Text.Trim(); }
+        }
+
+        /// <summary>
+        /// 读卡：读出读卡器上的卡号
+        /// </summary>
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                textEdit1.Text = icCard.WellarioSN;
+            }
+            catch (System.InvalidOperationException ex)
+            {
+                MessageBox.Show(this, ex.Message, Text);
+            }
+        }
+
+        /// <summary>
+        /// 验证：卡须是该客户的卡，输入的密码须是卡的消费密码
+        /// </summary>
+        private void button2_Click(object sender, System.EventArgs e)
+        {
+            Card vCard = null;
+            if (CardCode.Length > 0)
+            {
+                Dalsalia.Common.Interoperation.Result vResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnLoad(typeof(Card).FullName, CardCode);
+                vCard = vResult.Succeed ? vResult.Data as Card : null;
+            }
+            string vError = vCard == null ? "卡不存在，请读卡" : vCard.CustomerCode != customer.Code ? "不是客户“" + customer.Name + "”的卡"
+                : textEdit2.Text != (vCard.Password ?? string.Empty) ? "密码不正确" : string.Empty;
+            if (vError.Length > 0)
+            {
+                MessageBox.Show(this, vError, Text);
+                return;
+            }
+            this.DialogResult = DialogResult.OK;
+        }
+
+        public override void OnCommit()
+        {
+            button2_Click(this, System.EventArgs.Empty);
+        }
+
+        /// <summary>
         /// 设计器支持所需的方法
         /// </summary>
         private void InitializeComponent()
@@ -74,10 +132,12 @@ namespace Wellario.EMS.BusiWinForms.EPA.IC
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(80, 26);
             this.button1.Text = "读卡";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             this.button2.Location = new System.Drawing.Point(330, 88);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(80, 26);
             this.button2.Text = "验证";
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // FormCardValidateWhenGathering
             // 

@@ -72,6 +72,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
         ///     提交：保存收款单后关闭
         /// </summary>
         void IDXFrmTitle.OnCommit() {
+            if (mBill.AmountPayByCard > 0 && !ValidateCard()) return;
             if (string.IsNullOrEmpty(mBill.Code)) mBill.Code = mBill.JobBillCode + "-" + DateTime.Now.ToString("yyMMddHHmmss");
             Dalsalia.Common.Interoperation.Result result = Majordomo.CurRemoteProxy.OnCommitSave(mBill, true);
             if (!result.Succeed) {
@@ -80,6 +81,18 @@ namespace Wellario.EMS.ClientsControls.RSM {
                 return;
             }
             Close();
+        }
+
+        /// <summary>
+        ///     卡券消费：读卡验证客户的卡与密码，记下卡号
+        /// </summary>
+        private bool ValidateCard() {
+            Wellario.EMS.Models.CRM.Customer customer = new Wellario.EMS.Models.CRM.Customer { Code = mBill.CustomerCode, Name = mBill.Acc4CustomerName };
+            using (Wellario.EMS.BusiWinForms.EPA.IC.FormCardValidateWhenGathering frm = new Wellario.EMS.BusiWinForms.EPA.IC.FormCardValidateWhenGathering(customer)) {
+                if (frm.ShowDialog(this) != DialogResult.OK) return false;
+                mBill.ICCardCode = frm.CardCode;
+            }
+            return true;
         }
 
         /// <summary>
