@@ -53,7 +53,7 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
         }
 
         /// <summary>
-        /// 补发：按每个接收号码记一条发送记录；即刻发送的经短信网关发出，指定时间的只记下计划时间
+        /// 补发：按每个接收号码记一条发送记录；即刻发送的经短信网关发出，指定时间的记下计划时间，到时由 SendPlanned 发出
         /// </summary>
         private void sender_mbtnOk_Click( Object sender, EventArgs e ) {
             string[] vPhones = this.mmemDestPhones.Text.Split( new char[] { ',', ';', '，', '；', ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries );
@@ -86,6 +86,28 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
                 }
             }
             this.DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// 发出计划时间已到而未发的短信（经短信网关），记下发送时间；返回发出的条数
+        /// </summary>
+        public static int SendPlanned( DateTime now ) {
+            System.Collections.Generic.Dictionary<string, object> vInputs = new System.Collections.Generic.Dictionary<string, object>();
+            vInputs["IsSucceed"] = false;
+            vInputs["PlanTime <>"] = string.Empty;
+            vInputs["PlanTime <="] = now.ToString( "yyyy-MM-dd HH:mm:ss" );
+            Dalsalia.Common.Interoperation.Result vResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable( typeof( Wellario.EMS.Models.EPA.SMSSend ).FullName, string.Empty, vInputs, null );
+            if ( !vResult.Succeed || vResult.DataAsDataTable == null ) return 0;
+            int vCount = 0;
+            using ( System.Data.DataTableReader vReader = vResult.DataAsDataTable.CreateDataReader() )
+                while ( vReader.Read() ) {
+                    Wellario.EMS.Models.EPA.SMSSend vSend = new Wellario.EMS.Models.EPA.SMSSend( vReader );
+                    SmsGateway.Gateway.Send( vSend.ToPhone, vSend.Message );
+                    vSend.IsSucceed = true;
+                    vSend.SucceedTime = DateTime.Now.ToString( "yyyy-MM-dd HH:mm:ss" );
+                    if ( Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnCommitSave( vSend, false ).Succeed ) vCount++;
+                }
+            return vCount;
         }
 
     #endregion

@@ -26,6 +26,7 @@ namespace DevExpress.XtraNavBar
 
         public ChangeList<NavBarGroup> Groups { get; } = new ChangeList<NavBarGroup>();
         public ChangeList<NavBarItem> Items { get; } = new ChangeList<NavBarItem>();
+        public NavBarItemLink SelectedLink { get; set; }
 
         protected override void OnHandleCreated(EventArgs e)
         {
@@ -92,6 +93,7 @@ namespace DevExpress.XtraNavBar
         internal void OnLinkClicked(NavBarItemLink link)
         {
             NavBarLinkEventArgs e = new NavBarLinkEventArgs(link);
+            SelectedLink = link;
             link.Item.RaiseLinkClicked(e);
             LinkClicked?.Invoke(this, e);
         }

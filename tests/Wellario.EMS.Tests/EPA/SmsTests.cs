@@ -49,6 +49,56 @@ namespace Wellario.EMS.Tests.EPA
                 .Where(r => (string)r["Message"] == text).Select(r => (string)r["ToPhone"]).OrderBy(x => x));
         }
 
+        private static string[] SentTo(string text)
+        {
+            string sent = Path.Combine(SmsGateway.Gateway.Folder, "sent.txt");
+            return File.Exists(sent) ? File.ReadAllLines(sent).Where(l => l.EndsWith(text)).Select(l => l.Split('\t')[1]).ToArray() : new string[0];
+        }
+
+        private static void Schedule(string phone, string text, DateTime planTime)
+        {
+            using (FormSMSSender form = (FormSMSSender)Activator.CreateInstance(Wellario.EMS.ClientsControls.FormClientCommon.FindScreenType("FormSMSSender")))
+            {
+                form.Show();
+                CustomerTests.Find<DevExpress.XtraEditors.MemoEdit>(form, "mmemDestPhones").Text = phone;
+                CustomerTests.Find<DevExpress.XtraEditors.MemoEdit>(form, "mmemMessage").Text = text;
+                CustomerTests.Find<DevExpress.XtraEditors.CheckEdit>(form, "mckbAssignTime").Checked = true;
+                CustomerTests.Find<DXTextEdit4DateTime>(form, "mtxtSendDateTime").Text = planTime.ToString("yyyy-MM-dd HH:mm:ss");
+                CustomerTests.Find<DXButton>(form, "mbtnOk").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void AScheduledMessageIsSentByTheMainWindowsClockOnceItsTimeHasCome()
+        {
+            CustomerTests.Connect();
+            string text = "定时" + Guid.NewGuid().ToString("N");
+            Schedule("13800000003", text, DateTime.Now.AddSeconds(1));
+            Assert.Empty(SentTo(text));
+            System.Threading.Thread.Sleep(1100);
+            using (Wellario.EMS.ClientsControls.FormClientCommon main = new Wellario.EMS.ClientsControls.FormClientCommon())
+            {
+                main.Show();
+                for (DateTime end = DateTime.Now.AddSeconds(5); SentTo(text).Length == 0 && DateTime.Now < end; System.Threading.Thread.Sleep(50))
+                    Application.DoEvents();
+            }
+            Assert.Equal(new[] { "13800000003" }, SentTo(text));
+        }
+
+        [Fact]
+        public void AMessageIsNotSentBeforeItsPlannedTimeNorTwice()
+        {
+            CustomerTests.Connect();
+            string text = "未到" + Guid.NewGuid().ToString("N");
+            Schedule("13800000004", text, DateTime.Now.AddHours(1));
+            FormSMSSender.SendPlanned(DateTime.Now);
+            Assert.Empty(SentTo(text));
+            FormSMSSender.SendPlanned(DateTime.Now.AddHours(2));
+            FormSMSSender.SendPlanned(DateTime.Now.AddHours(2));
+            Assert.Equal(new[] { "13800000004" }, SentTo(text));
+        }
+
         [Fact]
         public void TheReceivedLogTakesInWhatTheGatewayGot()
         {
