@@ -12,6 +12,42 @@ namespace Wellario.EMS.ClientsControls.INM
 	[GFormMap(typeof(INMModel.PlanBill))]
 	public sealed class FormPlanBill : FormBill, IFormBill
 	{
+		private PanelModelEditor pnlBill;
+
+		public FormPlanBill()
+		{
+			InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.pnlBill = new PanelModelEditor();
+			this.SuspendLayout();
+			this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.pnlBill.Name = "pnlBill";
+			this.Controls.Add(this.pnlBill);
+			this.pnlBill.BringToFront();
+			this.Name = "FormPlanBill";
+			this.Text = "请购单";
+			this.ResumeLayout(false);
+		}
+
+		/// <summary>
+		/// 显示当前单据的表头与明细
+		/// </summary>
+		public override void OnFill()
+		{
+			pnlBill.Fill(CurBill);
+		}
+
+		/// <summary>
+		/// 明细随单据编号保存
+		/// </summary>
+		public override bool OnSaveVerifying()
+		{
+			return pnlBill.Commit();
+		}
+
         /// <summary>
         /// Yields null when the current bill is not a production plan; the setter writes straight
         /// to the base bill.

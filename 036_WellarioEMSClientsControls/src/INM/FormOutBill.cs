@@ -12,6 +12,42 @@ namespace Wellario.EMS.ClientsControls.INM
     /// </summary>
     public sealed class FormOutBill : FormBill, IFormBill
     {
+        private PanelModelEditor pnlBill;
+
+        public FormOutBill()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlBill = new PanelModelEditor();
+            this.SuspendLayout();
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
+            this.Controls.Add(this.pnlBill);
+            this.pnlBill.BringToFront();
+            this.Name = "FormOutBill";
+            this.Text = "出库单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据的表头与明细
+        /// </summary>
+        public override void OnFill()
+        {
+            pnlBill.Fill(CurBill);
+        }
+
+        /// <summary>
+        /// 明细随单据编号保存
+        /// </summary>
+        public override bool OnSaveVerifying()
+        {
+            return pnlBill.Commit();
+        }
+
         #region 辅助属性
 
         //当前正编辑或浏览的出库单

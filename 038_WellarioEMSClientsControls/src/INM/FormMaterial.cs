@@ -16,6 +16,31 @@ namespace Wellario.EMS.ClientsControls.INM {
         /// </summary>
         private Models.INM.Material CurMaterial { get { return CurInfoCoded as Models.INM.Material; } set { CurBaseInfo = value; } }
 
+        private PanelModelEditor pnlMaterial;
+
+        public FormMaterial() {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent() {
+            this.pnlMaterial = new PanelModelEditor();
+            this.SuspendLayout();
+            this.pnlMaterial.Dock = DockStyle.Fill;
+            this.pnlMaterial.Name = "pnlMaterial";
+            this.Controls.Add(this.pnlMaterial);
+            this.pnlMaterial.BringToFront();
+            this.Name = "FormMaterial";
+            this.Text = "耗材";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        ///     显示当前物料的各项资料
+        /// </summary>
+        public override void OnFill() {
+            pnlMaterial.Fill(CurBaseInfo);
+        }
+
         #region 事件处理程序
 
         private void tbtnRead_Click(object sender, EventArgs e) {

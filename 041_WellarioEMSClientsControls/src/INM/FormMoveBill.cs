@@ -7,6 +7,42 @@ namespace Wellario.EMS.ClientsControls.INM
 
     public sealed class FormMoveBill : FormBill, IFormBill
     {
+        private PanelModelEditor pnlBill;
+
+        public FormMoveBill()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlBill = new PanelModelEditor();
+            this.SuspendLayout();
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
+            this.Controls.Add(this.pnlBill);
+            this.pnlBill.BringToFront();
+            this.Name = "FormMoveBill";
+            this.Text = "移库单";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 显示当前单据的表头与明细
+        /// </summary>
+        public override void OnFill()
+        {
+            pnlBill.Fill(CurBill);
+        }
+
+        /// <summary>
+        /// 明细随单据编号保存
+        /// </summary>
+        public override bool OnSaveVerifying()
+        {
+            return pnlBill.Commit();
+        }
+
         static FormMoveBill()
         {
             HappyToLogMsg.Startup();

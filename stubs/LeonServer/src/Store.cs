@@ -333,6 +333,26 @@ namespace LeonServer
             return Exec("UPDATE [" + TableOf(t) + "] SET [IsChecked]=@on,[Sys4CheckTime]=@time" + (isChecked ? "" : ",[CheckUserCode]=''") +
                 " WHERE [Code]=@code AND [IsChecked]<>@on", new Dictionary<string, object> { { "on", isChecked }, { "time", checkTime }, { "code", billCode } }) > 0;
         }
+
+        /// <summary>
+        /// 审核（sign 为 1）或逆审（-1）单据：SQL 文件 表名_Stock.sql 为 @Code 列出的各行（耗材编号、仓库编号、数量、门店）计入耗材库存
+        /// </summary>
+        public void PostStock(Type t, string billCode, int sign)
+        {
+            string name = TableOf(t) + "_Stock";
+            if (!File.Exists(SqlFile(name))) return;
+            DataTable changes = Table(SqlOf(name), new Dictionary<string, object> { { "Code", billCode } });
+            Ensure(typeof(Wellario.EMS.Models.INM.MaterialStock));
+            InTransaction(() =>
+            {
+                foreach (DataRow r in changes.Rows)
+                    if (Exec("UPDATE [INM_MaterialStock] SET [Number]=[Number]+@n WHERE [MaterialCode]=@m AND [StorehouseEnumItemCode]=@s",
+                        new Dictionary<string, object> { { "m", r[0] }, { "s", r[1] }, { "n", sign * Convert.ToDecimal(r[2]) } }) == 0)
+                        SaveOne(new Wellario.EMS.Models.INM.MaterialStock { MaterialCode = r[0].ToString(), StorehouseEnumItemCode = r[1].ToString(),
+                            Number = sign * Convert.ToDecimal(r[2]), ShopCode = Convert.ToInt32(r[3]) });
+                return 0;
+            });
+        }
         #endregion
 
         #region 种子数据

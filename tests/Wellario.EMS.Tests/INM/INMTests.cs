@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -142,6 +144,62 @@ namespace Wellario.EMS.Tests.INM
                 Assert.True(((Bill)TestServer.Leon.Load(billType.FullName, bill.Code).Data).IsChecked);
             }
             Assert.Equal(before + (billType == typeof(PlanBill) ? 0 : 1), EMSBuffers.INM.INMMaterial.Materials.Count);
+        }
+
+        static decimal Stock(string material, string store)
+        {
+            return ((ArrayList)TestServer.Leon.Query(typeof(MaterialStock).FullName, null, new Dictionary<string, object> {
+                { "MaterialCode", material }, { "StorehouseEnumItemCode", store } }, false).Data).Cast<MaterialStock>().Sum(s => s.Number);
+        }
+
+        [Fact]
+        public void InBillTypedIntoItsFormTotalsItsLinesSavesReloadsAndChecksIntoStock()
+        {
+            Connect();
+            Save(new Material { Code = "t-i1", Name = "胶水" });
+            using (FormBill form = FormBill.Present(new InBill()))
+            {
+                form.Show();
+                form.Controls.Find("Code", true)[0].Text = "t-ib1";
+                form.Controls.Find("StorehouseEnumItemCode", true)[0].Text = "t-w1";
+                ((Button)form.Controls.Find("btnNewDetail", true)[0]).PerformClick();
+                DataGridView lines = form.Controls.Find("dgvDetails", true)[0].Controls.OfType<DataGridView>().Single();
+                lines.Rows[0].Cells["MaterialCode"].Value = "t-i1";
+                lines.Rows[0].Cells["Number"].Value = 4m;
+                lines.Rows[0].Cells["Price"].Value = 2.5m;
+                Assert.Equal(10m, decimal.Parse(form.Controls.Find("Amount", true)[0].Text));
+                Click(form, "暂存");
+                Click(form, "刷新");
+                Assert.Equal(new object[] { "t-i1", 10m }, new[] { lines.Rows[0].Cells["MaterialCode"].Value, ((InBill)form.CurBill).Amount });
+                Click(form, "审核");
+                Assert.Equal(4m, Stock("t-i1", "t-w1"));
+            }
+        }
+
+        /// <summary>
+        /// 审核把明细计入库存：移库单自调出仓移入调入仓，盘点单按包装单位折算盈亏，用料单减领料、加退料；
+        /// 已审核的单据再审核被拒，不再计入；逆审还原
+        /// </summary>
+        [Fact]
+        public void CheckPostsTheLinesIntoStockOnceAndAntiCheckTakesThemBack()
+        {
+            Connect();
+            Save(new MoveBill { Code = "t-mv1", FromStorehouseEnumItemCode = "t-a", ToStorehouseEnumItemCode = "t-b",
+                Details = new ArrayList { new MoveBillDetail { ParentBillCode = "t-mv1", MaterialCode = "t-k1", Number = 3 } } });
+            Save(new CheckBill { Code = "t-cb1", StorehouseEnumItemCode = "t-b", CheckMode = "PackageUnit",
+                Details = new ArrayList { new CheckBillDetail { ParentBillCode = "t-cb1", MaterialCode = "t-k1", AdjustNumber = -1, Acc4MaterialPackageToUseRate = 2 } } });
+            Save(new UsedBill { Code = "t-ub1", StorehouseEnumItemCode = "t-a",
+                Details = new ArrayList { new UsedBillDetail { ParentBillCode = "t-ub1", MaterialCode = "t-k1", NumberOut = 5, NumberBackIn = 1 } } });
+            Type[] types = { typeof(MoveBill), typeof(CheckBill), typeof(UsedBill) };
+            string[] codes = { "t-mv1", "t-cb1", "t-ub1" };
+            for (int i = 0; i < 3; i++) Assert.True(TestServer.Leon.CommitCheck(types[i].FullName, codes[i]).Succeed);
+            Assert.Equal(new[] { -7m, 1m }, new[] { Stock("t-k1", "t-a"), Stock("t-k1", "t-b") });
+
+            Assert.False(TestServer.Leon.CommitCheck(typeof(MoveBill).FullName, "t-mv1").Succeed);
+            Assert.Equal(new[] { -7m, 1m }, new[] { Stock("t-k1", "t-a"), Stock("t-k1", "t-b") });
+
+            for (int i = 0; i < 3; i++) Assert.True(TestServer.Leon.CommitAntiCheck(types[i].FullName, codes[i]).Succeed);
+            Assert.Equal(new[] { 0m, 0m }, new[] { Stock("t-k1", "t-a"), Stock("t-k1", "t-b") });
         }
 
         /// <summary>
