@@ -97,11 +97,12 @@ namespace Wellario.EMS.ClientsControls.INM
             {
                 EMSModelPropertyEditControlAttribute vEdit = (EMSModelPropertyEditControlAttribute)Attribute.GetCustomAttribute(vProperty, typeof(EMSModelPropertyEditControlAttribute), true);
                 if (vEdit == null && !Attribute.IsDefined(vProperty, typeof(EMSModelEditControlAttribute), true)) continue;
-                Control vEditor = vProperty.PropertyType == typeof(bool) ? (Control)new CheckEdit() : new DXTextEdit { Width = 150 };
+                Control vEditor = vProperty.PropertyType == typeof(bool) ? (Control)new CheckEdit() : new DXTextEdit();
                 vEditor.Name = vProperty.Name;
+                vEditor.Width = 150;
                 vEditor.DataBindings.Add(vEditor is CheckEdit ? "Checked" : "Text", model, vProperty.Name, true, DataSourceUpdateMode.OnPropertyChanged);
                 vEditor.Enabled = vProperty.GetSetMethod() != null && (vEdit == null || !(model.IsNew ? vEdit.ALL_IsNotAllowEditWhenInsert : vEdit.ALL_IsNotAllowEditWhenUpdate));
-                pnlFields.Controls.Add(new LabelControl { AutoSize = false, Width = 110, Text = ChinaName(vProperty) });
+                pnlFields.Controls.Add(new LabelControl { AutoSize = false, Size = new System.Drawing.Size(110, 21), Text = ChinaName(vProperty) });
                 pnlFields.Controls.Add(vEditor);
             }
             pnlDetailButtons.Visible = dgvDetails.Visible = CurBill != null;

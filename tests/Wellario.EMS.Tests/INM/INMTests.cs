@@ -74,6 +74,27 @@ namespace Wellario.EMS.Tests.INM
         }
 
         [Fact]
+        public void MaterialTypedIntoItsFormIsSavedAndItsUnitsAreLockedOnceSaved()
+        {
+            Connect();
+            using (FormInfo form = FormInfo.Present(new Material()))
+            {
+                form.Show();
+                Func<string, Control> find = name => form.Controls.Find(name, true)[0];
+                find("Code").Text = "t-f1";
+                find("Name").Text = "胶带";
+                find("Unit").Text = "卷";
+                find("PackageToUseRate").Text = "12";
+                ((CheckEdit)find("IsStopUsing")).Checked = true;
+                Assert.True(find("Unit").Enabled);
+                Click(form, "保存");
+                Material saved = (Material)TestServer.Leon.Load(typeof(Material).FullName, "t-f1").Data;
+                Assert.Equal(new object[] { "胶带", "卷", 12m, true }, new object[] { saved.Name, saved.Unit, saved.PackageToUseRate, saved.IsStopUsing });
+                Assert.False(find("Unit").Enabled);
+            }
+        }
+
+        [Fact]
         public void MaterialSelectorPicksAMaterialByIdAndReadsItsNameSpecificationAndUnit()
         {
             Connect();
