@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -6,7 +8,9 @@ using DevExpress.XtraGrid.Views.Base;
 using Dalsalia.Data.Attributes;
 using Dalsalia.Data.Models;
 using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models;
+using Wellario.EMS.Models.INM;
 
 namespace Wellario.EMS.ClientsControls.INM
 {
@@ -148,6 +152,27 @@ namespace Wellario.EMS.ClientsControls.INM
             return true;
         }
 
+        /// <summary>
+        /// 明细引用的耗材：按耗材编号从物料缓存（找不到时重新读取）取该耗材，明细记下的耗材资料（Acc4Material*）取其同名资料
+        /// </summary>
+        private static void CopyMaterial(object detail)
+        {
+            string vCode = (string)detail.GetType().GetProperty("MaterialCode").GetValue(detail, null);
+            Func<Material> vFind = () => (EMSBuffers.INM.INMMaterial.Materials ?? new ArrayList()).Cast<Material>().FirstOrDefault(m => m.Code == vCode);
+            Material vMaterial = vFind();
+            if (vMaterial == null)
+            {
+                EMSBuffers.INM.INMMaterial.Clear();
+                vMaterial = vFind();
+            }
+            if (vMaterial == null) return;
+            foreach (PropertyInfo vAcc in detail.GetType().GetProperties())
+            {
+                PropertyInfo vFrom = vAcc.Name.StartsWith("Acc4Material") ? typeof(Material).GetProperty(vAcc.Name.Substring(12)) : null;
+                if (vFrom != null && vAcc.CanWrite && vFrom.PropertyType == vAcc.PropertyType) vAcc.SetValue(detail, vFrom.GetValue(vMaterial, null), null);
+            }
+        }
+
         private void btnNewDetail_Click(object sender, EventArgs e)
         {
             if (CurBill.OnNewDetail()) Compute(true);
@@ -164,6 +189,7 @@ namespace Wellario.EMS.ClientsControls.INM
 
         private void dgvDetails_OnCellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.Column.FieldName == "MaterialCode") CopyMaterial(CurBill.Details[e.RowHandle]);
             Compute(false);
         }
     }

@@ -188,6 +188,7 @@ namespace Wellario.EMS.Tests.INM
                 lines.Rows[0].Cells["MaterialCode"].Value = "t-i1";
                 lines.Rows[0].Cells["Number"].Value = 4m;
                 lines.Rows[0].Cells["Price"].Value = 2.5m;
+                Assert.Equal("胶水", lines.Rows[0].Cells["Acc4MaterialName"].Value);
                 Assert.Equal(10m, decimal.Parse(form.Controls.Find("Amount", true)[0].Text));
                 Click(form, "暂存");
                 Click(form, "刷新");
