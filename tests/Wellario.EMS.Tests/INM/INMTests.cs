@@ -199,6 +199,37 @@ namespace Wellario.EMS.Tests.INM
         }
 
         /// <summary>
+        /// 上一行明细未填好（无耗材或数量）时不再新增；删除的明细不再计入合计，保存时从单据中删去
+        /// </summary>
+        [Fact]
+        public void ANewLineWaitsForTheLastAndADeletedLineLeavesTheTotalAndTheSavedBill()
+        {
+            Connect();
+            using (FormBill form = FormBill.Present(new OutBill { Code = "t-ob1" }))
+            {
+                form.Show();
+                Button newLine = (Button)form.Controls.Find("btnNewDetail", true)[0];
+                DataGridView lines = form.Controls.Find("dgvDetails", true)[0].Controls.OfType<DataGridView>().Single();
+                newLine.PerformClick();
+                newLine.PerformClick();
+                Assert.Equal(1, lines.Rows.Count);
+                for (int i = 0; i < 2; i++)
+                {
+                    lines.Rows[i].Cells["MaterialCode"].Value = "t-o" + i;
+                    lines.Rows[i].Cells["Number"].Value = 2m;
+                    lines.Rows[i].Cells["Price"].Value = 1m + i;
+                    if (i == 0) newLine.PerformClick();
+                }
+                Assert.Equal(6m, ((OutBill)form.CurBill).Amount);
+                lines.CurrentCell = lines.Rows[0].Cells[0];
+                ((Button)form.Controls.Find("btnDeleteDetail", true)[0]).PerformClick();
+                Assert.Equal(4m, ((OutBill)form.CurBill).Amount);
+                Click(form, "暂存");
+                Assert.Equal(new[] { "t-o1" }, ((OutBill)TestServer.Leon.Load(typeof(OutBill).FullName, "t-ob1").Data).Details.Cast<OutBillDetail>().Select(d => d.MaterialCode));
+            }
+        }
+
+        /// <summary>
         /// 审核把明细计入库存：移库单自调出仓移入调入仓，盘点单按包装单位折算盈亏，用料单减领料、加退料；
         /// 已审核的单据再审核被拒，不再计入；逆审还原
         /// </summary>
