@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -68,6 +70,27 @@ namespace Wellario.EMS.Tests.INM
                 FormMaterial opened = Application.OpenForms.OfType<FormMaterial>().Single();
                 Assert.Equal("t-m2", ((Material)opened.CurBaseInfo).Code);
                 opened.Close();
+            }
+        }
+
+        [Fact]
+        public void MaterialTypedIntoItsFormIsSavedAndItsUnitsAreLockedOnceSaved()
+        {
+            Connect();
+            using (FormInfo form = FormInfo.Present(new Material()))
+            {
+                form.Show();
+                Func<string, Control> find = name => form.Controls.Find(name, true)[0];
+                find("Code").Text = "t-f1";
+                find("Name").Text = "胶带";
+                find("Unit").Text = "卷";
+                find("PackageToUseRate").Text = "12";
+                ((CheckEdit)find("IsStopUsing")).Checked = true;
+                Assert.True(find("Unit").Enabled);
+                Click(form, "保存");
+                Material saved = (Material)TestServer.Leon.Load(typeof(Material).FullName, "t-f1").Data;
+                Assert.Equal(new object[] { "胶带", "卷", 12m, true }, new object[] { saved.Name, saved.Unit, saved.PackageToUseRate, saved.IsStopUsing });
+                Assert.False(find("Unit").Enabled);
             }
         }
 
@@ -142,6 +165,94 @@ namespace Wellario.EMS.Tests.INM
                 Assert.True(((Bill)TestServer.Leon.Load(billType.FullName, bill.Code).Data).IsChecked);
             }
             Assert.Equal(before + (billType == typeof(PlanBill) ? 0 : 1), EMSBuffers.INM.INMMaterial.Materials.Count);
+        }
+
+        static decimal Stock(string material, string store)
+        {
+            return ((ArrayList)TestServer.Leon.Query(typeof(MaterialStock).FullName, null, new Dictionary<string, object> {
+                { "MaterialCode", material }, { "StorehouseEnumItemCode", store } }, false).Data).Cast<MaterialStock>().Sum(s => s.Number);
+        }
+
+        [Fact]
+        public void InBillTypedIntoItsFormTotalsItsLinesSavesReloadsAndChecksIntoStock()
+        {
+            Connect();
+            Save(new Material { Code = "t-i1", Name = "胶水" });
+            using (FormBill form = FormBill.Present(new InBill()))
+            {
+                form.Show();
+                form.Controls.Find("Code", true)[0].Text = "t-ib1";
+                form.Controls.Find("StorehouseEnumItemCode", true)[0].Text = "t-w1";
+                ((Button)form.Controls.Find("btnNewDetail", true)[0]).PerformClick();
+                DataGridView lines = form.Controls.Find("dgvDetails", true)[0].Controls.OfType<DataGridView>().Single();
+                lines.Rows[0].Cells["MaterialCode"].Value = "t-i1";
+                lines.Rows[0].Cells["Number"].Value = 4m;
+                lines.Rows[0].Cells["Price"].Value = 2.5m;
+                Assert.Equal("胶水", lines.Rows[0].Cells["Acc4MaterialName"].Value);
+                Assert.Equal(10m, decimal.Parse(form.Controls.Find("Amount", true)[0].Text));
+                Click(form, "暂存");
+                Click(form, "刷新");
+                Assert.Equal(new object[] { "t-i1", 10m }, new[] { lines.Rows[0].Cells["MaterialCode"].Value, ((InBill)form.CurBill).Amount });
+                Click(form, "审核");
+                Assert.Equal(4m, Stock("t-i1", "t-w1"));
+            }
+        }
+
+        /// <summary>
+        /// 上一行明细未填好（无耗材或数量）时不再新增；删除的明细不再计入合计，保存时从单据中删去
+        /// </summary>
+        [Fact]
+        public void ANewLineWaitsForTheLastAndADeletedLineLeavesTheTotalAndTheSavedBill()
+        {
+            Connect();
+            using (FormBill form = FormBill.Present(new OutBill { Code = "t-ob1" }))
+            {
+                form.Show();
+                Button newLine = (Button)form.Controls.Find("btnNewDetail", true)[0];
+                DataGridView lines = form.Controls.Find("dgvDetails", true)[0].Controls.OfType<DataGridView>().Single();
+                newLine.PerformClick();
+                newLine.PerformClick();
+                Assert.Equal(1, lines.Rows.Count);
+                for (int i = 0; i < 2; i++)
+                {
+                    lines.Rows[i].Cells["MaterialCode"].Value = "t-o" + i;
+                    lines.Rows[i].Cells["Number"].Value = 2m;
+                    lines.Rows[i].Cells["Price"].Value = 1m + i;
+                    if (i == 0) newLine.PerformClick();
+                }
+                Assert.Equal(6m, ((OutBill)form.CurBill).Amount);
+                lines.CurrentCell = lines.Rows[0].Cells[0];
+                ((Button)form.Controls.Find("btnDeleteDetail", true)[0]).PerformClick();
+                Assert.Equal(4m, ((OutBill)form.CurBill).Amount);
+                Click(form, "暂存");
+                Assert.Equal(new[] { "t-o1" }, ((OutBill)TestServer.Leon.Load(typeof(OutBill).FullName, "t-ob1").Data).Details.Cast<OutBillDetail>().Select(d => d.MaterialCode));
+            }
+        }
+
+        /// <summary>
+        /// 审核把明细计入库存：移库单自调出仓移入调入仓，盘点单按包装单位折算盈亏，用料单减领料、加退料；
+        /// 已审核的单据再审核被拒，不再计入；逆审还原
+        /// </summary>
+        [Fact]
+        public void CheckPostsTheLinesIntoStockOnceAndAntiCheckTakesThemBack()
+        {
+            Connect();
+            Save(new MoveBill { Code = "t-mv1", FromStorehouseEnumItemCode = "t-a", ToStorehouseEnumItemCode = "t-b",
+                Details = new ArrayList { new MoveBillDetail { ParentBillCode = "t-mv1", MaterialCode = "t-k1", Number = 3 } } });
+            Save(new CheckBill { Code = "t-cb1", StorehouseEnumItemCode = "t-b", CheckMode = "PackageUnit",
+                Details = new ArrayList { new CheckBillDetail { ParentBillCode = "t-cb1", MaterialCode = "t-k1", AdjustNumber = -1, Acc4MaterialPackageToUseRate = 2 } } });
+            Save(new UsedBill { Code = "t-ub1", StorehouseEnumItemCode = "t-a",
+                Details = new ArrayList { new UsedBillDetail { ParentBillCode = "t-ub1", MaterialCode = "t-k1", NumberOut = 5, NumberBackIn = 1 } } });
+            Type[] types = { typeof(MoveBill), typeof(CheckBill), typeof(UsedBill) };
+            string[] codes = { "t-mv1", "t-cb1", "t-ub1" };
+            for (int i = 0; i < 3; i++) Assert.True(TestServer.Leon.CommitCheck(types[i].FullName, codes[i]).Succeed);
+            Assert.Equal(new[] { -7m, 1m }, new[] { Stock("t-k1", "t-a"), Stock("t-k1", "t-b") });
+
+            Assert.False(TestServer.Leon.CommitCheck(typeof(MoveBill).FullName, "t-mv1").Succeed);
+            Assert.Equal(new[] { -7m, 1m }, new[] { Stock("t-k1", "t-a"), Stock("t-k1", "t-b") });
+
+            for (int i = 0; i < 3; i++) Assert.True(TestServer.Leon.CommitAntiCheck(types[i].FullName, codes[i]).Succeed);
+            Assert.Equal(new[] { 0m, 0m }, new[] { Stock("t-k1", "t-a"), Stock("t-k1", "t-b") });
         }
 
         /// <summary>
