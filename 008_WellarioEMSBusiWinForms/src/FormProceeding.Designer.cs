@@ -83,7 +83,10 @@ namespace Wellario.EMS.BusiWinForms
             this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.On_barbtnRefresh_ItemClick);
             this.barButtonItem3.Caption = "刷新条码";
             this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.On_barbtnRefreshBarcode_ItemClick);
+            this.barButtonItem4.Caption = "保存";
+            this.barButtonItem4.ItemClick += delegate { this.On_barbtnProceedingProcess_Safety(this.barButtonItem4, Wellario.Common.WinForms4DXperience.DXSafetyClickEventArgs.Default); };
             this.barbtnDelete.Caption = "删除";
+            this.barbtnDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.On_barbtnDelete_ItemClick);
             // 
             // ribbonPage1
             // 
@@ -103,6 +106,7 @@ namespace Wellario.EMS.BusiWinForms
             this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem2);
             this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem3);
             this.ribbonPageGroup1.Text = "刷新";
+            this.ribbonPageGroup2.ItemLinks.Add(this.barButtonItem4);
             this.ribbonPageGroup2.ItemLinks.Add(this.barbtnDelete);
             this.ribbonPageGroup2.Text = "编辑";
             // 

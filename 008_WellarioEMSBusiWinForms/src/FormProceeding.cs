@@ -249,8 +249,32 @@ namespace Wellario.EMS.BusiWinForms
 
         #region 编辑组
 
+        /// <summary>保存：界面的OnVerifying把输入写入事项并检查，新建的插入，已有的更新</summary>
         private void On_barbtnProceedingProcess_Safety(object sender, DXSafetyClickEventArgs e)
         {
+            if (mProceeding == null || !((IFormProceeding)this).OnVerifying()) return;
+            bool vIsNew = mProceeding.IsNew;
+            Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnCommitSave(mProceeding, vIsNew);
+            barStaticItem2.Caption = vResult.Succeed ? "保存成功" : vResult.ErrorExplanation;
+            if (!vResult.Succeed) return;
+            if (vResult.Data is Proceeding) mProceeding = (Proceeding)vResult.Data;
+            mProceeding.SetIsNotNew();
+            mProceeding.CommitEdit();
+            FillProceeding();
+            EventHandler vHandler = vIsNew ? OnProceedingInserted : OnProceedingUpdated;
+            if (vHandler != null) vHandler(this, EventArgs.Empty);
+        }
+
+        /// <summary>删除已保存的事项（确认后），然后关闭窗体</summary>
+        private void On_barbtnDelete_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (mProceeding == null || mProceeding.IsNew) return;
+            if (MessageBox.Show(this, "确定删除“" + mProceeding.Title + "”吗？", "删除", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnCommitDelete(mProceeding.GetType().FullName, "Id", mProceeding.Id);
+            barStaticItem2.Caption = vResult.Succeed ? "已删除" : vResult.ErrorExplanation;
+            if (!vResult.Succeed) return;
+            if (OnProceedingDeleted != null) OnProceedingDeleted(this, EventArgs.Empty);
+            this.Close();
         }
         #endregion
 

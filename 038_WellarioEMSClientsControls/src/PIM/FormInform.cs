@@ -69,6 +69,14 @@ namespace Wellario.EMS.ClientsControls.PIM
             medContent.Text = CurInform.Description;
         }
 
+        /// <summary>把界面的输入写入当前通知；主题不可为空</summary>
+        public override bool OnVerifying()
+        {
+            CurInform.Title = txeSubject.Text.Trim();
+            CurInform.Description = medContent.Text;
+            return FormLogy.VerifyTitle(this, CurInform);
+        }
+
         private IContainer components;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private Wellario.Common.WinForms4DXperience.DXTextEdit txeTaskCreatorName;

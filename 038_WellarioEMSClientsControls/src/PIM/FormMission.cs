@@ -35,6 +35,18 @@ namespace Wellario.EMS.ClientsControls.PIM
             contentEdit.Text = CurMission.Description;
         }
 
+        /// <summary>把界面的输入写入当前任务；主题不可为空</summary>
+        public override bool OnVerifying()
+        {
+            System.DateTime vTime;
+            CurMission.Title = textEdit1.Text.Trim();
+            if (System.DateTime.TryParse(dateTimeEdit1.Text, out vTime)) CurMission.StartTime = vTime;
+            if (System.DateTime.TryParse(dateTimeEdit2.Text, out vTime)) CurMission.EndTime = vTime;
+            CurMission.Acc4ChargeUserName = textEdit2.Text;
+            CurMission.Description = contentEdit.Text;
+            return FormLogy.VerifyTitle(this, CurMission);
+        }
+
         void IFormProceeding.OnPrint(GridppReport report)
         {
         }
@@ -130,6 +142,23 @@ namespace Wellario.EMS.ClientsControls.PIM
             textEdit1.Text = CurLogy.Title;
             textEdit2.Text = CurLogy.Acc4ChargeUserName;
             contentEdit.Text = CurLogy.Description;
+        }
+
+        /// <summary>把界面的输入写入当前日志；主题不可为空</summary>
+        public override bool OnVerifying()
+        {
+            CurLogy.Title = textEdit1.Text.Trim();
+            CurLogy.Acc4ChargeUserName = textEdit2.Text;
+            CurLogy.Description = contentEdit.Text;
+            return VerifyTitle(this, CurLogy);
+        }
+
+        /// <summary>事项标题（模型中不可为空）未输入时提示</summary>
+        internal static bool VerifyTitle(IWin32Window owner, Wellario.EMS.Models.Proceeding proceeding)
+        {
+            if (proceeding.Title.Length > 0) return true;
+            MessageBox.Show(owner, "请输入主题", "保存");
+            return false;
         }
 
         void IFormProceeding.OnPrint(GridppReport report)

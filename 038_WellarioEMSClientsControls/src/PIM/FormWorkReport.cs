@@ -54,6 +54,16 @@ namespace Wellario.EMS.ClientsControls.PIM
             memoEdit.Text = CurWorkReport.Description;
         }
 
+        /// <summary>把界面的输入写入当前工作汇报；主题不可为空</summary>
+        public override bool OnVerifying()
+        {
+            CurWorkReport.Title = textEdit1.Text.Trim();
+            if (cmbUsers.UserCode != null) CurWorkReport.RecieveUserCode = cmbUsers.UserCode;
+            CurWorkReport.ReplyInformation = textEdit2.Text;
+            CurWorkReport.Description = memoEdit.Text;
+            return FormLogy.VerifyTitle(this, CurWorkReport);
+        }
+
         void IFormProceeding.OnPrint(GridppReport ReportSource)
         {
         }

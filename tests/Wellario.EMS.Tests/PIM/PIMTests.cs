@@ -8,6 +8,7 @@ using Wellario.EMS.BusiWinForms.Benchs;
 using Wellario.EMS.ClientsControls.PIM;
 using Wellario.EMS.ClientsControls.SYS;
 using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models;
 using Wellario.EMS.Models.PIM;
 using Wellario.EMS.Tests.Server;
 using Xunit;
@@ -125,6 +126,68 @@ namespace Wellario.EMS.Tests.PIM
             using (FormWorkReport form = ListAndOpen<FormWorkReport>(new BenchWorkReports(), "textEdit1", "dgvViewer", "OpenWorkReport", "m4"))
                 Assert.Equal("周报-m4", Field<Control>(form, "textEdit1").Text);
         }
+        private static void Ribbon(Form form, string caption)
+        {
+            form.Controls.OfType<DevExpress.XtraBars.Ribbon.RibbonControl>().First().Items.Cast<DevExpress.XtraBars.BarItem>().First(i => i.Caption == caption).PerformClick();
+        }
+
+        /// <summary>Runs act, answering each message box it raises with the box's default button; returns the last box's title.</summary>
+        private static string Answering(Action act)
+        {
+            string title = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        title = f.Text;
+                        ((Button)f.AcceptButton).PerformClick();
+                    }
+                };
+                timer.Start();
+                act();
+            }
+            return title;
+        }
+
+        [Fact]
+        public void TaskLogNoticeAndReportFormsSaveTheTypedInputAndReloadIt()
+        {
+            Connect();
+            Proceeding[] models = { new Mission(), new Logy(), new Inform(), new WorkReport() };
+            string[] titleFields = { "textEdit1", "textEdit1", "txeSubject", "textEdit1" };
+            for (int i = 0; i < models.Length; i++)
+                using (FormProceeding form = FormProceeding.Present(models[i]))
+                {
+                    string title = "保存-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                    Field<Control>(form, titleFields[i]).Text = title;
+                    Ribbon(form, "保存");
+                    Assert.False(form.CurProceeding.IsNew);
+                    Assert.Equal(title, ((Proceeding)TestServer.Leon.Load(models[i].GetType().FullName, form.CurProceeding.Id).Data).Title);
+                    Field<Control>(form, titleFields[i]).Text = "";
+                    Ribbon(form, "刷新");
+                    Assert.Equal(title, Field<Control>(form, titleFields[i]).Text);
+                }
+        }
+
+        [Fact]
+        public void ProceedingFormSavesOnlyWithATitleAndDeletesAfterConfirming()
+        {
+            Connect();
+            using (FormProceeding form = FormProceeding.Present(new Logy()))
+            {
+                Assert.Equal("保存", Answering(() => Ribbon(form, "保存")));
+                Assert.True(form.CurProceeding.IsNew);
+                Field<Control>(form, "textEdit1").Text = "待删除的日志";
+                Ribbon(form, "保存");
+                Guid id = form.CurProceeding.Id;
+                Assert.Equal("删除", Answering(() => Ribbon(form, "删除")));
+                Assert.True(form.IsDisposed);
+                Assert.Null(TestServer.Leon.Load(typeof(Logy).FullName, id).Data);
+            }
+        }
+
         [Fact]
         public void NotesFormSavesTheTypedNoteAndListsOnlyOwnOrSharedNotes()
         {
