@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Wellario.EMS.Models.PIM;
 using Wellario.EMS.Models.GSS;
+using Wellario.EMS.Models.SYS;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.BusiWinForms;
 using Wellario.Common.WinForms4DXperience;
@@ -20,8 +21,43 @@ namespace Wellario.EMS.ClientsControls.PIM {
             InitializeComponent();
         }
 
+        /// <summary>打开内部消息（只开一个）</summary>
+        public static FormTextMessage Present()
+        {
+            if (mForm == null)
+            {
+                mForm = new FormTextMessage();
+                mForm.Disposed += new EventHandler(mForm_Disposed);
+            }
+            mForm.Show();
+            mForm.Activate();
+            return mForm;
+        }
+
+        /// <summary>发送输入的消息给全部在线员工</summary>
         void IDXFrmTitle.OnCommit()
         {
+            if (txtMessage.Text.Trim().Length == 0) return;
+            Dalsalia.Common.Interoperation.Result vResult = Send(string.Empty, txtMessage.Text.Trim());
+            if (vResult.Succeed)
+                txtMessage.Text = string.Empty;
+            else
+                MessageBox.Show(this, vResult.ErrorExplanation, "发送失败");
+        }
+
+        /// <summary>
+        /// 发送消息：记为当前员工发出的消息，再经服务端交给收信员工（空编号为全部在线员工）
+        /// </summary>
+        public static Dalsalia.Common.Interoperation.Result Send(string recieveUserCode, string text)
+        {
+            Wellario.EMS.Models.HRM.User vMe = Majordomo.CurSession.User;
+            TextMessage vMessage = new TextMessage { Code = DateTime.Now.Ticks, SendUserCode = vMe.Code, Acc4SendUserName = vMe.Name, RecieveUserCode = recieveUserCode, Message = text };
+            Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnCommitSave(vMessage, true);
+            if (!vResult.Succeed) return vResult;
+            CommMessage vComm = new CommMessage(CommMessageStyle.Text, vMe.Code, recieveUserCode, text);
+            vComm.Acc4SendUserName = vMe.Name;
+            Majordomo.CurRemoteProxy.OnAssignMessage(vComm);
+            return vResult;
         }
 
         private void InitializeComponent()
@@ -64,6 +100,9 @@ namespace Wellario.EMS.ClientsControls.PIM {
         }
         private void txtMessage_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (e.KeyChar != (char)Keys.Enter) return;
+            e.Handled = true;
+            ((IDXFrmTitle)this).OnCommit();
         }
         #region 操作 - 我收到的
         private void lnkReceived_Click(object sender, EventArgs e)

@@ -193,6 +193,8 @@ namespace Wellario.EMS.Tests.PIM
         {
             Connect();
             Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            try
+            {
             using (FormNotes form = FormNotes.Present())
             {
                 Field<Control>(form, "txtNote").Text = "明天九点开会-m5";
@@ -203,7 +205,38 @@ namespace Wellario.EMS.Tests.PIM
                 Field<DevExpress.XtraEditors.CheckEdit>(form, "ckbIsInnerCompanyNotes").Checked = true;
                 Assert.DoesNotContain(grid.DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Detail"] == "明天九点开会-m5");
             }
+            }
+            finally { Majordomo.SignOut(); }
         }
+        [Fact]
+        public void MessageFormSendsTheTypedTextToTheOnlineUsersOnEnterAndKeepsItAsSent()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            System.Threading.ManualResetEvent arrived = new System.Threading.ManualResetEvent(false);
+            EventHandler<Majordomo.MessageArrivedEventArgs> handler = (s, e) => { if (e.Message.Parameter1 == "开会了-m6" && e.Message.Acc4SendUserName != "") arrived.Set(); };
+            Majordomo.OnMessageArrived += handler;
+            try
+            {
+                using (FormTextMessage form = FormTextMessage.Present())
+                {
+                    Assert.Same(form, FormTextMessage.Present());
+                    DXTextEdit text = Field<DXTextEdit>(form, "txtMessage");
+                    text.Text = "开会了-m6";
+                    form.GetType().GetMethod("txtMessage_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { text, new KeyPressEventArgs('\r') });
+                    Assert.True(arrived.WaitOne(10000));
+                    Assert.Equal("", text.Text);
+                    using (FormTextMessages sent = FormTextMessages.Present())
+                        Assert.Contains(Field<DXDgvViewer>(sent, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "开会了-m6");
+                }
+            }
+            finally
+            {
+                Majordomo.OnMessageArrived -= handler;
+                Majordomo.SignOut();
+            }
+        }
+
         [Fact]
         public void MessageFormLinksListTheSignedInUsersSentAndReceivedMessages()
         {
@@ -211,6 +244,8 @@ namespace Wellario.EMS.Tests.PIM
             Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
             Assert.True(TestServer.Leon.CommitSave(new TextMessage { Code = 601, SendUserCode = "admin", RecieveUserCode = "u2", Message = "发出-m6" }, true).Succeed);
             Assert.True(TestServer.Leon.CommitSave(new TextMessage { Code = 602, SendUserCode = "u2", RecieveUserCode = "admin", Message = "收到-m6" }, true).Succeed);
+            try
+            {
             using (FormTextMessage form = new FormTextMessage())
             {
                 Click(form, "lnkSent_Click");
@@ -223,6 +258,8 @@ namespace Wellario.EMS.Tests.PIM
                     Assert.Contains(Field<DXDgvViewer>(received, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "收到-m6");
                 }
             }
+            }
+            finally { Majordomo.SignOut(); }
         }
     }
 }
