@@ -9,15 +9,13 @@ namespace Wellario.EMS.ClientsControls
     public partial class FormClientCommon
     {
         /// <summary>
-        /// 系统：服务端送来的文字消息与通知在屏幕右下角弹出；基础数据、系统设置、打印样式、门店的缓存按消息刷新
+        /// 系统：服务端送来的通知在屏幕右下角弹出；基础数据、系统设置、打印样式、门店的缓存按消息刷新
         /// </summary>
         partial void PresentHandlers4SYS()
         {
             Majordomo.OnMessageArrived += delegate(object sender, Majordomo.MessageArrivedEventArgs e)
             {
                 CommMessage m = e.Message;
-                if (m.Style == CommMessageStyle.Text)
-                    OnUIThread(() => ShowNotify("来自 " + (string.IsNullOrEmpty(m.Acc4SendUserName) ? m.SendUserCode : m.Acc4SendUserName), m.Parameter1));
                 if (m.Style == CommMessageStyle.RefreshBuffer_All || m.Style == CommMessageStyle.RefreshBuffer_BDC)
                 {
                     EMSBuffers.BDC.Enums.Clear();

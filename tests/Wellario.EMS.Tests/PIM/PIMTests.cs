@@ -238,6 +238,39 @@ namespace Wellario.EMS.Tests.PIM
         }
 
         [Fact]
+        public void ArrivingTextMessagesPopUpInMessageBarsThatLinkToTheReceivedList()
+        {
+            Connect();
+            using (Wellario.EMS.ClientsControls.FormClientCommon main = new Wellario.EMS.ClientsControls.FormClientCommon())
+            {
+                main.Show();
+                Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+                try
+                {
+                    Majordomo.CurRemoteProxy.OnAssignMessage(new Wellario.EMS.Models.SYS.CommMessage(Wellario.EMS.Models.SYS.CommMessageStyle.Text, "admin", "admin", "第一条-bar"));
+                    Majordomo.CurRemoteProxy.OnAssignMessage(new Wellario.EMS.Models.SYS.CommMessage(Wellario.EMS.Models.SYS.CommMessageStyle.Text, "admin", "admin", "第二条-bar"));
+                    FormPIMMessageBar[] bars = new FormPIMMessageBar[0];
+                    for (DateTime until = DateTime.Now.AddSeconds(10); bars.Length < 2 && DateTime.Now < until; System.Threading.Thread.Sleep(20))
+                    {
+                        Application.DoEvents();
+                        bars = Application.OpenForms.OfType<FormPIMMessageBar>().Where(b => Field<DXTextEdit>(b, "txtMessage").Text.EndsWith("-bar")).ToArray();
+                    }
+                    Assert.Equal(new[] { "第一条-bar", "第二条-bar" }, bars.Select(b => Field<DXTextEdit>(b, "txtMessage").Text).OrderBy(t => t));
+                    Assert.Equal("共 2 条消息", Field<Label>(bars[0], "lblPending").Text);
+                    Click(bars[0], "lnkFormTextMessages_Click");
+                    Assert.True(bars[0].IsDisposed);
+                    Assert.Equal("", Field<Label>(bars[1], "lblPending").Text);
+                    Application.OpenForms.OfType<FormTextMessages4Me>().Single().Close();
+                    bars[1].Close();
+                }
+                finally
+                {
+                    Majordomo.SignOut();
+                }
+            }
+        }
+
+        [Fact]
         public void MessageFormLinksListTheSignedInUsersSentAndReceivedMessages()
         {
             Connect();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.ClientsControls;
 using Wellario.EMS.ClientsCore;
-using Wellario.EMS.Models.SYS;
+using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Tests.Server;
 using Xunit;
 
@@ -14,29 +14,21 @@ namespace Wellario.EMS.Tests.SYS
     public class NotifyTests
     {
         [Fact]
-        public void AServerTextMessagePopsUpAsANotifyFormOfTheMainWindow()
+        public void ANotifyMessagePopsUpAsANotifyFormOfTheMainWindow()
         {
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
             using (FormClientCommon main = new FormClientCommon())
             {
                 main.Show();
-                Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
-                try
+                new MuziImpl().RecieveMessages(new System.Collections.ArrayList { NotifyMessages.Local_Net_Resume });
+                FormNotify notify = null;
+                for (DateTime until = DateTime.Now.AddSeconds(10); notify == null && DateTime.Now < until; System.Threading.Thread.Sleep(20))
                 {
-                    Majordomo.CurRemoteProxy.OnAssignMessage(new CommMessage(CommMessageStyle.Text, "admin", "admin", "今晚盘点"));
-                    FormNotify notify = null;
-                    for (DateTime until = DateTime.Now.AddSeconds(10); notify == null && DateTime.Now < until; System.Threading.Thread.Sleep(20))
-                    {
-                        Application.DoEvents();
-                        notify = Application.OpenForms.OfType<FormNotify>().FirstOrDefault(f => f.NotifyText == "今晚盘点");
-                    }
-                    Assert.NotNull(notify);
-                    Assert.Same(main, notify.Owner);
+                    Application.DoEvents();
+                    notify = Application.OpenForms.OfType<FormNotify>().FirstOrDefault(f => f.NotifyText == NotifyMessages.Local_Net_Resume.Detail);
                 }
-                finally
-                {
-                    Majordomo.SignOut();
-                }
+                Assert.NotNull(notify);
+                Assert.Same(main, notify.Owner);
             }
         }
     }
