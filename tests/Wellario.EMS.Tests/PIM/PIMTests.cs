@@ -8,6 +8,7 @@ using Wellario.EMS.BusiWinForms.Benchs;
 using Wellario.EMS.ClientsControls.PIM;
 using Wellario.EMS.ClientsControls.SYS;
 using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models;
 using Wellario.EMS.Models.PIM;
 using Wellario.EMS.Tests.Server;
 using Xunit;
@@ -125,11 +126,75 @@ namespace Wellario.EMS.Tests.PIM
             using (FormWorkReport form = ListAndOpen<FormWorkReport>(new BenchWorkReports(), "textEdit1", "dgvViewer", "OpenWorkReport", "m4"))
                 Assert.Equal("周报-m4", Field<Control>(form, "textEdit1").Text);
         }
+        private static void Ribbon(Form form, string caption)
+        {
+            form.Controls.OfType<DevExpress.XtraBars.Ribbon.RibbonControl>().First().Items.Cast<DevExpress.XtraBars.BarItem>().First(i => i.Caption == caption).PerformClick();
+        }
+
+        /// <summary>Runs act, answering each message box it raises with the box's default button; returns the last box's title.</summary>
+        private static string Answering(Action act)
+        {
+            string title = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        title = f.Text;
+                        ((Button)f.AcceptButton).PerformClick();
+                    }
+                };
+                timer.Start();
+                act();
+            }
+            return title;
+        }
+
+        [Fact]
+        public void TaskLogNoticeAndReportFormsSaveTheTypedInputAndReloadIt()
+        {
+            Connect();
+            Proceeding[] models = { new Mission(), new Logy(), new Inform(), new WorkReport() };
+            string[] titleFields = { "textEdit1", "textEdit1", "txeSubject", "textEdit1" };
+            for (int i = 0; i < models.Length; i++)
+                using (FormProceeding form = FormProceeding.Present(models[i]))
+                {
+                    string title = "保存-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                    Field<Control>(form, titleFields[i]).Text = title;
+                    Ribbon(form, "保存");
+                    Assert.False(form.CurProceeding.IsNew);
+                    Assert.Equal(title, ((Proceeding)TestServer.Leon.Load(models[i].GetType().FullName, form.CurProceeding.Id).Data).Title);
+                    Field<Control>(form, titleFields[i]).Text = "";
+                    Ribbon(form, "刷新");
+                    Assert.Equal(title, Field<Control>(form, titleFields[i]).Text);
+                }
+        }
+
+        [Fact]
+        public void ProceedingFormSavesOnlyWithATitleAndDeletesAfterConfirming()
+        {
+            Connect();
+            using (FormProceeding form = FormProceeding.Present(new Logy()))
+            {
+                Assert.Equal("保存", Answering(() => Ribbon(form, "保存")));
+                Assert.True(form.CurProceeding.IsNew);
+                Field<Control>(form, "textEdit1").Text = "待删除的日志";
+                Ribbon(form, "保存");
+                Guid id = form.CurProceeding.Id;
+                Assert.Equal("删除", Answering(() => Ribbon(form, "删除")));
+                Assert.True(form.IsDisposed);
+                Assert.Null(TestServer.Leon.Load(typeof(Logy).FullName, id).Data);
+            }
+        }
+
         [Fact]
         public void NotesFormSavesTheTypedNoteAndListsOnlyOwnOrSharedNotes()
         {
             Connect();
             Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            try
+            {
             using (FormNotes form = FormNotes.Present())
             {
                 Field<Control>(form, "txtNote").Text = "明天九点开会-m5";
@@ -140,7 +205,71 @@ namespace Wellario.EMS.Tests.PIM
                 Field<DevExpress.XtraEditors.CheckEdit>(form, "ckbIsInnerCompanyNotes").Checked = true;
                 Assert.DoesNotContain(grid.DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Detail"] == "明天九点开会-m5");
             }
+            }
+            finally { Majordomo.SignOut(); }
         }
+        [Fact]
+        public void MessageFormSendsTheTypedTextToTheOnlineUsersOnEnterAndKeepsItAsSent()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            System.Threading.ManualResetEvent arrived = new System.Threading.ManualResetEvent(false);
+            EventHandler<Majordomo.MessageArrivedEventArgs> handler = (s, e) => { if (e.Message.Parameter1 == "开会了-m6" && e.Message.Acc4SendUserName != "") arrived.Set(); };
+            Majordomo.OnMessageArrived += handler;
+            try
+            {
+                using (FormTextMessage form = FormTextMessage.Present())
+                {
+                    Assert.Same(form, FormTextMessage.Present());
+                    DXTextEdit text = Field<DXTextEdit>(form, "txtMessage");
+                    text.Text = "开会了-m6";
+                    form.GetType().GetMethod("txtMessage_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { text, new KeyPressEventArgs('\r') });
+                    Assert.True(arrived.WaitOne(10000));
+                    Assert.Equal("", text.Text);
+                    using (FormTextMessages sent = FormTextMessages.Present())
+                        Assert.Contains(Field<DXDgvViewer>(sent, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "开会了-m6");
+                }
+            }
+            finally
+            {
+                Majordomo.OnMessageArrived -= handler;
+                Majordomo.SignOut();
+            }
+        }
+
+        [Fact]
+        public void ArrivingTextMessagesPopUpInMessageBarsThatLinkToTheReceivedList()
+        {
+            Connect();
+            using (Wellario.EMS.ClientsControls.FormClientCommon main = new Wellario.EMS.ClientsControls.FormClientCommon())
+            {
+                main.Show();
+                Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+                try
+                {
+                    Majordomo.CurRemoteProxy.OnAssignMessage(new Wellario.EMS.Models.SYS.CommMessage(Wellario.EMS.Models.SYS.CommMessageStyle.Text, "admin", "admin", "第一条-bar"));
+                    Majordomo.CurRemoteProxy.OnAssignMessage(new Wellario.EMS.Models.SYS.CommMessage(Wellario.EMS.Models.SYS.CommMessageStyle.Text, "admin", "admin", "第二条-bar"));
+                    FormPIMMessageBar[] bars = new FormPIMMessageBar[0];
+                    for (DateTime until = DateTime.Now.AddSeconds(10); bars.Length < 2 && DateTime.Now < until; System.Threading.Thread.Sleep(20))
+                    {
+                        Application.DoEvents();
+                        bars = Application.OpenForms.OfType<FormPIMMessageBar>().Where(b => Field<DXTextEdit>(b, "txtMessage").Text.EndsWith("-bar")).ToArray();
+                    }
+                    Assert.Equal(new[] { "第一条-bar", "第二条-bar" }, bars.Select(b => Field<DXTextEdit>(b, "txtMessage").Text).OrderBy(t => t));
+                    Assert.Equal("共 2 条消息", Field<Label>(bars[0], "lblPending").Text);
+                    Click(bars[0], "lnkFormTextMessages_Click");
+                    Assert.True(bars[0].IsDisposed);
+                    Assert.Equal("", Field<Label>(bars[1], "lblPending").Text);
+                    Application.OpenForms.OfType<FormTextMessages4Me>().Single().Close();
+                    bars[1].Close();
+                }
+                finally
+                {
+                    Majordomo.SignOut();
+                }
+            }
+        }
+
         [Fact]
         public void MessageFormLinksListTheSignedInUsersSentAndReceivedMessages()
         {
@@ -148,6 +277,8 @@ namespace Wellario.EMS.Tests.PIM
             Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
             Assert.True(TestServer.Leon.CommitSave(new TextMessage { Code = 601, SendUserCode = "admin", RecieveUserCode = "u2", Message = "发出-m6" }, true).Succeed);
             Assert.True(TestServer.Leon.CommitSave(new TextMessage { Code = 602, SendUserCode = "u2", RecieveUserCode = "admin", Message = "收到-m6" }, true).Succeed);
+            try
+            {
             using (FormTextMessage form = new FormTextMessage())
             {
                 Click(form, "lnkSent_Click");
@@ -160,6 +291,8 @@ namespace Wellario.EMS.Tests.PIM
                     Assert.Contains(Field<DXDgvViewer>(received, "dgvMessages").DataSource.Rows.Cast<System.Data.DataRow>(), r => (string)r["Message"] == "收到-m6");
                 }
             }
+            }
+            finally { Majordomo.SignOut(); }
         }
     }
 }
