@@ -3,7 +3,8 @@
  * A model's table is made from its ModelData / ModelPropertyData attributes when first used; saves and
  * deletes run the model's own AE_* SQL, whose SqlParameters are passed on as SQLite parameters. A view
  * or report named N runs the SELECT in <SqlFolder>/N.sql (shipped from 005_WellarioEMSModels/sql);
- * a model whose table name has such a file reads from that SELECT instead of a table.
+ * a model whose table name has such a file reads from that SELECT instead of a table. Checking (anti-checking)
+ * a bill adds (takes back) the stock rows that <table>_Stock.sql lists for it.
  */
 using System;
 using System.Collections;
