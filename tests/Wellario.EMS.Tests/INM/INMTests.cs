@@ -137,34 +137,41 @@ namespace Wellario.EMS.Tests.INM
         }
 
         /// <summary>
-        /// 各库存单据由其窗体保存并审核；审核前清除物料缓存（计划单除外），审核后重新读取的物料包括新建的
+        /// 各库存单据在其窗体中录入单号、仓库和一行明细，提交并审核后计入库存（计划单不动库存）；
+        /// 审核前清除物料缓存（计划单除外），审核后重新读取的物料包括新建的
         /// </summary>
         [Theory]
-        [InlineData(typeof(InBill), typeof(FormInBill))]
-        [InlineData(typeof(OutBill), typeof(FormOutBill))]
-        [InlineData(typeof(AntiInBill), typeof(FormAntiInBill))]
-        [InlineData(typeof(MoveBill), typeof(FormMoveBill))]
-        [InlineData(typeof(UsedBill), typeof(FormUsedBill))]
-        [InlineData(typeof(CheckBill), typeof(FormCheckBill))]
-        [InlineData(typeof(PackagingBill), typeof(FormPackagingBill))]
-        [InlineData(typeof(PlanBill), typeof(FormPlanBill))]
-        public void BillFormSavesAndChecksItsBill(Type billType, Type formType)
+        [InlineData(typeof(InBill), typeof(FormInBill), "Number", "StorehouseEnumItemCode", 2)]
+        [InlineData(typeof(OutBill), typeof(FormOutBill), "Number", "StorehouseEnumItemCode", -2)]
+        [InlineData(typeof(AntiInBill), typeof(FormAntiInBill), "Number", "StorehouseEnumItemCode", -2)]
+        [InlineData(typeof(MoveBill), typeof(FormMoveBill), "Number", "FromStorehouseEnumItemCode", -2)]
+        [InlineData(typeof(UsedBill), typeof(FormUsedBill), "NumberOut", "StorehouseEnumItemCode", -2)]
+        [InlineData(typeof(CheckBill), typeof(FormCheckBill), "AdjustNumber", "StorehouseEnumItemCode", 2)]
+        [InlineData(typeof(PackagingBill), typeof(FormPackagingBill), "Number", "StorehouseEnumItemCode", -2)]
+        [InlineData(typeof(PlanBill), typeof(FormPlanBill), "Number", null, 0)]
+        public void BillTypedIntoItsFormIsSavedAndCheckedIntoStock(Type billType, Type formType, string numberColumn, string storeField, int change)
         {
             Connect();
-            Bill bill = (Bill)Activator.CreateInstance(billType);
-            bill.Code = "t-" + billType.Name;
-            EMSBuffers.INM.INMMaterial.Clear();
-            int before = EMSBuffers.INM.INMMaterial.Materials.Count;
-            Save(new Material { Code = "t-b" + billType.Name, Name = "新物料" });
+            string material = "t-b" + billType.Name;
+            Save(new Material { Code = material, Name = "新物料" });
             // Busi 测试里另有一个按名称登记的 FormMoveBill，所以移库单窗体直接建立
-            using (FormBill form = billType == typeof(MoveBill) ? new FormMoveBill { CurBill = bill } : FormBill.Present(bill))
+            using (FormBill form = billType == typeof(MoveBill) ? new FormMoveBill { CurBill = new MoveBill() } : FormBill.Present((Bill)Activator.CreateInstance(billType)))
             {
                 form.Show();
                 Assert.IsType(formType, form);
+                form.Controls.Find("Code", true)[0].Text = "t-" + billType.Name;
+                if (storeField != null) form.Controls.Find(storeField, true)[0].Text = "t-w";
+                ((Button)form.Controls.Find("btnNewDetail", true)[0]).PerformClick();
+                DataGridView lines = form.Controls.Find("dgvDetails", true)[0].Controls.OfType<DataGridView>().Single();
+                lines.Rows[0].Cells["MaterialCode"].Value = material;
+                lines.Rows[0].Cells[numberColumn].Value = 2m;
+                int before = EMSBuffers.INM.INMMaterial.Materials.Count;
+                Save(new Material { Code = "t-c" + billType.Name, Name = "新物料" });
                 Click(form, "提交并审核");
-                Assert.True(((Bill)TestServer.Leon.Load(billType.FullName, bill.Code).Data).IsChecked);
+                Assert.True(((Bill)TestServer.Leon.Load(billType.FullName, "t-" + billType.Name).Data).IsChecked);
+                Assert.Equal(change, Stock(material, "t-w"));
+                Assert.Equal(before + (billType == typeof(PlanBill) ? 0 : 1), EMSBuffers.INM.INMMaterial.Materials.Count);
             }
-            Assert.Equal(before + (billType == typeof(PlanBill) ? 0 : 1), EMSBuffers.INM.INMMaterial.Materials.Count);
         }
 
         static decimal Stock(string material, string store)
