@@ -96,7 +96,7 @@ namespace Wellario.EMS.ClientsControls.INM
         public void Fill(Model model)
         {
             mModel = model;
-            pnlFields.Controls.Clear();
+            while (pnlFields.Controls.Count > 0) pnlFields.Controls[0].Dispose();
             foreach (PropertyInfo vProperty in model.GetType().GetProperties())
             {
                 EMSModelPropertyEditControlAttribute vEdit = (EMSModelPropertyEditControlAttribute)Attribute.GetCustomAttribute(vProperty, typeof(EMSModelPropertyEditControlAttribute), true);
