@@ -196,6 +196,34 @@ namespace Wellario.EMS.Tests.RPT
             }
         }
 
+        private static DataRow PivotRow(Form form, string pivot, string code)
+        {
+            DevExpress.XtraPivotGrid.PivotGridControl grid = Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, pivot);
+            return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["客户编号"] == code);
+        }
+
+        [Fact]
+        public void CustomerDistributionsGiveEachCustomerOfTheScopeItsEnumTypesAndItsRegion()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerParent { Code = "t-rpt4p", Value = "深圳" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerSub { Code = "t-rpt4s", ParentCode = "t-rpt4p", Value = "南山" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt3", Name = "客户三", IndustryEnumItemCode = "印刷", ParentBDCode = "t-rpt4s", FundDate = DateTime.Today }, false).Succeed);
+            foreach (string name in new[] { "FormReport4CustomerDistributing4EnumTypes", "FormReport4CustomerDistributing4Region" })
+                using (DXFrmTitle form = Open(name))
+                {
+                    form.Show();
+                    Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                    Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                    form.Commit();
+                    DataRow row = PivotRow(form, "pivotGrid", "t-rpt3");
+                    if (name.EndsWith("Region"))
+                        Assert.Equal("深圳/南山", row["区域"] + "/" + row["城市商圈"]);
+                    else
+                        Assert.Equal("印刷", row["所属行业"]);
+                }
+        }
+
         [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
