@@ -225,6 +225,15 @@ namespace Wellario.EMS.Tests.RPT
         }
 
         [Fact]
+        public void AssetPresentValuesDepreciateThePurchasePriceStraightOverItsMonths()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.ASM.Assert { Code = "t-rpt2", Name = "复印机", PurchaseDate = DateTime.Today.AddMonths(-3), PurchasePrice = 1300m, SalvageCost = 100m, DepreciationMonths = 12 }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4AssertPresentValues"))
+                Assert.Equal(1000m, Convert.ToDecimal(Row(form, "设备编号", "t-rpt2")["资产现值"]));
+        }
+
+        [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
             Connect();
