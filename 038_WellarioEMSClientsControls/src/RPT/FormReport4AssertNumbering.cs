@@ -42,6 +42,18 @@ namespace Wellario.EMS.ClientsControls.RPT
             Commit();
         }
 
+        /// <summary>
+        /// 按日期范围、门店取已审核抄表单的各计数项目的读数、走数与费用，交给透视表
+        /// </summary>
+        public override void OnCommit()
+        {
+            System.Collections.Generic.Dictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
+            vConditions.Add("Start", pnlDateTimeScope.Start.ToString("yyyy-MM-dd HH:mm:ss"));
+            vConditions.Add("End", pnlDateTimeScope.End.ToString("yyyy-MM-dd HH:mm:ss"));
+            vConditions.Add("ShopCodes", ckbShops.SelectedShopCodes ?? "");
+            pivotGridControl.DataSource = Report4RPT.Query(typeof(Wellario.EMS.Models.ASM.NumberBillDetailView), "RPT_Report4AssertNumbering", vConditions);
+        }
+
         static FormReport4AssertNumbering()
         {
             HappyToLogMsg.Startup();

@@ -234,6 +234,25 @@ namespace Wellario.EMS.Tests.RPT
         }
 
         [Fact]
+        public void AssetNumberingListsTheReadingsOfCheckedNumberBillsWithTheirCost()
+        {
+            Connect();
+            SaveChecked(new Wellario.EMS.Models.ASM.NumberBill { Code = "t-rpt1", AssertCode = "a1", BusiDate = DateTime.Today }, "t-rpt1");
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.ASM.NumberBillDetail { ParentBillCode = "t-rpt1", Acc4NumberSpecName = "黑白", LastRealBalance = 100m, CurRealBalance = 170m, BusinessFreeNumber = 10m, NumberCost = 0.5m }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4AssertNumbering"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                DataTable rows = (DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivotGridControl").DataSource;
+                DataRow row = rows.Rows.Cast<DataRow>().Single(r => (string)r["抄表单号"] == "t-rpt1");
+                Assert.Equal(70m, Convert.ToDecimal(row["本轮走数"]));
+                Assert.Equal(30m, Convert.ToDecimal(row["抄表费用"]));
+            }
+        }
+
+        [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
             Connect();
