@@ -253,6 +253,25 @@ namespace Wellario.EMS.Tests.RPT
         }
 
         [Fact]
+        public void UserProblemSumsTheCheckedProblemBillsPerDutyUserAndPerBill()
+        {
+            Connect();
+            SaveChecked(new ProblemBill { Code = "t-rpt18", Title = "印错", BusiDate = DateTime.Today, LosingAmount = 50m, CompanyBurden = 35m }, "t-rpt18");
+            Assert.True(TestServer.Leon.CommitSave(new ProblemBillDetail { ParentBillCode = "t-rpt18", DutyUserCode = "u18", Acc4DutyUserName = "员工十八", DutyUserBurden = 15m, MaterialNumber = 2m, Acc4MaterialPrice = 3m }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4UserProblem"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                Assert.Equal(15m, Convert.ToDecimal(Rows(form, "dgvViewer1").Rows.Cast<DataRow>().Single(r => (string)r["汇总依据"] == "员工十八")["员工承担"]));
+                DataRow bill = Rows(form, "dgvViewer4").Rows.Cast<DataRow>().Single(r => (string)r["汇总依据"] == "t-rpt18");
+                Assert.Equal(50m, Convert.ToDecimal(bill["损失金额"]));
+                Assert.Equal(6m, Convert.ToDecimal(bill["浪费耗材金额"]));
+            }
+        }
+
+        [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
             Connect();
