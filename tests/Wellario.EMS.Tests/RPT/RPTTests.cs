@@ -196,6 +196,81 @@ namespace Wellario.EMS.Tests.RPT
             }
         }
 
+        private static DataRow PivotRow(Form form, string pivot, string code)
+        {
+            DevExpress.XtraPivotGrid.PivotGridControl grid = Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, pivot);
+            return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["客户编号"] == code);
+        }
+
+        [Fact]
+        public void CustomerDistributionsGiveEachCustomerOfTheScopeItsEnumTypesAndItsRegion()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerParent { Code = "t-rpt4p", Value = "深圳" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.BDC.BilayerSub { Code = "t-rpt4s", ParentCode = "t-rpt4p", Value = "南山" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt3", Name = "客户三", IndustryEnumItemCode = "印刷", ParentBDCode = "t-rpt4s", FundDate = DateTime.Today }, false).Succeed);
+            foreach (string name in new[] { "FormReport4CustomerDistributing4EnumTypes", "FormReport4CustomerDistributing4Region" })
+                using (DXFrmTitle form = Open(name))
+                {
+                    form.Show();
+                    Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                    Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                    form.Commit();
+                    DataRow row = PivotRow(form, "pivotGrid", "t-rpt3");
+                    if (name.EndsWith("Region"))
+                        Assert.Equal("深圳/南山", row["区域"] + "/" + row["城市商圈"]);
+                    else
+                        Assert.Equal("印刷", row["所属行业"]);
+                }
+        }
+
+        [Fact]
+        public void AssetPresentValuesDepreciateThePurchasePriceStraightOverItsMonths()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.ASM.Assert { Code = "t-rpt2", Name = "复印机", PurchaseDate = DateTime.Today.AddMonths(-3), PurchasePrice = 1300m, SalvageCost = 100m, DepreciationMonths = 12 }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4AssertPresentValues"))
+                Assert.Equal(1000m, Convert.ToDecimal(Row(form, "设备编号", "t-rpt2")["资产现值"]));
+        }
+
+        [Fact]
+        public void AssetNumberingListsTheReadingsOfCheckedNumberBillsWithTheirCost()
+        {
+            Connect();
+            SaveChecked(new Wellario.EMS.Models.ASM.NumberBill { Code = "t-rpt1", AssertCode = "a1", BusiDate = DateTime.Today }, "t-rpt1");
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.ASM.NumberBillDetail { ParentBillCode = "t-rpt1", Acc4NumberSpecName = "黑白", LastRealBalance = 100m, CurRealBalance = 170m, BusinessFreeNumber = 10m, NumberCost = 0.5m }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4AssertNumbering"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                DataTable rows = (DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivotGridControl").DataSource;
+                DataRow row = rows.Rows.Cast<DataRow>().Single(r => (string)r["抄表单号"] == "t-rpt1");
+                Assert.Equal(70m, Convert.ToDecimal(row["本轮走数"]));
+                Assert.Equal(30m, Convert.ToDecimal(row["抄表费用"]));
+            }
+        }
+
+        [Fact]
+        public void UserProblemSumsTheCheckedProblemBillsPerDutyUserAndPerBill()
+        {
+            Connect();
+            SaveChecked(new ProblemBill { Code = "t-rpt18", Title = "印错", BusiDate = DateTime.Today, LosingAmount = 50m, CompanyBurden = 35m }, "t-rpt18");
+            Assert.True(TestServer.Leon.CommitSave(new ProblemBillDetail { ParentBillCode = "t-rpt18", DutyUserCode = "u18", Acc4DutyUserName = "员工十八", DutyUserBurden = 15m, MaterialNumber = 2m, Acc4MaterialPrice = 3m }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4UserProblem"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                Assert.Equal(15m, Convert.ToDecimal(Rows(form, "dgvViewer1").Rows.Cast<DataRow>().Single(r => (string)r["汇总依据"] == "员工十八")["员工承担"]));
+                DataRow bill = Rows(form, "dgvViewer4").Rows.Cast<DataRow>().Single(r => (string)r["汇总依据"] == "t-rpt18");
+                Assert.Equal(50m, Convert.ToDecimal(bill["损失金额"]));
+                Assert.Equal(6m, Convert.ToDecimal(bill["浪费耗材金额"]));
+            }
+        }
+
         [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
