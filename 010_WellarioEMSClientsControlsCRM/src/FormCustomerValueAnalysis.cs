@@ -46,6 +46,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         private void InitializeComponent()
         {
             this.components = new Container();
+            this.ClientSize = new System.Drawing.Size(800, 440);
             this.sltCustomer = new SltCustomer();
             this.dxButton1 = new DXButton();
             this.dxButton2 = new DXButton();
@@ -87,7 +88,6 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.dgv2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraTabPage2.Controls.Add(this.dgv2);
             this.xtraTabControl1.TabPages.AddRange(new System.Windows.Forms.TabPage[] { this.xtraTabPage1, this.xtraTabPage2 });
-            this.ClientSize = new System.Drawing.Size(800, 440);
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.labelControl1, this.sltCustomer, this.dxButton1, this.dxButton2, this.xtraTabControl1 });
             this.Name = "FormCustomerValueAnalysis";
             this.Text = "客户价值分析";

@@ -100,6 +100,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         private void InitializeComponent()
         {
             this.components = new Container();
+            this.ClientSize = new System.Drawing.Size(980, 620);
             this.panelInfo = new Panel();
             this.sltCustomer = new SltCustomer();
             this.layoutControl1 = new LayoutControl();
@@ -168,7 +169,6 @@ namespace Wellario.EMS.ClientsControls.CRM
             // 
             // FormOrganCustomerWrapup
             // 
-            this.ClientSize = new System.Drawing.Size(980, 620);
             this.Controls.AddRange(new Control[] { this.labelControl17, this.sltCustomer, this.panelInfo, this.layoutControl1, this.dxButton1, this.dxButton2 });
             this.Name = "FormOrganCustomerWrapup";
             this.Text = "客户小结";

@@ -95,9 +95,9 @@ namespace Wellario.EMS.ClientsControls.CRM
             }
             this.dataTable = vResult.DataAsDataTable;
             this.dataTable.AcceptChanges();
-            this.dgvEditor.CurView.Columns.Clear();
             string[] vColumns = { "GroupSpecCode", "分组编号", "BusinessSubCode", "子项编号", "Price", "分组价格", "AreaCode", "市场区域编码" };
-            for (int i = 0; i < vColumns.Length; i += 2) this.dgvEditor.CurView.Columns.AddVisible(vColumns[i], vColumns[i + 1]);
+            if (this.dgvEditor.CurView.Columns.Count == 0)
+                for (int i = 0; i < vColumns.Length; i += 2) this.dgvEditor.CurView.Columns.AddVisible(vColumns[i], vColumns[i + 1]);
             this.dgvEditor.DataSourceAsDataTable = this.dataTable;
             this.isDataModified = false;
         }

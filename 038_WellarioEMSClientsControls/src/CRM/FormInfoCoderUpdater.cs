@@ -8,6 +8,7 @@ namespace Wellario.EMS.ClientsControls.CRM {
 
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
+            this.ClientSize = new System.Drawing.Size(480, 420);
             this.label1 = new DevExpress.XtraEditors.LabelControl();
             this.label2 = new DevExpress.XtraEditors.LabelControl();
             this.label3 = new DevExpress.XtraEditors.LabelControl();
@@ -58,7 +59,6 @@ namespace Wellario.EMS.ClientsControls.CRM {
             this.chkEnabled.CheckedChanged += new System.EventHandler(this.Handler_Refresh4);
             this.rdgMode.SelectedIndexChanged += new System.EventHandler(this.Handler_Refresh5);
             this.txtRemark.TextChanged += new System.EventHandler(this.Handler_Noop);
-            this.ClientSize = new System.Drawing.Size(480, 420);
             this.Name = "FormInfoCoderUpdater";
             this.Text = "资料编码设置";
             this.HeaderText = "资料编码设置";

@@ -90,6 +90,7 @@ namespace Wellario.EMS.Tests.CRM
                 row["Price"] = 12.5m;
                 form.Commit();
                 Assert.Equal(12.5m, ((GroupNegotiatedPrice)saved().Cast<object>().Single()).Price);
+                Assert.Equal(4, editor.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().Columns.Count);
 
                 System.Data.DataTable table = editor.DataSourceAsDataTable;
                 editor.CurView.FocusedRowHandle = table.Rows.IndexOf(table.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["GroupSpecCode"] == "c15-g"));
