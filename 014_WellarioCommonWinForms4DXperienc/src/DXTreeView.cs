@@ -30,5 +30,13 @@ namespace Wellario.Common.WinForms4DXperience
 		{
 			HappyToLogMsg.Startup();
 		}
+
+		/// <summary>
+		/// 主节点：树的第一个根节点，其下为各项
+		/// </summary>
+		public TreeListNode GetMasterNode()
+		{
+			return Nodes.Count == 0 ? null : (TreeListNode)Nodes[0];
+		}
 	}
 }

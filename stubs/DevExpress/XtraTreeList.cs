@@ -32,7 +32,7 @@ namespace DevExpress.XtraTreeList
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
         {
             TreeListNode node = new TreeListNode(this, nodeData as object[] ?? new[] { nodeData });
-            (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
+            if (parentNode == null) Nodes.Add(node); else parentNode.Nodes.Add(node);
             return node;
         }
 
@@ -87,7 +87,7 @@ namespace DevExpress.XtraTreeList.Columns
 
 namespace DevExpress.XtraTreeList.Nodes
 {
-    public class TreeListNode : TreeNode
+    public partial class TreeListNode : TreeNode
     {
         private object[] mValues;
         private readonly TreeList mTreeList;

@@ -51,7 +51,68 @@ namespace Wellario.EMS.ClientsControls.PPM
             mFormAuto = null;
         }
 
+        /// <summary>
+        /// 只开一个：已打开时切换过去
+        /// </summary>
+        public static FormAuto Present()
+        {
+            if (mFormAuto == null)
+            {
+                mFormAuto = new FormAuto();
+                mFormAuto.Disposed += mFormServices_Disposed;
+            }
+            mFormAuto.Show();
+            mFormAuto.Activate();
+            return mFormAuto;
+        }
+
         #endregion 静态方法
+
+        /// <summary>
+        /// 布局：左为项目树，右上为门店及项目，右下为明细
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.splitMain = new SplitContainerControl();
+            this.splitRight = new SplitContainerControl();
+            this.grpTree = new GroupControl();
+            this.grpItems = new GroupControl();
+            this.grpDetails = new GroupControl();
+            this.tvMtlzItms = new DXTreeView();
+            this.dgvItems = new DXDgvEditor();
+            this.dgvDetails = new DXDgvEditor();
+            this.cmbShops = new CmbShops();
+            this.SuspendLayout();
+            this.grpTree.Text = "项目";
+            this.grpItems.Text = "门店月度项目";
+            this.grpDetails.Text = "明细";
+            this.tvMtlzItms.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cmbShops.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dgvItems.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvDetails.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grpTree.Controls.Add(this.tvMtlzItms);
+            this.grpItems.Controls.Add(this.dgvItems);
+            this.grpItems.Controls.Add(this.cmbShops);
+            this.grpDetails.Controls.Add(this.dgvDetails);
+            foreach (System.Windows.Forms.Control vGroup in new System.Windows.Forms.Control[] { grpTree, grpItems, grpDetails })
+                vGroup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitRight.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitRight.Horizontal = false;
+            this.splitRight.Panel1.Controls.Add(this.grpItems);
+            this.splitRight.Panel2.Controls.Add(this.grpDetails);
+            this.splitMain.Location = new System.Drawing.Point(0, 40);
+            this.splitMain.Size = new System.Drawing.Size(800, 460);
+            this.splitMain.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.splitMain.Panel1.Controls.Add(this.grpTree);
+            this.splitMain.Panel2.Controls.Add(this.splitRight);
+            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.Controls.Add(this.splitMain);
+            this.HeaderText = "门店月度项目";
+            this.Name = "FormAuto";
+            this.Text = "门店月度项目";
+            this.ResumeLayout(false);
+        }
 
         List<MtlzItm_m> GetListMtlzItm()
         {
