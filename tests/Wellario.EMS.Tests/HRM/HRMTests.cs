@@ -79,6 +79,28 @@ namespace Wellario.EMS.Tests.HRM
         }
 
         [Fact]
+        public void NewUserIsSavedOnlyWithCodeAndNameAndThenSignsIn()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            using (FormUser form = new FormUser())
+            {
+                // as FormInfo.Present(new User()) from the bench's 新建 (the tests hold another FormUser that Present may pick)
+                typeof(FormInfo).GetField("mInfoItem", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new User());
+                form.Show();
+                Action save = () => typeof(FormInfo).GetMethod("DoInfoOperation", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { 1 });
+                User typed = (User)Field<PropertyGrid>(form, "pgUser").SelectedObject;
+                typed.Code = "t-nu";
+                Assert.NotNull(ClosingMessages(save));
+                Assert.Null(TestServer.Leon.Load(typeof(User).FullName, "t-nu").Data);
+                typed.Name = "新员工";
+                typed.Password = "p";
+                save();
+            }
+            Assert.True(Majordomo.SignIn("t-nu", "p", true).Succeed);
+            Majordomo.SignOut();
+        }
+
+        [Fact]
         public void BenchUsersInHighersPutsUsersUnderTheirSuperiors()
         {
             SignInAs("t-h1", "p");
