@@ -956,6 +956,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
         public override void OnClearCondition() {
             dxTextEdit4Code1.Text = dxTextEdit1.Text = dxTextEdit2.Text = "";
             cmbEnumItems1.SelectedIndex = cmbEnumItems2.SelectedIndex = cmbEnumItems3.SelectedIndex = -1;
+            ckbBilayers1.CheckedBilayerSubCodes = null; ckbShops1.SelectDefault();
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace Wellario.EMS.Tests.ASM
         }
 
         [Fact]
-        public void A1_TheLedgerListsOnlyTheAssetsOfTheTickedCategoriesAndShops()
+        public void A1_TheLedgerListsOnlyTheAssetsOfTheTickedCategoriesAndShopsUntilTheConditionsAreCleared()
         {
             Connect("a0");
             foreach (string[] a in new[] { new[] { "a1-f1", "AC0101", "1" }, new[] { "a1-f2", "AC0102", "1" }, new[] { "a1-f3", "AC0101", "2" } })
@@ -101,6 +101,10 @@ namespace Wellario.EMS.Tests.ASM
                     shops.SetItemChecked(0, true);
                     bench.Query();
                     Assert.Equal(new[] { "a1-f1" }, viewer.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
+                    bench.ClearCondition();
+                    Field<DXTextEdit>(bench, "dxTextEdit1").Text = "筛选";
+                    bench.Query();
+                    Assert.Equal(new[] { "a1-f1", "a1-f2", "a1-f3" }, viewer.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
                 }
             }
             finally
