@@ -66,18 +66,19 @@ namespace Wellario.EMS.ClientsControls.PIM {
             this.lnkReceived = new DXLabLink();
             this.lnkSent = new DXLabLink();
             this.SuspendLayout();
-            this.txtMessage.SetBounds(12, 12, 360, 22);
+            this.txtMessage.SetBounds(12, 52, 376, 22);
             this.lnkReceived.Text = "我收到的";
-            this.lnkReceived.SetBounds(12, 44, 100, 18);
+            this.lnkReceived.SetBounds(12, 84, 100, 18);
             this.lnkSent.Text = "我发出的";
-            this.lnkSent.SetBounds(120, 44, 100, 18);
+            this.lnkSent.SetBounds(120, 84, 100, 18);
             this.txtMessage.KeyPress += new KeyPressEventHandler(this.txtMessage_KeyPress);
             this.lnkReceived.Click += new EventHandler(this.lnkReceived_Click);
             this.lnkSent.Click += new EventHandler(this.lnkSent_Click);
             this.Controls.AddRange(new Control[] { this.txtMessage, this.lnkReceived, this.lnkSent });
-            this.ClientSize = new System.Drawing.Size(384, 72);
+            this.ClientSize = new System.Drawing.Size(400, 170);
             this.Name = "FormTextMessage";
             this.Text = "内部消息";
+            this.HeaderText = "内部消息";
             this.ResumeLayout(false);
         }
 
