@@ -75,7 +75,7 @@ namespace Wellario.EMS.ClientsControls.PIM {
             this.lnkReceived.Click += new EventHandler(this.lnkReceived_Click);
             this.lnkSent.Click += new EventHandler(this.lnkSent_Click);
             this.Controls.AddRange(new Control[] { this.txtMessage, this.lnkReceived, this.lnkSent });
-            this.ClientSize = new System.Drawing.Size(400, 170);
+            this.ClientSize = new System.Drawing.Size(400, 400);
             this.Name = "FormTextMessage";
             this.Text = "内部消息";
             this.HeaderText = "内部消息";
