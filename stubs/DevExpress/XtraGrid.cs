@@ -380,6 +380,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void OnSync(GridControl grid)
         {
+            grid.AllowUserToAddRows = false; // the new-item row is made again below, with a cell for each column re-added
             base.OnSync(grid);
             grid.ReadOnly = !OptionsBehavior.Editable;
             grid.MultiSelect = OptionsSelection.MultiSelect;
