@@ -61,5 +61,30 @@ namespace Wellario.EMS.Tests.CRM
             ArrayList copied = (ArrayList)TestServer.Leon.Query(typeof(Linkman).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "CustomerCode", "c6-b" } }, false).Data;
             Assert.Equal("孙七", ((Linkman)copied[0]).Name);
         }
+
+        [Fact]
+        public void NewRefLinkAddsContactsReferringToTheCheckedOnesButNotWithinOneCustomer()
+        {
+            CustomerTests.Connect();
+            OrganCustomer from = new OrganCustomer { Code = "c6-r1", Name = "推荐来源" }, here = new OrganCustomer { Code = "c6-r2", Name = "被推荐" };
+            CustomerTests.Save(from);
+            CustomerTests.Save(here);
+            Linkman source = new Linkman { CustomerCode = "c6-r1", Name = "周八", MobilePhone = "136" };
+            Assert.True(TestServer.Leon.CommitSave(source, true).Succeed);
+            using (FormLinkmanNewRefLink form = new FormLinkmanNewRefLink())
+            {
+                form.Show();
+                CustomerTests.Find<SltCustomer>(form, "sltCustomerFrom").PushInfo(from, true);
+                CustomerTests.Find<SltCustomer>(form, "sltCustomerHere").PushInfo(from, true);
+                CustomerTests.Find<CheckedListBox>(form, "ckl").SetItemChecked(0, true);
+                CustomerTests.Find<DXButton>(form, "DXButton1").PerformClick();
+                Assert.Equal("请选定两个不同的客户并勾选联系人", form.HeaderText);
+
+                CustomerTests.Find<SltCustomer>(form, "sltCustomerHere").PushInfo(here, true);
+                CustomerTests.Find<DXButton>(form, "DXButton1").PerformClick();
+            }
+            Linkman linked = (Linkman)((ArrayList)TestServer.Leon.Query(typeof(Linkman).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "CustomerCode", "c6-r2" } }, false).Data)[0];
+            Assert.Equal(new object[] { "周八", "136", source.Id }, new object[] { linked.Name, linked.MobilePhone, linked.RefLinkLinkManId });
+        }
     }
 }
