@@ -5,6 +5,7 @@ using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.ClientsControls.CRM;
 using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Tests.Server;
 using Xunit;
 
 namespace Wellario.EMS.Tests.CRM
@@ -33,6 +34,25 @@ namespace Wellario.EMS.Tests.CRM
                 Application.DoEvents();
                 Assert.Equal("2024-01-01", CustomerTests.Find<DXTextEdit>(card, "txtProject_StartDate").Text);
                 card.Close();
+            }
+        }
+
+        [Fact]
+        public void ProjectWrapupShowsTheProjectItsPartiesAndContacts()
+        {
+            CustomerTests.Connect();
+            OrganCustomer partyA = new OrganCustomer { Code = "c4-pa", Name = "甲方公司" };
+            CustomerTests.Save(partyA);
+            ProjectCustomer project = new ProjectCustomer { Code = "c4-wp", Name = "大楼项目", Project_CustomerACode = "c4-pa" };
+            CustomerTests.Save(project);
+            Assert.True(TestServer.Leon.CommitSave(new Linkman { CustomerCode = "c4-wp", Name = "吴九", MobilePhone = "135" }, true).Succeed);
+            using (Form form = (Form)System.Activator.CreateInstance(Wellario.EMS.ClientsControls.FormClientCommon.FindScreenType("FormProjectCustomerWrapup")))
+            {
+                form.Show();
+                CustomerTests.Find<SltCustomer>(form, "sltCustomer1").PushInfo(project, true);
+                Assert.Equal("大楼项目", CustomerTests.Find<DXTextEdit>(form, "txtName").Text);
+                Assert.Equal("c4-pa", CustomerTests.Find<SltCustomer>(form, "txtProject_CustomerACode").SelectedCode);
+                Assert.Equal("吴九 135", CustomerTests.Find<WrapupPanelLinkmans>(form, "wrapupPanelLinkmans1").Controls[0].Text);
             }
         }
     }
