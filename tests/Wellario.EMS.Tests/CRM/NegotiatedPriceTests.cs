@@ -63,6 +63,9 @@ namespace Wellario.EMS.Tests.CRM
             {
                 form.Show();
                 CustomerTests.Find<SltCustomer>(form, "sltCustomerBeCopied").PushInfo(from, true);
+                CustomerTests.Find<SltCustomer>(form, "sltCustomerReceiving").PushInfo(from, true);
+                CustomerTests.Find<DXButton>(form, "buttonAdd").PerformClick();
+                Assert.Equal("请选择另一个目标客户", form.HeaderText);
                 CustomerTests.Find<SltCustomer>(form, "sltCustomerReceiving").PushInfo(to, true);
                 CustomerTests.Find<DXButton>(form, "buttonAdd").PerformClick();
                 Assert.Equal("已复制 1 条协议价格", form.HeaderText);
