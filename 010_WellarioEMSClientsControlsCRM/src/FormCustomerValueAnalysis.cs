@@ -65,12 +65,14 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.sltCustomer.Location = new System.Drawing.Point(60, 50);
             this.sltCustomer.Size = new System.Drawing.Size(300, 21);
             this.sltCustomer.OnSelectedChanged += (s, e) => Analyse(this.sltCustomer.SelectedCode);
-            this.dxButton1.Text = "打印";
+            this.dxButton1.Text = "分析";
             this.dxButton1.Location = new System.Drawing.Point(380, 47);
             this.dxButton1.Click += new EventHandler(this.Frm_Button_Click);
-            this.dxButton2.Text = "导出";
+            this.dxButton1.Click += (s, e) => Analyse(this.sltCustomer.SelectedCode);
+            this.dxButton2.Text = "关闭";
             this.dxButton2.Location = new System.Drawing.Point(470, 47);
             this.dxButton2.Click += new EventHandler(this.Frm_Button_Click);
+            this.dxButton2.Click += (s, e) => this.Close();
             this.xtraTabControl1.Location = new System.Drawing.Point(12, 80);
             this.xtraTabControl1.Size = new System.Drawing.Size(776, 300);
             this.xtraTabControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;

@@ -163,9 +163,11 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.dxButton1.Text = "刷新";
             this.dxButton1.Location = new System.Drawing.Point(12, 560);
             this.dxButton1.Click += new EventHandler(this.Frm_Button_Click);
-            this.dxButton2.Text = "更多";
+            this.dxButton1.Click += (s, e) => ShowCustomer(this.strCode);
+            this.dxButton2.Text = "客户资料";
             this.dxButton2.Location = new System.Drawing.Point(100, 560);
             this.dxButton2.Click += new EventHandler(this.Frm_Button_Click);
+            this.dxButton2.Click += (s, e) => { if (!string.IsNullOrEmpty(this.strCode)) BenchCustomers.PresentCustomer(this.strCode); };
             // 
             // FormOrganCustomerWrapup
             // 

@@ -23,6 +23,8 @@ namespace Wellario.EMS.ClientsControls.CRM
         public FormCustomerReconciliation()
         {
             InitializeComponent();
+            this.txtStart.Text = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).ToString("yyyy-MM-dd");
+            this.txtEnd.Text = DateTime.Today.ToString("yyyy-MM-dd");
         }
 
         /// <summary>
