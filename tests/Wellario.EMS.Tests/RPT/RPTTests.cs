@@ -272,6 +272,27 @@ namespace Wellario.EMS.Tests.RPT
         }
 
         [Fact]
+        public void UserExecSumsTheStaffWorkOfCheckedJobBills()
+        {
+            Connect();
+            SaveChecked(new JobBill { Code = "t-rpt17", CustomerCode = "c17", ReceiveUserCode = "u17r", Acc4ReceiveUserName = "接单十七", BusiDate = DateTime.Today, StandardAmount = 100m, ReceiveAmount = 90m }, "t-rpt17");
+            JobBillDetail line = new JobBillDetail { ParentBillCode = "t-rpt17", Acc4BusinessSubName = "海报", Number = 10m, ReceivePrice = 9m, CostPrice = 5m };
+            Assert.True(TestServer.Leon.CommitSave(line, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new JobBillDetailUserExec { JobBillCode = "t-rpt17", JobBillDetailId = line.Id, UserCode = "u17", Acc4UserName = "员工十七", Number = 10m }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4UserExec"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                Func<string, string, string, DataRow> row = (pivot, column, value) => ((DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, pivot).DataSource).Rows.Cast<DataRow>().Single(r => r[column] as string == value);
+                Assert.Equal(90m, Convert.ToDecimal(row("pgc1", "员工", "员工十七")["绩效金额"]));
+                Assert.Equal(90m, Convert.ToDecimal(row("pgc3", "员工", "接单十七")["实收"]));
+                Assert.Equal(40m, Convert.ToDecimal(row("pgc5", "单号", "t-rpt17")["毛利"]));
+            }
+        }
+
+        [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
             Connect();
