@@ -293,6 +293,23 @@ namespace Wellario.EMS.Tests.RPT
         }
 
         [Fact]
+        public void OperationMonitoringGivesTheKeyFiguresOfTheScope()
+        {
+            Connect();
+            DateTime day = new DateTime(2001, 1, 19);
+            SaveChecked(new JobBill { Code = "t-rpt19", CustomerCode = "c19", BusiDate = day, ReceiveAmount = 70m }, "t-rpt19");
+            using (DXFrmTitle form = Open("FormReport4Report4OperationMonitoring"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = day;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = day.AddDays(1);
+                form.Commit();
+                Assert.Equal(1m, Convert.ToDecimal(Row(form, "指标", "工单数量")["数值"]));
+                Assert.Equal(70m, Convert.ToDecimal(Row(form, "指标", "工单实收")["数值"]));
+            }
+        }
+
+        [Fact]
         public void CustomerFinanceStatusShowsTheReceivablesOfThePeriodPerCustomer()
         {
             Connect();
