@@ -125,10 +125,12 @@ namespace Wellario.EMS.ClientsControls.SYS
         }
 
         /// <summary>
-        /// 按所选导航项准备查询条件：作业单为未完工的；填了作业单号时按其包含查找
+        /// 按所选导航项准备列表（其列随所选单据重建）及查询条件：作业单为未完工的；填了作业单号时按其包含查找
         /// </summary>
         private void PrepareDataSource()
         {
+            dgv1.DataSource = null;
+            dgv1.View4BandedGrid.Columns.Clear();
             conditions = new Dictionary<string, object>();
             bool vIsJobBill = currentNavItemName == "JobBill";
             if (vIsJobBill) conditions.Add("CompleteTime", "");

@@ -342,6 +342,7 @@ namespace Wellario.EMS.Tests.PPM
                 search.Controls.OfType<DXTextEdit>().Single().Text = "t-ac1";
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search.Controls.OfType<DXButton>().Single(), new object[] { EventArgs.Empty });
                 Assert.Equal("覆膜", viewer.DataSource.Rows.Cast<DataRow>().Single()["Title"]);
+                Assert.NotNull(viewer.View4BandedGrid.Columns.ColumnByFieldName("Detail"));
             }
         }
 
