@@ -38,6 +38,8 @@ namespace Wellario.Common.WinForms4DXperience
             // x=540 and cancel at x=670, 130 pixels apart.
             myBtnCommit.Left = this.Width - 260;
             myBtnCancel.Left = this.Width - 130;
+            // 按钮锚定在底部：窗体改变高度时随之下移（Mono 在布局挂起时改变大小不移动锚定的控件）
+            myBtnCommit.Top = myBtnCancel.Top = this.ClientSize.Height - 44;
         }
 
 
