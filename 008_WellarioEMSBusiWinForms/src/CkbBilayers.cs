@@ -144,7 +144,7 @@ namespace Wellario.EMS.BusiWinForms
             }
         }
 
-        private static DataTable View(Type type, string condition, string value)
+        internal static DataTable View(Type type, string condition, string value)
         {
             Dictionary<string, object> vInputs = new Dictionary<string, object>();
             vInputs[condition] = value;

@@ -100,7 +100,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
 			this.labelControl3 = new LabelControl(); this.labelControl3.Text = "规格型号";
 			this.dxTextEdit2 = new DXTextEdit();
 			this.labelControl4 = new LabelControl(); this.labelControl4.Text = "所属类别";
-			this.comboBilayers1 = new ComboBilayers();
+			this.comboBilayers1 = new ComboBilayers(); this.comboBilayers1.BilayerSpecCode = "AssertCatalogs";
 			this.labelControl20 = new LabelControl(); this.labelControl20.Text = "设备拼码";
 			this.dxTextEdit8 = new DXTextEdit();
 			this.labelControl5 = new LabelControl(); this.labelControl5.Text = "说明备注";

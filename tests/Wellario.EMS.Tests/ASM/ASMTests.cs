@@ -114,6 +114,38 @@ namespace Wellario.EMS.Tests.ASM
         }
 
         [Fact]
+        public void A2_ACategoryPickedInFormAssertIsSavedAndShownAgainOnReload()
+        {
+            Connect("a0");
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            try
+            {
+                using (FormInfo form = FormInfo.Present(new Asset()))
+                {
+                    Field<DXTextEdit4Code>(form, "dxTextEdit4Code1").Text = "a2-c1";
+                    Field<DXTextEdit>(form, "dxTextEdit1").Text = "锅炉一号";
+                    ComboBilayers combo = Field<ComboBilayers>(form, "comboBilayers1");
+                    combo.PerformClick(null);
+                    TreeView tree = Field<TreeView>(combo, "treeView");
+                    tree.SelectedNode = tree.Nodes[0].Nodes[1];
+                    Call(combo, typeof(DXCmbTree), "SelectCurrentNode");
+                    Call(form, typeof(FormInfo), "DoInfoOperation", 1);
+                }
+                Asset saved = (Asset)TestServer.Leon.Load(typeof(Asset).FullName, "a2-c1").Data;
+                Assert.Equal("AC0102", saved.ParentCatalogCode);
+                using (FormInfo form = FormInfo.Present(saved))
+                {
+                    ComboBilayers combo = Field<ComboBilayers>(form, "comboBilayers1");
+                    Assert.Equal(new[] { "AC0102", "锅炉" }, new[] { combo.SelectedBilayerSubCode, combo.Text });
+                }
+            }
+            finally
+            {
+                Majordomo.SignOut();
+            }
+        }
+
+        [Fact]
         public void AssetRulesNeedCodeNameAndNonNegativeFiguresWithSalvageNotAbovePrice()
         {
             decimal p, s; int m;
