@@ -29,6 +29,7 @@ namespace Wellario.Common.WinForms4DXperience
 
         private void TreeView_MouseClick(object sender, MouseEventArgs e)
         {
+            treeView.SelectedNode = treeView.GetNodeAt(e.X, e.Y);
             SelectCurrentNode();
         }
 

@@ -127,8 +127,8 @@ namespace Wellario.EMS.Tests.ASM
                     ComboBilayers combo = Field<ComboBilayers>(form, "comboBilayers1");
                     combo.PerformClick(null);
                     TreeView tree = Field<TreeView>(combo, "treeView");
-                    tree.SelectedNode = tree.Nodes[0].Nodes[1];
-                    Call(combo, typeof(DXCmbTree), "SelectCurrentNode");
+                    System.Drawing.Rectangle boiler = tree.Nodes[0].Nodes[1].Bounds;
+                    Call(combo, typeof(DXCmbTree), "TreeView_MouseClick", tree, new MouseEventArgs(MouseButtons.Left, 1, boiler.X + 2, boiler.Y + 2, 0));
                     Call(form, typeof(FormInfo), "DoInfoOperation", 1);
                 }
                 Asset saved = (Asset)TestServer.Leon.Load(typeof(Asset).FullName, "a2-c1").Data;
