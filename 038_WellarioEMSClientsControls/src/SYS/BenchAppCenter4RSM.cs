@@ -138,8 +138,7 @@ namespace Wellario.EMS.ClientsControls.SYS
             for (int i = 0; i < conditions.Length; i += 2)
                 if (conditions[i + 1] != null && !"".Equals(conditions[i + 1]) && billType.GetProperty(((string)conditions[i]).Split(' ')[0]) != null)
                     parameters[(string)conditions[i]] = conditions[i + 1];
-            parameters["OrderBy"] = "Sys4CreateTime DESC";
-            return Majordomo.CurRemoteProxy.OnViewAsDataTable(currentCategory, string.Empty, parameters, null);
+            return Majordomo.CurRemoteProxy.OnViewAsDataTable(currentCategory, string.Empty, parameters, "Sys4CreateTime DESC");
         }
 
         private static string Like(DXTextEdit edit)
