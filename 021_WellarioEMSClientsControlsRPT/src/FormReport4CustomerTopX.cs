@@ -157,8 +157,8 @@ namespace Wellario.EMS.ClientsControls.RPT
             this._pnlDateTimeScope.Location = new System.Drawing.Point(4, 4);
             this._pnlDateTimeScope.OnScopeSelected += new EventHandler(this.Button修改_Click);
             this._labelControl1.Text = "排名数量";
-            this._labelControl1.Location = new System.Drawing.Point(4, 98);
-            this._gtxtRankedSize.Location = new System.Drawing.Point(70, 96);
+            this._labelControl1.Location = new System.Drawing.Point(4, 124);
+            this._gtxtRankedSize.Location = new System.Drawing.Point(70, 122);
             this._gtxtRankedSize.Value = 10;
             this._navBarGroupControlContainer1.Controls.AddRange(new Control[] { this._pnlDateTimeScope, this._labelControl1, this._gtxtRankedSize });
             this._button查询.Text = "查询";
@@ -208,7 +208,7 @@ namespace Wellario.EMS.ClientsControls.RPT
                 vGroups[i].GroupStyle = NavBarGroupStyle.ControlContainer;
                 vGroups[i].ControlContainer = vContainers[i];
             }
-            this._navBarGroup1.GroupClientHeight = 130;
+            this._navBarGroup1.GroupClientHeight = 150;
             this._navBarGroup1.Expanded = true;
             this._navBarControl3.Groups.AddRange(vGroups);
             this._navBarControl3.Dock = this._splitContainerControl2.Dock = this._panelControl1.Dock = this._tabControl.Dock = DockStyle.Fill;
@@ -227,6 +227,7 @@ namespace Wellario.EMS.ClientsControls.RPT
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Padding = new Padding(0, 0, 0, 50);
             this.Controls.Add(this._panelControl1);
+            this._panelControl1.BringToFront();
             this.HeaderText = this.Text = "客户Top X报表";
             this.Name = "FormReport4CustomerTopX";
             this.ResumeLayout(false);

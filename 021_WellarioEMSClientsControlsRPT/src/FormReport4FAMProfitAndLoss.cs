@@ -161,6 +161,7 @@ namespace Wellario.EMS.ClientsControls.RPT
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Padding = new Padding(0, 0, 0, 50);
             this.Controls.Add(this._panelControl);
+            this._panelControl.BringToFront();
             this.HeaderText = this.Text = "损益表";
             this.Name = "FormReport4FAMProfitAndLoss";
             this.ResumeLayout(false);

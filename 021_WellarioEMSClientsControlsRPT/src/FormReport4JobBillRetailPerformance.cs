@@ -158,17 +158,17 @@ namespace Wellario.EMS.ClientsControls.RPT
             this._pnlDateTimeScope1.Location = new System.Drawing.Point(4, 4);
             this._pnlDateTimeScope1.OnScopeSelected += new EventHandler(this.Button修改_Click);
             this._checkEdit制单结束时间.Text = "按制单时间";
-            this._checkEdit制单结束时间.Location = new System.Drawing.Point(4, 96);
+            this._checkEdit制单结束时间.Location = new System.Drawing.Point(4, 122);
             this._checkEdit制单结束时间.AutoSize = true;
             this._checkEdit制单结束时间.CheckedChanged += new EventHandler(this.CommitHandler1);
             this._labelControl作业日期S.Text = "至";
-            this._dteBillDateTimeS.Location = new System.Drawing.Point(4, 120);
-            this._labelControl作业日期S.Location = new System.Drawing.Point(110, 122);
-            this._dteBillDateTimeE.Location = new System.Drawing.Point(130, 120);
+            this._dteBillDateTimeS.Location = new System.Drawing.Point(4, 146);
+            this._labelControl作业日期S.Location = new System.Drawing.Point(110, 148);
+            this._dteBillDateTimeE.Location = new System.Drawing.Point(130, 146);
             this._button查询.Text = "查询";
-            this._button查询.Location = new System.Drawing.Point(4, 150);
+            this._button查询.Location = new System.Drawing.Point(4, 176);
             this._button查询.Click += new EventHandler(this.Button修改_Click);
-            this._butQueryClear.Location = new System.Drawing.Point(110, 150);
+            this._butQueryClear.Location = new System.Drawing.Point(110, 176);
             this._butQueryClear.OnButtonQueryClicked += new EventHandler<EventArgs>(this.CommitHandler2);
             this._butQueryClear.OnButtonClearClicked += new EventHandler<EventArgs>(this.ResetAndCommitHandler);
             this._navBarGroupControlContainer01Conditions.Controls.AddRange(new Control[] { this._pnlDateTimeScope1, this._checkEdit制单结束时间, this._dteBillDateTimeS, this._labelControl作业日期S, this._dteBillDateTimeE, this._button查询, this._butQueryClear });
@@ -211,7 +211,7 @@ namespace Wellario.EMS.ClientsControls.RPT
                 vGroups[i].GroupStyle = NavBarGroupStyle.ControlContainer;
                 vGroups[i].ControlContainer = vContainers[i];
             }
-            this._navBarGroup01Conditions.GroupClientHeight = 180;
+            this._navBarGroup01Conditions.GroupClientHeight = 210;
             this._navBarGroup01Conditions.Expanded = true;
             this._navBarControl.Groups.AddRange(vGroups);
             this._navBarControl.Dock = this._splitContainerControl.Dock = this._panelControl.Dock = this._tabControl.Dock = DockStyle.Fill;
@@ -234,6 +234,7 @@ namespace Wellario.EMS.ClientsControls.RPT
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Padding = new Padding(0, 0, 0, 50);
             this.Controls.Add(this._panelControl);
+            this._panelControl.BringToFront();
             this.HeaderText = this.Text = "零售业绩统计";
             this.Name = "FormReport4JobBillRetailPerformance";
             this.ResumeLayout(false);

@@ -312,9 +312,9 @@ namespace Wellario.EMS.ClientsControls.RPT
 			this.pnlDateTimeScope.Location = new System.Drawing.Point(4, 4);
 			this.pnlDateTimeScope.OnScopeSelected += new System.EventHandler(this._Opr);
 			this.dxButton1.Text = "查询";
-			this.dxButton1.Location = new System.Drawing.Point(4, 96);
+			this.dxButton1.Location = new System.Drawing.Point(4, 122);
 			this.dxButton1.Click += new System.EventHandler(this.btn_Click);
-			this.butQueryClear.Location = new System.Drawing.Point(110, 96);
+			this.butQueryClear.Location = new System.Drawing.Point(110, 122);
 			this.butQueryClear.OnButtonQueryClicked += new System.EventHandler<System.EventArgs>(this.CommitHandler1);
 			this.butQueryClear.OnButtonClearClicked += new System.EventHandler<System.EventArgs>(this.CommitHandler2);
 			this.nbgcQuery.Controls.AddRange(new System.Windows.Forms.Control[] { this.pnlDateTimeScope, this.dxButton1, this.butQueryClear });
@@ -328,7 +328,7 @@ namespace Wellario.EMS.ClientsControls.RPT
 			this.nbgcShops.Controls.Add(this.ckbShops);
 			this.nbgQuery.GroupStyle = this.nbgUsers.GroupStyle = this.nbgShops.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
 			this.nbgQuery.ControlContainer = this.nbgcQuery;
-			this.nbgQuery.GroupClientHeight = 130;
+			this.nbgQuery.GroupClientHeight = 160;
 			this.nbgQuery.Expanded = true;
 			this.nbgUsers.ControlContainer = this.nbgcUsers;
 			this.nbgShops.ControlContainer = this.nbgcShops;
@@ -341,6 +341,7 @@ namespace Wellario.EMS.ClientsControls.RPT
 			this.ClientSize = new System.Drawing.Size(900, 600);
 			this.Padding = new System.Windows.Forms.Padding(0, 0, 0, 50);
 			this.Controls.Add(this.pnlMain);
+			this.pnlMain.BringToFront();
 			this.HeaderText = this.Text = "员工执行工作量统计";
 			this.Name = "FormReport4UserExec";
 			this.ResumeLayout(false);

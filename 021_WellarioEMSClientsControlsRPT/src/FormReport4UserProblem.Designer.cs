@@ -122,6 +122,7 @@ namespace Wellario.EMS.ClientsControls.RPT
 			this.ClientSize = new System.Drawing.Size(900, 600);
 			this.Padding = new System.Windows.Forms.Padding(0, 0, 0, 50);
 			this.Controls.Add(this.pnlMain);
+			this.pnlMain.BringToFront();
 			this.HeaderText = this.Text = "员工问题统计";
 			this.Name = "FormReport4UserProblem";
 			this.Load += new System.EventHandler(this.Form_Load);

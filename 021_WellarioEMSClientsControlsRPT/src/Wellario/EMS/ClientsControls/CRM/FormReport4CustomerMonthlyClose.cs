@@ -199,6 +199,7 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Padding = new Padding(0, 0, 0, 50);
             this.Controls.Add(this._panelControl);
+            this._panelControl.BringToFront();
             this.HeaderText = this.Text = "客户月结报表";
             this.Name = "FormReport4CustomerMonthlyClose";
             this.ResumeLayout(false);
