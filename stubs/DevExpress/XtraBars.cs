@@ -289,7 +289,7 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPage : TabPage
     {
-        private readonly ToolStrip mStrip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
+        private readonly ToolStrip mStrip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, LayoutStyle = ToolStripLayoutStyle.Flow };
 
         public RibbonPage()
         {
