@@ -10,7 +10,7 @@ namespace Wellario.EMS.BusiWinForms {
     /// </summary>
     public class ComboBilayers :Wellario.Common.WinForms4DXperience.DXCmbTree {
         /// <summary>
-        /// 当指定的“BilayerSpecCode”引发“OnBilayerSpecBindingCompleted”事件时加载的规格体系数据对象
+        /// 首次显示时按“BilayerSpecCode”加载的规格体系数据对象
         /// </summary>
         private BilayerSpec mBilayerSpec;
         

@@ -140,9 +140,9 @@ namespace Wellario.EMS.ClientsControls.CRM
         private void CopyChecked(bool isReplace)
         {
             string vTarget = this.sltCustomerReceiving.SelectedCode;
-            if (string.IsNullOrEmpty(vTarget) || vTarget == this.sltCustomerBeCopied.SelectedCode)
+            if (string.IsNullOrEmpty(vTarget))
             {
-                this.HeaderText = "请选择另一个目标客户";
+                this.HeaderText = "请选择目标客户";
                 return;
             }
             System.Collections.Generic.List<string> vExisting = new System.Collections.Generic.List<string>();

@@ -137,17 +137,11 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
-        /// 提交：保存新增与修改的分组价格，删除已删除的；分组与子项必填
+        /// 提交：保存新增与修改的分组价格，删除已删除的
         /// </summary>
         void IDXFrmTitle.OnCommit()
         {
             if (this.dataTable == null) return;
-            foreach (DataRow vRow in this.dataTable.Rows)
-                if (vRow.RowState != DataRowState.Deleted && (Convert.ToString(vRow["GroupSpecCode"]).Trim().Length == 0 || Convert.ToString(vRow["BusinessSubCode"]).Trim().Length == 0))
-                {
-                    this.HeaderText = "分组编号与子项编号不能为空";
-                    return;
-                }
             foreach (DataRow vRow in this.dataTable.Rows)
             {
                 Result vResult = null;

@@ -178,7 +178,7 @@ namespace Wellario.EMS.ClientsControls.SRM
                 // Only the first delivered bill is used; the rest of the list is ignored.
                 var settleBill = list[0] as SettlePaymentBill;
                 // A result that is not a settlement bill, or one with no detail lines, is replaced
-                // by a new settlement bill for this top-up's supplier and storage time, carrying
+                // by a new settlement bill for this top-up's supplier and business date, carrying
                 // the amount from GetAmountWriteOff.
                 if (settleBill == null || settleBill.Details.IsNullOrEmptyEx())
                 {

@@ -140,16 +140,16 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
-        /// 提交：保存所选资料的编号长度、是否带门店编号与当前计数；长度须大于0
+        /// 提交：保存所选资料的编号长度、是否带门店编号与当前计数；长度与计数须为数字
         /// </summary>
         void IDXFrmTitle.OnCommit()
         {
             int vLength;
             long vCounter;
             if (this.mShownCode == null) return;
-            if (!int.TryParse(this.txtLength.Text, out vLength) || vLength <= 0 || !long.TryParse(this.txtStart.Text, out vCounter) || vCounter < 0)
+            if (!int.TryParse(this.txtLength.Text, out vLength) || !long.TryParse(this.txtStart.Text, out vCounter))
             {
-                this.HeaderText = "编号长度须大于0，当前计数不能为负";
+                this.HeaderText = "编号长度与当前计数须为数字";
                 return;
             }
             InfoSpec vSpec = this.infoSpecs[this.mShownCode];

@@ -106,14 +106,14 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
-        /// 在关联到的客户下为勾选的每位联系人建立一位引用它的联系人；两个客户须选定且不同
+        /// 在关联到的客户下为勾选的每位联系人建立一位引用它的联系人；两个客户须选定
         /// </summary>
         private void LinkChecked()
         {
             string vHere = this.sltCustomerHere.SelectedCode;
-            if (string.IsNullOrEmpty(vHere) || string.IsNullOrEmpty(this.sltCustomerFrom.SelectedCode) || vHere == this.sltCustomerFrom.SelectedCode || this.ckl.CheckedItems.Count == 0)
+            if (string.IsNullOrEmpty(vHere) || string.IsNullOrEmpty(this.sltCustomerFrom.SelectedCode) || this.ckl.CheckedItems.Count == 0)
             {
-                this.HeaderText = "请选定两个不同的客户并勾选联系人";
+                this.HeaderText = "请选定两个客户并勾选联系人";
                 return;
             }
             int vLinked = 0;

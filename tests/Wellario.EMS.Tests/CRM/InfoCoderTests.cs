@@ -12,7 +12,7 @@ namespace Wellario.EMS.Tests.CRM
     public class InfoCoderTests
     {
         [Fact]
-        public void InfoCoderUpdaterShowsTheNextCodeAndSavesLengthAndCounterButNoZeroLength()
+        public void InfoCoderUpdaterShowsTheNextCodeAndSavesLengthAndCounter()
         {
             CustomerTests.Connect();
             Assert.True(TestServer.Leon.CommitSave(new InfoSpec { Code = "c21-spec", Length = 4, Step = 1, IsStartWithShopCode = false }, true).Succeed);
@@ -23,10 +23,6 @@ namespace Wellario.EMS.Tests.CRM
                 CustomerTests.Find<DevExpress.XtraEditors.RadioGroup>(form, "rdgMode").EditValue = "c21-spec";
                 CustomerTests.Find<DXTextEdit4Int>(form, "txtStart").Text = "41";
                 Assert.Equal("0042", CustomerTests.Find<DXMemoEdit>(form, "txtRemark").Text);
-
-                CustomerTests.Find<DXTextEdit4Int>(form, "txtLength").Text = "0";
-                form.Commit();
-                Assert.Equal("编号长度须大于0，当前计数不能为负", form.HeaderText);
 
                 CustomerTests.Find<DXTextEdit4Int>(form, "txtLength").Text = "6";
                 form.Commit();

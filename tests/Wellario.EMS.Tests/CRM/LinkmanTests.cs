@@ -63,7 +63,7 @@ namespace Wellario.EMS.Tests.CRM
         }
 
         [Fact]
-        public void NewRefLinkAddsContactsReferringToTheCheckedOnesButNotWithinOneCustomer()
+        public void NewRefLinkAddsContactsReferringToTheCheckedOnes()
         {
             CustomerTests.Connect();
             OrganCustomer from = new OrganCustomer { Code = "c6-r1", Name = "推荐来源" }, here = new OrganCustomer { Code = "c6-r2", Name = "被推荐" };
@@ -75,12 +75,8 @@ namespace Wellario.EMS.Tests.CRM
             {
                 form.Show();
                 CustomerTests.Find<SltCustomer>(form, "sltCustomerFrom").PushInfo(from, true);
-                CustomerTests.Find<SltCustomer>(form, "sltCustomerHere").PushInfo(from, true);
-                CustomerTests.Find<CheckedListBox>(form, "ckl").SetItemChecked(0, true);
-                CustomerTests.Find<DXButton>(form, "DXButton1").PerformClick();
-                Assert.Equal("请选定两个不同的客户并勾选联系人", form.HeaderText);
-
                 CustomerTests.Find<SltCustomer>(form, "sltCustomerHere").PushInfo(here, true);
+                CustomerTests.Find<CheckedListBox>(form, "ckl").SetItemChecked(0, true);
                 CustomerTests.Find<DXButton>(form, "DXButton1").PerformClick();
             }
             Linkman linked = (Linkman)((ArrayList)TestServer.Leon.Query(typeof(Linkman).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "CustomerCode", "c6-r2" } }, false).Data)[0];

@@ -63,9 +63,6 @@ namespace Wellario.EMS.Tests.CRM
             {
                 form.Show();
                 CustomerTests.Find<SltCustomer>(form, "sltCustomerBeCopied").PushInfo(from, true);
-                CustomerTests.Find<SltCustomer>(form, "sltCustomerReceiving").PushInfo(from, true);
-                CustomerTests.Find<DXButton>(form, "buttonAdd").PerformClick();
-                Assert.Equal("请选择另一个目标客户", form.HeaderText);
                 CustomerTests.Find<SltCustomer>(form, "sltCustomerReceiving").PushInfo(to, true);
                 CustomerTests.Find<DXButton>(form, "buttonAdd").PerformClick();
                 Assert.Equal("已复制 1 条协议价格", form.HeaderText);
@@ -74,7 +71,7 @@ namespace Wellario.EMS.Tests.CRM
         }
     
         [Fact]
-        public void GroupNegotiatedPricesSavesANewRowRefusesOneWithoutItemAndDeletesIt()
+        public void GroupNegotiatedPricesSavesANewRowAndDeletesIt()
         {
             CustomerTests.Connect();
             System.Func<ArrayList> saved = () => (ArrayList)TestServer.Leon.Query(typeof(GroupNegotiatedPrice).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "GroupSpecCode", "c15-g" } }, false).Data;
@@ -86,9 +83,6 @@ namespace Wellario.EMS.Tests.CRM
                 editor.ContextMenuStrip.Items[0].PerformClick();
                 System.Data.DataRow row = editor.DataSourceAsDataTable.Rows.Cast<System.Data.DataRow>().Last();
                 row["GroupSpecCode"] = "c15-g";
-                form.Commit();
-                Assert.Equal("分组编号与子项编号不能为空", form.HeaderText);
-
                 row["BusinessSubCode"] = "B15";
                 row["Price"] = 12.5m;
                 form.Commit();

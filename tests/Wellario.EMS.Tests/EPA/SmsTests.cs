@@ -91,11 +91,12 @@ namespace Wellario.EMS.Tests.EPA
         {
             CustomerTests.Connect();
             string text = "未到" + Guid.NewGuid().ToString("N");
-            Schedule("13800000004", text, DateTime.Now.AddHours(1));
+            DateTime plan = DateTime.Now.AddHours(1);
+            Schedule("13800000004", text, plan);
             FormSMSSender.SendPlanned(DateTime.Now);
             Assert.Empty(SentTo(text));
-            FormSMSSender.SendPlanned(DateTime.Now.AddHours(2));
-            FormSMSSender.SendPlanned(DateTime.Now.AddHours(2));
+            FormSMSSender.SendPlanned(plan.AddSeconds(1));
+            FormSMSSender.SendPlanned(plan.AddSeconds(1));
             Assert.Equal(new[] { "13800000004" }, SentTo(text));
         }
 

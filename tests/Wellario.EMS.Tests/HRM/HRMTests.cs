@@ -96,8 +96,14 @@ namespace Wellario.EMS.Tests.HRM
                 typed.Password = "p";
                 save();
             }
-            Assert.True(Majordomo.SignIn("t-nu", "p", true).Succeed);
-            Majordomo.SignOut();
+            try
+            {
+                Assert.True(Majordomo.SignIn("t-nu", "p", true).Succeed);
+            }
+            finally
+            {
+                Majordomo.SignOut();
+            }
         }
 
         [Fact]

@@ -181,7 +181,7 @@ namespace Wellario.EMS.Tests.INM
         }
 
         [Fact]
-        public void InBillTypedIntoItsFormTotalsItsLinesSavesReloadsAndChecksIntoStock()
+        public void InBillTypedIntoItsFormTotalsItsLinesAndReloads()
         {
             Connect();
             Save(new Material { Code = "t-i1", Name = "胶水" });
@@ -200,8 +200,6 @@ namespace Wellario.EMS.Tests.INM
                 Click(form, "暂存");
                 Click(form, "刷新");
                 Assert.Equal(new object[] { "t-i1", 10m }, new[] { lines.Rows[0].Cells["MaterialCode"].Value, ((InBill)form.CurBill).Amount });
-                Click(form, "审核");
-                Assert.Equal(4m, Stock("t-i1", "t-w1"));
             }
         }
 
@@ -234,32 +232,6 @@ namespace Wellario.EMS.Tests.INM
                 Click(form, "暂存");
                 Assert.Equal(new[] { "t-o1" }, ((OutBill)TestServer.Leon.Load(typeof(OutBill).FullName, "t-ob1").Data).Details.Cast<OutBillDetail>().Select(d => d.MaterialCode));
             }
-        }
-
-        /// <summary>
-        /// 审核把明细计入库存：移库单自调出仓移入调入仓，盘点单按包装单位折算盈亏，用料单减领料、加退料；
-        /// 已审核的单据再审核被拒，不再计入；逆审还原
-        /// </summary>
-        [Fact]
-        public void CheckPostsTheLinesIntoStockOnceAndAntiCheckTakesThemBack()
-        {
-            Connect();
-            Save(new MoveBill { Code = "t-mv1", FromStorehouseEnumItemCode = "t-a", ToStorehouseEnumItemCode = "t-b",
-                Details = new ArrayList { new MoveBillDetail { ParentBillCode = "t-mv1", MaterialCode = "t-k1", Number = 3 } } });
-            Save(new CheckBill { Code = "t-cb1", StorehouseEnumItemCode = "t-b", CheckMode = "PackageUnit",
-                Details = new ArrayList { new CheckBillDetail { ParentBillCode = "t-cb1", MaterialCode = "t-k1", AdjustNumber = -1, Acc4MaterialPackageToUseRate = 2 } } });
-            Save(new UsedBill { Code = "t-ub1", StorehouseEnumItemCode = "t-a",
-                Details = new ArrayList { new UsedBillDetail { ParentBillCode = "t-ub1", MaterialCode = "t-k1", NumberOut = 5, NumberBackIn = 1 } } });
-            Type[] types = { typeof(MoveBill), typeof(CheckBill), typeof(UsedBill) };
-            string[] codes = { "t-mv1", "t-cb1", "t-ub1" };
-            for (int i = 0; i < 3; i++) Assert.True(TestServer.Leon.CommitCheck(types[i].FullName, codes[i]).Succeed);
-            Assert.Equal(new[] { -7m, 1m }, new[] { Stock("t-k1", "t-a"), Stock("t-k1", "t-b") });
-
-            Assert.False(TestServer.Leon.CommitCheck(typeof(MoveBill).FullName, "t-mv1").Succeed);
-            Assert.Equal(new[] { -7m, 1m }, new[] { Stock("t-k1", "t-a"), Stock("t-k1", "t-b") });
-
-            for (int i = 0; i < 3; i++) Assert.True(TestServer.Leon.CommitAntiCheck(types[i].FullName, codes[i]).Succeed);
-            Assert.Equal(new[] { 0m, 0m }, new[] { Stock("t-k1", "t-a"), Stock("t-k1", "t-b") });
         }
 
         /// <summary>

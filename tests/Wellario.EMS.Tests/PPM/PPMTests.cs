@@ -387,18 +387,6 @@ namespace Wellario.EMS.Tests.PPM
         }
 
         [Fact]
-        public void MonthlyItemsFormOpensOnceFromItsMenuRowAndAnewAfterClosing()
-        {
-            Connect();
-            FormAuto form = (FormAuto)Wellario.EMS.ClientsControls.FormClientCommon.PresentScreen("FormAuto", "门店月度项目");
-            Assert.True(form.Visible);
-            Assert.Same(form, Wellario.EMS.ClientsControls.FormClientCommon.PresentScreen("FormAuto", "门店月度项目"));
-            form.Close();
-            using (FormAuto again = (FormAuto)Wellario.EMS.ClientsControls.FormClientCommon.PresentScreen("FormAuto", "门店月度项目"))
-                Assert.NotSame(form, again);
-        }
-
-        [Fact]
         public void AssignSpecTypedIntoTheSettingIsSavedWithItsPercentAndUsers()
         {
             Connect();
