@@ -181,35 +181,35 @@ namespace Wellario.EMS.ClientsControls.SRM
             this.dxTextEdit4Figure1.Size = new System.Drawing.Size(240, 24);
             this.dxTextEdit4Figure1.Precision = 2;
             this.dxTextEdit4Figure1.IsAllowNegative = true;
-            this.checkEdit1.Location = new System.Drawing.Point(110, 284);
+            this.checkEdit1.Location = new System.Drawing.Point(490, 324);
             this.checkEdit1.Name = "checkEdit1";
             this.checkEdit1.Text = "已收发票";
             // 经手
-            this.dxLabTip4.Location = new System.Drawing.Point(12, 314);
+            this.dxLabTip4.Location = new System.Drawing.Point(12, 284);
             this.dxLabTip4.Name = "dxLabTip4";
             this.dxLabTip4.Size = new System.Drawing.Size(740, 2);
-            this.labelControl7.Location = new System.Drawing.Point(12, 328);
+            this.labelControl7.Location = new System.Drawing.Point(12, 298);
             this.labelControl7.Name = "labelControl7";
             this.labelControl7.Text = "经手人员";
-            this.cmbUsers1.Location = new System.Drawing.Point(110, 324);
+            this.cmbUsers1.Location = new System.Drawing.Point(110, 294);
             this.cmbUsers1.Name = "cmbUsers1";
             this.cmbUsers1.Size = new System.Drawing.Size(240, 24);
-            this.labelControl8.Location = new System.Drawing.Point(392, 328);
+            this.labelControl8.Location = new System.Drawing.Point(392, 298);
             this.labelControl8.Name = "labelControl8";
             this.labelControl8.Text = "单据编号";
-            this.dxTextEdit4.Location = new System.Drawing.Point(490, 324);
+            this.dxTextEdit4.Location = new System.Drawing.Point(490, 294);
             this.dxTextEdit4.Name = "dxTextEdit4";
             this.dxTextEdit4.Size = new System.Drawing.Size(240, 24);
-            this.labelControl9.Location = new System.Drawing.Point(12, 358);
+            this.labelControl9.Location = new System.Drawing.Point(12, 328);
             this.labelControl9.Name = "labelControl9";
             this.labelControl9.Text = "业务日期";
-            this.dxTextEdit4Date1.Location = new System.Drawing.Point(110, 354);
+            this.dxTextEdit4Date1.Location = new System.Drawing.Point(110, 324);
             this.dxTextEdit4Date1.Name = "dxTextEdit4Date1";
             this.dxTextEdit4Date1.Size = new System.Drawing.Size(240, 24);
             // 明细
             this.dxDgvEditor1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dxDgvEditor1.Name = "dxDgvEditor1";
-            this.dxDgvEditor1.Size = new System.Drawing.Size(900, 200);
+            this.dxDgvEditor1.Size = new System.Drawing.Size(900, 150);
             this.dxDgvEditor1.CurView.Columns.AddVisible("ChargeUpPaymentBillCode", "应付单编号");
             this.dxDgvEditor1.CurView.Columns.AddVisible("Acc4ChargeUpPayableAccountName", "应付科目名称");
             this.bandedGridColumn1.Caption = "结付金额";
@@ -226,6 +226,7 @@ namespace Wellario.EMS.ClientsControls.SRM
                 this.dxLabTip2, this.labelControl5, this.cmbAccounts1, this.labelControl6, this.cmbStrings1, this.labelControl10, this.dxTextEdit4Figure2, this.labelControl11, this.dxTextEdit4Figure3,
                 this.dxLabTip3, this.labelControl12, this.dxTextEdit4Figure4, this.labelControl13, this.dxTextEdit4Figure1, this.checkEdit1,
                 this.dxLabTip4, this.labelControl7, this.cmbUsers1, this.labelControl8, this.dxTextEdit4, this.labelControl9, this.dxTextEdit4Date1, this.dxDgvEditor1 });
+            this.dxDgvEditor1.BringToFront();
             this.Name = "FormSettlePaymentBill";
             this.Text = "结付单";
             this.ResumeLayout(false);
