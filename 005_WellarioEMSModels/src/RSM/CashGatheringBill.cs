@@ -91,6 +91,8 @@ namespace Wellario.EMS.Models.RSM
             get { return mICCardOpertateCommit; }
         }
 
+        [ModelPropertyCommon(ChinaName = "卡券消费金额")]
+        [EMSModelEditControl4DXTextEdit4Figure(Precision = 2, IsAllowNegative = true)]
         [ModelPropertyData]
         public decimal AmountPayByCard
         {
@@ -111,6 +113,8 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 客户编码
         /// </summary>
+        [ModelPropertyCommon(ChinaName = "客户编号")]
+        [EMSModelEditControl4DXTextEdit]
         [ModelPropertyData]
         public string CustomerCode
         {
@@ -152,6 +156,8 @@ namespace Wellario.EMS.Models.RSM
         /// 凭证摘要
         /// 下发工单号，其他项在服务端拼接
         /// </summary>
+        [ModelPropertyCommon(ChinaName = "票据信息")]
+        [EMSModelEditControl4DXTextEdit]
         [ModelPropertyData]
         public string TicketsRemark
         {
@@ -186,6 +192,8 @@ namespace Wellario.EMS.Models.RSM
             set { mAmount4CurJobBillSettle = value; }
         }
 
+        [ModelPropertyCommon(ChinaName = "收款金额")]
+        [EMSModelEditControl4DXTextEdit4Figure(Precision = 2, IsAllowNegative = true)]
         [ModelPropertyData]
         public decimal Amount
         {
@@ -196,6 +204,8 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 现金支付金额（当True时读取）
         /// </summary>
+        [ModelPropertyCommon(ChinaName = "现金支付金额")]
+        [EMSModelEditControl4DXTextEdit4Figure(Precision = 2, IsAllowNegative = true)]
         [ModelPropertyData]
         public decimal AmountPayByCash
         {
@@ -223,6 +233,8 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 是否已开发票
         /// </summary>
+        [ModelPropertyCommon(ChinaName = "已开发票")]
+        [EMSModelEditControl4DXCheckEdit]
         [ModelPropertyData]
         public bool IsInvoiced
         {
@@ -243,6 +255,8 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 客户服务负责人.
         /// </summary>
+        [ModelPropertyCommon(ChinaName = "客方经手人员")]
+        [EMSModelEditControl4DXTextEdit]
         [ModelPropertyData]
         public string CustomerChargeUser
         {
@@ -253,6 +267,8 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>
         /// 客户负责人手机号,用于发送短信.
         /// </summary>
+        [ModelPropertyCommon(ChinaName = "客方经手人员电话")]
+        [EMSModelEditControl4DXTextEdit]
         [ModelPropertyData]
         public string CustomerChargeUserPhone
         {

@@ -32,6 +32,8 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mCustomerCode;
+        [ModelPropertyCommon(ChinaName = "客户编号")]
+        [EMSModelEditControl4DXTextEdit]
         [ModelPropertyData]
         public string CustomerCode
         {
@@ -56,6 +58,8 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mCustomerChargeUser;
+        [ModelPropertyCommon(ChinaName = "客方经手人员")]
+        [EMSModelEditControl4DXTextEdit]
         [ModelPropertyData]
         public string CustomerChargeUser
         {
@@ -64,6 +68,8 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private string mCustomerChargeUserPhone;
+        [ModelPropertyCommon(ChinaName = "客方经手人员电话")]
+        [EMSModelEditControl4DXTextEdit]
         [ModelPropertyData]
         public string CustomerChargeUserPhone
         {
@@ -92,6 +98,8 @@ namespace Wellario.EMS.Models.RSM
         /// or range check happens here.
         /// </summary>
         private decimal mAmount;
+        [ModelPropertyCommon(ChinaName = "充值金额")]
+        [EMSModelEditControl4DXTextEdit4Figure(Precision = 2, IsAllowNegative = true)]
         [ModelPropertyData]
         public decimal Amount
         {
@@ -104,6 +112,8 @@ namespace Wellario.EMS.Models.RSM
         /// defaults of 0 and false.
         /// </summary>
         private decimal mSettledAmount;
+        [ModelPropertyCommon(ChinaName = "已结算金额")]
+        [EMSModelEditControl4DXTextEdit4Figure(Precision = 2, IsAllowNegative = true)]
         [ModelPropertyData]
         public decimal SettledAmount
         {
@@ -112,6 +122,8 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private int mCreditDays;
+        [ModelPropertyCommon(ChinaName = "信用天数")]
+        [EMSModelEditControl4DXTextEdit]
         [ModelPropertyData]
         public int CreditDays
         {
@@ -120,6 +132,8 @@ namespace Wellario.EMS.Models.RSM
         }
 
         private bool mIsInvoiced;
+        [ModelPropertyCommon(ChinaName = "已开发票")]
+        [EMSModelEditControl4DXCheckEdit]
         [ModelPropertyData]
         public bool IsInvoiced
         {

@@ -4,6 +4,7 @@ using Wellario.EMS.Models.HRM;
 using System;
 using Wellario.EMS.BusiWinForms.GSS;
 using System.Windows.Forms;
+using Wellario.EMS.ClientsControls.INM;
 
 namespace Wellario.EMS.ClientsControls.HRM
 {
@@ -21,7 +22,7 @@ namespace Wellario.EMS.ClientsControls.HRM
             set => CurBaseInfo = value;
         }
 
-        PropertyGrid pgUser;
+        PanelModelEditor pnlUser;
 
         public FormUser()
         {
@@ -33,13 +34,11 @@ namespace Wellario.EMS.ClientsControls.HRM
         /// </summary>
         void InitializeComponent()
         {
-            this.pgUser = new System.Windows.Forms.PropertyGrid();
+            this.pnlUser = new PanelModelEditor();
             this.SuspendLayout();
-            this.pgUser.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgUser.PropertySort = System.Windows.Forms.PropertySort.NoSort;
-            this.pgUser.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.OnUserChanged);
-            this.Controls.Add(this.pgUser);
-            this.pgUser.BringToFront();
+            this.pnlUser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.pnlUser);
+            this.pnlUser.BringToFront();
             this.Text = "员工";
             this.OnInfoInserted += new System.EventHandler(this.OnUserSaved);
             this.OnInfoUpdated += new System.EventHandler(this.OnUserSaved);
@@ -52,7 +51,7 @@ namespace Wellario.EMS.ClientsControls.HRM
         /// </summary>
         public override void OnFill()
         {
-            pgUser.SelectedObject = CurUser;
+            pnlUser.Fill(CurUser);
         }
 
         /// <summary>

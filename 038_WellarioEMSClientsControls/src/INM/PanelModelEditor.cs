@@ -84,6 +84,9 @@ namespace Wellario.EMS.ClientsControls.INM
 
         private Bill CurBill { get { return mModel as Bill; } }
 
+        /// <summary>是否显示明细表格（窗体自有明细表格时为否）</summary>
+        public bool IsDetailsShown { get; set; } = true;
+
         private static string ChinaName(PropertyInfo property)
         {
             ModelPropertyCommonAttribute vCommon = (ModelPropertyCommonAttribute)Attribute.GetCustomAttribute(property, typeof(ModelPropertyCommonAttribute), true);
@@ -109,10 +112,11 @@ namespace Wellario.EMS.ClientsControls.INM
                 pnlFields.Controls.Add(new LabelControl { AutoSize = false, Size = new System.Drawing.Size(110, 21), Text = ChinaName(vProperty) });
                 pnlFields.Controls.Add(vEditor);
             }
-            pnlDetailButtons.Visible = dgvDetails.Visible = CurBill != null;
-            if (CurBill == null) return;
+            Type vDetailType = model.GetType().Assembly.GetType(model.GetType().FullName + "Detail");
+            pnlDetailButtons.Visible = dgvDetails.Visible = CurBill != null && vDetailType != null && IsDetailsShown;
+            if (CurBill == null || vDetailType == null || !IsDetailsShown) return;
             if (dgvDetails.CurView.Columns.Count == 0)
-                foreach (PropertyInfo vProperty in model.GetType().Assembly.GetType(model.GetType().FullName + "Detail").GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                foreach (PropertyInfo vProperty in vDetailType.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     if (Attribute.IsDefined(vProperty, typeof(ModelPropertyCommonAttribute), true))
                         dgvDetails.CurView.Columns.AddVisible(vProperty.Name, ChinaName(vProperty));
             dgvDetails.DataSourceAsArrayList = null;

@@ -7,6 +7,7 @@ using Wellario.EMS.Models.RSM;
 using Wellario.EMS.ClientsCore;
 
 using Frm = DevExpress.XtraEditors.XtraForm;
+using Wellario.EMS.ClientsControls.INM;
 
 namespace Wellario.EMS.ClientsControls.RSM {
     internal partial class FormCashGathering4JobBill: DXFrmTitle, IDXFrmTitle {
@@ -21,7 +22,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
 
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem menuItemExit;
-        private System.Windows.Forms.PropertyGrid pgBill;
+        private PanelModelEditor pnlBill;
 
         /// <summary>
         ///     待保存的收款单
@@ -37,7 +38,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
             mBill.Amount4CurJobBillSettle = e.FullMoney2Gathering;
             mBill.Amount = e.FullMoney2Gathering;
             mBill.AmountPayByCash = e.FullMoney2Gathering;
-            pgBill.SelectedObject = mBill;
+            pnlBill.Fill(mBill);
         }
 
         /// <summary>
@@ -46,18 +47,18 @@ namespace Wellario.EMS.ClientsControls.RSM {
         private void InitializeComponent() {
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.menuItemExit = new System.Windows.Forms.ToolStripMenuItem();
-            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.pnlBill = new PanelModelEditor();
             this.SuspendLayout();
             this.menuItemExit.Name = "menuItemExit";
             this.menuItemExit.Text = "退出";
             this.menuItemExit.Click += new System.EventHandler(this.menuItemExit_Click);
             this.menuStrip.Items.Add(this.menuItemExit);
             this.menuStrip.Name = "menuStrip";
-            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgBill.Name = "pgBill";
-            this.Controls.Add(this.pgBill);
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
+            this.Controls.Add(this.pnlBill);
             this.Controls.Add(this.menuStrip);
-            this.pgBill.BringToFront();
+            this.pnlBill.BringToFront();
             this.HeaderText = "工作单现款收款";
             this.Name = "FormCashGathering4JobBill";
             this.Text = "工作单现款收款";

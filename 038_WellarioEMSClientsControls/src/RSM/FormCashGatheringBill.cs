@@ -5,13 +5,14 @@ using Wellario.EMS.Models.FAM;
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsControls.INM;
 
 namespace Wellario.EMS.ClientsControls.RSM {
     /// <summary>
     /// 现金收款单浏览编辑窗体，放在外面，以免freetext分析不出来
     /// </summary>
     public sealed partial class FormCashGatheringBill: FormBill, IFormBill {
-        private System.Windows.Forms.PropertyGrid pgBill;
+        private PanelModelEditor pnlBill;
 
         public FormCashGatheringBill()
         {
@@ -23,14 +24,14 @@ namespace Wellario.EMS.ClientsControls.RSM {
         /// </summary>
         private void InitializeComponent()
         {
-            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.pnlBill = new PanelModelEditor();
             this.SuspendLayout();
-            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgBill.Name = "pgBill";
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
             this.OnBillChecked += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.OnFormBill_BillOperate);
             this.OnBillDeleted += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.FormCashGatheringBill_OnBillAfterCancel);
-            this.Controls.Add(this.pgBill);
-            this.pgBill.BringToFront();
+            this.Controls.Add(this.pnlBill);
+            this.pnlBill.BringToFront();
             this.Name = "FormCashGatheringBill";
             this.Text = "现金收款单";
             this.ResumeLayout(false);
@@ -41,7 +42,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
         /// </summary>
         public override void OnFill()
         {
-            pgBill.SelectedObject = CurBill;
+            pnlBill.Fill(CurBill);
         }
 
         /// <summary>

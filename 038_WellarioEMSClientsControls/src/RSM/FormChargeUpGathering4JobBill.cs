@@ -7,6 +7,7 @@ using Wellario.EMS.Models.INM;
 using Wellario.EMS.Models.RSM;
 using Wellario.EMS.ClientsCore;
 using Frm = DevExpress.XtraEditors.XtraForm;
+using Wellario.EMS.ClientsControls.INM;
 
 namespace Wellario.EMS.ClientsControls.RSM {
     /// <summary>
@@ -19,7 +20,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
     internal partial class FormChargeUpGathering4JobBill: DXFrmTitle, IDXFrmTitle {
         #region 构造方法
 
-        private System.Windows.Forms.PropertyGrid pgBill;
+        private PanelModelEditor pnlBill;
 
         /// <summary>
         ///     待保存的收款单
@@ -35,19 +36,19 @@ namespace Wellario.EMS.ClientsControls.RSM {
             mBill.Acc4CustomerName = e.CustomerName;
             mBill.Acc4CustomerPhone = e.CustomerPhone;
             mBill.Amount = e.FullMoney2Gathering;
-            pgBill.SelectedObject = mBill;
+            pnlBill.Fill(mBill);
         }
 
         /// <summary>
         ///     设计器支持所需的方法
         /// </summary>
         private void InitializeComponent() {
-            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.pnlBill = new PanelModelEditor();
             this.SuspendLayout();
-            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgBill.Name = "pgBill";
-            this.Controls.Add(this.pgBill);
-            this.pgBill.BringToFront();
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
+            this.Controls.Add(this.pnlBill);
+            this.pnlBill.BringToFront();
             this.HeaderText = "工作单挂账收款";
             this.Name = "FormChargeUpGathering4JobBill";
             this.Text = "工作单挂账收款";

@@ -6,6 +6,7 @@ using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Models.GSS;
+using Wellario.EMS.ClientsControls.INM;
 
 namespace Wellario.EMS.ClientsControls.RSM
 {
@@ -14,7 +15,7 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// </summary>
     public sealed partial class FormChargeUpGatheringBill : FormBill, IFormBill, IMoreTabButton
     {
-        private System.Windows.Forms.PropertyGrid pgBill;
+        private PanelModelEditor pnlBill;
 
         public FormChargeUpGatheringBill()
         {
@@ -26,14 +27,14 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         private void InitializeComponent()
         {
-            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.pnlBill = new PanelModelEditor();
             this.SuspendLayout();
-            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgBill.Name = "pgBill";
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
             this.OnBillInserted += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.avcBalanceBeiluSub_ButtonClick);
             this.OnBillChecked += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.OnFormBill_BillOperate);
-            this.Controls.Add(this.pgBill);
-            this.pgBill.BringToFront();
+            this.Controls.Add(this.pnlBill);
+            this.pnlBill.BringToFront();
             this.Name = "FormChargeUpGatheringBill";
             this.Text = "充值收款单";
             this.ResumeLayout(false);
@@ -44,7 +45,7 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         public override void OnFill()
         {
-            pgBill.SelectedObject = CurBill;
+            pnlBill.Fill(CurBill);
         }
 
         /// <summary>

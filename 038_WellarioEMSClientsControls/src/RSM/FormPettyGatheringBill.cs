@@ -4,6 +4,7 @@ using System;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.Models.RSM;
+using Wellario.EMS.ClientsControls.INM;
 
 #endregion
 
@@ -12,7 +13,7 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// <summary> 窗体- 零售收款单 </summary>
     public class FormPettyGatheringBill : FormBill, IFormBill
     {
-        private System.Windows.Forms.PropertyGrid pgBill;
+        private PanelModelEditor pnlBill;
 
         public FormPettyGatheringBill()
         {
@@ -24,13 +25,12 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         private void InitializeComponent()
         {
-            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.pnlBill = new PanelModelEditor();
             this.SuspendLayout();
-            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgBill.Name = "pgBill";
-            this.pgBill.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.HandleValueChanged);
-            this.Controls.Add(this.pgBill);
-            this.pgBill.BringToFront();
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
+            this.Controls.Add(this.pnlBill);
+            this.pnlBill.BringToFront();
             this.Name = "FormPettyGatheringBill";
             this.Text = "零售收款单";
             this.ResumeLayout(false);
@@ -41,7 +41,7 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         public override void OnFill()
         {
-            pgBill.SelectedObject = CurBill;
+            pnlBill.Fill(CurBill);
         }
 
         static FormPettyGatheringBill()

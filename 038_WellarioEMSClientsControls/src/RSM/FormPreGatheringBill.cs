@@ -5,6 +5,7 @@ using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models.RSM;
 using System.Windows.Forms;
+using Wellario.EMS.ClientsControls.INM;
 
 namespace Wellario.EMS.ClientsControls.RSM
 {
@@ -13,7 +14,7 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// </summary>
     public sealed class FormPreGatheringBill : FormBill, IFormBill
     {
-        private System.Windows.Forms.PropertyGrid pgBill;
+        private PanelModelEditor pnlBill;
 
         public FormPreGatheringBill()
         {
@@ -25,13 +26,13 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         private void InitializeComponent()
         {
-            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.pnlBill = new PanelModelEditor();
             this.SuspendLayout();
-            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgBill.Name = "pgBill";
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
             this.OnBillUpdated += new System.EventHandler<FormBillOnBillOperateEventArgs>(this.OnBillOperated);
-            this.Controls.Add(this.pgBill);
-            this.pgBill.BringToFront();
+            this.Controls.Add(this.pnlBill);
+            this.pnlBill.BringToFront();
             this.Name = "FormPreGatheringBill";
             this.Text = "预收款单";
             this.ResumeLayout(false);
@@ -42,7 +43,7 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         public override void OnFill()
         {
-            pgBill.SelectedObject = CurBill;
+            pnlBill.Fill(CurBill);
         }
 
         void OnBillOperated(object sender, FormBillOnBillOperateEventArgs e)

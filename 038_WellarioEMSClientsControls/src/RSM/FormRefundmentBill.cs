@@ -4,6 +4,7 @@ using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.Models.BDC;
 using Wellario.EMS.Models.GSS;
+using Wellario.EMS.ClientsControls.INM;
 
 namespace Wellario.EMS.ClientsControls.RSM
 {
@@ -12,7 +13,7 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// </summary>
     public sealed class FormRefundmentBill : FormBill, IFormBill
     {
-        private System.Windows.Forms.PropertyGrid pgBill;
+        private PanelModelEditor pnlBill;
 
         public FormRefundmentBill()
         {
@@ -24,12 +25,12 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         private void InitializeComponent()
         {
-            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.pnlBill = new PanelModelEditor();
             this.SuspendLayout();
-            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgBill.Name = "pgBill";
-            this.Controls.Add(this.pgBill);
-            this.pgBill.BringToFront();
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
+            this.Controls.Add(this.pnlBill);
+            this.pnlBill.BringToFront();
             this.Name = "FormRefundmentBill";
             this.Text = "退款单";
             this.ResumeLayout(false);
@@ -40,7 +41,7 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         public override void OnFill()
         {
-            pgBill.SelectedObject = CurBill;
+            pnlBill.Fill(CurBill);
         }
 
         /// <summary>

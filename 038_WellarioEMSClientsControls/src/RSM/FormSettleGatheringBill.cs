@@ -7,6 +7,7 @@ using Wellario.EMS.BusiWinForms.GSS;
 
 using Wellario.EMS.Models.GSS;
 using Wellario.EMS.Models.BDC;
+using Wellario.EMS.ClientsControls.INM;
 
 
 namespace Wellario.EMS.ClientsControls.RSM
@@ -16,7 +17,7 @@ namespace Wellario.EMS.ClientsControls.RSM
     /// </summary>
     public sealed partial class FormSettleGatheringBill : FormBill, IFormBill
     {                           
-        private System.Windows.Forms.PropertyGrid pgBill;
+        private PanelModelEditor pnlBill;
         private DevExpress.XtraGrid.GridControl gridControl2;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
         private DXButton bbiReCountMoney;
@@ -31,13 +32,14 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         private void InitializeComponent()
         {
-            this.pgBill = new System.Windows.Forms.PropertyGrid();
+            this.pnlBill = new PanelModelEditor();
             this.gridControl2 = new DevExpress.XtraGrid.GridControl();
             this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.bbiReCountMoney = new DXButton();
             this.SuspendLayout();
-            this.pgBill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgBill.Name = "pgBill";
+            this.pnlBill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBill.Name = "pnlBill";
+            this.pnlBill.IsDetailsShown = false;
             this.gridControl2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.gridControl2.Height = 180;
             this.gridControl2.MainView = this.gridView2;
@@ -51,10 +53,10 @@ namespace Wellario.EMS.ClientsControls.RSM
             this.bbiReCountMoney.Name = "bbiReCountMoney";
             this.bbiReCountMoney.Text = "重算金额";
             this.bbiReCountMoney.Click += new System.EventHandler(this.bbiReCountMoney_ItemClick);
-            this.Controls.Add(this.pgBill);
+            this.Controls.Add(this.pnlBill);
             this.Controls.Add(this.gridControl2);
             this.Controls.Add(this.bbiReCountMoney);
-            this.pgBill.BringToFront();
+            this.pnlBill.BringToFront();
             this.Load += new System.EventHandler(this.OnFormBill_Load);
             this.Name = "FormSettleGatheringBill";
             this.Text = "销售结算单";
@@ -66,7 +68,7 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         public override void OnFill()
         {
-            pgBill.SelectedObject = CurBill;
+            pnlBill.Fill(CurBill);
             FormBill_Load(null, null);
         }
 
@@ -104,7 +106,7 @@ namespace Wellario.EMS.ClientsControls.RSM
             foreach (global::Wellario.EMS.Models.RSM.SettleGatheringBillDetail detail in bill.Details)
                 total += detail.SettleAmount;
             bill.CashSettleAmount = total - bill.PrereceivedSettleAmount - bill.MolingAmount;
-            pgBill.Refresh();
+            pnlBill.Fill(bill);
         }
 
         private void CountShishouMoney()

@@ -4,11 +4,12 @@ using Wellario.EMS.ClientsControls.GSS;
 
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
+using Wellario.EMS.ClientsControls.INM;
 
 namespace Wellario.EMS.ClientsControls.SRM {
     public sealed class FormSupplier: FormInfo, IFormInfo, IMoreTabButton {
 
-        private System.Windows.Forms.PropertyGrid pgInfo;
+        private PanelModelEditor pnlInfo;
 
         public FormSupplier()
         {
@@ -20,12 +21,12 @@ namespace Wellario.EMS.ClientsControls.SRM {
         /// </summary>
         private void InitializeComponent()
         {
-            this.pgInfo = new System.Windows.Forms.PropertyGrid();
+            this.pnlInfo = new PanelModelEditor();
             this.SuspendLayout();
-            this.pgInfo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pgInfo.Name = "pgInfo";
-            this.Controls.Add(this.pgInfo);
-            this.pgInfo.BringToFront();
+            this.pnlInfo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlInfo.Name = "pnlInfo";
+            this.Controls.Add(this.pnlInfo);
+            this.pnlInfo.BringToFront();
             this.Name = "FormSupplier";
             this.Text = "供应商";
             this.ResumeLayout(false);
@@ -33,7 +34,7 @@ namespace Wellario.EMS.ClientsControls.SRM {
 
         public override void OnFill()
         {
-            pgInfo.SelectedObject = CurInfoCoded;
+            pnlInfo.Fill(CurInfoCoded);
         }
 
         /// <summary>

@@ -88,12 +88,11 @@ namespace Wellario.EMS.Tests.HRM
                 typeof(FormInfo).GetField("mInfoItem", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new User());
                 form.Show();
                 Action save = () => typeof(FormInfo).GetMethod("DoInfoOperation", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { 1 });
-                User typed = (User)Field<PropertyGrid>(form, "pgUser").SelectedObject;
-                typed.Code = "t-nu";
+                form.Controls.Find("Code", true)[0].Text = "t-nu";
                 Assert.NotNull(ClosingMessages(save));
                 Assert.Null(TestServer.Leon.Load(typeof(User).FullName, "t-nu").Data);
-                typed.Name = "新员工";
-                typed.Password = "p";
+                form.Controls.Find("Name", true)[0].Text = "新员工";
+                ((User)form.CurBaseInfo).Password = "p"; // the password is set in 修改密码, not on this form
                 save();
             }
             Assert.True(Majordomo.SignIn("t-nu", "p", true).Succeed);
