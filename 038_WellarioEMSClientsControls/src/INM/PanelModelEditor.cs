@@ -109,8 +109,12 @@ namespace Wellario.EMS.ClientsControls.INM
                 vEditor.Width = 150;
                 vEditor.DataBindings.Add(vEditor is CheckEdit ? "Checked" : "Text", model, vProperty.Name, true, DataSourceUpdateMode.OnPropertyChanged);
                 vEditor.Enabled = vProperty.GetSetMethod() != null && (vEdit == null || !(model.IsNew ? vEdit.ALL_IsNotAllowEditWhenInsert : vEdit.ALL_IsNotAllowEditWhenUpdate));
-                pnlFields.Controls.Add(new LabelControl { AutoSize = false, Size = new System.Drawing.Size(110, 21), Text = ChinaName(vProperty) });
-                pnlFields.Controls.Add(vEditor);
+                // 标签与编辑框成对放在一格里，换行时不分开
+                PanelControl vPair = new PanelControl { Size = new System.Drawing.Size(266, 24) };
+                vPair.Controls.Add(new LabelControl { AutoSize = false, Size = new System.Drawing.Size(110, 21), Text = ChinaName(vProperty) });
+                vEditor.Left = 112;
+                vPair.Controls.Add(vEditor);
+                pnlFields.Controls.Add(vPair);
             }
             Type vDetailType = model.GetType().Assembly.GetType(model.GetType().FullName + "Detail");
             pnlDetailButtons.Visible = dgvDetails.Visible = CurBill != null && vDetailType != null && IsDetailsShown;
@@ -129,8 +133,9 @@ namespace Wellario.EMS.ClientsControls.INM
         private void Compute(bool isDetailsChanged)
         {
             CurBill.OnCompute();
-            foreach (Control vEditor in pnlFields.Controls)
-                foreach (Binding vBinding in vEditor.DataBindings) vBinding.ReadValue();
+            foreach (Control vPair in pnlFields.Controls)
+                foreach (Control vEditor in vPair.Controls)
+                    foreach (Binding vBinding in vEditor.DataBindings) vBinding.ReadValue();
             if (!isDetailsChanged)
             {
                 dgvDetails.CurView.GridControl.Invalidate();
