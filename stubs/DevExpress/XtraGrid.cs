@@ -81,6 +81,32 @@ namespace DevExpress.XtraGrid
             if (mMainView != null) mMainView.RaiseDoubleClick(e);
         }
 
+        /// <summary>
+        /// The view's new-item row: Mono's DataGridView loses or crashes on a row typed into its own new row of a bound
+        /// list, so a click below the rows adds an empty item to the list and moves to it.
+        /// </summary>
+        private void AddNewItem()
+        {
+            GridView view = mMainView as GridView;
+            if (view == null || view.OptionsView.NewItemRowPosition == NewItemRowPosition.None || ReadOnly || mDataSource == null) return;
+            EndEdit();
+            DataTable table = mDataSource as DataTable ?? (mDataSource is DataView ? ((DataView)mDataSource).Table : null);
+            IBindingList list = ListBindingHelper.GetList(mDataSource) as IBindingList;
+            if (table != null) table.Rows.Add(table.NewRow());
+            else if (list != null && list.AllowNew)
+            {
+                list.AddNew();
+                if (list is ICancelAddNew) ((ICancelAddNew)list).EndNew(list.Count - 1);
+            }
+            if (Rows.Count > 0 && Columns.Count > 0) CurrentCell = Rows[Rows.Count - 1].Cells[0];
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) AddNewItem();
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
@@ -380,12 +406,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void OnSync(GridControl grid)
         {
-            grid.AllowUserToAddRows = false; // the new-item row is made again below, with a cell for each column re-added
             base.OnSync(grid);
             grid.ReadOnly = !OptionsBehavior.Editable;
             grid.MultiSelect = OptionsSelection.MultiSelect;
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
-            grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
         }
 
