@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using Dalsalia.Data.Attributes;
+using Dalsalia.Data.Models;
 using Wellario.Common.WinForms4DXperience;
 
 namespace Wellario.EMS.ClientsControls.CRM
@@ -26,9 +26,8 @@ namespace Wellario.EMS.ClientsControls.CRM
             for (int i = 0; i < propertyNames.Length; i++)
             {
                 mProperties[i] = infoType.GetProperty(propertyNames[i]);
-                ModelPropertyCommonAttribute vCommon = (ModelPropertyCommonAttribute)Attribute.GetCustomAttribute(mProperties[i], typeof(ModelPropertyCommonAttribute));
                 mEdits[i] = new DXTextEdit { Name = "txt" + propertyNames[i], Width = 300 };
-                mLabels[i] = new Label { Text = vCommon == null ? propertyNames[i] : vCommon.ChinaName, AutoSize = true, Anchor = AnchorStyles.Left };
+                mLabels[i] = new Label { Text = Model.DisplayName(mProperties[i]), AutoSize = true, Anchor = AnchorStyles.Left };
                 this.Controls.Add(mLabels[i], 0, i);
                 this.Controls.Add(mEdits[i], 1, i);
             }

@@ -87,12 +87,6 @@ namespace Wellario.EMS.ClientsControls.INM
         /// <summary>是否显示明细表格（窗体自有明细表格时为否）</summary>
         public bool IsDetailsShown { get; set; } = true;
 
-        private static string ChinaName(PropertyInfo property)
-        {
-            ModelPropertyCommonAttribute vCommon = (ModelPropertyCommonAttribute)Attribute.GetCustomAttribute(property, typeof(ModelPropertyCommonAttribute), true);
-            return vCommon == null ? property.Name : vCommon.ChinaName;
-        }
-
         /// <summary>
         /// 显示模型：编辑框绑定到它的属性（新建时不可录入或修改时不可修改的只读）；单据显示其明细
         /// </summary>
@@ -111,7 +105,7 @@ namespace Wellario.EMS.ClientsControls.INM
                 vEditor.Enabled = vProperty.GetSetMethod() != null && (vEdit == null || !(model.IsNew ? vEdit.ALL_IsNotAllowEditWhenInsert : vEdit.ALL_IsNotAllowEditWhenUpdate));
                 // 标签与编辑框成对放在一格里，换行时不分开
                 PanelControl vPair = new PanelControl { Size = new System.Drawing.Size(266, 24) };
-                vPair.Controls.Add(new LabelControl { AutoSize = false, Size = new System.Drawing.Size(110, 21), Text = ChinaName(vProperty) });
+                vPair.Controls.Add(new LabelControl { AutoSize = false, Size = new System.Drawing.Size(110, 21), Text = Model.DisplayName(vProperty) });
                 vEditor.Left = 112;
                 vPair.Controls.Add(vEditor);
                 pnlFields.Controls.Add(vPair);
@@ -122,7 +116,7 @@ namespace Wellario.EMS.ClientsControls.INM
             if (dgvDetails.CurView.Columns.Count == 0)
                 foreach (PropertyInfo vProperty in vDetailType.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     if (Attribute.IsDefined(vProperty, typeof(ModelPropertyCommonAttribute), true))
-                        dgvDetails.CurView.Columns.AddVisible(vProperty.Name, ChinaName(vProperty));
+                        dgvDetails.CurView.Columns.AddVisible(vProperty.Name, Model.DisplayName(vProperty));
             dgvDetails.DataSourceAsArrayList = null;
             dgvDetails.DataSourceAsArrayList = CurBill.Details;
         }
