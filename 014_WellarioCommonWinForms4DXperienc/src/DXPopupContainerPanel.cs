@@ -59,6 +59,14 @@ namespace Wellario.Common.WinForms4DXperience
         {
         }
         /// <summary>
+        /// 关闭容器（经容器的关闭询问与输出值）
+        /// </summary>
+        protected void CloseUpPopup()
+        {
+            if (mParentDXPopupContainerControl != null && mParentDXPopupContainerControl.OwnerEdit != null)
+                mParentDXPopupContainerControl.OwnerEdit.ClosePopup();
+        }
+        /// <summary>
         /// 当此 UserControl 控件获得焦点的时候响应
         /// </summary>
         public virtual void OnFocusUserControl()

@@ -229,15 +229,26 @@ namespace DevExpress.XtraEditors
     public class PopupContainerControl : Panel
     {
         public PopupContainerControl() { Visible = false; }
+
+        /// <summary>The edit that shows the popup now.</summary>
+        public PopupContainerEdit OwnerEdit { get; internal set; }
     }
 
+    /// <summary>
+    /// Its button shows Properties.PopupControl under it. The repository's QueryPopUp may cancel the showing and QueryCloseUp
+    /// the closing; on closing QueryResultValue gives the new EditValue. In a grid cell the column's ColumnEdit is the repository.
+    /// </summary>
     public class PopupContainerEdit : ButtonEdit
     {
         private ToolStripDropDown mDropDown;
+        internal RepositoryItemPopupContainerEdit InPlaceItem;
+        internal event EventHandler PopupClosed;
 
         protected override RepositoryItemTextEdit CreateRepositoryItem() { return new RepositoryItemPopupContainerEdit(); }
 
         public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)base.Properties; } }
+
+        private RepositoryItemPopupContainerEdit Item { get { return InPlaceItem ?? Properties; } }
 
         protected override void OnClickButton(EditorButton button)
         {
@@ -247,13 +258,20 @@ namespace DevExpress.XtraEditors
 
         public void ShowPopup()
         {
-            PopupContainerControl popup = Properties.PopupControl;
-            if (popup == null) return;
+            PopupContainerControl popup = Item.PopupControl;
+            if (popup == null || Item.RaiseQueryPopUp(this)) return;
+            popup.OwnerEdit = this;
             if (mDropDown == null)
             {
                 mDropDown = new ToolStripDropDown { Padding = Padding.Empty };
                 popup.Visible = true;
                 mDropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, AutoSize = false, Size = popup.Size });
+                mDropDown.Closing += (s, e) => e.Cancel = Item.RaiseQueryCloseUp(this);
+                mDropDown.Closed += delegate
+                {
+                    EditValue = Item.RaiseQueryResultValue(this, EditValue);
+                    PopupClosed?.Invoke(this, EventArgs.Empty);
+                };
             }
             mDropDown.Show(this, new Point(0, Height));
         }
@@ -478,6 +496,13 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
+    public class QueryResultValueEventArgs : EventArgs
+    {
+        public object Value { get; set; }
+    }
+
+    public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
+
     public enum ButtonPredefines { Ellipsis, Combo, Glyph, Search, Close, Delete, OK }
 
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
@@ -588,6 +613,21 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemButtonEdit
     {
         public PopupContainerControl PopupControl { get; set; }
+
+        public event CancelEventHandler QueryPopUp;
+        public event CancelEventHandler QueryCloseUp;
+        public event QueryResultValueEventHandler QueryResultValue;
+
+        internal bool RaiseQueryPopUp(object sender) { CancelEventArgs e = new CancelEventArgs(); QueryPopUp?.Invoke(sender, e); return e.Cancel; }
+
+        internal bool RaiseQueryCloseUp(object sender) { CancelEventArgs e = new CancelEventArgs(); QueryCloseUp?.Invoke(sender, e); return e.Cancel; }
+
+        internal object RaiseQueryResultValue(object sender, object value)
+        {
+            QueryResultValueEventArgs e = new QueryResultValueEventArgs { Value = value };
+            QueryResultValue?.Invoke(sender, e);
+            return e.Value;
+        }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit

@@ -10,6 +10,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Localization;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -107,6 +109,31 @@ namespace DevExpress.XtraGrid
             if (HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) AddNewItem();
         }
 
+        /// <summary>
+        /// A click on a cell whose column's ColumnEdit is a popup edit shows that popup over the cell, with the cell's value;
+        /// the value the popup leaves is written back to the row.
+        /// </summary>
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellClick(e);
+            GridColumn column = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null;
+            RepositoryItemPopupContainerEdit item = column == null ? null : column.ColumnEdit as RepositoryItemPopupContainerEdit;
+            if (item == null) return;
+            PopupContainerEdit edit = new PopupContainerEdit { InPlaceItem = item, Bounds = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false) };
+            Controls.Add(edit);
+            edit.EditValue = ((ColumnView)mMainView).GetRowCellValue(e.RowIndex, column);
+            edit.PopupClosed += delegate
+            {
+                object row = Rows[e.RowIndex].DataBoundItem;
+                PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(column.FieldName, true);
+                if (property != null && !property.IsReadOnly) property.SetValue(row, edit.EditValue);
+                InvalidateRow(e.RowIndex);
+                ((ColumnView)mMainView).RaiseCellValueChanged(e.RowIndex, column);
+                BeginInvoke((Action)delegate { Controls.Remove(edit); });
+            };
+            edit.ShowPopup();
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
@@ -138,6 +165,7 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get { return mCaption; } set { mCaption = value ?? ""; Changed(); } }
         public int Width { get { return mWidth; } set { mWidth = value; Changed(); } }
         public int VisibleIndex { get { return mVisibleIndex; } set { mVisibleIndex = value; Changed(); } }
+        public RepositoryItem ColumnEdit { get; set; }
 
         public bool Visible
         {
@@ -257,6 +285,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanged;
+        /// <summary>The stand-in has no filter editor; never raised.</summary>
+        public event FilterControlEventHandler FilterEditorCreated;
 
         public ColumnView() { Columns = new GridColumnCollection(this); }
 
@@ -338,6 +368,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 shown.HeaderText = column.GetCaption();
                 shown.Tag = column;
                 if (column.Width > 0) shown.Width = column.Width;
+                if (column.ColumnEdit is RepositoryItemPopupContainerEdit) shown.ReadOnly = true;
                 grid.Columns.Add(shown);
             }
             if (grid.CurrentCell == null && grid.Rows.Count > 0) FocusedRowHandle = 0;
@@ -383,6 +414,10 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public class FilterControlEventArgs : EventArgs { }
+
+    public delegate void FilterControlEventHandler(object sender, FilterControlEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid

@@ -155,17 +155,19 @@ namespace Wellario.EMS.ClientsControls.PPM
         }
 
         /// <summary>
-        /// 按作业单号、地点、联系人（包含）、操作人与完成状态查询取送安排
+        /// 按作业单号、客户、地点、联系人（包含）、取送类型、操作人与完成状态查询取送安排
         /// </summary>
         public override Dalsalia.Common.Interoperation.Result OnQuery()
         {
             IDictionary<string, object> vConditions = new Dictionary<string, object>();
-            if (textEdit1.Text.Length > 0) vConditions.Add("JobBillCode LIKE", "%" + textEdit1.Text + "%");
-            if (textEdit2.Text.Length > 0) vConditions.Add("Address LIKE", "%" + textEdit2.Text + "%");
-            if (textEdit3.Text.Length > 0) vConditions.Add("ContactMan LIKE", "%" + textEdit3.Text + "%");
-            if (!string.IsNullOrEmpty(cmbUsers.UserCode)) vConditions.Add("OperUserCode", cmbUsers.UserCode);
-            if (checkEdit1.Checked != checkEdit2.Checked) vConditions.Add("IsComplete", checkEdit2.Checked);
-            return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(ProduceSendAndGet).FullName, "", vConditions, "Sys4CreateTime DESC");
+            vConditions.Add("JobBillCode", textEdit1.Text.Length > 0 ? textEdit1.Text : null);
+            vConditions.Add("CustomerCode", sltCustomer.Customer == null ? null : sltCustomer.Customer.Code);
+            vConditions.Add("Address", textEdit2.Text.Length > 0 ? textEdit2.Text : null);
+            vConditions.Add("ContactMan", textEdit3.Text.Length > 0 ? textEdit3.Text : null);
+            vConditions.Add("Style", cmbStrings.Text.Length > 0 ? cmbStrings.Text : null);
+            vConditions.Add("OperUserCode", string.IsNullOrEmpty(cmbUsers.UserCode) ? null : cmbUsers.UserCode);
+            vConditions.Add("IsComplete", checkEdit1.Checked != checkEdit2.Checked ? (object)checkEdit2.Checked : null);
+            return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(ProduceSendAndGet).FullName, "PPM_BenchProduceSendAndGets", vConditions, "");
         }
     }
 }

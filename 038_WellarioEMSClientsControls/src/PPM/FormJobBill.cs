@@ -40,6 +40,11 @@ namespace Wellario.EMS.ClientsControls.PPM
         private DXButton btnNewDetail;
         private DevExpress.XtraGrid.GridControl gridDetails;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetails;
+        private PopupEditor4JobBillDetailSpecs popupSpecs;
+        private PopupEditor4JobBillDetailNumericAssert popupNumericAssert;
+        private PopupEditor4JobBillDetailUsedMaterial popupUsedMaterial;
+        private PopupEditor4JobBillDetailUserExec popupUserExec;
+        private Wellario.EMS.ClientsControls.RSM.PopupEditor4JobBillDetailBusiness popupBusiness;
 
         public FormJobBill()
         {
@@ -62,6 +67,11 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.btnNewDetail = new DXButton();
             this.gridDetails = new DevExpress.XtraGrid.GridControl();
             this.gridViewDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.popupSpecs = new PopupEditor4JobBillDetailSpecs();
+            this.popupNumericAssert = new PopupEditor4JobBillDetailNumericAssert();
+            this.popupUsedMaterial = new PopupEditor4JobBillDetailUsedMaterial();
+            this.popupUserExec = new PopupEditor4JobBillDetailUserExec();
+            this.popupBusiness = new Wellario.EMS.ClientsControls.RSM.PopupEditor4JobBillDetailBusiness();
             this.pnlHeader.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -97,13 +107,18 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.pnlHeader.Dock = DockStyle.Top;
             this.pnlHeader.Height = 206;
             // 
-            // gridDetails：制作明细（业务项目、数量、单价、备注）
+            // gridDetails：制作明细（业务项目、数量（计量明细，制作数量由它与份数算出）、单价、备注，
+            // 及以弹出面板编辑的业务规格、设备计数、耗材用料、执行人）
             // 
-            this.gridViewDetails.Columns.AddVisible("BusinessSubCode", "业务项目");
-            this.gridViewDetails.Columns.AddVisible("Number", "数量");
+            this.gridViewDetails.Columns.AddVisible("BusinessSubCode", "业务项目").ColumnEdit = PopupEdit(this.popupBusiness);
+            this.gridViewDetails.Columns.AddVisible("NumberExpression", "数量");
             this.gridViewDetails.Columns.AddVisible("StandardPrice", "标准单价");
             this.gridViewDetails.Columns.AddVisible("ReceivePrice", "应收单价");
             this.gridViewDetails.Columns.AddVisible("Remark", "备注");
+            this.gridViewDetails.Columns.AddVisible("NOSAVE_Ex4BusinessSpecer", "业务规格").ColumnEdit = PopupEdit(this.popupSpecs);
+            this.gridViewDetails.Columns.AddVisible("NOSAVE_ExList4NumericAsserts", "设备计数").ColumnEdit = PopupEdit(this.popupNumericAssert);
+            this.gridViewDetails.Columns.AddVisible("NOSAVE_ExList4UsedMaterials", "耗材用料").ColumnEdit = PopupEdit(this.popupUsedMaterial);
+            this.gridViewDetails.Columns.AddVisible("NOSAVE_ExList4UserExecs", "执行人").ColumnEdit = PopupEdit(this.popupUserExec);
             this.gridDetails.MainView = this.gridViewDetails;
             this.gridDetails.Dock = DockStyle.Fill;
             this.gridDetails.Name = "gridDetails";
@@ -120,6 +135,17 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.Text = "作业单";
             this.pnlHeader.ResumeLayout(false);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 明细网格的弹出编辑器：容器里放入面板
+        /// </summary>
+        private static RepositoryItemDXPopupContainerEdit PopupEdit(DXPopupContainerPanel panel)
+        {
+            RepositoryItemDXPopupContainerEdit vEdit = new RepositoryItemDXPopupContainerEdit();
+            vEdit.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            vEdit.PopupControl = new DXPopupContainerControl { PanelContainerPanel = panel };
+            return vEdit;
         }
 
         /// <summary>
@@ -148,12 +174,17 @@ namespace Wellario.EMS.ClientsControls.PPM
         }
 
         /// <summary>
-        /// 保存前由明细计算作业单的标准金额、应收金额；明细记下所属的作业单号
+        /// 保存前由明细计算作业单的标准金额、应收金额；明细及其计数、用料、执行人记下所属的作业单号
         /// </summary>
         public override bool OnSaveVerifying()
         {
             foreach (global::Wellario.EMS.Models.PPM.JobBillDetail vDetail in CurJobBill.Details)
+            {
                 vDetail.ParentBillCode = CurJobBill.Code;
+                foreach (global::Wellario.EMS.Models.PPM.JobBillDetailNumericAssert vItem in vDetail.NOSAVE_ExList4NumericAsserts.List) vItem.JobBillCode = CurJobBill.Code;
+                foreach (global::Wellario.EMS.Models.PPM.JobBillDetailUsedMaterial vItem in vDetail.NOSAVE_ExList4UsedMaterials.List) vItem.JobBillCode = CurJobBill.Code;
+                foreach (global::Wellario.EMS.Models.PPM.JobBillDetailUserExec vItem in vDetail.NOSAVE_ExList4UserExecs.List) vItem.JobBillCode = CurJobBill.Code;
+            }
             CurJobBill.OnCompute();
             return true;
         }

@@ -272,9 +272,32 @@ namespace LeonServer
             if (detail != null)
                 foreach (object bill in list)
                     if (bill != null)
+                    {
                         t.GetProperty("Details").SetValue(bill, Models(detail, Select(detail, new Dictionary<string, object> {
                             { "ParentBillCode", t.GetProperty("Code").GetValue(bill, null) }, { "OrderBy", "InnerOrder" } })), null);
+                        foreach (object d in Members(bill, "Details")) LoadListers(d);
+                    }
             return list;
+        }
+
+        /// <summary>
+        /// 明细的扩展列表（NOSAVE_ExList4* 的 XLister，其 List 存 X 行，X 以“明细类型名+Id”关联明细的 Id）
+        /// </summary>
+        static IEnumerable<object> Listers(object detail)
+        {
+            return detail.GetType().GetProperties().Where(p => p.Name.StartsWith("NOSAVE_ExList4")).Select(p => p.GetValue(detail, null)).Where(l => l != null);
+        }
+
+        void LoadListers(object detail)
+        {
+            foreach (object lister in Listers(detail))
+            {
+                Type item = lister.GetType().Assembly.GetType(Regex.Replace(lister.GetType().FullName, "Lister$", ""));
+                string key = detail.GetType().Name + "Id";
+                if (item == null || item.GetProperty(key) == null) continue;
+                foreach (object row in Models(item, Select(item, new Dictionary<string, object> { { key, detail.GetType().GetProperty("Id").GetValue(detail, null).ToString() } })) ?? new ArrayList())
+                    ((IList)lister.GetType().GetProperty("List").GetValue(lister, null)).Add(row);
+            }
         }
         #endregion
 
@@ -294,6 +317,16 @@ namespace LeonServer
             Exec(m.AE_GetDeleteSqlString(), Parameters(m.AE_GetPrimaryKeySqlParameters()));
             Exec(m.AE_GetInsertSqlString(), Parameters(inserted));
             foreach (Model d in Members(m, "Details")) SaveOne(d);
+            foreach (object lister in Listers(m))
+            {
+                foreach (Model d in Members(lister, "List"))
+                    if ((bool)d.GetType().GetProperty("Ready4Commit").GetValue(d, null)) SaveOne(d);
+                foreach (Model d in Members(lister, "List2Delete"))
+                {
+                    Ensure(d.GetType());
+                    Exec(d.AE_GetDeleteSqlString(), Parameters(d.AE_GetPrimaryKeySqlParameters()));
+                }
+            }
             foreach (Model d in Members(m, "Details2Delete"))
             {
                 Ensure(d.GetType());

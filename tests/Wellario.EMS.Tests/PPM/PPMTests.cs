@@ -174,13 +174,13 @@ namespace Wellario.EMS.Tests.PPM
                 newLine.PerformClick();
                 Assert.Equal(1, lines.Rows.Count);
                 lines.Rows[0].Cells["BusinessSubCode"].Value = "B1";
-                lines.Rows[0].Cells["Number"].Value = 10m;
+                lines.Rows[0].Cells["NumberExpression"].Value = "10";
                 lines.Rows[0].Cells["StandardPrice"].Value = 2m;
                 lines.Rows[0].Cells["ReceivePrice"].Value = 1.5m;
                 newLine.PerformClick();
                 Assert.Equal(2, lines.Rows.Count);
                 lines.Rows[1].Cells["BusinessSubCode"].Value = "B2";
-                lines.Rows[1].Cells["Number"].Value = 1m;
+                lines.Rows[1].Cells["NumberExpression"].Value = "1";
                 lines.Rows[1].Cells["StandardPrice"].Value = 5m;
                 lines.Rows[1].Cells["ReceivePrice"].Value = 5m;
                 Save(form);
@@ -188,6 +188,93 @@ namespace Wellario.EMS.Tests.PPM
                 Assert.Equal(25m, saved.StandardAmount);
                 Assert.Equal(20m, saved.ReceiveAmount);
                 Assert.Equal(2, saved.Details.Count);
+            }
+        }
+
+        [Fact]
+        public void JobLineQuantitiesSurviveSavingAndReopening()
+        {
+            Connect();
+            using (FormJobBill form = NewJobBill("t-jb15", "台历"))
+            {
+                DataGridView lines = (DataGridView)form.Controls.Find("gridDetails", true).Single();
+                for (int i = 0; i < 2; i++)
+                {
+                    ((Button)form.Controls.Find("btnNewDetail", true).Single()).PerformClick();
+                    lines.Rows[i].Cells["BusinessSubCode"].Value = "BS0" + i;
+                    lines.Rows[i].Cells["NumberExpression"].Value = (i + 2).ToString();
+                    lines.Rows[i].Cells["ReceivePrice"].Value = 10m;
+                }
+                Save(form);
+                JobBill loaded = (JobBill)Majordomo.CurRemoteProxy.OnLoad(typeof(JobBill).FullName, form.CurBill.Code).Data;
+                using (FormBill reopened = FormBill.Present(loaded))
+                {
+                    Save(reopened);
+                    JobBill saved = (JobBill)TestServer.Leon.Load(typeof(JobBill).FullName, form.CurBill.Code).Data;
+                    Assert.Equal(new[] { 2m, 3m }, saved.Details.Cast<JobBillDetail>().OrderBy(d => d.BusinessSubCode).Select(d => d.Number));
+                    Assert.Equal(50m, saved.ReceiveAmount);
+                }
+            }
+        }
+
+        /// <summary>Clicks the job line's cell of the given field, which shows that column's popup panel.</summary>
+        private static T PopUp<T>(FormJobBill form, string field, string panel) where T : Control
+        {
+            DataGridView lines = (DataGridView)form.Controls.Find("gridDetails", true).Single();
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lines, new object[] { new DataGridViewCellEventArgs(lines.Columns[field].Index, 0) });
+            return Field<T>(form, panel);
+        }
+
+        /// <summary>Clicks the panel's button, then types the given field/value pairs into the last row of its grid.</summary>
+        private static void Click(Control panel, string button, params object[] cells)
+        {
+            ((Button)panel.Controls.Find(button, true).Single()).PerformClick();
+            for (int i = 0; i < cells.Length; i += 2)
+            {
+                DataGridView grid = (DataGridView)panel.Controls.Find("gridControl", true).Single();
+                grid.Rows[grid.Rows.Count - 1].Cells[(string)cells[i]].Value = cells[i + 1];
+            }
+        }
+
+        [Fact]
+        public void JobLinePopupsPickTheBusinessAndEditSpecsCountsMaterialsAndExecutorsSavedWithTheLine()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.RSM.Business { Id = Guid.NewGuid(), Code = "t-b16", Name = "印刷" }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.RSM.BusinessSub { Id = Guid.NewGuid(), Code = "t-b16s", Name = "名片", ParentCode = "t-b16", Price = 30m }, false).Succeed);
+            using (FormJobBill form = NewJobBill("t-jb16", "名片"))
+            {
+                ((Button)form.Controls.Find("btnNewDetail", true).Single()).PerformClick();
+                Control business = PopUp<Control>(form, "BusinessSubCode", "popupBusiness");
+                foreach (string name in new[] { "gridControlBusiness", "gridControlDetail" })
+                {
+                    DevExpress.XtraGrid.GridControl grid = (DevExpress.XtraGrid.GridControl)business.Controls.Find(name, true).Single();
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem.GetType().GetProperty("Code").GetValue(r.DataBoundItem, null).ToString().StartsWith("t-b16")).Cells[0];
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+                }
+                Control specs = PopUp<Control>(form, "NOSAVE_Ex4BusinessSpecer", "popupSpecs");
+                specs.Controls.Find("flowLayoutPanel", true).Single().Controls[0].Text = "铜版纸";
+                Click(specs, "btnOK");
+                Control counts = PopUp<Control>(form, "NOSAVE_ExList4NumericAsserts", "popupNumericAssert");
+                Click(counts, "DXButton1", "AssertCode", "A16", "NumberProduce", 500m);
+                Click(counts, "DXButton2");
+                Control materials = PopUp<Control>(form, "NOSAVE_ExList4UsedMaterials", "popupUsedMaterial");
+                Click(materials, "btnAdd", "MaterialCode", "M16", "NumberUsed", 2m);
+                Click(materials, "btnOK");
+                Control execs = PopUp<Control>(form, "NOSAVE_ExList4UserExecs", "popupUserExec");
+                DevExpress.XtraTreeList.TreeList users = (DevExpress.XtraTreeList.TreeList)execs.Controls.Find("treeList1", true).Single();
+                users.SelectedNode = users.Nodes.Cast<TreeNode>().First();
+                Click(execs, "DXButton1");
+                Click(execs, "DXButton3");
+                Save(form);
+                JobBillDetail line = (JobBillDetail)((JobBill)TestServer.Leon.Load(typeof(JobBill).FullName, form.CurBill.Code).Data).Details[0];
+                Assert.Equal(new object[] { "t-b16s", "名片", 30m, "铜版纸" }, new object[] { line.BusinessSubCode, line.Acc4BusinessSubName, line.ReceivePrice, line.BusinessSpecs });
+                Assert.Equal("A16", ((JobBillDetailNumericAssert)line.NOSAVE_ExList4NumericAsserts.List.Cast<object>().Single()).AssertCode);
+                Assert.Equal("M16", ((JobBillDetailUsedMaterial)line.NOSAVE_ExList4UsedMaterials.List.Cast<object>().Single()).MaterialCode);
+                Assert.Equal(1m, ((JobBillDetailUserExec)line.NOSAVE_ExList4UserExecs.List.Cast<object>().Single()).Number);
+                DataRow row = QueryBench(new BenchJobBillDetails4AssertNumeric(), b => Field<DXTextEdit>(b, "textEdit1").Text = form.CurBill.Code).Rows.Cast<DataRow>().Single();
+                Assert.Equal(500m, Convert.ToDecimal(row["NumberProduce"]));
             }
         }
 
@@ -467,6 +554,14 @@ namespace Wellario.EMS.Tests.PPM
             Func<bool, DataTable> query = done => QueryBench(new BenchProduceSendAndGets(), b => { Field<DXTextEdit>(b, "textEdit1").Text = "JB-t14"; Field<DevExpress.XtraEditors.CheckEdit>(b, done ? "checkEdit2" : "checkEdit1").Checked = true; });
             Assert.Equal("三路3号", query(true).Rows.Cast<DataRow>().Single()["Address"]);
             Assert.Empty(query(false).Rows);
+            Customer customer = new Customer { Code = "t-jb17", Name = "客户t-jb17" };
+            Assert.True(TestServer.Leon.CommitSave(new JobBill { Code = "JB-t17a", CustomerCode = customer.Code }, false).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new JobBill { Code = "JB-t17b", CustomerCode = "t-other" }, false).Succeed);
+            foreach (string vCode in new[] { "JB-t17a", "JB-t17b" })
+                foreach (string vStyle in new[] { "送货", "取件" })
+                    Assert.True(TestServer.Leon.CommitSave(new ProduceSendAndGet { JobBillCode = vCode, Style = vStyle, Address = vCode + vStyle }, false).Succeed);
+            DataRow row = QueryBench(new BenchProduceSendAndGets(), b => { Field<DXTextEdit>(b, "textEdit1").Text = "JB-t17"; Field<SltCustomer>(b, "sltCustomer").Customer = customer; Field<CmbStrings>(b, "cmbStrings").Text = "取件"; }).Rows.Cast<DataRow>().Single();
+            Assert.Equal("JB-t17a取件", row["Address"]);
         }
     }
 }
