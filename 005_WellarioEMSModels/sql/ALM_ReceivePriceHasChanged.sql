@@ -1,3 +1,3 @@
-SELECT Code, BusiDate, Title, Acc4CustomerName, StandardAmount, ReceiveAmount
-FROM PPM_JobBill
-WHERE ReceiveAmount <> StandardAmount
+SELECT b.Code, b.BusiDate, b.Title, b.Acc4CustomerName, d.BusinessSubCode, d.Acc4BusinessSubName, d.StandardPrice, d.ReceivePrice
+FROM PPM_JobBill b JOIN PPM_JobBillDetail d ON d.ParentBillCode = b.Code
+WHERE b.IsChecked = 1 AND d.StandardPrice > 0 AND d.ReceivePrice <> d.StandardPrice

@@ -116,9 +116,22 @@ namespace Wellario.EMS.Tests.ALM
             Assert.Contains("alm-z1", zero);
             Assert.DoesNotContain("alm-z2", zero);
             Assert.DoesNotContain("alm-z3", zero);
-            Assert.Contains("alm-z3", Alarms(new FormAlarmer4ReceivePriceLow(), "Code"));
-            Assert.Contains("alm-z3", Alarms(new FormAlarmer4ReceivePriceHasChanged(), "Code"));
-            Assert.DoesNotContain("alm-z1", Alarms(new FormAlarmer4ReceivePriceHasChanged(), "Code"));
+        }
+
+        [Fact]
+        public void PriceAlarmsListCheckedJobBillLinesWhoseReceivePriceLeftTheStandardOrWarningPrice()
+        {
+            Save(new Wellario.EMS.Models.RSM.BusinessSub { Code = "alm-bs", Name = "名片", Price = 10, Price4Warning = 6 });
+            string[,] lines = { { "alm-q0", "", "0", "0", "1" }, { "alm-q1", "alm-bs", "10", "8", "1" }, { "alm-q2", "alm-bs", "10", "5", "1" }, { "alm-q3", "alm-bs", "10", "5", "0" } };
+            for (int i = 0; i < lines.GetLength(0); i++)
+            {
+                JobBill bill = new JobBill { Code = lines[i, 0], Title = lines[i, 0] };
+                bill.Details.Add(new JobBillDetail { ParentBillCode = lines[i, 0], BusinessSubCode = lines[i, 1], Number = 1, StandardPrice = decimal.Parse(lines[i, 2]), ReceivePrice = decimal.Parse(lines[i, 3]) });
+                Save(bill);
+                if (lines[i, 4] == "1") Assert.True(TestServer.Leon.CommitCheck(typeof(JobBill).FullName, lines[i, 0]).Succeed);
+            }
+            Assert.Equal(new[] { "alm-q1", "alm-q2" }, Alarms(new FormAlarmer4ReceivePriceHasChanged(), "Code").Where(c => c.StartsWith("alm-q")).OrderBy(c => c));
+            Assert.Equal(new[] { "alm-q2" }, Alarms(new FormAlarmer4ReceivePriceLow(), "Code").Where(c => c.StartsWith("alm-q")));
         }
 
         [Fact]
