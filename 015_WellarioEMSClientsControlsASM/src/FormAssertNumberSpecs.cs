@@ -40,6 +40,7 @@ namespace Wellario.EMS.ClientsControls.ASM
             this.dgvResult.Location = new System.Drawing.Point(8, 44);
             this.dgvResult.Size = new System.Drawing.Size(624, 316);
             this.dgvResult.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.dgvResult.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.btnCancel.Text = "关闭";
             this.btnCancel.Location = new System.Drawing.Point(8, 378);
             this.btnCancel.Size = new System.Drawing.Size(100, 30);

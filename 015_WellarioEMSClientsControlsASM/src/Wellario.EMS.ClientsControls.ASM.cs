@@ -293,10 +293,10 @@ namespace Wellario.EMS.ClientsControls.ASM {
         }
 
         /// <summary>
-        /// 各设备各计数规格的当前计数（按设备、规格）
+        /// 各设备各计数规格的当前计数（按设备、规格；未抄表的规格计数为零）
         /// </summary>
         public override Dalsalia.Common.Interoperation.Result OnQuery() {
-            return Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.ASM.AssertNumberStatus).FullName, "", new System.Collections.Generic.Dictionary<string, object>(), "AssertCode,AssertNumberSpecCode");
+            return Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.ASM.AssertNumberStatus).FullName, "ASM_BenchAssertNumberSpecMonite", new System.Collections.Generic.Dictionary<string, object>(), "AssertCode,AssertNumberSpecCode");
         }
 
         /// <summary>
@@ -951,6 +951,14 @@ namespace Wellario.EMS.ClientsControls.ASM {
             Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnLoad(typeof(Wellario.EMS.Models.ASM.Assert).FullName, new Guid(dgvViewer.SelectedKeyValue));
             if (vResult.Succeed) FormInfo.Present((Wellario.EMS.Models.ASM.Assert)vResult.Data);
             else NotifyMessage(vResult.ErrorExplanation);
+        }
+
+        /// <summary>
+        /// 显示后先清除条件（使用方向、使用状态、购置方式不选），再查询全部设备
+        /// </summary>
+        public override void OnPrepareDataAfterShown() {
+            ClearCondition();
+            Query();
         }
 
         public override void OnClearCondition() {

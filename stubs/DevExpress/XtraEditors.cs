@@ -233,7 +233,7 @@ namespace DevExpress.XtraEditors
 
     public class PopupContainerEdit : ButtonEdit
     {
-        private ToolStripDropDown mDropDown;
+        private PopupDropDown mDropDown;
 
         protected override RepositoryItemTextEdit CreateRepositoryItem() { return new RepositoryItemPopupContainerEdit(); }
 
@@ -251,7 +251,7 @@ namespace DevExpress.XtraEditors
             if (popup == null) return;
             if (mDropDown == null)
             {
-                mDropDown = new ToolStripDropDown { Padding = Padding.Empty };
+                mDropDown = new PopupDropDown { Padding = Padding.Empty };
                 popup.Visible = true;
                 mDropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, AutoSize = false, Size = popup.Size });
             }
@@ -260,7 +260,19 @@ namespace DevExpress.XtraEditors
 
         public void ClosePopup()
         {
-            if (mDropDown != null) mDropDown.Close();
+            if (mDropDown != null) mDropDown.Dismiss();
+        }
+
+        /// <summary>
+        /// Mono's ToolStripDropDown takes all key input of the program when shown and gives it back when dismissed
+        /// (Esc, a click elsewhere), not on Close(): closed so after a pick, the form took no typing.
+        /// </summary>
+        private class PopupDropDown : ToolStripDropDown
+        {
+            public void Dismiss()
+            {
+                if (Visible && !ProcessDialogKey(Keys.Escape)) Close();
+            }
         }
     }
 

@@ -89,7 +89,9 @@ namespace Wellario.EMS.Tests.ASM
                 {
                     host.Controls.Add(bench);
                     host.Show();
-                    bench.ClearCondition();
+                    // 打开时使用方向、使用状态、购置方式不选，未设这些属性的设备也列出
+                    Assert.All(new[] { "cmbEnumItems1", "cmbEnumItems2", "cmbEnumItems3" }, n => Assert.Equal(-1, Field<CmbEnumItems>(bench, n).SelectedIndex));
+                    Assert.Contains(Field<DXDgvViewer>(bench, "dgvViewer").DataSource.Rows.Cast<DataRow>(), r => (string)r["Code"] == "a1-f2");
                     Field<DXTextEdit>(bench, "dxTextEdit1").Text = "筛选";
                     CkbBilayers categories = Field<CkbBilayers>(bench, "ckbBilayers1");
                     CkbShops shops = Field<CkbShops>(bench, "ckbShops1");
@@ -225,12 +227,16 @@ namespace Wellario.EMS.Tests.ASM
         public void A3_NumberSpecsAddedInFormAssertNumberSpecsAreSavedAndTheMonitorListsCounters()
         {
             Connect("a3");
-            Assert.True(TestServer.Leon.CommitSave(new AssertNumberStatus { AssertCode = "a3", AssertNumberSpecCode = "a3-s9", Number4Real = 7m }, true).Succeed);
             using (FormAssertNumberSpecs form = new FormAssertNumberSpecs())
             {
-                form.Search();
+                form.Show();
                 DataTable table = Field<DXDgvEditor>(form, "dgvResult").DataSourceAsDataTable;
-                table.Rows.Add(DBNull.Value, "a3-s9", "nobody", "计时", 2m);
+                int count = table.Rows.Count;
+                // 在行下方单击即新增一行
+                DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(Field<DXDgvEditor>(form, "dgvResult"), "gridControl");
+                Call(grid, typeof(DevExpress.XtraGrid.GridControl), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, grid.Height - 10, 0));
+                Assert.Equal(count + 1, table.Rows.Count);
+                table.Rows[count].ItemArray = new object[] { DBNull.Value, "a3-s9", "nobody", "计时", 2m };
                 Assert.Equal("设备不存在: nobody", form.SaveSpecs());
                 table.Rows[table.Rows.Count - 1]["AssertCode"] = "a3";
                 table.Rows[table.Rows.Count - 1]["Cost"] = -1m;
@@ -242,7 +248,27 @@ namespace Wellario.EMS.Tests.ASM
             using (BenchAssertNumberSpecMonite bench = new BenchAssertNumberSpecMonite())
             {
                 bench.Query();
-                Assert.Contains(Field<DXDgvViewer>(bench, "dgvViewer").DataSource.Rows.Cast<DataRow>(), r => (string)r["AssertNumberSpecCode"] == "a3-s9" && Convert.ToDecimal(r["Number4Real"]) == 7m);
+                Assert.Contains(Field<DXDgvViewer>(bench, "dgvViewer").DataSource.Rows.Cast<DataRow>(), r => (string)r["AssertNumberSpecCode"] == "a3-s9" && Convert.ToDecimal(r["Number4Real"]) == 0m);
+            }
+        }
+
+        [Fact]
+        public void A4_AfterAnAssetIsPickedThePickerGivesBackTheKeyboard()
+        {
+            Connect("a4");
+            using (FormBill form = FormBill.Present(new CounterBill()))
+            {
+                form.Show();
+                SltAssert slt = Field<SltAssert>(form, "sltAssert1");
+                // Mono 的消息循环把键盘输入都交给 Application.KeyboardCapture（弹出的下拉框）
+                System.Reflection.PropertyInfo capture = typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                Field<DevExpress.XtraEditors.PopupContainerEdit>(slt, "popupEdit").PerformClick(Field<DevExpress.XtraEditors.Controls.EditorButton>(slt, "butQuery"));
+                Application.DoEvents();
+                Assert.NotNull(capture.GetValue(null, null));
+                Call(slt, typeof(SltBase), "OnDgvUserStrike", null, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.False(string.IsNullOrEmpty(slt.SelectedCode));
+                Assert.Null(capture.GetValue(null, null));
             }
         }
 
