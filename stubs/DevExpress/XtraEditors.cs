@@ -240,7 +240,7 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class PopupContainerEdit : ButtonEdit
     {
-        private ToolStripDropDown mDropDown;
+        private PopupDropDown mDropDown;
         internal RepositoryItemPopupContainerEdit InPlaceItem;
         internal event EventHandler PopupClosed;
 
@@ -263,7 +263,7 @@ namespace DevExpress.XtraEditors
             popup.OwnerEdit = this;
             if (mDropDown == null)
             {
-                mDropDown = new ToolStripDropDown { Padding = Padding.Empty };
+                mDropDown = new PopupDropDown { Padding = Padding.Empty };
                 popup.Visible = true;
                 mDropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, AutoSize = false, Size = popup.Size });
                 mDropDown.Closing += (s, e) => e.Cancel = Item.RaiseQueryCloseUp(this);
@@ -278,7 +278,19 @@ namespace DevExpress.XtraEditors
 
         public void ClosePopup()
         {
-            if (mDropDown != null) mDropDown.Close();
+            if (mDropDown != null) mDropDown.Dismiss();
+        }
+
+        /// <summary>
+        /// Mono's ToolStripDropDown takes all key input of the program when shown and gives it back when dismissed
+        /// (Esc, a click elsewhere), not on Close(): closed so after a pick, the form took no typing.
+        /// </summary>
+        private class PopupDropDown : ToolStripDropDown
+        {
+            public void Dismiss()
+            {
+                if (Visible && !ProcessDialogKey(Keys.Escape)) Close();
+            }
         }
     }
 
