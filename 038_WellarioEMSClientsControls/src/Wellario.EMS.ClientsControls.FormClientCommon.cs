@@ -111,13 +111,21 @@ namespace Wellario.EMS.ClientsControls
             }
             if (Majordomo.CurSession == null)
                 return;
+            Majordomo.OnServerCurrentTimeUpdated += Majordomo_OnServerCurrentTimeUpdated;
+            ShowSession();
+            Type appCenter = FindScreenType(AppCenterOf(Majordomo.RunMode));
+            PresentScreen(appCenter ?? typeof(BenchWelcome), appCenter == null ? "欢迎" : null);
+        }
+
+        /// <summary>
+        /// 登录员工的标题、状态栏与功能区(登录时, 以及切换用户之后)
+        /// </summary>
+        void ShowSession()
+        {
             mText1 = Majordomo.CurSession.User.Code + " " + Majordomo.CurSession.User.Name;
             barStaticItem1.Caption = mText1;
             this.Text = "EMS - " + mText1;
-            Majordomo.OnServerCurrentTimeUpdated += Majordomo_OnServerCurrentTimeUpdated;
             BuildRibbon();
-            Type appCenter = FindScreenType(AppCenterOf(Majordomo.RunMode));
-            PresentScreen(appCenter ?? typeof(BenchWelcome), appCenter == null ? "欢迎" : null);
         }
 
         private void Majordomo_OnServerCurrentTimeUpdated(object sender, EventArgs e)
@@ -153,6 +161,11 @@ namespace Wellario.EMS.ClientsControls
         void BuildRibbon()
         {
             string roleCode = Majordomo.CurSession.User.RoleCode;
+            mFunctions.Clear();
+            mMenuItems.Clear();
+            ribbonControl.Pages.Clear();
+            ribbonControl.Items.Clear();
+            repositoryItemComboBox1.Items.Clear();
             Dictionary<string, object> byRole = new Dictionary<string, object> { { "RoleCode", roleCode }, { "OrderBy", "InnerOrder" } };
             foreach (Function f in QueryRows(typeof(Function), null))
                 mFunctions[f.Code] = f;
@@ -184,7 +197,7 @@ namespace Wellario.EMS.ClientsControls
         }
 
         /// <summary>
-        /// 打开菜单项的功能所指的界面(功能的 Parameters 为界面类型名)
+        /// 打开菜单项的功能所指的界面(功能的 Parameters 为界面类型名); 界面切换了用户时按新员工重建
         /// </summary>
         public object PresentMenuItem(RoleUIMenuItem menuItem)
         {
@@ -194,7 +207,11 @@ namespace Wellario.EMS.ClientsControls
                 MessageBox.Show(this, "没有找到功能“" + menuItem.FunctionCode + "”", menuItem.Text);
                 return null;
             }
-            return PresentScreen(f.Parameters, menuItem.Text);
+            Session session = Majordomo.CurSession;
+            object screen = PresentScreen(f.Parameters, menuItem.Text);
+            if (Majordomo.CurSession != session && Majordomo.CurSession != null)
+                ShowSession();
+            return screen;
         }
 
         /// <summary>
