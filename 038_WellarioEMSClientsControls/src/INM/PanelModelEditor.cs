@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Base;
 using Dalsalia.Data.Attributes;
 using Dalsalia.Data.Models;
 using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.INM;
@@ -98,13 +99,14 @@ namespace Wellario.EMS.ClientsControls.INM
             {
                 EMSModelPropertyEditControlAttribute vEdit = (EMSModelPropertyEditControlAttribute)Attribute.GetCustomAttribute(vProperty, typeof(EMSModelPropertyEditControlAttribute), true);
                 if (vEdit == null && !Attribute.IsDefined(vProperty, typeof(EMSModelEditControlAttribute), true)) continue;
-                Control vEditor = vProperty.PropertyType == typeof(bool) ? (Control)new CheckEdit() : new DXTextEdit();
+                Control vEditor = CreatePicker(vProperty) ?? (vProperty.PropertyType == typeof(bool) ? (Control)new CheckEdit() : new DXTextEdit());
                 vEditor.Name = vProperty.Name;
                 vEditor.Width = 150;
-                vEditor.DataBindings.Add(vEditor is CheckEdit ? "Checked" : "Text", model, vProperty.Name, true, DataSourceUpdateMode.OnPropertyChanged);
+                if (vEditor is DXTextEdit || vEditor is CheckEdit)
+                    vEditor.DataBindings.Add(vEditor is CheckEdit ? "Checked" : "Text", model, vProperty.Name, true, DataSourceUpdateMode.OnPropertyChanged);
                 vEditor.Enabled = vProperty.GetSetMethod() != null && (vEdit == null || !(model.IsNew ? vEdit.ALL_IsNotAllowEditWhenInsert : vEdit.ALL_IsNotAllowEditWhenUpdate));
                 // 标签与编辑框成对放在一格里，换行时不分开
-                PanelControl vPair = new PanelControl { Size = new System.Drawing.Size(266, 24) };
+                PanelControl vPair = new PanelControl { Size = new System.Drawing.Size(266, Math.Max(24, vEditor.Height + 3)) };
                 vPair.Controls.Add(new LabelControl { AutoSize = false, Size = new System.Drawing.Size(110, 21), Text = Model.DisplayName(vProperty) });
                 vEditor.Left = 112;
                 vPair.Controls.Add(vEditor);
@@ -119,6 +121,121 @@ namespace Wellario.EMS.ClientsControls.INM
                         dgvDetails.CurView.Columns.AddVisible(vProperty.Name, Model.DisplayName(vProperty));
             dgvDetails.DataSourceAsArrayList = null;
             dgvDetails.DataSourceAsArrayList = CurBill.Details;
+        }
+
+        /// <summary>
+        /// 属性的编辑控件特性（EMSModelEditControl4YT*）所指的选择控件（员工、客户、供应商、耗材、门店、枚举项等）：显示属性的值，
+        /// 选定后写回属性（特性指明的名称属性一并写回）；特性不指选择控件时为 null
+        /// </summary>
+        private Control CreatePicker(PropertyInfo vProperty)
+        {
+            object vAttribute = Attribute.GetCustomAttribute(vProperty, typeof(EMSModelEditControlAttribute), true);
+            string vCode = Convert.ToString(vProperty.GetValue(mModel, null));
+            Action<string, object> vPick = (vName, vValue) =>
+            {
+                PropertyInfo vTo = vName == null ? null : mModel.GetType().GetProperty(vName);
+                if (vTo != null && vTo.CanWrite && (vValue != null || !vTo.PropertyType.IsValueType))
+                    vTo.SetValue(mModel, vValue == null ? null : Convert.ChangeType(vValue, vTo.PropertyType), null);
+            };
+            if (vAttribute is EMSModelEditControl4YTCmbUsersAttribute)
+            {
+                EMSModelEditControl4YTCmbUsersAttribute vUsers = (EMSModelEditControl4YTCmbUsersAttribute)vAttribute;
+                CmbUsers vCmb = new CmbUsers();
+                vCmb.ActiveAll(true, false, true, !vUsers.IsExcludedLeavedUser, false);
+                vCmb.EditValue = vCode;
+                vCmb.OnSelectedItemChanged += delegate { vPick(vProperty.Name, vCmb.UserCode); vPick(vUsers.Extend_PropertyName_UserName, vCmb.UserName); };
+                return vCmb;
+            }
+            if (vAttribute is EMSModelEditControl4YTCkbUsersAttribute)
+            {
+                CkbUsers vCkb = new CkbUsers { SelectedUserCodes = vCode, Height = 80 };
+                vCkb.ItemCheck += delegate { vPick(vProperty.Name, vCkb.SelectedUserCodes); vPick(((EMSModelEditControl4YTCkbUsersAttribute)vAttribute).Extend_PropertyName_UserName, vCkb.SelectedUserNames); };
+                return vCkb;
+            }
+            // 选择框：显示编号及特性所指的名称属性的值，选定后写回二者
+            Func<SltBase, Info, string, Func<string>, Control> vSelector = (vSlt, vShown, vNameProperty, vName) =>
+            {
+                if (vCode.Length > 0) vSlt.PushInfo(vShown, false);
+                vSlt.OnSelectedChanged += delegate { vPick(vProperty.Name, vSlt.SelectedCode); vPick(vNameProperty, vName()); };
+                return vSlt;
+            };
+            if (vAttribute is EMSModelEditControl4YTSltCustomerAttribute vCustomer)
+            {
+                SltCustomer vSlt = new SltCustomer();
+                return vSelector(vSlt, new Wellario.EMS.Models.CRM.Customer { Code = vCode, Name = ValueOf(vCustomer.Extend_PropertyName_Acc4CustomerName) }, vCustomer.Extend_PropertyName_Acc4CustomerName, () => vSlt.SelectedCustomerName);
+            }
+            if (vAttribute is EMSModelEditControl4YTSltSupplierAttribute vSupplier)
+            {
+                SltSupplier vSlt = new SltSupplier();
+                return vSelector(vSlt, new Wellario.EMS.Models.SRM.Supplier { Code = vCode, Name = ValueOf(vSupplier.Extend_PropertyName_Acc4SupplierName) }, vSupplier.Extend_PropertyName_Acc4SupplierName, () => vSlt.SelectedSupplierName);
+            }
+            if (vAttribute is EMSModelEditControl4YTSltMaterialAttribute vMaterial)
+            {
+                Wellario.EMS.BusiWinForms.SltMaterial vSlt = new Wellario.EMS.BusiWinForms.SltMaterial();
+                return vSelector(vSlt, new Material { Code = vCode, Name = ValueOf(vMaterial.Extend_PropertyName_Acc4MaterialName) }, vMaterial.Extend_PropertyName_Acc4MaterialName, () => vSlt.SelectedMaterialName);
+            }
+            if (vAttribute is EMSModelEditControl4YTCmbAccountsAttribute)
+            {
+                CmbAccounts vCmb = new CmbAccounts();
+                vCmb.SelectedData = (EMSBuffers.FAM.Accounts.AllAccounts ?? new ArrayList()).Cast<Wellario.EMS.Models.FAM.Account>().FirstOrDefault(a => a.Code == vCode);
+                vCmb.OnSelectedItemChanged += delegate { vPick(vProperty.Name, vCmb.SelectedAccountCode); };
+                return vCmb;
+            }
+            if (vAttribute is EMSModelEditControl4YTCmbBilayersAttribute)
+            {
+                ComboBilayers vCmb = new ComboBilayers { BilayerSpecCode = ((EMSModelEditControl4YTCmbBilayersAttribute)vAttribute).SpecCode, SelectedBilayerSubCode = vCode };
+                vCmb.OnSelectedItemChanged += delegate { vPick(vProperty.Name, vCmb.SelectedBilayerSubCode); };
+                return vCmb;
+            }
+            // 下拉框：选定项的编号（或文字）
+            ComboBox vCombo = null;
+            Func<string> vSelected = null;
+            if (vAttribute is EMSModelEditControl4YTCmbStringsAttribute)
+            {
+                EMSModelEditControl4YTCmbStringsAttribute vStrings = (EMSModelEditControl4YTCmbStringsAttribute)vAttribute;
+                CmbStrings vCmb = new CmbStrings();
+                vCmb.Properties.Items.AddRange(vStrings.ItemValueFromStrings);
+                if (vStrings.ItemValueFromEnumItemSpecCode.Length > 0)
+                    foreach (Wellario.EMS.Models.BDC.EnumItem vItem in EMSBuffers.BDC.Enums.EnumItems.Values)
+                        if (vItem.Spec != null && vItem.Spec.Code == vStrings.ItemValueFromEnumItemSpecCode) vCmb.Properties.Items.Add(vItem.Value);
+                vCmb.SelectedString = vCode;
+                vCombo = vCmb;
+                vSelected = () => vCmb.SelectedString;
+            }
+            else if (vAttribute is EMSModelEditControl4YTCmbEnumItemsAttribute)
+            {
+                CmbEnumItems vCmb = new CmbEnumItems { EnumSpecCode = ((EMSModelEditControl4YTCmbEnumItemsAttribute)vAttribute).SpecCode, SelectedEnumItemCode = vCode };
+                vCombo = vCmb;
+                vSelected = () => vCmb.SelectedEnumItemCode;
+            }
+            else if (vAttribute is EMSModelEditControl4YTCmbShopsAttribute)
+            {
+                CmbShops vCmb = new CmbShops { SelectedShopCode = vCode };
+                vCombo = vCmb;
+                vSelected = () => vCmb.SelectedShopCode;
+            }
+            else if (vAttribute is EMSModelEditControl4YTCmbCustomerGroupsAttribute)
+            {
+                CmbCustomerGroups vCmb = new CmbCustomerGroups { SelectedCustomerGroupSpecCode = vCode };
+                vCombo = vCmb;
+                vSelected = () => vCmb.SelectedCustomerGroupSpecCode;
+            }
+            else if (vAttribute is EMSModelEditControl4YTCmbMaterialStoreHousesAttribute)
+            {
+                CmbMaterialStoreHouses vCmb = new CmbMaterialStoreHouses { SelectedMaterialStoreHouseSpecCode = vCode };
+                vCombo = vCmb;
+                vSelected = () => vCmb.SelectedMaterialStoreHouseSpecCode;
+            }
+            if (vCombo != null)
+                vCombo.SelectedIndexChanged += delegate { vPick(vProperty.Name, vSelected()); };
+            return vCombo;
+        }
+
+        /// <summary>模型的某属性的值（没有该属性时为 null）</summary>
+        private string ValueOf(string propertyName)
+        {
+            PropertyInfo vProperty = mModel.GetType().GetProperty(propertyName);
+            return vProperty == null ? null : Convert.ToString(vProperty.GetValue(mModel, null));
         }
 
         /// <summary>

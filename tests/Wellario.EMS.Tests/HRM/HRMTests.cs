@@ -106,6 +106,23 @@ namespace Wellario.EMS.Tests.HRM
         }
 
         [Fact]
+        public void FormUserPicksTheHigherUserFromCmbUsersAndSavesItsCode()
+        {
+            SignInAs("t-pk1", "p");
+            Assert.True(TestServer.Leon.CommitSave(new User { Code = "t-pk2", Name = "下属" }, true).Succeed);
+            EMSBuffers.HRM.Clear();
+            using (FormUser form = new FormUser())
+            {
+                typeof(FormInfo).GetField("mInfoItem", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, TestServer.Leon.Load(typeof(User).FullName, "t-pk2").Data);
+                form.Show();
+                CmbUsers higher = Assert.IsType<CmbUsers>(form.Controls.Find("HigherUserCode", true)[0]);
+                higher.EditValue = "t-pk1";
+                typeof(FormInfo).GetMethod("DoInfoOperation", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { 1 });
+            }
+            Assert.Equal("t-pk1", ((User)TestServer.Leon.Load(typeof(User).FullName, "t-pk2").Data).HigherUserCode);
+        }
+
+        [Fact]
         public void BenchUsersInHighersPutsUsersUnderTheirSuperiors()
         {
             SignInAs("t-h1", "p");

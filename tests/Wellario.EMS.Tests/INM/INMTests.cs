@@ -77,13 +77,16 @@ namespace Wellario.EMS.Tests.INM
         public void MaterialTypedIntoItsFormIsSavedAndItsUnitsAreLockedOnceSaved()
         {
             Connect();
+            Save(new Wellario.EMS.Models.BDC.EnumSpec { Code = "INM_Material_Unit4Use", CodePre = "t-U", Name = "单位" });
+            Save(new Wellario.EMS.Models.BDC.EnumItem { Code = "t-U1", Value = "卷" });
+            EMSBuffers.BDC.Enums.Clear();
             using (FormInfo form = FormInfo.Present(new Material()))
             {
                 form.Show();
                 Func<string, Control> find = name => form.Controls.Find(name, true)[0];
                 find("Code").Text = "t-f1";
                 find("Name").Text = "胶带";
-                find("Unit").Text = "卷";
+                ((CmbStrings)find("Unit")).SelectedString = "卷";
                 find("PackageToUseRate").Text = "12";
                 ((CheckEdit)find("IsStopUsing")).Checked = true;
                 Assert.True(find("Unit").Enabled);
@@ -154,13 +157,16 @@ namespace Wellario.EMS.Tests.INM
             Connect();
             string material = "t-b" + billType.Name;
             Save(new Material { Code = material, Name = "新物料" });
+            if (TestServer.Leon.Load(typeof(MaterialStoreHouseSpec).FullName, "t-w").Data == null) Save(new MaterialStoreHouseSpec { Code = "t-w", Name = "仓库" });
+            EMSBuffers.INM.StoreHouseSpec.Clear();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed); // 仓库选择框在登录后载入
             // Busi 测试里另有一个按名称登记的 FormMoveBill，所以移库单窗体直接建立
             using (FormBill form = billType == typeof(MoveBill) ? new FormMoveBill { CurBill = new MoveBill() } : FormBill.Present((Bill)Activator.CreateInstance(billType)))
             {
                 form.Show();
                 Assert.IsType(formType, form);
                 form.Controls.Find("Code", true)[0].Text = "t-" + billType.Name;
-                if (storeField != null) form.Controls.Find(storeField, true)[0].Text = "t-w";
+                if (storeField != null) ((CmbMaterialStoreHouses)form.Controls.Find(storeField, true)[0]).SelectedMaterialStoreHouseSpecCode = "t-w";
                 ((Button)form.Controls.Find("btnNewDetail", true)[0]).PerformClick();
                 DataGridView lines = form.Controls.Find("dgvDetails", true)[0].Controls.OfType<DataGridView>().Single();
                 lines.Rows[0].Cells["MaterialCode"].Value = material;
