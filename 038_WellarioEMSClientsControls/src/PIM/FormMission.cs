@@ -7,6 +7,7 @@ using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.BusiWinForms;
 using Wellario.Common.WinForms;
 using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.Models;
 
 namespace Wellario.EMS.ClientsControls.PIM
 {
@@ -31,7 +32,8 @@ namespace Wellario.EMS.ClientsControls.PIM
             textEdit1.Text = CurMission.Title;
             dateTimeEdit1.Text = CurMission.StartTime.ToString("yyyy-MM-dd HH:mm");
             dateTimeEdit2.Text = CurMission.EndTime.ToString("yyyy-MM-dd HH:mm");
-            textEdit2.Text = CurMission.Acc4ChargeUserName;
+            radioGroup.EditValue = CurMission.PRI;
+            FormLogy.FillPeople(customerSelect, textEdit2, usersCheck, CurMission.CustomerCode, CurMission.Acc4CustomerName, CurMission.ChargeUserCode, CurMission.ParticipateUserCodes);
             contentEdit.Text = CurMission.Description;
         }
 
@@ -42,7 +44,12 @@ namespace Wellario.EMS.ClientsControls.PIM
             CurMission.Title = textEdit1.Text.Trim();
             if (System.DateTime.TryParse(dateTimeEdit1.Text, out vTime)) CurMission.StartTime = vTime;
             if (System.DateTime.TryParse(dateTimeEdit2.Text, out vTime)) CurMission.EndTime = vTime;
-            CurMission.Acc4ChargeUserName = textEdit2.Text;
+            CurMission.PRI = (string)radioGroup.EditValue ?? "";
+            CurMission.CustomerCode = customerSelect.SelectedCode ?? "";
+            CurMission.Acc4CustomerName = customerSelect.SelectedCustomerName ?? "";
+            CurMission.ParticipateUserCodes = usersCheck.SelectedUserCodes ?? "";
+            CurMission.Acc4ParticipateUserNames = usersCheck.SelectedUserNames ?? "";
+            FormLogy.VerifyChargeUser(textEdit2, CurMission);
             CurMission.Description = contentEdit.Text;
             return FormLogy.VerifyTitle(this, CurMission);
         }
@@ -53,6 +60,10 @@ namespace Wellario.EMS.ClientsControls.PIM
         public FormMission()
         {
             InitializeComponent();
+            // 优先级的选项：任务模型的优先级别属性所列的值与说明
+            EMSModelEditControl4DXRadioGroupAttribute vPRI = (EMSModelEditControl4DXRadioGroupAttribute)System.Attribute.GetCustomAttribute(typeof(Mission).GetProperty("PRI"), typeof(EMSModelEditControl4DXRadioGroupAttribute));
+            for (int i = 0; i < vPRI.Values.Length; i++)
+                radioGroup.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(vPRI.Values[i], vPRI.Descriptions[i]));
         }
 
         private void InitializeComponent()
@@ -71,7 +82,7 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.label6 = new LabelControl();
             this.linkmansCombo = new Wellario.EMS.ClientsControls.CRM.ComboLinkmans();
             this.label7 = new LabelControl();
-            this.textEdit2 = new DXTextEdit();
+            this.textEdit2 = new CmbUsers();
             this.label8 = new LabelControl();
             this.usersCheck = new CkbUsers();
             this.label9 = new LabelControl();
@@ -111,7 +122,7 @@ namespace Wellario.EMS.ClientsControls.PIM
         private DXTextEdit textEdit1;
         private LabelControl label5;
         private Wellario.EMS.ClientsControls.CRM.ComboLinkmans linkmansCombo;
-        private DXTextEdit textEdit2;
+        private CmbUsers textEdit2;
         private LabelControl label6;
         private LabelControl label7;
         private LabelControl label8;
@@ -140,7 +151,7 @@ namespace Wellario.EMS.ClientsControls.PIM
         public override void OnFill()
         {
             textEdit1.Text = CurLogy.Title;
-            textEdit2.Text = CurLogy.Acc4ChargeUserName;
+            FillPeople(customerSelect, textEdit2, usersCheck, CurLogy.CustomerCode, CurLogy.Acc4CustomerName, CurLogy.ChargeUserCode, CurLogy.ParticipateUserCodes);
             contentEdit.Text = CurLogy.Description;
         }
 
@@ -148,9 +159,31 @@ namespace Wellario.EMS.ClientsControls.PIM
         public override bool OnVerifying()
         {
             CurLogy.Title = textEdit1.Text.Trim();
-            CurLogy.Acc4ChargeUserName = textEdit2.Text;
+            CurLogy.CustomerCode = customerSelect.SelectedCode ?? "";
+            CurLogy.Acc4CustomerName = customerSelect.SelectedCustomerName ?? "";
+            CurLogy.ParticipateUserCodes = usersCheck.SelectedUserCodes ?? "";
+            CurLogy.Acc4ParticipateUserNames = usersCheck.SelectedUserNames ?? "";
+            VerifyChargeUser(textEdit2, CurLogy);
             CurLogy.Description = contentEdit.Text;
             return VerifyTitle(this, CurLogy);
+        }
+
+        /// <summary>相关客户（编号与名称）、负责人（员工编号）与参与人员（员工编号，逗号分隔）填入界面</summary>
+        internal static void FillPeople(SltCustomer customer, CmbUsers chargeUser, CkbUsers users, string customerCode, string customerName, string chargeUserCode, string userCodes)
+        {
+            if (!string.IsNullOrEmpty(customerCode))
+                customer.PushInfo(new Wellario.EMS.Models.CRM.Customer { Code = customerCode, Name = customerName }, false);
+            chargeUser.ActiveAll(true, false, true, false, false);
+            chargeUser.EditValue = chargeUserCode;
+            users.SelectedUserCodes = userCodes;
+            users.ShopCode = users.ShopCode; // 已载入员工时重新载入，按编号勾选
+        }
+
+        /// <summary>负责人：选定员工的编号与姓名</summary>
+        internal static void VerifyChargeUser(CmbUsers chargeUser, Wellario.EMS.Models.Proceeding proceeding)
+        {
+            proceeding.ChargeUserCode = chargeUser.UserCode ?? "";
+            proceeding.Acc4ChargeUserName = chargeUser.UserName ?? "";
         }
 
         /// <summary>事项标题（模型中不可为空）未输入时提示</summary>
@@ -179,7 +212,7 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.label3 = new LabelControl();
             this.linkmansCombo = new Wellario.EMS.ClientsControls.CRM.ComboLinkmans();
             this.label4 = new LabelControl();
-            this.textEdit2 = new DXTextEdit();
+            this.textEdit2 = new CmbUsers();
             this.label5 = new LabelControl();
             this.usersCheck = new CkbUsers();
             this.label6 = new LabelControl();
@@ -209,7 +242,7 @@ namespace Wellario.EMS.ClientsControls.PIM
         private DXMemoEdit contentEdit;
         private DXTextEdit textEdit1;
         private LabelControl label2;
-        private DXTextEdit textEdit2;
+        private CmbUsers textEdit2;
         private LabelControl label3;
         private CkbUsers usersCheck;
         private LabelControl label4;
