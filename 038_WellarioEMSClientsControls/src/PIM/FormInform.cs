@@ -69,9 +69,14 @@ namespace Wellario.EMS.ClientsControls.PIM
             medContent.Text = CurInform.Description;
         }
 
-        /// <summary>把界面的输入写入当前通知；主题不可为空</summary>
+        /// <summary>把界面的输入写入当前通知；发布人为登录的员工；主题不可为空</summary>
         public override bool OnVerifying()
         {
+            if (string.IsNullOrEmpty(CurInform.ChargeUserCode))
+            {
+                CurInform.ChargeUserCode = CurInform.Sys4CreateUserCode = Majordomo.CurSession.User.Code;
+                CurInform.Acc4ChargeUserName = CurInform.Acc4Sys4CreateUserName = Majordomo.CurSession.User.Name;
+            }
             CurInform.Title = txeSubject.Text.Trim();
             CurInform.Description = medContent.Text;
             return FormLogy.VerifyTitle(this, CurInform);

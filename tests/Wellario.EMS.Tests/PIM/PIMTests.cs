@@ -124,6 +124,20 @@ namespace Wellario.EMS.Tests.PIM
             }
         }
 
+        [Fact]
+        public void NoticeSavedFromItsFormHasTheSignedInUserAsPublisher()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            using (FormInform form = (FormInform)FormProceeding.Present(new Inform()))
+            {
+                Field<Control>(form, "txeSubject").Text = "t-n7";
+                typeof(FormProceeding).GetMethod("On_barbtnProceedingProcess_Safety", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+            }
+            Inform saved = (Inform)((System.Collections.ArrayList)TestServer.Leon.Query(typeof(Inform).FullName, null, new System.Collections.Generic.Dictionary<string, object> { { "Title", "t-n7" } }, false).Data)[0];
+            Assert.Equal("admin", saved.ChargeUserCode);
+        }
+
         /// <summary>Types the title condition, queries, and opens the single listed row the way the bench's open item does.</summary>
         private static TForm ListAndOpen<TForm>(BenchQuery bench, string titleField, string gridField, string openHandler, string title) where TForm : FormProceeding
         {
@@ -185,6 +199,7 @@ namespace Wellario.EMS.Tests.PIM
         public void TaskLogNoticeAndReportFormsSaveTheTypedInputAndReloadIt()
         {
             Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
             Proceeding[] models = { new Mission(), new Logy(), new Inform(), new WorkReport() };
             string[] titleFields = { "textEdit1", "textEdit1", "txeSubject", "textEdit1" };
             for (int i = 0; i < models.Length; i++)
