@@ -56,9 +56,26 @@ namespace Wellario.EMS.ClientsControls
             // barEditItem4: 快速查找
             // 
             this.repositoryItemComboBox1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemComboBox1_ButtonClick);
+            this.repositoryItemComboBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.repositoryItemComboBox1_KeyDown);
             this.barEditItem4.Edit = this.repositoryItemComboBox1;
+            this.barEditItem4.Hint = "快速查找";
             this.barEditItem4.Name = "barEditItem4";
             this.barEditItem4.Width = 160;
+            // 
+            // barEditItem2 / barEditItem3: 单据、客户快速查看
+            // 
+            this.repositoryItemButtonEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEdit1_ButtonClick);
+            this.repositoryItemButtonEdit1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.repositoryItemButtonEdit1_KeyDown);
+            this.barEditItem2.Edit = this.repositoryItemButtonEdit1;
+            this.barEditItem2.Hint = "单据快速查看（单据编号）";
+            this.barEditItem2.Name = "barEditItem2";
+            this.barEditItem2.Width = 160;
+            this.repositoryItemButtonEdit2.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEdit2_ButtonClick);
+            this.repositoryItemButtonEdit2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.repositoryItemButtonEdit2_KeyDown);
+            this.barEditItem3.Edit = this.repositoryItemButtonEdit2;
+            this.barEditItem3.Hint = "客户快速查看（客户名称）";
+            this.barEditItem3.Name = "barEditItem3";
+            this.barEditItem3.Width = 160;
             // 
             // ribbonStatusBar: 当前员工, 服务器时间, 进度
             // 
@@ -72,6 +89,8 @@ namespace Wellario.EMS.ClientsControls
             this.ribbonStatusBar.ItemLinks.Add(this.barButtonItem1);
             this.ribbonStatusBar.ItemLinks.Add(this.barButtonItem2);
             this.ribbonStatusBar.ItemLinks.Add(this.barEditItem4);
+            this.ribbonStatusBar.ItemLinks.Add(this.barEditItem2);
+            this.ribbonStatusBar.ItemLinks.Add(this.barEditItem3);
             this.ribbonStatusBar.Name = "ribbonStatusBar";
             this.ribbonStatusBar.Ribbon = this.ribbonControl;
             // 

@@ -6,6 +6,7 @@ namespace Wellario.EMS.ClientsControls
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraTabbedMdi;
     using Dalsalia.Common.Interoperation;
+    using Dalsalia.Data.Attributes;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
     using Wellario.EMS.BusiWinForms.Benchs;
@@ -16,6 +17,7 @@ namespace Wellario.EMS.ClientsControls
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Data;
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
@@ -104,11 +106,7 @@ namespace Wellario.EMS.ClientsControls
             PresentHandlers4SYS();
             PresentHandlers4EPA();
             foreach (ToolStripTextBox box in ribbonStatusBar.Items.OfType<ToolStripTextBox>())
-            {
                 box.TextBox.MinimumSize = new System.Drawing.Size(barEditItem4.Width, 0);
-                box.ToolTipText = "快速查找";
-                box.KeyDown += repositoryItemComboBox1_KeyDown;
-            }
             if (Majordomo.CurSession == null)
                 return;
             Majordomo.OnServerCurrentTimeUpdated += Majordomo_OnServerCurrentTimeUpdated;
@@ -122,16 +120,14 @@ namespace Wellario.EMS.ClientsControls
         /// </summary>
         void ShowSession()
         {
-            mText1 = Majordomo.CurSession.User.Code + " " + Majordomo.CurSession.User.Name;
-            barStaticItem1.Caption = mText1;
-            this.Text = "EMS - " + mText1;
+            barStaticItem1.Caption = Majordomo.CurSession.User.Code + " " + Majordomo.CurSession.User.Name;
+            this.Text = "EMS - " + barStaticItem1.Caption;
             BuildRibbon();
         }
 
         private void Majordomo_OnServerCurrentTimeUpdated(object sender, EventArgs e)
         {
-            mText2 = Majordomo.RemoteTimeCurrent.ToString("yyyy-MM-dd HH:mm:ss");
-            barStaticItem2.Caption = mText2;
+            barStaticItem2.Caption = Majordomo.RemoteTimeCurrent.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         /// <summary>
@@ -381,18 +377,56 @@ namespace Wellario.EMS.ClientsControls
 
         private void repositoryItemButtonEdit1_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter)
+                this.ViewBillsQuickly();
         }
 
         private void repositoryItemButtonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
+            this.ViewBillsQuickly();
         }
 
         private void repositoryItemButtonEdit2_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter)
+                this.ViewCustomersQuickly();
         }
 
         private void repositoryItemButtonEdit2_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
+            this.ViewCustomersQuickly();
+        }
+
+        /// <summary>
+        /// 单据快速查看: 各类单据中编号含所输文字的
+        /// </summary>
+        void ViewBillsQuickly()
+        {
+            mText1 = (Convert.ToString(barEditItem2.EditValue) ?? "").Trim();
+            if (mText1.Length == 0) return;
+            DataTable bills = new DataTable();
+            bills.Columns.Add("单据");
+            bills.Columns.Add("Code");
+            foreach (Type t in typeof(Function).Assembly.GetTypes().Where(x => typeof(Wellario.EMS.Models.Bill).IsAssignableFrom(x) && !x.IsAbstract))
+            {
+                ModelDataAttribute data = (ModelDataAttribute)Attribute.GetCustomAttribute(t, typeof(ModelDataAttribute));
+                Result r = data == null ? null : Majordomo.CurRemoteProxy.OnViewAsDataTable(t.FullName, "", new Dictionary<string, object> { { "Code LIKE", "%" + mText1 + "%" } }, "Code");
+                if (r != null && r.Succeed && r.Data is DataTable)
+                    foreach (DataRow row in r.DataAsDataTable.Rows) bills.Rows.Add(data.TableDescription, row["Code"]);
+            }
+            FormToolbarViewQuickly4Bill.Present(bills);
+        }
+
+        /// <summary>
+        /// 客户快速查看: 名称含所输文字的客户
+        /// </summary>
+        void ViewCustomersQuickly()
+        {
+            mText2 = (Convert.ToString(barEditItem3.EditValue) ?? "").Trim();
+            if (mText2.Length == 0) return;
+            Result r = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.CRM.Customer).FullName, "", new Dictionary<string, object> { { "Name LIKE", "%" + mText2 + "%" } }, "Code");
+            if (r.Succeed)
+                FormToolbarViewQuickly4Customer.Present(r.DataAsDataTable);
         }
 
         /// <summary>

@@ -28,6 +28,7 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public int Id { get; set; }
         public object Tag { get; set; }
+        public string Hint { get; set; }
         public Image Glyph { get; set; }
         public Image LargeGlyph { get; set; }
 
@@ -63,6 +64,7 @@ namespace DevExpress.XtraBars
             link.Image = LargeGlyph != null && !inMenu ? LargeGlyph : Glyph;
             link.Enabled = mEnabled;
             link.Visible = IsShown;
+            link.ToolTipText = Hint;
             mLinks.Add(link);
             return link;
         }
@@ -109,6 +111,7 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         private object mEditValue;
+        private bool mIsShowingValue;
         private readonly List<ToolStripTextBox> mBoxes = new List<ToolStripTextBox>();
 
         public event EventHandler EditValueChanged;
@@ -122,7 +125,9 @@ namespace DevExpress.XtraBars
             set
             {
                 mEditValue = value;
-                foreach (ToolStripTextBox box in mBoxes) box.Text = value == null ? "" : value.ToString();
+                mIsShowingValue = true; // the boxes' own TextChanged must not set the value back
+                try { foreach (ToolStripTextBox box in mBoxes) box.Text = value == null ? "" : value.ToString(); }
+                finally { mIsShowingValue = false; }
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -131,7 +136,17 @@ namespace DevExpress.XtraBars
         {
             ToolStripTextBox box = new ToolStripTextBox { Width = Width };
             box.TextBox.Text = mEditValue == null ? "" : mEditValue.ToString();
-            box.TextChanged += delegate { if (!Equals(box.Text, mEditValue == null ? "" : mEditValue.ToString())) EditValue = box.Text; };
+            box.TextChanged += delegate { if (!mIsShowingValue && !Equals(box.Text, mEditValue == null ? "" : mEditValue.ToString())) EditValue = box.Text; };
+            box.KeyDown += (sender, e) => { if (Edit != null) Edit.RaiseKeyDown(box, e); };
+            // A button edit's button sits at the box's right and raises the editor's ButtonClick.
+            RepositoryItemButtonEdit buttons = Edit as RepositoryItemButtonEdit;
+            if (buttons != null)
+            {
+                DevExpress.XtraEditors.Controls.EditorButton editorButton = buttons.Buttons.Count > 0 ? buttons.Buttons[0] : new DevExpress.XtraEditors.Controls.EditorButton();
+                Button button = new Button { Dock = DockStyle.Right, Width = 20, Text = "...", TabStop = false, Cursor = Cursors.Default };
+                button.Click += delegate { buttons.RaiseButtonClick(box, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(editorButton)); };
+                box.TextBox.Controls.Add(button);
+            }
             mBoxes.Add(box);
             return box;
         }

@@ -523,6 +523,9 @@ namespace DevExpress.XtraEditors.Repository
         private bool mReadOnly;
         internal Control OwnerEdit;
 
+        /// <summary>Keys pressed in a bar edit item that edits with this repository item.</summary>
+        public event KeyEventHandler KeyDown;
+
         public string Name { get; set; }
 
         public virtual string EditorTypeName { get { return GetType().Name.Replace("RepositoryItem", ""); } }
@@ -537,6 +540,8 @@ namespace DevExpress.XtraEditors.Repository
                 else if (OwnerEdit != null) OwnerEdit.Enabled = !value;
             }
         }
+
+        internal void RaiseKeyDown(object sender, KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
