@@ -352,9 +352,30 @@ namespace DevExpress.XtraEditors
         {
             base.OnSelectedValueChanged(e);
             object value = EditValue;
-            if (Equals(value, mLastValue)) return;
+            if (mIsBinding || Equals(value, mLastValue)) return;
             mLastValue = value;
             EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        private bool mIsBinding;
+
+        protected override void OnHandleCreated(EventArgs e) { KeepValue(() => base.OnHandleCreated(e)); }
+
+        protected override void OnBindingContextChanged(EventArgs e) { KeepValue(() => base.OnBindingContextChanged(e)); }
+
+        /// <summary>
+        /// The list control selects its data source's current row when it binds; the editor keeps its value.
+        /// </summary>
+        private void KeepValue(Action bind)
+        {
+            object value = mLastValue;
+            mIsBinding = true;
+            try
+            {
+                bind();
+                if (!Equals(EditValue, value)) EditValue = value;
+            }
+            finally { mIsBinding = false; }
         }
     }
 

@@ -116,6 +116,9 @@ namespace Wellario.EMS.Tests.HRM
                 typeof(FormInfo).GetField("mInfoItem", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, TestServer.Leon.Load(typeof(User).FullName, "t-pk2").Data);
                 form.Show();
                 CmbUsers higher = Assert.IsType<CmbUsers>(form.Controls.Find("HigherUserCode", true)[0]);
+                Application.DoEvents();
+                Assert.Null(higher.EditValue);
+                Assert.Equal("", ((User)form.CurBaseInfo).HigherUserCode);
                 higher.EditValue = "t-pk1";
                 typeof(FormInfo).GetMethod("DoInfoOperation", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { 1 });
             }
