@@ -6,6 +6,7 @@ namespace Wellario.EMS.ClientsControls
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraTabbedMdi;
     using Dalsalia.Common.Interoperation;
+    using Dalsalia.Data.Attributes;
     using Wellario.Common.WinForms4DXperience;
     using Wellario.EMS.BusiWinForms;
     using Wellario.EMS.BusiWinForms.Benchs;
@@ -16,6 +17,7 @@ namespace Wellario.EMS.ClientsControls
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Data;
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
@@ -104,26 +106,28 @@ namespace Wellario.EMS.ClientsControls
             PresentHandlers4SYS();
             PresentHandlers4EPA();
             foreach (ToolStripTextBox box in ribbonStatusBar.Items.OfType<ToolStripTextBox>())
-            {
                 box.TextBox.MinimumSize = new System.Drawing.Size(barEditItem4.Width, 0);
-                box.ToolTipText = "快速查找";
-                box.KeyDown += repositoryItemComboBox1_KeyDown;
-            }
             if (Majordomo.CurSession == null)
                 return;
-            mText1 = Majordomo.CurSession.User.Code + " " + Majordomo.CurSession.User.Name;
-            barStaticItem1.Caption = mText1;
-            this.Text = "EMS - " + mText1;
             Majordomo.OnServerCurrentTimeUpdated += Majordomo_OnServerCurrentTimeUpdated;
-            BuildRibbon();
+            ShowSession();
             Type appCenter = FindScreenType(AppCenterOf(Majordomo.RunMode));
             PresentScreen(appCenter ?? typeof(BenchWelcome), appCenter == null ? "欢迎" : null);
         }
 
+        /// <summary>
+        /// 登录员工的标题、状态栏与功能区(登录时, 以及切换用户之后)
+        /// </summary>
+        void ShowSession()
+        {
+            barStaticItem1.Caption = Majordomo.CurSession.User.Code + " " + Majordomo.CurSession.User.Name;
+            this.Text = "EMS - " + barStaticItem1.Caption;
+            BuildRibbon();
+        }
+
         private void Majordomo_OnServerCurrentTimeUpdated(object sender, EventArgs e)
         {
-            mText2 = Majordomo.RemoteTimeCurrent.ToString("yyyy-MM-dd HH:mm:ss");
-            barStaticItem2.Caption = mText2;
+            barStaticItem2.Caption = Majordomo.RemoteTimeCurrent.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         /// <summary>
@@ -153,6 +157,11 @@ namespace Wellario.EMS.ClientsControls
         void BuildRibbon()
         {
             string roleCode = Majordomo.CurSession.User.RoleCode;
+            mFunctions.Clear();
+            mMenuItems.Clear();
+            ribbonControl.Pages.Clear();
+            ribbonControl.Items.Clear();
+            repositoryItemComboBox1.Items.Clear();
             Dictionary<string, object> byRole = new Dictionary<string, object> { { "RoleCode", roleCode }, { "OrderBy", "InnerOrder" } };
             foreach (Function f in QueryRows(typeof(Function), null))
                 mFunctions[f.Code] = f;
@@ -184,7 +193,7 @@ namespace Wellario.EMS.ClientsControls
         }
 
         /// <summary>
-        /// 打开菜单项的功能所指的界面(功能的 Parameters 为界面类型名)
+        /// 打开菜单项的功能所指的界面(功能的 Parameters 为界面类型名); 界面切换了用户时按新员工重建
         /// </summary>
         public object PresentMenuItem(RoleUIMenuItem menuItem)
         {
@@ -194,7 +203,11 @@ namespace Wellario.EMS.ClientsControls
                 MessageBox.Show(this, "没有找到功能“" + menuItem.FunctionCode + "”", menuItem.Text);
                 return null;
             }
-            return PresentScreen(f.Parameters, menuItem.Text);
+            Session session = Majordomo.CurSession;
+            object screen = PresentScreen(f.Parameters, menuItem.Text);
+            if (Majordomo.CurSession != session && Majordomo.CurSession != null)
+                ShowSession();
+            return screen;
         }
 
         /// <summary>
@@ -364,18 +377,56 @@ namespace Wellario.EMS.ClientsControls
 
         private void repositoryItemButtonEdit1_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter)
+                this.ViewBillsQuickly();
         }
 
         private void repositoryItemButtonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
+            this.ViewBillsQuickly();
         }
 
         private void repositoryItemButtonEdit2_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter)
+                this.ViewCustomersQuickly();
         }
 
         private void repositoryItemButtonEdit2_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
+            this.ViewCustomersQuickly();
+        }
+
+        /// <summary>
+        /// 单据快速查看: 各类单据中编号含所输文字的
+        /// </summary>
+        void ViewBillsQuickly()
+        {
+            mText1 = (Convert.ToString(barEditItem2.EditValue) ?? "").Trim();
+            if (mText1.Length == 0) return;
+            DataTable bills = new DataTable();
+            bills.Columns.Add("单据");
+            bills.Columns.Add("Code");
+            foreach (Type t in typeof(Function).Assembly.GetTypes().Where(x => typeof(Wellario.EMS.Models.Bill).IsAssignableFrom(x) && !x.IsAbstract))
+            {
+                ModelDataAttribute data = (ModelDataAttribute)Attribute.GetCustomAttribute(t, typeof(ModelDataAttribute));
+                Result r = data == null ? null : Majordomo.CurRemoteProxy.OnViewAsDataTable(t.FullName, "", new Dictionary<string, object> { { "Code LIKE", "%" + mText1 + "%" } }, "Code");
+                if (r != null && r.Succeed && r.Data is DataTable)
+                    foreach (DataRow row in r.DataAsDataTable.Rows) bills.Rows.Add(data.TableDescription, row["Code"]);
+            }
+            FormToolbarViewQuickly4Bill.Present(bills);
+        }
+
+        /// <summary>
+        /// 客户快速查看: 名称含所输文字的客户
+        /// </summary>
+        void ViewCustomersQuickly()
+        {
+            mText2 = (Convert.ToString(barEditItem3.EditValue) ?? "").Trim();
+            if (mText2.Length == 0) return;
+            Result r = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.CRM.Customer).FullName, "", new Dictionary<string, object> { { "Name LIKE", "%" + mText2 + "%" } }, "Code");
+            if (r.Succeed)
+                FormToolbarViewQuickly4Customer.Present(r.DataAsDataTable);
         }
 
         /// <summary>

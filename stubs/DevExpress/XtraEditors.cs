@@ -382,9 +382,30 @@ namespace DevExpress.XtraEditors
         {
             base.OnSelectedValueChanged(e);
             object value = EditValue;
-            if (Equals(value, mLastValue)) return;
+            if (mIsBinding || Equals(value, mLastValue)) return;
             mLastValue = value;
             EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        private bool mIsBinding;
+
+        protected override void OnHandleCreated(EventArgs e) { KeepValue(() => base.OnHandleCreated(e)); }
+
+        protected override void OnBindingContextChanged(EventArgs e) { KeepValue(() => base.OnBindingContextChanged(e)); }
+
+        /// <summary>
+        /// The list control selects its data source's current row when it binds; the editor keeps its value.
+        /// </summary>
+        private void KeepValue(Action bind)
+        {
+            object value = mLastValue;
+            mIsBinding = true;
+            try
+            {
+                bind();
+                if (!Equals(EditValue, value)) EditValue = value;
+            }
+            finally { mIsBinding = false; }
         }
     }
 
@@ -560,6 +581,9 @@ namespace DevExpress.XtraEditors.Repository
         private bool mReadOnly;
         internal Control OwnerEdit;
 
+        /// <summary>Keys pressed in a bar edit item that edits with this repository item.</summary>
+        public event KeyEventHandler KeyDown;
+
         public string Name { get; set; }
 
         public virtual string EditorTypeName { get { return GetType().Name.Replace("RepositoryItem", ""); } }
@@ -574,6 +598,8 @@ namespace DevExpress.XtraEditors.Repository
                 else if (OwnerEdit != null) OwnerEdit.Enabled = !value;
             }
         }
+
+        internal void RaiseKeyDown(object sender, KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
