@@ -19,7 +19,6 @@ namespace Wellario.EMS.ClientsControls.RSM {
             if (mFormServices == null) {
                 mFormServices = new FormBusinesses();
                 mFormServices.Disposed += mFormServices_Disposed;
-                mFormServices.LoadBusinesses();
             }
             mFormServices.Show();
             mFormServices.Activate();
@@ -114,7 +113,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
             this.HeaderText = "经营项目";
             this.Name = "FormBusinesses";
             this.Text = "经营项目";
-            this.Load += new EventHandler(this.Handler_Noop);
+            this.Load += new EventHandler(this.btnAction1_Click);
             this.ResumeLayout(false);
         }
 
@@ -151,7 +150,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
                 foreach (DataColumn col in changes.Columns)
                     if (row.IsNull(col))
                         row[col] = col.DataType == typeof(Guid) ? Guid.NewGuid() : col.DataType == typeof(DateTime) ? (object)DateTime.Now
-                            : col.DataType == typeof(string) ? string.Empty : Activator.CreateInstance(col.DataType);
+                            : col.DataType == typeof(string) ? string.Empty : col.DataType.IsArray ? Array.CreateInstance(col.DataType.GetElementType(), 0) : Activator.CreateInstance(col.DataType);
             ArrayList models = toModels(changes);
             for (int i = 0; i < models.Count; i++) {
                 Dalsalia.Common.Interoperation.Result result = Majordomo.CurRemoteProxy.OnCommitSave((Dalsalia.Data.Models.Model)models[i], changes.Rows[i].RowState == DataRowState.Added);
