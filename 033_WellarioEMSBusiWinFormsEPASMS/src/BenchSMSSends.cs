@@ -188,12 +188,18 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             this.mnavBar.Name = "mnavBar";
             this.mnavGroup1.Caption = "发送时间";
             this.mnavGroup1.ControlContainer = this.mnavContainer1;
+            this.mnavGroup1.GroupClientHeight = 150;
+            this.mnavGroup1.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
             this.mnavGroup1.Expanded = true;
             this.mnavGroup2.Caption = "发送人员与选项";
             this.mnavGroup2.ControlContainer = this.mnavContainer2;
+            this.mnavGroup2.GroupClientHeight = 110;
+            this.mnavGroup2.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
             this.mnavGroup2.Expanded = true;
             this.mnavGroup3.Caption = "门店";
             this.mnavGroup3.ControlContainer = this.mnavContainer3;
+            this.mnavGroup3.GroupClientHeight = 120;
+            this.mnavGroup3.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
             this.mnavGroup3.Expanded = true;
             this.mnavContainer1.Controls.Add(this.mDateTimeScope);
             this.mnavContainer1.Controls.Add(this.mbtnQueryClear);
@@ -214,6 +220,7 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             // 
             this.mDateTimeScope.Location = new System.Drawing.Point(2, 2);
             this.mDateTimeScope.Name = "mDateTimeScope";
+            this.mDateTimeScope.Active(Wellario.EMS.BusiWinForms.DateTimeScopeStyle.FromEarlyToEnd);
             this.mDateTimeScope.OnScopeSelected += new System.EventHandler(this.sender_mDateTimeScope_QueryConditionReloaded);
             // 
             // mbtnQueryClear
