@@ -1,6 +1,7 @@
 #region
 
 using System;
+using System.Windows.Forms;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.Models.RSM;
@@ -36,12 +37,17 @@ namespace Wellario.EMS.ClientsControls.RSM
             this.ResumeLayout(false);
         }
 
+        /// <summary>金额相关的编辑框（单价、数量、零收金额、抹零金额、实售金额）</summary>
+        private static readonly string[] mAmountFields = { "BusinessSubPrice", "BusinessNumber", "Amount", "MolingAmount", "GatheringAmount" };
+
         /// <summary>
-        /// 显示当前单据
+        /// 显示当前单据；金额相关的输入随录入重算
         /// </summary>
         public override void OnFill()
         {
             pnlBill.Fill(CurBill);
+            foreach (string vField in mAmountFields)
+                pnlBill.Controls.Find(vField, true)[0].TextChanged += HandleValueChanged;
         }
 
         static FormPettyGatheringBill()
@@ -69,8 +75,25 @@ namespace Wellario.EMS.ClientsControls.RSM
             return true;
         }
 
+        /// <summary>
+        /// 金额录入后：抹零或实售金额改动时零收金额 = 实售金额 - 抹零金额（单价、数量、零收金额的改动由单据自己算），其余金额框随之刷新
+        /// </summary>
         private void HandleValueChanged(object sender, EventArgs e)
         {
+            PettyGatheringBill vBill = GetCurPettyGatheringBill();
+            if (IsSystemFilling || vBill == null) return;
+            IsSystemFilling = true;
+            try
+            {
+                if (((Control)sender).Name == "MolingAmount" || ((Control)sender).Name == "GatheringAmount") vBill.Amount = vBill.GatheringAmount - vBill.MolingAmount;
+                foreach (string vField in mAmountFields)
+                    if (vField != ((Control)sender).Name)
+                        foreach (Binding vBinding in pnlBill.Controls.Find(vField, true)[0].DataBindings) vBinding.ReadValue();
+            }
+            finally
+            {
+                IsSystemFilling = false;
+            }
         }
     }
 }
