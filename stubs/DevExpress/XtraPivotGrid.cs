@@ -1,7 +1,10 @@
 // Stand-in for the DevExpress WinForms suite, which no registry serves: only the namespaces, types and
 // members that the EMS code calls, written from those callers. This file: DevExpress.XtraPivotGrid and
-// DevExpress.XtraCharts; both controls plainly show their data as a table.
+// DevExpress.XtraCharts; the pivot grid shows its data grouped by its row and column fields with its data
+// fields summed, the chart plainly as a table.
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -27,7 +30,8 @@ namespace DevExpress.XtraPivotGrid
 
     /// <summary>
     /// Shows its DataSource as a table with one column for each visible field outside the filter area:
-    /// the row fields, then the column fields, then the data fields.
+    /// the row fields, then the column fields, then the data fields. With data fields, a DataTable source
+    /// is shown grouped: one row for each set of row and column field values, its data fields summed.
     /// </summary>
     public class PivotGridControl : DataGridView
     {
@@ -41,14 +45,17 @@ namespace DevExpress.XtraPivotGrid
 
         public ChangeList<PivotGridField> Fields { get; } = new ChangeList<PivotGridField>();
 
+        private object mDataSource;
+
         public new object DataSource
         {
-            get { return base.DataSource; }
-            set { base.DataSource = value; RefreshData(); }
+            get { return mDataSource; }
+            set { mDataSource = value; RefreshData(); }
         }
 
         public void RefreshData()
         {
+            base.DataSource = null;
             Columns.Clear();
             var shown = Fields.Where(f => f.Visible && f.Area != PivotArea.FilterArea)
                 .OrderBy(f => f.Area == PivotArea.DataArea ? 2 : (int)f.Area).ThenBy(f => f.AreaIndex);
@@ -59,6 +66,39 @@ namespace DevExpress.XtraPivotGrid
                 if (field.Width > 0) column.Width = field.Width;
                 Columns.Add(column);
             }
+            base.DataSource = Summed(mDataSource, shown.ToList());
+        }
+
+        /// <summary>
+        /// The source's rows grouped by the values of the shown row and column fields, each shown data field
+        /// summed within its group; the source itself when it is no DataTable or no data field is shown.
+        /// </summary>
+        private static object Summed(object source, List<PivotGridField> shown)
+        {
+            DataTable table = source as DataTable;
+            if (table == null || !shown.Any(f => f.Area == PivotArea.DataArea)) return source;
+            List<PivotGridField> keys = shown.Where(f => f.Area != PivotArea.DataArea && table.Columns.Contains(f.FieldName)).ToList();
+            List<PivotGridField> data = shown.Where(f => f.Area == PivotArea.DataArea && table.Columns.Contains(f.FieldName)).ToList();
+            DataTable result = new DataTable();
+            foreach (PivotGridField f in keys) result.Columns.Add(f.FieldName, table.Columns[f.FieldName].DataType);
+            foreach (PivotGridField f in data) result.Columns.Add(f.FieldName, typeof(decimal));
+            Dictionary<string, DataRow> groups = new Dictionary<string, DataRow>();
+            foreach (DataRow row in table.Rows)
+            {
+                string key = string.Join("\u0001", keys.Select(f => Convert.ToString(row[f.FieldName])));
+                DataRow sum;
+                if (!groups.TryGetValue(key, out sum))
+                {
+                    sum = result.NewRow();
+                    foreach (PivotGridField f in keys) sum[f.FieldName] = row[f.FieldName];
+                    foreach (PivotGridField f in data) sum[f.FieldName] = 0m;
+                    result.Rows.Add(sum);
+                    groups.Add(key, sum);
+                }
+                foreach (PivotGridField f in data)
+                    if (row[f.FieldName] != DBNull.Value) sum[f.FieldName] = (decimal)sum[f.FieldName] + Convert.ToDecimal(row[f.FieldName]);
+            }
+            return result;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Wellario.EMS.ClientsControls.RPT
         }
 
         /// <summary>
-        /// 按日期范围、门店、客户分组取工单经营项目的明细行，交给透视表汇总
+        /// 按日期范围、门店、客户分组取工单经营项目的明细行，交给透视表汇总（选明细时按工单分列）
         /// </summary>
         public override void OnCommit()
         {
@@ -33,6 +33,8 @@ namespace Wellario.EMS.ClientsControls.RPT
             vConditions.Add("End", _pnlDateTimeScope1.End.ToString("yyyy-MM-dd HH:mm:ss"));
             vConditions.Add("ShopCodes", _ckbShops1.SelectedShopCodes ?? "");
             vConditions.Add("GroupSpecCode", _cmbCustomerGroups.SelectedCustomerGroupSpecCode ?? "");
+            // 明细：各工单的行分列；汇总：按门店、经营主项与子项合计
+            _fldBillHead.Visible = _radioGroup显示汇总.SelectedIndex == 0;
             _pivotGridControl.DataSource = Report4RPT.Query(typeof(Wellario.EMS.Models.RPT.Report4GEN2_JobBillStatSumBusinesses), vConditions);
         }
 
@@ -86,6 +88,8 @@ namespace Wellario.EMS.ClientsControls.RPT
             string[] vRows = { "连锁门店", "经营主项", "经营子项" }, vData = { "项目数量", "标售金额", "实售金额", "成本", "毛利" };
             for (int i = 0; i < vRows.Length; i++) this._pivotGridControl.Fields.Add(new PivotGridField(vRows[i], PivotArea.RowArea) { AreaIndex = i });
             for (int i = 0; i < vData.Length; i++) this._pivotGridControl.Fields.Add(new PivotGridField(vData[i], PivotArea.DataArea) { AreaIndex = i });
+            this._fldBillHead = new PivotGridField("工单编号", PivotArea.RowArea) { AreaIndex = vRows.Length };
+            this._pivotGridControl.Fields.Add(this._fldBillHead);
             this._navBarControl.Dock = this._splitContainerControl.Dock = this._panelControl.Dock = this._tabControl.Dock = this._pivotGridControl.Dock = this._pieChart.Dock = DockStyle.Fill;
             this._follow1.Text = "汇总";
             this._follow1.Controls.Add(this._pivotGridControl);
