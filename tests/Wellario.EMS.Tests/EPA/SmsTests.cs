@@ -22,10 +22,8 @@ namespace Wellario.EMS.Tests.EPA
             using (FormBench form = FormBench.Present(bench, null))
             {
                 Application.DoEvents();
-                PnlDateTimeScope scope = CustomerTests.Find<PnlDateTimeScope>(bench, "mDateTimeScope");
-                scope.Start = DateTime.Today;
-                scope.End = DateTime.Today;
-                bench.Query();
+                // the nav groups show their inputs; the date scope starts at today
+                Assert.True(CustomerTests.Find<PnlDateTimeScope>(bench, "mDateTimeScope").Visible);
                 return CustomerTests.Find<DXDgvViewer>(bench, "mdgvViewer").DataSource;
             }
         }

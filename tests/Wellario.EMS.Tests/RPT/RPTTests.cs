@@ -224,6 +224,44 @@ namespace Wellario.EMS.Tests.RPT
                 }
         }
 
+        /// <summary>The rows the pivot grid shows (its own grid, not its data source).</summary>
+        private static DataRow[] Shown(Form form, string pivot)
+        {
+            return ((DataTable)((DataGridView)Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, pivot)).DataSource).Rows.Cast<DataRow>().ToArray();
+        }
+
+        [Fact]
+        public void PivotsSumTheirDataPerCategoryAndSalesByItemPerBillOnlyInDetail()
+        {
+            Connect();
+            foreach (string code in new[] { "t-rpt3a", "t-rpt3b" })
+                Assert.True(TestServer.Leon.CommitSave(new Customer { Code = code, IndustryEnumItemCode = "t-装订", FundDate = DateTime.Today }, false).Succeed);
+            using (DXFrmTitle form = Open("FormReport4CustomerDistributing4EnumTypes"))
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "pnlDateTimeScope").End = DateTime.Today.AddDays(1);
+                form.Commit();
+                Assert.Equal(2m, Shown(form, "pivotGrid").Single(r => r["所属行业"] as string == "t-装订")["客户数量"]);
+            }
+            foreach (string code in new[] { "t-rpt14a", "t-rpt14b" })
+            {
+                SaveChecked(new JobBill { Code = code, CustomerCode = "c14", BusiDate = DateTime.Today }, code);
+                Assert.True(TestServer.Leon.CommitSave(new JobBillDetail { ParentBillCode = code, Acc4BusinessSubName = "t-胶装", Number = 2m, ReceivePrice = 5m }, false).Succeed);
+            }
+            using (FormReport4JobBillSumBusinesses form = new FormReport4JobBillSumBusinesses())
+            {
+                form.Show();
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope1").Start = DateTime.Today;
+                Field<BusiWinForms.PnlDateTimeScope>(form, "_pnlDateTimeScope1").End = DateTime.Today.AddDays(1);
+                foreach (int choice in new[] { 1, 0 })
+                {
+                    Field<DevExpress.XtraEditors.RadioGroup>(form, "_radioGroup显示汇总").SelectedIndex = choice;
+                    Assert.Equal(choice == 1 ? new[] { 20m } : new[] { 10m, 10m }, Shown(form, "_pivotGridControl").Where(r => r["经营子项"] as string == "t-胶装").Select(r => (decimal)r["实售金额"]));
+                }
+            }
+        }
+
         [Fact]
         public void AssetPresentValuesDepreciateThePurchasePriceStraightOverItsMonths()
         {
