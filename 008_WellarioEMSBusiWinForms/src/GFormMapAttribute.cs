@@ -70,10 +70,18 @@ namespace Wellario.EMS.BusiWinForms
         }
 
         /// <summary>
-        /// 显示界面：有多文档主窗体时作为其子窗体
+        /// 显示界面：有模态对话框（如客户小结）时由它拥有并显示在它前面，否则有多文档主窗体时作为其子窗体
         /// </summary>
         internal static void ShowForm(Form frm)
         {
+            Form oModal = null;
+            foreach (Form oOpen in Application.OpenForms)
+                if (oOpen.Modal && oOpen.Visible && oOpen != frm) oModal = oOpen;
+            if (oModal != null)
+            {
+                frm.Show(oModal);
+                return;
+            }
             foreach (Form oOpen in Application.OpenForms)
             {
                 if (oOpen.IsMdiContainer && oOpen != frm)

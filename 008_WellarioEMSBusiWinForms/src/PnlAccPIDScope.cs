@@ -28,7 +28,8 @@ namespace Wellario.EMS.BusiWinForms
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         /// <summary>
-        /// Three integer inputs make up the period range, read back as AccPIDStart and AccPIDEnd.
+        /// Three integer inputs make up the period range, read back as AccPIDStart and AccPIDEnd; each takes only a
+        /// year or period that exists (years 1-9999, periods 1-12) and falls back to its last value otherwise.
         /// </summary>
         private Wellario.Common.WinForms4DXperience.DXTextEdit4Int txtValue1;
         private Wellario.Common.WinForms4DXperience.DXTextEdit4Int txtValue2;
@@ -131,6 +132,8 @@ namespace Wellario.EMS.BusiWinForms
             this.txtValue1.Name = "txtValue1";
             this.txtValue1.Size = new System.Drawing.Size(50, 20);
             this.txtValue1.Validated += new System.EventHandler(this.HandleValueValidated);
+            this.txtValue1.MiniValue = 1;
+            this.txtValue1.MaxValue = 9999;
             // 
             // labelControl1
             // 
@@ -144,6 +147,8 @@ namespace Wellario.EMS.BusiWinForms
             this.txtValue2.Name = "txtValue2";
             this.txtValue2.Size = new System.Drawing.Size(30, 20);
             this.txtValue2.Validated += new System.EventHandler(this.HandleValueValidated);
+            this.txtValue2.MiniValue = 1;
+            this.txtValue2.MaxValue = 12;
             // 
             // labelControl2
             // 
@@ -157,6 +162,8 @@ namespace Wellario.EMS.BusiWinForms
             this.txtValue3.Name = "txtValue3";
             this.txtValue3.Size = new System.Drawing.Size(30, 20);
             this.txtValue3.Validated += new System.EventHandler(this.HandleValueValidated);
+            this.txtValue3.MiniValue = 1;
+            this.txtValue3.MaxValue = 12;
             // 
             // PnlAccPIDScope
             // 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Serialization;
 using Dalsalia.Common.Interoperation;
@@ -204,6 +205,23 @@ namespace Wellario.EMS.ClientsCore
         }
 
         /// <summary>
+        /// 视图(模型名 viewName)的表格: 与模型属性同名的列以属性的中文名(Model.DisplayName)为标题
+        /// </summary>
+        static Result captioned(string viewName, Result r)
+        {
+            DataTable dt = r.Data as DataTable;
+            Type type = dt == null ? null : typeof(User).Assembly.GetType(viewName);
+            if (type != null)
+                foreach (DataColumn dc in dt.Columns)
+                {
+                    PropertyInfo pi = Array.Find(type.GetProperties(), p => p.Name == dc.ColumnName);
+                    if (pi != null)
+                        dc.Caption = Model.DisplayName(pi);
+                }
+            return r;
+        }
+
+        /// <summary>
         /// settings: ServerIP(缺省127.0.0.1)、ServerPort、MuziServerPort; 能取到服务器时间即可工作
         /// </summary>
         public bool OnStart(Hashtable settings)
@@ -318,12 +336,12 @@ namespace Wellario.EMS.ClientsCore
         /// </summary>
         public Result OnViewAsDataTable(string viewName, string filter, string orderBy)
         {
-            return call(() => mLeon.ViewAsDataTable(viewName, filter, orderedInputs(null, orderBy), null));
+            return captioned(viewName, call(() => mLeon.ViewAsDataTable(viewName, filter, orderedInputs(null, orderBy), null)));
         }
 
         public Result OnViewAsDataTable(string viewName, string queryName, IDictionary<string, object> parameters, string orderBy)
         {
-            return call(() => mLeon.ViewAsDataTable(viewName, queryName, orderedInputs(parameters, orderBy), null));
+            return captioned(viewName, call(() => mLeon.ViewAsDataTable(viewName, queryName, orderedInputs(parameters, orderBy), null)));
         }
 
         public Result OnViewAsDataSet(string viewName, string queryName, IDictionary<string, object> parameters, string orderBy)

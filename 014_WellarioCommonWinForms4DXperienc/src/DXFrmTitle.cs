@@ -48,8 +48,6 @@ namespace Wellario.Common.WinForms4DXperience
         /// </summary>
         private void myHeader_Paint(object sender, PaintEventArgs e)
         {
-            // The setter of HeaderText does not repaint anything, so a new text appears only when
-            // myHeader is next painted.
             e.Graphics.DrawString(this.HeaderText, mFontHeader, DXUIStyle.PreBrush4DarkDarkDark, mPointHeader);
         }
         /// <summary>
@@ -182,7 +180,7 @@ namespace Wellario.Common.WinForms4DXperience
         public string HeaderText
         {
             get { return mHeaderText; }
-            set { mHeaderText = value; }
+            set { mHeaderText = value; myHeader.Invalidate(); }
         }
 
         /// <summary>

@@ -28,9 +28,9 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.lblAssignNote = new DevExpress.XtraEditors.LabelControl();
             this.memAssignNote = new DXMemoEdit();
             this.lblQuantityAssigned = new DevExpress.XtraEditors.LabelControl();
-            this.numQtyAssign = new NumericUpDown();
+            this.numQtyAssign = new Wellario.Common.WinForms.Nud();
             this.lblQtyUnit = new DevExpress.XtraEditors.LabelControl();
-            this.numUnitQty = new NumericUpDown();
+            this.numUnitQty = new Wellario.Common.WinForms.Nud();
             this.lblQuantityProduced = new DevExpress.XtraEditors.LabelControl();
             this.gridListAssignDetails = new DXDgvViewer();
             this.cm4AD = new ContextMenuStrip(this.components);

@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid
         private BaseView mMainView;
         private object mDataSource;
         private int mFocusedRow = InvalidRowHandle;
+        private bool mEditPending;
 
         public GridControl()
         {
@@ -48,7 +49,7 @@ namespace DevExpress.XtraGrid
 
         public new object DataSource
         {
-            get { return mDataSource; }
+            get { EndPendingEdit(); return mDataSource; }
             set
             {
                 mDataSource = value;
@@ -105,6 +106,30 @@ namespace DevExpress.XtraGrid
         {
             base.OnMouseDown(e);
             if (HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) AddNewItem();
+        }
+
+        /// <summary>
+        /// A value typed into a cell without Enter reaches the bound item, and the bound row's edit ends, before the
+        /// grid's data is read or the grid loses focus.
+        /// </summary>
+        internal void EndPendingEdit()
+        {
+            if (!mEditPending) return;
+            mEditPending = false;
+            EndEdit();
+            if (mDataSource != null && BindingContext != null) ((CurrencyManager)BindingContext[mDataSource]).EndCurrentEdit();
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            mEditPending = !e.Cancel;
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            EndPendingEdit();
+            base.OnLeave(e);
         }
 
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
@@ -235,6 +260,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRow(int rowHandle)
         {
+            if (IsShown) GridControl.EndPendingEdit();
             return IsShown && rowHandle >= 0 && rowHandle < GridControl.Rows.Count ? GridControl.Rows[rowHandle].DataBoundItem : null;
         }
 
@@ -339,6 +365,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 shown.Tag = column;
                 if (column.Width > 0) shown.Width = column.Width;
                 grid.Columns.Add(shown);
+            }
+            // each column at least as wide as its header and its first rows' values (at most 300 pixels); where the
+            // columns don't fit, the grid scrolls sideways
+            foreach (DataGridViewColumn shown in grid.Columns)
+            {
+                shown.MinimumWidth = Math.Min(300, 20 + grid.Rows.Cast<DataGridViewRow>().Take(5).Select(r => Convert.ToString(r.Cells[shown.Index].FormattedValue)).Concat(new[] { shown.HeaderText }).Max(t => TextRenderer.MeasureText(t, grid.Font).Width));
+                shown.Width = Math.Max(shown.Width, shown.MinimumWidth);
             }
             if (grid.CurrentCell == null && grid.Rows.Count > 0) FocusedRowHandle = 0;
         }
