@@ -27,6 +27,7 @@ namespace DevExpress.XtraGrid
         private BaseView mMainView;
         private object mDataSource;
         private int mFocusedRow = InvalidRowHandle;
+        private bool mEditPending;
 
         public GridControl()
         {
@@ -50,7 +51,7 @@ namespace DevExpress.XtraGrid
 
         public new object DataSource
         {
-            get { return mDataSource; }
+            get { EndPendingEdit(); return mDataSource; }
             set
             {
                 mDataSource = value;
@@ -132,6 +133,30 @@ namespace DevExpress.XtraGrid
                 BeginInvoke((Action)delegate { Controls.Remove(edit); });
             };
             edit.ShowPopup();
+        }
+
+        /// <summary>
+        /// A value typed into a cell without Enter reaches the bound item, and the bound row's edit ends, before the
+        /// grid's data is read or the grid loses focus.
+        /// </summary>
+        internal void EndPendingEdit()
+        {
+            if (!mEditPending) return;
+            mEditPending = false;
+            EndEdit();
+            if (mDataSource != null && BindingContext != null) ((CurrencyManager)BindingContext[mDataSource]).EndCurrentEdit();
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            mEditPending = !e.Cancel;
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            EndPendingEdit();
+            base.OnLeave(e);
         }
 
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
@@ -263,6 +288,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRow(int rowHandle)
         {
+            if (IsShown) GridControl.EndPendingEdit();
             return IsShown && rowHandle >= 0 && rowHandle < GridControl.Rows.Count ? GridControl.Rows[rowHandle].DataBoundItem : null;
         }
 
@@ -370,6 +396,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (column.Width > 0) shown.Width = column.Width;
                 if (column.ColumnEdit is RepositoryItemPopupContainerEdit) shown.ReadOnly = true;
                 grid.Columns.Add(shown);
+            }
+            // each column at least as wide as its header and its first rows' values (at most 300 pixels); where the
+            // columns don't fit, the grid scrolls sideways
+            foreach (DataGridViewColumn shown in grid.Columns)
+            {
+                shown.MinimumWidth = Math.Min(300, 20 + grid.Rows.Cast<DataGridViewRow>().Take(5).Select(r => Convert.ToString(r.Cells[shown.Index].FormattedValue)).Concat(new[] { shown.HeaderText }).Max(t => TextRenderer.MeasureText(t, grid.Font).Width));
+                shown.Width = Math.Max(shown.Width, shown.MinimumWidth);
             }
             if (grid.CurrentCell == null && grid.Rows.Count > 0) FocusedRowHandle = 0;
         }
