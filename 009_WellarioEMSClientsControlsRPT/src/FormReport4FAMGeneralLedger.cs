@@ -72,7 +72,7 @@ namespace Wellario.EMS.ClientsControls.RPT
             this.cmbAccountsFrom = new CmbAccounts();
             this.cmbAccountsTo = new CmbAccounts();
             this.pnlAccPIDScope = new PnlAccPIDScope();
-            this.numericUpDown = new NumericUpDown();
+            this.numericUpDown = new Wellario.Common.WinForms.Nud();
             this.checkEdit = new CheckEdit();
             this.panelControl = new PanelControl();
             this.splitContainerControl = new SplitContainerControl();

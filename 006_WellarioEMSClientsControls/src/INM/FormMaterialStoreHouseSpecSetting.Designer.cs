@@ -23,7 +23,7 @@ namespace Wellario.EMS.ClientsControls.INM
             this.lblItemName = new DevExpress.XtraEditors.LabelControl();
             this.txtItemName = new Wellario.Common.WinForms4DXperience.DXTextEdit();
             this.lblSortNo = new DevExpress.XtraEditors.LabelControl();
-            this.nudSortNo = new System.Windows.Forms.NumericUpDown();
+            this.nudSortNo = new Wellario.Common.WinForms.Nud();
             this.lblShop = new DevExpress.XtraEditors.LabelControl();
             this.cmbShops = new Wellario.EMS.BusiWinForms.CmbShops();
             this.lblRemark = new DevExpress.XtraEditors.LabelControl();

@@ -39,7 +39,7 @@ namespace Wellario.EMS.ClientsControls.GSS
                 Label name = new Label { Text = spec.Catalog + " - " + spec.Name, Width = 220 };
                 CheckBox usual = new CheckBox { Text = "常用", Checked = spec.IsUsualyUse, Width = 60 };
                 TextBox printer = new TextBox { Text = spec.PrinterName, Width = 200 };
-                NumericUpDown count = new NumericUpDown { Minimum = 0, Maximum = 99, Value = Math.Max(0, Math.Min(99, spec.PrintSendCount)), Width = 60 };
+                NumericUpDown count = new Wellario.Common.WinForms.Nud { Minimum = 0, Maximum = 99, Value = Math.Max(0, Math.Min(99, spec.PrintSendCount)), Width = 60 };
                 flpSpecs.Controls.AddRange(new Control[] { name, usual, printer, count });
                 flpSpecs.SetFlowBreak(count, true);
                 mRows[spec] = new Control[] { usual, printer, count };

@@ -42,7 +42,7 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.menuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown1 = new Wellario.Common.WinForms.Nud();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.colorEdit1 = new Wellario.Common.WinForms4DXperience.DXColorEdit();

@@ -44,7 +44,7 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.tsmiRename = new ToolStripMenuItem("应用到所选(&R)");
             this.grpDetail = new GroupControl();
             this.lblCode = new LabelControl();
-            this.nudOrder = new NumericUpDown();
+            this.nudOrder = new Wellario.Common.WinForms.Nud();
             this.lblDesc = new LabelControl();
             this.txtName = new DXTextEdit();
             this.lblOrder = new LabelControl();
