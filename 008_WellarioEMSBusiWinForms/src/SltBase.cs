@@ -182,7 +182,7 @@ namespace Wellario.EMS.BusiWinForms
         }
 
         /// <summary>
-        /// 按输入的文字筛选记录：任一查找列（未设定时为所有文本列）包含该文字
+        /// 按输入的文字筛选记录：任一查找列（未设定时为除Id外的所有文本列）包含该文字
         /// </summary>
         private void FilterRows(string text)
         {
@@ -193,7 +193,7 @@ namespace Wellario.EMS.BusiWinForms
                 string vText = text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
                 foreach (DataColumn vColumn in this.filterTable.Columns)
                 {
-                    if (vColumn.DataType != typeof(string)) continue;
+                    if (vColumn.DataType != typeof(string) || vColumn.ColumnName == "Id") continue;
                     if (this.searchColumns != null && !this.searchColumns.Contains(vColumn.ColumnName)) continue;
                     if (vFilter.Length > 0) vFilter.Append(" OR ");
                     vFilter.Append("[").Append(vColumn.ColumnName.Replace("]", "]]")).Append("] LIKE '%").Append(vText).Append("%'");

@@ -80,6 +80,24 @@ namespace Wellario.EMS.ClientsCore
                     OnPresentCustomerLinkmanCopy(sender, new EventArgs4PresentCustomerLinkmanCopy(customerCode));
             }
 
+            /// <summary>
+            /// 通知显示客户联系人
+            /// </summary>
+            public static void PresentCustomerLinkmans(object sender, string customerCode)
+            {
+                if (OnPresentCustomerLinkmans != null)
+                    OnPresentCustomerLinkmans(sender, new EventArgs4PresentCustomerLinkmans(customerCode));
+            }
+
+            /// <summary>
+            /// 通知显示客户商议价格
+            /// </summary>
+            public static void PresentCustomerNogotiatedPrices(object sender, string customerCode, string customerName, string customerPhone, string customerGroupCode)
+            {
+                if (OnPresentCustomerNogotiatedPrices != null)
+                    OnPresentCustomerNogotiatedPrices(sender, new EventArgs4PresentCustomerNegotiationPrices(customerCode, customerName, customerPhone, customerGroupCode));
+            }
+
             #region EventArgs4事件类
             /// <summary>
             /// 显示客户卡片事件参数
@@ -267,6 +285,17 @@ namespace Wellario.EMS.ClientsCore
                 static EventArgs4PresentCustomerNegotiationPrices()
                 {
                     HappyToLogMsg.Startup();
+                }
+
+                /// <summary>
+                /// 构造
+                /// </summary>
+                public EventArgs4PresentCustomerNegotiationPrices(string customerCode, string customerName, string customerPhone, string customerGroupCode)
+                {
+                    _CustomerCode = customerCode;
+                    _CustomerName = customerName;
+                    _CustomerPhone = customerPhone;
+                    _CustomerGroupCode = customerGroupCode;
                 }
 
                 /// <summary>

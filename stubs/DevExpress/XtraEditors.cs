@@ -231,10 +231,12 @@ namespace DevExpress.XtraEditors
         public PopupContainerControl() { Visible = false; }
     }
 
+    /// <summary>
+    /// Shows its popup control as a child of its form, under the edit, and keeps the focus in the edit (a tool strip
+    /// drop-down would take the keyboard, so that typing could not go on); leaving both, or Escape, closes it.
+    /// </summary>
     public class PopupContainerEdit : ButtonEdit
     {
-        private ToolStripDropDown mDropDown;
-
         protected override RepositoryItemTextEdit CreateRepositoryItem() { return new RepositoryItemPopupContainerEdit(); }
 
         public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)base.Properties; } }
@@ -248,19 +250,44 @@ namespace DevExpress.XtraEditors
         public void ShowPopup()
         {
             PopupContainerControl popup = Properties.PopupControl;
-            if (popup == null) return;
-            if (mDropDown == null)
+            Form form = FindForm();
+            if (popup == null || form == null) return;
+            if (popup.Parent != form)
             {
-                mDropDown = new ToolStripDropDown { Padding = Padding.Empty };
-                popup.Visible = true;
-                mDropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, AutoSize = false, Size = popup.Size });
+                form.Controls.Add(popup);
+                popup.Leave += delegate { CloseWhenLeft(); };
             }
-            mDropDown.Show(this, new Point(0, Height));
+            popup.Location = form.PointToClient(PointToScreen(new Point(0, Height)));
+            popup.Visible = true;
+            popup.BringToFront();
         }
 
         public void ClosePopup()
         {
-            if (mDropDown != null) mDropDown.Close();
+            if (Properties.PopupControl != null) Properties.PopupControl.Visible = false;
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            CloseWhenLeft();
+        }
+
+        /// <summary>
+        /// Closes the popup once the focus has gone on to a control that is neither this edit nor in the popup.
+        /// </summary>
+        private void CloseWhenLeft()
+        {
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate
+            {
+                if (!Focused && Properties.PopupControl != null && !Properties.PopupControl.ContainsFocus) ClosePopup();
+            });
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Escape) ClosePopup();
         }
     }
 

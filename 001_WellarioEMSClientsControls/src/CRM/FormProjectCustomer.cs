@@ -61,5 +61,31 @@ namespace Wellario.EMS.ClientsControls.CRM
         {
             return this.pnlFields.Verify(this.CurProjectCustomer);
         }
+
+        /// <summary>
+        /// 更多按钮：选择来源联系人
+        /// </summary>
+        public override System.Collections.ArrayList OnBuildMoreButtons()
+        {
+            return new System.Collections.ArrayList { new MoreTabButtonItem("SourceLinkman", "来源联系人") };
+        }
+
+        /// <summary>
+        /// 打开来源联系人选择器，选定的联系人填入联系代表与联系电话（提交后保存）
+        /// </summary>
+        public override bool OnResponseMoreButtons(MoreTabButtonItem moreTBI)
+        {
+            FormLinkmanSelector4ProjectCustomer vSelector = new FormLinkmanSelector4ProjectCustomer();
+            FormLinkmanSelector4ProjectCustomer.OnProjectCreateShortcutSourceLinkmanSelected += this.OnSourceLinkmanSelected;
+            vSelector.FormClosed += delegate { FormLinkmanSelector4ProjectCustomer.OnProjectCreateShortcutSourceLinkmanSelected -= this.OnSourceLinkmanSelected; };
+            vSelector.Show();
+            return true;
+        }
+
+        private void OnSourceLinkmanSelected(object sender, FormLinkmanSelector4ProjectCustomer.ProjectCreateShortcutSourceLinkmanSelectedEventArgs e)
+        {
+            this.pnlFields.Controls["txtMan"].Text = e.SourceLinkManName;
+            this.pnlFields.Controls["txtPhone"].Text = e.SourceLinkManPhone;
+        }
     }
 }

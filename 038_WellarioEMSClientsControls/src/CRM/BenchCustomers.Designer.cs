@@ -199,6 +199,11 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.contextMenu.Items.Add(this.menuItem5);
             this.menuItem5.Text = "客户账户...";
             this.menuItem5.Click += new System.EventHandler(this.menuAccount_Click);
+            this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuItem6, this.menuItem7 });
+            this.menuItem6.Text = "客户联系人...";
+            this.menuItem6.Click += new System.EventHandler(this.menuLinkmans_Click);
+            this.menuItem7.Text = "客户商议价格...";
+            this.menuItem7.Click += new System.EventHandler(this.menuNegotiatedPrices_Click);
             // 
             // 条件: 编号、名称、电话、地址、类型
             // 

@@ -180,6 +180,24 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
+        /// 显示选定客户的联系人
+        /// </summary>
+        private void menuLinkmans_Click(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(dgvViewer.SelectedKeyValue)) Wellario.EMS.ClientsCore.EMSPresenter.CRM.PresentCustomerLinkmans(this, dgvViewer.SelectedKeyValue);
+        }
+
+        /// <summary>
+        /// 显示选定客户的商议价格
+        /// </summary>
+        private void menuNegotiatedPrices_Click(object sender, EventArgs e)
+        {
+            foreach (System.Data.DataRow vRow in dgvViewer.DataSource.Rows)
+                if (Convert.ToString(vRow["Code"]) == dgvViewer.SelectedKeyValue)
+                    Wellario.EMS.ClientsCore.EMSPresenter.CRM.PresentCustomerNogotiatedPrices(this, dgvViewer.SelectedKeyValue, Convert.ToString(vRow["Name"]), Convert.ToString(vRow["Phone"]), Convert.ToString(vRow["GroupSpecCode"]));
+        }
+
+        /// <summary>
         /// 按客户的类型(Mode)建立客户资料，在其界面中打开
         /// </summary>
         public static FormInfo PresentCustomer(string code)

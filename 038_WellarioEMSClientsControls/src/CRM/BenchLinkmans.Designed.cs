@@ -98,6 +98,7 @@ namespace Wellario.EMS.ClientsControls.CRM {
         private void MergeSelectedLinkmans(object sender, EventArgs e)
         {
             FormLinkmansCopy.Present();
+            base.Query();
         }
         #endregion //操作 - 合并选中联系人
 

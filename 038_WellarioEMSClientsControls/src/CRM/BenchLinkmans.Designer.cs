@@ -186,7 +186,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         #endregion
 
         /// <summary>
-        /// 按客户、姓名、手机、邮箱、地址与负责人查询联系人
+        /// 按客户、姓名、手机、邮箱、地址、负责人与客户分组查询联系人
         /// </summary>
         public override Dalsalia.Common.Interoperation.Result OnQuery()
         {
@@ -197,6 +197,14 @@ namespace Wellario.EMS.ClientsControls.CRM
             if (this.txtEmail.Text.Trim().Length > 0) vParameters["Email LIKE"] = "%" + this.txtEmail.Text.Trim() + "%";
             if (this.txtAddr.Text.Trim().Length > 0) vParameters["Address LIKE"] = "%" + this.txtAddr.Text.Trim() + "%";
             if (!string.IsNullOrEmpty(this.cmbOwners.UserCode)) vParameters["ChargeUserCode"] = this.cmbOwners.UserCode;
+            if (!string.IsNullOrEmpty(this.lstCustomerGroups.SelectedCustomerGroupSpecCodes))
+            {//客户分组：联系人所属客户在选定的分组中
+                System.Collections.Generic.List<string> vCodes = new System.Collections.Generic.List<string>();
+                Dalsalia.Common.Interoperation.Result vCustomers = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Customer).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "GroupSpecCode IN", this.lstCustomerGroups.SelectedCustomerGroupSpecCodes } }, null);
+                if (!vCustomers.Succeed) return vCustomers;
+                foreach (System.Data.DataRow vRow in vCustomers.DataAsDataTable.Rows) vCodes.Add(System.Convert.ToString(vRow["Code"]));
+                vParameters["CustomerCode IN"] = string.Join(",", vCodes.ToArray());
+            }
             return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Linkman).FullName, "", vParameters, "CustomerCode,Name");
         }
 

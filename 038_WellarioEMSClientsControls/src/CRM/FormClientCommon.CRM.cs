@@ -19,6 +19,8 @@ namespace Wellario.EMS.ClientsControls
             };
             EMSPresenter.CRM.OnPresentCustomerAccount += (sender, e) => FormCustomerAccount.Present(e.CustomerCode);
             EMSPresenter.CRM.OnPresentCustomerLinkmanCopy += (sender, e) => FormLinkmansCopy.Present(e.CustomerCode);
+            EMSPresenter.CRM.OnPresentCustomerLinkmans += (sender, e) => FormLinkmans.Present(e.CustomerCode);
+            EMSPresenter.CRM.OnPresentCustomerNogotiatedPrices += (sender, e) => FormNegotiatedPrices.Present(e.CustomerCode, e.CustomerName);
         }
     }
 }

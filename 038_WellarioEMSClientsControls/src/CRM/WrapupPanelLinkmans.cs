@@ -105,16 +105,12 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
 
         /// <summary>
-        /// 在联系人工作台中列出该客户的联系人
+        /// 通知显示该客户的联系人（客户联系人窗体）
         /// </summary>
         private void OpenLinkmans(string code)
         {
             if (code == null) return;
-            BenchLinkmans vBench = new BenchLinkmans();
-            FormBench.Present(vBench, null);
-            Customer vCustomer = new OrganCustomer { Code = code };
-            ((SltCustomer)vBench.Controls.Find("SltCustomer1", true)[0]).PushInfo(vCustomer, false);
-            vBench.Query();
+            EMSPresenter.CRM.PresentCustomerLinkmans(this, code);
         }
 
         /// <summary>

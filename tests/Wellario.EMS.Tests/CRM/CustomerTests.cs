@@ -106,6 +106,27 @@ namespace Wellario.EMS.Tests.CRM
             Assert.Equal(new[] { "c23-a", "选择公司c23", "555-23" }, new[] { slt.SelectedCode, slt.SelectedCustomerName, slt.SelectedCustomerPhone });
         }
 
+        [Fact]
+        public void SltCustomerFiltersItsPopupByTheTypedTextAndKeepsTheFocus()
+        {
+            Connect();
+            Save(new OrganCustomer { Code = "c23-f1", Name = "过滤甲c23" });
+            Save(new OrganCustomer { Code = "c23-f2", Name = "过滤乙c23" });
+            using (Form form = new Form())
+            {
+                SltCustomer slt = new SltCustomer();
+                form.Controls.Add(slt);
+                form.Show();
+                Control edit = Find<Control>(slt, "popupEdit");
+                edit.Focus();
+                edit.Text = "过滤乙";
+                edit.Text = "过滤乙c";
+                DXDgvViewer list = Find<DXDgvViewer>(form, "dgv");
+                Assert.Equal("c23-f2", list.DataSource.Rows.Cast<System.Data.DataRow>().Single()["编码"]);
+                Assert.True(list.Visible && edit.Focused);
+            }
+        }
+
         internal static void DoSave(FormInfo form)
         {
             typeof(FormInfo).GetMethod("DoInfoOperation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { 1 });

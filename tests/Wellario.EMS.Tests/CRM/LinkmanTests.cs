@@ -43,6 +43,68 @@ namespace Wellario.EMS.Tests.CRM
         }
 
         [Fact]
+        public void BenchLinkmansFiltersByTheTickedCustomerGroupAndRefreshesAfterACopy()
+        {
+            CustomerTests.Connect();
+            Assert.True(Wellario.EMS.ClientsCore.Majordomo.SignIn("admin", "admin", true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new CustomerGroupSpec { Code = "c5-g", Name = "c5组" }, true).Succeed);
+            Wellario.EMS.ClientsCore.EMSBuffers.CRM.CustomerGroupSpecs.Clear();
+            OrganCustomer inGroup = new OrganCustomer { Code = "c5-g1", Name = "组内公司", GroupSpecCode = "c5-g" }, other = new OrganCustomer { Code = "c5-g2", Name = "组外公司", GroupSpecCode = "c5-h" };
+            CustomerTests.Save(inGroup);
+            CustomerTests.Save(other);
+            Assert.True(TestServer.Leon.CommitSave(new Linkman { CustomerCode = "c5-g1", Name = "c5组内甲" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Linkman { CustomerCode = "c5-g2", Name = "c5组外乙" }, true).Succeed);
+            BenchLinkmans bench = new BenchLinkmans();
+            using (FormBench form = FormBench.Present(bench, null))
+            {
+                Application.DoEvents();
+                CustomerTests.Find<DXTextEdit>(bench, "txtName").Text = "c5组";
+                LstCustomerGroups groups = CustomerTests.Find<LstCustomerGroups>(bench, "lstCustomerGroups");
+                groups.SelectedIndex = groups.FindStringExact("c5组");
+                bench.Query();
+                DXDgvViewer viewer = CustomerTests.Find<DXDgvViewer>(bench, "dgvViewer");
+                Assert.Equal("c5组内甲", viewer.DataSource.Rows.Cast<System.Data.DataRow>().Single()["Name"]);
+
+                // 复制到其他客户…：把组外乙复制给组内公司，关闭后工作台即列出两位
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form copy = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FormLinkmansCopy" && f.Visible);
+                    if (copy == null) return;
+                    timer.Stop();
+                    CustomerTests.Find<SltCustomer>(copy, "sltCustomer1").PushInfo(other, true);
+                    CustomerTests.Find<SltCustomer>(copy, "sltCustomer2").PushInfo(inGroup, true);
+                    CustomerTests.Find<DXButton>(copy, "btnExtra").PerformClick();
+                    copy.Close();
+                };
+                timer.Start();
+                viewer.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "复制到其他客户...").PerformClick();
+                timer.Dispose();
+                Assert.Equal(2, viewer.DataSource.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void FormLinkmansOpensFromItsPresenterEventWithTheCustomersContacts()
+        {
+            CustomerTests.Connect();
+            CustomerTests.Save(new OrganCustomer { Code = "c5-f", Name = "联系人公司" });
+            Assert.True(TestServer.Leon.CommitSave(new Linkman { CustomerCode = "c5-f", Name = "钱一", MobilePhone = "131" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Linkman { CustomerCode = "c5-f", Name = "孙二", Email = "s@c5" }, true).Succeed);
+            using (Wellario.EMS.ClientsControls.FormClientCommon main = new Wellario.EMS.ClientsControls.FormClientCommon())
+            {
+                main.Show();
+                Wellario.EMS.ClientsCore.EMSPresenter.CRM.PresentCustomerLinkmans(main, "c5-f");
+                System.Collections.Generic.List<Form> opened = Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "FormLinkmans").ToList();
+                DXDgvViewer viewer = CustomerTests.Find<DXDgvViewer>(opened[0], "dgvViewer");
+                Assert.Equal(2, viewer.DataSource.Rows.Count);
+                CustomerTests.Find<DevExpress.XtraEditors.CheckEdit>(opened[0], "checkEdit1").Checked = true;
+                Assert.Equal("钱一", viewer.DataSource.Rows.Cast<System.Data.DataRow>().Single()["联络人名"]);
+                opened.ForEach(f => f.Close());
+            }
+        }
+
+        [Fact]
         public void FormLinkmansCopyCopiesTheCheckedContactsToTheTargetCustomer()
         {
             CustomerTests.Connect();

@@ -50,6 +50,28 @@ namespace Wellario.EMS.Tests.CRM
         }
 
         [Fact]
+        public void FormNegotiatedPricesOpensForACustomerAndSavesADiscountOnTheSelectedItems()
+        {
+            CustomerTests.Connect();
+            CustomerTests.Save(new OrganCustomer { Code = "c13-n", Name = "议价公司" });
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.RSM.BusinessSub { Code = "c13-b", ParentCode = "", Name = "c13彩印", Price = 10m }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new NegotiatedPrice { CustomerCode = "c13-n", BusinessSubCode = "c13-b", Price = 9.5m, StartDate = new DateTime(2020, 1, 1) }, true).Succeed);
+            using (Wellario.EMS.ClientsControls.FormClientCommon main = new Wellario.EMS.ClientsControls.FormClientCommon())
+            {
+                main.Show();
+                Wellario.EMS.ClientsCore.EMSPresenter.CRM.PresentCustomerNogotiatedPrices(main, "c13-n", "议价公司", "", "");
+                System.Collections.Generic.List<DXFrmTitle> opened = Application.OpenForms.OfType<DXFrmTitle>().Where(f => f.GetType().Name == "FormNegotiatedPrices").ToList();
+                DXFrmTitle form = opened[0];
+                Func<string, DevExpress.XtraBars.BarItem> item = name => (DevExpress.XtraBars.BarItem)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                item("barButtonItem6").PerformClick();   // 已议价
+                item("barButtonItem11").PerformClick();  // 八折
+                form.Commit();
+                Assert.Equal("8.00", ((NegotiatedPrice)Prices("c13-n").Cast<object>().Single()).Price.ToString("0.00"));
+                opened.ForEach(f => f.Close());
+            }
+        }
+
+        [Fact]
         public void FormNegotiatedPricesCopyAppendsOnlyTheItemsTheTargetLacks()
         {
             CustomerTests.Connect();

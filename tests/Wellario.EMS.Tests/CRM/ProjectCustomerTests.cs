@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.BusiWinForms.GSS;
 using Wellario.EMS.ClientsControls.CRM;
 using Wellario.EMS.Models.CRM;
 using Wellario.EMS.Tests.Server;
@@ -35,6 +36,28 @@ namespace Wellario.EMS.Tests.CRM
                 Assert.Equal("2024-01-01", CustomerTests.Find<DXTextEdit>(card, "txtProject_StartDate").Text);
                 card.Close();
             }
+        }
+
+        [Fact]
+        public void TheSourceContactPickedInTheSelectorIsSavedAsTheProjectsContact()
+        {
+            CustomerTests.Connect();
+            CustomerTests.Save(new OrganCustomer { Code = "c4-s", Name = "来源公司" });
+            Assert.True(TestServer.Leon.CommitSave(new Linkman { CustomerCode = "c4-s", Name = "c4来源郑", Phone = "021-4" }, true).Succeed);
+            ProjectCustomer project = new ProjectCustomer { Code = "c4-sp", Name = "来源项目" };
+            CustomerTests.Save(project);
+            using (FormProjectCustomer card = (FormProjectCustomer)FormInfo.Present(project))
+            {
+                Assert.True(card.OnResponseMoreButtons(card.OnBuildMoreButtons().Cast<MoreTabButtonItem>().Single(i => i.Key == "SourceLinkman")));
+                Form selector = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FormLinkmanSelector4ProjectCustomer");
+                CustomerTests.Find<DXTextEdit>(selector, "dxTxtbName").Text = "c4来源";
+                DXDgvViewer viewer = CustomerTests.Find<DXDgvViewer>(selector, "dxDgvViewer");
+                (viewer.View4Grid ?? viewer.View4BandedGrid).FocusedRowHandle = 0;
+                CustomerTests.Find<DXButton>(selector, "DXButton1").PerformClick();
+                CustomerTests.DoSave(card);
+            }
+            Customer saved = (Customer)((System.Collections.ArrayList)TestServer.Leon.Query(typeof(Customer).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "Code", "c4-sp" } }, false).Data)[0];
+            Assert.Equal(new[] { "c4来源郑", "021-4" }, new[] { saved.Man, saved.Phone });
         }
 
         [Fact]
