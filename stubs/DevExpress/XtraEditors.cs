@@ -235,12 +235,13 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// Its button shows Properties.PopupControl under it. The repository's QueryPopUp may cancel the showing and QueryCloseUp
-    /// the closing; on closing QueryResultValue gives the new EditValue. In a grid cell the column's ColumnEdit is the repository.
+    /// Its button shows the popup control as a child of its form, under the edit, and keeps the focus in the edit (a tool
+    /// strip drop-down would take the keyboard, so that typing could not go on); leaving both, or Escape, closes it.
+    /// The repository's QueryPopUp may cancel the showing and QueryCloseUp the closing; on closing QueryResultValue gives
+    /// the new EditValue. In a grid cell the column's ColumnEdit is the repository.
     /// </summary>
     public class PopupContainerEdit : ButtonEdit
     {
-        private PopupDropDown mDropDown;
         internal RepositoryItemPopupContainerEdit InPlaceItem;
         internal event EventHandler PopupClosed;
 
@@ -259,38 +260,49 @@ namespace DevExpress.XtraEditors
         public void ShowPopup()
         {
             PopupContainerControl popup = Item.PopupControl;
-            if (popup == null || Item.RaiseQueryPopUp(this)) return;
+            Form form = FindForm();
+            if (popup == null || form == null || Item.RaiseQueryPopUp(this)) return;
             popup.OwnerEdit = this;
-            if (mDropDown == null)
+            if (popup.Parent != form)
             {
-                mDropDown = new PopupDropDown { Padding = Padding.Empty };
-                popup.Visible = true;
-                mDropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, AutoSize = false, Size = popup.Size });
-                mDropDown.Closing += (s, e) => e.Cancel = Item.RaiseQueryCloseUp(this);
-                mDropDown.Closed += delegate
-                {
-                    EditValue = Item.RaiseQueryResultValue(this, EditValue);
-                    PopupClosed?.Invoke(this, EventArgs.Empty);
-                };
+                form.Controls.Add(popup);
+                popup.Leave += delegate { if (popup.OwnerEdit != null) popup.OwnerEdit.CloseWhenLeft(); };
             }
-            mDropDown.Show(this, new Point(0, Height));
+            popup.Location = form.PointToClient(PointToScreen(new Point(0, Height)));
+            popup.Visible = true;
+            popup.BringToFront();
         }
 
         public void ClosePopup()
         {
-            if (mDropDown != null) mDropDown.Dismiss();
+            PopupContainerControl popup = Item.PopupControl;
+            if (popup == null || !popup.Visible || popup.OwnerEdit != this || Item.RaiseQueryCloseUp(this)) return;
+            popup.Visible = false;
+            EditValue = Item.RaiseQueryResultValue(this, EditValue);
+            PopupClosed?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            CloseWhenLeft();
         }
 
         /// <summary>
-        /// Mono's ToolStripDropDown takes all key input of the program when shown and gives it back when dismissed
-        /// (Esc, a click elsewhere), not on Close(): closed so after a pick, the form took no typing.
+        /// Closes the popup once the focus has gone on to a control that is neither this edit nor in the popup.
         /// </summary>
-        private class PopupDropDown : ToolStripDropDown
+        private void CloseWhenLeft()
         {
-            public void Dismiss()
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate
             {
-                if (Visible && !ProcessDialogKey(Keys.Escape)) Close();
-            }
+                if (!Focused && Item.PopupControl != null && !Item.PopupControl.ContainsFocus) ClosePopup();
+            });
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Escape) ClosePopup();
         }
     }
 
