@@ -22,6 +22,7 @@ FTP=$!
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox 044_WellarioEMSClient/bin/Debug/Mail &
 SMTP=$!
 trap 'kill $SERVER $FTP $SMTP 2>/dev/null' EXIT
+sh stubs/Printer/serve.sh || echo "printer: CUPS with the PDF printer not started (needs root)"
 for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null && break; sleep 0.2; done
 CONFIG=044_WellarioEMSClient/bin/Debug/Wellario.EMS.Client.exe.config
 sed -i "s/key=\"ServerPort\" value=\"[0-9]*\"/key=\"ServerPort\" value=\"$PORT\"/" $CONFIG

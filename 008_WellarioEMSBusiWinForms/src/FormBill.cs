@@ -325,16 +325,27 @@ namespace Wellario.EMS.BusiWinForms
             mDoBillPrintView();
         }
 
-        /// <summary>重新打印当前单据</summary>
+        /// <summary>重新打印当前单据：不预览，直接送到缺省打印机</summary>
         protected void BillReprint()
         {
-            mDoBillPrintView();
+            if (mCurBill == null) return;
+            mBuildBillPrintDocument().Print();
         }
 
         /// <summary>普通的单据打印：预览并打印当前界面的图像</summary>
         private void mDoBillPrintView()
         {
             if (mCurBill == null) return;
+            using (PrintPreviewDialog vPreview = new PrintPreviewDialog())
+            {
+                vPreview.Document = mBuildBillPrintDocument();
+                vPreview.ShowDialog(this);
+            }
+        }
+
+        /// <summary>当前界面的图像作为打印文档（文档名为单据编号）</summary>
+        private System.Drawing.Printing.PrintDocument mBuildBillPrintDocument()
+        {
             Bitmap vImage = new Bitmap(this.Width, this.Height);
             this.DrawToBitmap(vImage, new Rectangle(0, 0, this.Width, this.Height));
             System.Drawing.Printing.PrintDocument vDocument = new System.Drawing.Printing.PrintDocument();
@@ -343,11 +354,7 @@ namespace Wellario.EMS.BusiWinForms
             {
                 e.Graphics.DrawImage(vImage, e.MarginBounds.Location);
             };
-            using (PrintPreviewDialog vPreview = new PrintPreviewDialog())
-            {
-                vPreview.Document = vDocument;
-                vPreview.ShowDialog(this);
-            }
+            return vDocument;
         }
 
         /// <summary>把窗体（IMoreTabButton）提供的更多按钮放入工具条</summary>
