@@ -15,6 +15,7 @@ namespace Wellario.Common.WinForms4DXperience
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            PlaceBelowHeader();
             if (!DesignMode && !OnInit()) Close();
         }
     }

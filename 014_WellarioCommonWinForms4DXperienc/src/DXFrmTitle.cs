@@ -5,6 +5,7 @@
  * closes the form.
  */
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -34,10 +35,10 @@ namespace Wellario.Common.WinForms4DXperience
 
         private void DXFrmTitle_SizeChanged(object sender, EventArgs e)
         {
-            // Offsets are measured from the form width. For an 800-pixel-wide form, commit sits at
-            // x=540 and cancel at x=670, 130 pixels apart.
-            myBtnCommit.Left = this.Width - 260;
-            myBtnCancel.Left = this.Width - 130;
+            // Offsets are measured from the client width and the (scaled) button widths. For an 800-pixel-wide
+            // form with 120-pixel buttons, commit sits at x=540 and cancel at x=670, 130 pixels apart.
+            myBtnCancel.Left = this.ClientSize.Width - myBtnCancel.Width - 10;
+            myBtnCommit.Left = myBtnCancel.Left - myBtnCommit.Width - 10;
             // 按钮锚定在底部：窗体改变高度时随之下移（Mono 在布局挂起时改变大小不移动锚定的控件）
             myBtnCommit.Top = myBtnCancel.Top = this.ClientSize.Height - 44;
         }
@@ -88,6 +89,25 @@ namespace Wellario.Common.WinForms4DXperience
             {
                 mIsCommitting = false;
             }
+        }
+
+        /// <summary>
+        /// 标题块占窗体顶部（最先停靠，子窗体停靠的控件排在它下方）、提交取消按钮占底部一行：子窗体的控件若有
+        /// 落在标题块内的（从窗体顶端排起），全部下移标题块的高度，窗体加高标题块和按钮行；按钮按缩放后的窗体大小重新摆放
+        /// </summary>
+        private void PlaceBelowHeader()
+        {
+            myHeader.SendToBack();
+            List<Control> vOwn = new List<Control>();
+            foreach (Control vControl in this.Controls)
+                if (vControl != myHeader && vControl != myBtnCommit && vControl != myBtnCancel && vControl.Dock == DockStyle.None) vOwn.Add(vControl);
+            if (vOwn.Exists(c => c.Top < myHeader.Bottom))
+            {
+                foreach (Control vControl in vOwn)
+                    if ((vControl.Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) != AnchorStyles.Bottom) vControl.Top += myHeader.Height;
+                this.ClientSize = new Size(this.ClientSize.Width, this.ClientSize.Height + myHeader.Height + 44);
+            }
+            DXFrmTitle_SizeChanged(this, EventArgs.Empty);
         }
 
         /// <summary>

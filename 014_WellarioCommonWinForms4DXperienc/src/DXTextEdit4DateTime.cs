@@ -12,13 +12,15 @@ namespace Wellario.Common.WinForms4DXperience
     public class DXTextEdit4DateTime : DXTextEdit
     {
         private System.ComponentModel.IContainer components;
+        private DateTime mValue;
 
         /// <summary>
-        /// 编辑框的数值
+        /// 编辑框的数值（设置时随即显示在编辑框中）
         /// </summary>
         public DateTime Value
         {
-            get; set;
+            get { return mValue; }
+            set { mValue = value; this.Text = value.ToDateTimeWellarioString(); }
         }
 
         public DXTextEdit4DateTime()

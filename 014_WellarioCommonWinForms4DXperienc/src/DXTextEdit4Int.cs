@@ -20,6 +20,7 @@ namespace Wellario.Common.WinForms4DXperience
         private int mMiniValue = int.MinValue;
         private int mMaxValue = int.MaxValue;
         private bool mIsAllowNegative = false;
+        private int mValue;
         /// <summary>
         /// 限制输入的最小数
         /// </summary>
@@ -42,11 +43,12 @@ namespace Wellario.Common.WinForms4DXperience
             get; set;
         }
         /// <summary>
-        /// 编辑框的数值
+        /// 编辑框的数值（设置时随即显示在编辑框中）
         /// </summary>
         public int Value
         {
-            get; set;
+            get { return mValue; }
+            set { mValue = value; this.Text = value.ToString(); }
         }
 
         public DXTextEdit4Int()

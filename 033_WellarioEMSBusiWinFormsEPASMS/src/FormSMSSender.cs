@@ -182,6 +182,7 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             this.mRadSendMode.EditValueChanged += new System.EventHandler(this.sender_mRadREAD_EditValueChanged);
             this.mckbAssignTime.Location = new System.Drawing.Point(256, 272);
             this.mckbAssignTime.Name = "mckbAssignTime";
+            this.mckbAssignTime.Size = new System.Drawing.Size(60, 20);
             this.mckbAssignTime.Text = "指定";
             this.mckbAssignTime.CheckedChanged += new System.EventHandler(this.sender_mRadWRITEOFF_EditValueChanged);
             this.mtxtSendDateTime.Enabled = false;

@@ -67,20 +67,10 @@ namespace Wellario.EMS.ClientsControls
             Result r = Majordomo.CurRemoteProxy.OnCommitSave(first, true);
             if (!r.Succeed)
             {
-                ShowTipFailed(btnOK, r.ErrorExplanation, "初始化");
+                ShowTipFailed(txtNumber, r.ErrorExplanation, "初始化");
                 return;
             }
             this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-            Commit();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
             this.Close();
         }
 
@@ -94,8 +84,6 @@ namespace Wellario.EMS.ClientsControls
             this.btnBDC = new Wellario.Common.WinForms4DXperience.DXButton();
             this.btnPrintSpec = new Wellario.Common.WinForms4DXperience.DXButton();
             this.btnMuZi = new Wellario.Common.WinForms4DXperience.DXButton();
-            this.btnOK = new Wellario.Common.WinForms4DXperience.DXButton();
-            this.btnCancel = new Wellario.Common.WinForms4DXperience.DXButton();
             this.SuspendLayout();
             // 
             // lblDate / dteDate
@@ -141,23 +129,8 @@ namespace Wellario.EMS.ClientsControls
             this.btnMuZi.Text = "系统设置";
             this.btnMuZi.Click += new System.EventHandler(this.OnOpenMuZi);
             // 
-            // btnOK / btnCancel
-            // 
-            this.btnOK.Location = new System.Drawing.Point(290, 250);
-            this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new System.Drawing.Size(120, 30);
-            this.btnOK.Text = "确定";
-            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
-            this.btnCancel.Location = new System.Drawing.Point(420, 250);
-            this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new System.Drawing.Size(120, 30);
-            this.btnCancel.Text = "取消";
-            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
-            // 
             // FormInit
             // 
-            this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.btnOK);
             this.Controls.Add(this.btnMuZi);
             this.Controls.Add(this.btnPrintSpec);
             this.Controls.Add(this.btnBDC);

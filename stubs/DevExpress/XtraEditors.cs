@@ -68,6 +68,16 @@ namespace DevExpress.XtraEditors
             set { mPendingPosition = value; ApplyPosition(); }
         }
 
+        /// <summary>
+        /// Like SplitterPosition: a distance set before the container has its size (a layout sets it before docking)
+        /// waits until it fits, instead of being cut down to the default size.
+        /// </summary>
+        public new int SplitterDistance
+        {
+            get { return base.SplitterDistance; }
+            set { SplitterPosition = value; }
+        }
+
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
@@ -78,7 +88,7 @@ namespace DevExpress.XtraEditors
         {
             int room = Horizontal ? Width : Height;
             if (mPendingPosition < Panel1MinSize || mPendingPosition > room - Panel2MinSize - SplitterWidth) return;
-            SplitterDistance = mPendingPosition;
+            base.SplitterDistance = mPendingPosition;
             mPendingPosition = -1;
         }
     }

@@ -65,7 +65,11 @@ namespace DevExpress.XtraNavBar
                 {
                     NavBarGroupControlContainer container = group.ControlContainer;
                     if (container.Parent != this) Controls.Add(container);
-                    container.SetBounds(0, y, ClientSize.Width, group.GroupClientHeight);
+                    // the group is at least as high as the container's placed (undocked) controls reach
+                    int content = 0;
+                    foreach (Control c in container.Controls)
+                        if (c.Dock == DockStyle.None) content = Math.Max(content, c.Bottom + 4);
+                    container.SetBounds(0, y, ClientSize.Width, Math.Max(group.GroupClientHeight, content));
                     container.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
                     container.Visible = true;
                     y += container.Height;

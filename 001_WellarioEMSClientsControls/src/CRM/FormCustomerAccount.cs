@@ -104,9 +104,10 @@ namespace Wellario.EMS.ClientsControls.CRM {
       string[] vCaptions = { "客户编号", "客户名称", "应收科目", "预收科目", "负责人", "信用额度", "信用天数" };
       for (int i = 0; i < vEdits.Length; i++) {
         vLabels[i].Text = vCaptions[i];
-        vLabels[i].Location = new System.Drawing.Point(12, 28 + 28 * i);
+        int vRow = i < 5 ? i : i - 5; // 每组从组框顶部排起
+        vLabels[i].Location = new System.Drawing.Point(12, 28 + 28 * vRow);
         vEdits[i].Name = vNames[i];
-        vEdits[i].Location = new System.Drawing.Point(100, 24 + 28 * i);
+        vEdits[i].Location = new System.Drawing.Point(100, 24 + 28 * vRow);
         vEdits[i].Width = 220;
         ((TextBox)vEdits[i]).ReadOnly = true;
         (i < 5 ? this.groupControl1 : this.groupControl2).Controls.AddRange(new Control[] { vLabels[i], vEdits[i] });
@@ -116,7 +117,7 @@ namespace Wellario.EMS.ClientsControls.CRM {
       this.groupControl1.Height = 170;
       this.groupControl2.Text = "信用";
       this.groupControl2.Dock = DockStyle.Fill;
-      this.ClientSize = new System.Drawing.Size(360, 300);
+      this.ClientSize = new System.Drawing.Size(360, 340);
       this.Controls.Add(this.groupControl2);
       this.Controls.Add(this.groupControl1);
       this.Name = "FormCustomerAccount";

@@ -147,7 +147,7 @@ namespace Wellario.EMS.ClientsControls.PPM
             // 
             // FormCustomerGroupSpecSetting
             // 
-            this.ClientSize = new System.Drawing.Size(560, 420);
+            this.ClientSize = new System.Drawing.Size(560, 470);
             this.Controls.Add(this.groupControl2);
             this.Controls.Add(this.groupControl1);
             this.Controls.Add(this.listBoxGroups);

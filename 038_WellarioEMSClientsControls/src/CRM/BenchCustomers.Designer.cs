@@ -217,7 +217,7 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.checkEdit3.Text = "自然人客户";
             this.checkEdit3.Location = new System.Drawing.Point(4, 110);
             this.checkEdit4.Text = "法人客户";
-            this.checkEdit4.Location = new System.Drawing.Point(100, 110);
+            this.checkEdit4.Location = new System.Drawing.Point(112, 110);
             this.butQueryClear.Text = "查询";
             this.butQueryClear.Location = new System.Drawing.Point(44, 136);
             this.butQueryClear.OnButtonQueryClicked += new System.EventHandler<System.EventArgs>(this.menuQuery_Click);
