@@ -21,8 +21,10 @@ namespace Wellario.Common.WinForms4DXperience
         /// </summary>
         public string TipText
         {
-            get; set;
+            get { return mTipText; }
+            set { mTipText = value; Invalidate(); }
         }
+        private string mTipText;
 
         /// <summary>
         /// 绘制边框和提示字符串

@@ -12,7 +12,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 		/// 现金或银行账户（prefix 科目的明细科目）的余额：期初、本月增加、本月减少、当前余额
 		/// </summary>
 		internal static DataTable QueryCashOrBankBalances( string prefix ) {
-			Result vResult = Bench4FAMLayout.QueryBalances( DateTime.Today.Year * 100 + DateTime.Today.Month );
+			Result vResult = Bench4FAMLayout.QueryBalances( DateTime.Today.Year * 100 + DateTime.Today.Month, DateTime.Today.Year * 100 + DateTime.Today.Month );
 			if ( !vResult.Succeed || vResult.DataAsDataTable == null ) return null;
 			DataTable vTable = new DataView( vResult.DataAsDataTable, "科目编号 LIKE '" + prefix + "%' AND 明细科目 = 1", "科目编号", DataViewRowState.CurrentRows ).ToTable( false, "科目编号", "科目名称", "期初余额", "借方发生", "贷方发生", "期末余额" );
 			vTable.Columns["借方发生"].ColumnName = "本期增加";
@@ -164,8 +164,8 @@ namespace Wellario.EMS.ClientsControls.FAM {
 
 		/// <summary>保存账户（现金、银行科目的明细科目，借方余额）</summary>
 		public override void OnCommit( ) {
-			if ( itemCode == null ) itemCode = textEditCode.Text.StartsWith( Helper4Present4FAM.BankAccountCode ) ? Helper4Present4FAM.BankAccountCode : Helper4Present4FAM.CashAccountCode;
-			string vError = FormAccountEditor.CheckAccount( textEditCode.Text.Trim( ), textEdit1.Text.Trim( ), itemCode, mAccount == null );
+			string vItemCode = itemCode ?? ( textEditCode.Text.StartsWith( Helper4Present4FAM.BankAccountCode ) ? Helper4Present4FAM.BankAccountCode : Helper4Present4FAM.CashAccountCode );
+			string vError = FormAccountEditor.CheckAccount( textEditCode.Text.Trim( ), textEdit1.Text.Trim( ), vItemCode, mAccount == null );
 			if ( vError != null ) {
 				MessageBox.Show( this, vError, this.Text );
 				return;

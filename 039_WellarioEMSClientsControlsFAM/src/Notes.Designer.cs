@@ -38,10 +38,11 @@ namespace Wellario.EMS.ClientsControls.FAM {
 			navBar.Groups.Add( group );
 		}
 
-		/// <summary>期间 accPID 的科目余额表（FAM_AccountBalance4AccPID.sql）</summary>
-		internal static Result QueryBalances( int accPID ) {
+		/// <summary>期间 accPID 至 accPIDEnd 的科目余额表（FAM_AccountBalance4AccPID.sql）</summary>
+		internal static Result QueryBalances( int accPID, int accPIDEnd ) {
 			Dictionary<string, object> vInputs = new Dictionary<string, object>( );
 			vInputs["AccPID"] = accPID;
+			vInputs["AccPIDEnd"] = accPIDEnd;
 			return Majordomo.CurRemoteProxy.OnViewAsDataTable( "FAM.AccountSubjectsBalanceView", "FAM_AccountBalance4AccPID", vInputs, null );
 		}
 	}
@@ -103,7 +104,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 		/// 所选期间的科目余额；可只列明细科目、只列期末有余额的科目
 		/// </summary>
 		Result IBenchQuery.OnQuery( ) {
-			Result vResult = Bench4FAMLayout.QueryBalances( this.pnlAccPID.AccPIDStart );
+			Result vResult = Bench4FAMLayout.QueryBalances( this.pnlAccPID.AccPIDStart, this.pnlAccPID.AccPIDEnd );
 			if ( !vResult.Succeed || vResult.DataAsDataTable == null ) return vResult;
 			string vFilter = this.checkEdit.Checked ? "明细科目 = 1" : "";
 			if ( this.radioGroup.SelectedIndex == 1 ) vFilter += ( vFilter.Length > 0 ? " AND " : "" ) + "期末余额 <> 0";
@@ -168,7 +169,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 			BusiWinForms.CmbAccounts vCmb = this.cmbAccounts;
 			Models.FAM.Account vAccount = vCmb.SelectedAccount;
 			if ( vAccount == null ) return new Result( ErrorType.OperationFailed, "请选择科目" );
-			Result vOpening = Bench4FAMLayout.QueryBalances( this.pnlAccPIDScope.AccPIDStart );
+			Result vOpening = Bench4FAMLayout.QueryBalances( this.pnlAccPIDScope.AccPIDStart, this.pnlAccPIDScope.AccPIDStart );
 			if ( !vOpening.Succeed ) return vOpening;
 			DataRow[] vRows = vOpening.DataAsDataTable.Select( "科目编号 = '" + vAccount.Code.Replace( "'", "''" ) + "'" );
 			decimal vBalance = vRows.Length == 0 ? 0 : Convert.ToDecimal( vRows[0]["期初余额"] );
