@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
@@ -15,6 +16,7 @@ using Wellario.Common.WinForms4DXperience;
 using Wellario.Common.Utilities;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
+using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models.SYS;
 
 
@@ -321,6 +323,7 @@ namespace Wellario.EMS.ClientsControls.SYS
             // navBar: 查询条件
             // 
             this.pnlDateTimeScope.Dock = DockStyle.Top;
+            this.pnlDateTimeScope.Active(DateTimeScopeStyle.Month_DateTime);
             this.pnlDateTimeScope.OnScopeSelected += new EventHandler(this.query1_Click);
             this.butQueryClear.Dock = DockStyle.Bottom;
             this.butQueryClear.OnButtonQueryClicked += new EventHandler<EventArgs>(this.query2_Click);
@@ -346,6 +349,7 @@ namespace Wellario.EMS.ClientsControls.SYS
             this.pnlAccounts.OnSelectedItemChanged += new EventHandler<EventArgs>(this.query7_Click);
             this.navBarContainer3.Controls.Add(this.pnlAccounts);
             this.lstEnumItems.Dock = DockStyle.Fill;
+            this.lstEnumItems.EnumSpecCode = "Finance_PaymentMode";
             this.lstEnumItems.OnSelectedChanged += new EventHandler<EventArgs>(this.query8_Click);
             this.navBarContainer4.Controls.Add(this.lstEnumItems);
             this.ckbShops.Dock = DockStyle.Fill;
@@ -390,6 +394,16 @@ namespace Wellario.EMS.ClientsControls.SYS
             this.tabPage2.Controls.Add(this.dgvViewer3);
             this.tabControl.Dock = DockStyle.Fill;
             this.tabControl.TabPages.AddRange(new TabPage[] { this.tabPage1, this.tabPage2 });
+            this.label3.Text = "收入合计"; this.label3.Location = new System.Drawing.Point(8, 8);
+            this.label4.Location = new System.Drawing.Point(80, 8);
+            this.label5.Text = "支出合计"; this.label5.Location = new System.Drawing.Point(8, 32);
+            this.label6.Location = new System.Drawing.Point(80, 32);
+            this.label7.Text = "收支结余"; this.label7.Location = new System.Drawing.Point(8, 56);
+            this.label8.Location = new System.Drawing.Point(80, 56);
+            this.label46.Text = "收入单数"; this.label46.Location = new System.Drawing.Point(8, 8);
+            this.label47.Location = new System.Drawing.Point(80, 8);
+            this.label48.Text = "支出单数"; this.label48.Location = new System.Drawing.Point(8, 32);
+            this.label49.Location = new System.Drawing.Point(80, 32);
             this.panelControl1.Dock = DockStyle.Top;
             this.panelControl1.Height = 90;
             this.panelControl1.Controls.AddRange(new Control[] {
@@ -433,6 +447,51 @@ namespace Wellario.EMS.ClientsControls.SYS
             this.Size = new System.Drawing.Size(900, 600);
             this.Title = "财务中心";
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 按条件（时间、人员与审核、科目、类别即支付方式、门店）列出收入单与支出单（FAM_AppCenterBills.sql）：
+        /// 收入、支出两页为单据，明细为两者按业务日期排列，汇总为各收支科目的合计，上方为合计金额与单数
+        /// </summary>
+        public override Dalsalia.Common.Interoperation.Result OnQuery()
+        {
+            Dictionary<string, object> vInputs = new Dictionary<string, object>();
+            vInputs["StartTime"] = this.pnlDateTimeScope.Start;
+            vInputs["EndTime"] = this.pnlDateTimeScope.End;
+            vInputs["ChargeUserCode"] = this.cmbUsers1.UserCode ?? "";
+            vInputs["CheckUserCode"] = this.cmbUsers2.UserCode ?? "";
+            vInputs["IsChecked"] = this.checkEdit1.Checked ? 1 : 0;
+            vInputs["IsNotChecked"] = this.checkEdit2.Checked ? 1 : 0;
+            vInputs["AccountCode"] = this.pnlAccounts.SelectAccountCode ?? "";
+            vInputs["PaymentModes"] = string.Join(",", this.lstEnumItems.CheckedEnumItemCodes);
+            vInputs["ShopCodes"] = this.ckbShops.SelectedShopCodes ?? "";
+            Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable("FAM.AccountRecord4Detail4CashAndBankView", "FAM_AppCenterBills", vInputs, null);
+            if (!vResult.Succeed) return vResult;
+            this.dataTable = vResult.DataAsDataTable;
+            DataTable vSummary = new DataTable();
+            vSummary.Columns.Add("科目");
+            vSummary.Columns.Add("收入金额", typeof(decimal));
+            vSummary.Columns.Add("支出金额", typeof(decimal));
+            vSummary.PrimaryKey = new DataColumn[] { vSummary.Columns[0] };
+            decimal vIncome = 0m, vOutgoing = 0m;
+            foreach (DataRow vRow in this.dataTable.Rows)
+            {
+                DataRow vSum = vSummary.Rows.Find(vRow["科目"]) ?? vSummary.Rows.Add(vRow["科目"], 0m, 0m);
+                vSum["收入金额"] = (decimal)vSum["收入金额"] + Convert.ToDecimal(vRow["收入金额"]);
+                vSum["支出金额"] = (decimal)vSum["支出金额"] + Convert.ToDecimal(vRow["支出金额"]);
+                vIncome += Convert.ToDecimal(vRow["收入金额"]);
+                vOutgoing += Convert.ToDecimal(vRow["支出金额"]);
+            }
+            this.dgvViewer2.DataSource = new DataView(this.dataTable, "收支 = '收入'", "", DataViewRowState.CurrentRows).ToTable();
+            this.dgvViewer3.DataSource = new DataView(this.dataTable, "收支 = '支出'", "", DataViewRowState.CurrentRows).ToTable();
+            this.dgvViewer4.DataSource = this.dataTable;
+            this.dgvViewer1.DataSource = vSummary;
+            this.label4.Text = vIncome.ToString("0.00");
+            this.label6.Text = vOutgoing.ToString("0.00");
+            this.label8.Text = (vIncome - vOutgoing).ToString("0.00");
+            this.label47.Text = this.dgvViewer2.DataSource.Rows.Count.ToString();
+            this.label49.Text = this.dgvViewer3.DataSource.Rows.Count.ToString();
+            return Dalsalia.Common.Interoperation.Results.Succeed;
         }
 
         /// <summary>
