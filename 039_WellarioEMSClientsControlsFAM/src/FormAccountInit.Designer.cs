@@ -28,7 +28,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 
 		/// <summary>各科目的期初余额（期初录入之后没有发生额的期间 0）</summary>
 		Result IBenchQuery.OnQuery( ) {
-			return Bench4FAMLayout.QueryBalances( 0 );
+			return Bench4FAMLayout.QueryBalances( 0, 0 );
 		}
 
 		/// <summary>双击明细科目：录入它的期初余额</summary>
@@ -38,7 +38,9 @@ namespace Wellario.EMS.ClientsControls.FAM {
 		}
 
 		private void TsmiBatch_Click( object sender, EventArgs e ) {
-			new FormAccountsInit( ).Show( );
+			FormAccountsInit vForm = new FormAccountsInit( );
+			vForm.FormClosed += new FormClosedEventHandler( this.TsmiRefresh_Click );
+			vForm.Show( );
 		}
 	}
 
@@ -78,7 +80,7 @@ namespace Wellario.EMS.ClientsControls.FAM {
 		}
 
 		/// <summary>科目已录入的期初余额</summary>
-		private static AccountHistory FindOpening( string code ) {
+		internal static AccountHistory FindOpening( string code ) {
 			Dictionary<string, object> vInputs = new Dictionary<string, object>( );
 			vInputs["Code"] = code;
 			ArrayList vFound = Majordomo.CurRemoteProxy.OnQuery( "FAM.AccountHistory", null, vInputs, false ).Data as ArrayList;
@@ -131,8 +133,12 @@ namespace Wellario.EMS.ClientsControls.FAM {
 			this.Controls.Add( this.dataGridView );
 			this.HeaderText = "批量录入期初余额";
 			this.Text = "期初余额";
-			foreach ( Account vAccount in EMSBuffers.FAM.Accounts.AllAccounts ?? new ArrayList( ) )
-				if ( vAccount.IsDetail ) this.dataGridView.Rows.Add( vAccount.Code, vAccount.Name, vAccount.BalanceIsDebit == 1 ? "借" : "贷", null, null, null );
+			foreach ( Account vAccount in EMSBuffers.FAM.Accounts.AllAccounts ?? new ArrayList( ) ) {
+				if ( !vAccount.IsDetail ) continue;
+				AccountHistory vHistory = FormAccountInit.FindOpening( vAccount.Code );
+				if ( vHistory == null ) this.dataGridView.Rows.Add( vAccount.Code, vAccount.Name, vAccount.BalanceIsDebit == 1 ? "借" : "贷", null, null, null );
+				else this.dataGridView.Rows.Add( vAccount.Code, vAccount.Name, vAccount.BalanceIsDebit == 1 ? "借" : "贷", vHistory.PSBalance.ToString( "0.00" ), vHistory.Debit4Year.ToString( "0.00" ), vHistory.Credit4Year.ToString( "0.00" ) );
+			}
 		}
 
 		/// <summary>保存填写了数额的各行</summary>

@@ -43,6 +43,7 @@ namespace Wellario.EMS.ClientsControls.FAM
             this.tabControl = new DevExpress.XtraTab.XtraTabControl();
             this.dgvViewer = new Wellario.Common.WinForms4DXperience.DXDgvViewer();
             this.cmsTree = new ContextMenuStrip(this.components);
+            this.cmsTree.Items.Add("新增科目(&A)", null, new EventHandler(this.TsmiNewRoot_Click));
             this.cmsTree.Items.Add("新增下级科目(&N)", null, new EventHandler(this.TsmiNew_Click));
             this.cmsTree.Items.Add("修改科目(&E)", null, new EventHandler(this.TsmiEdit_Click));
             this.tabControl.SetBounds(12, 48, 280, 300);
@@ -128,6 +129,12 @@ namespace Wellario.EMS.ClientsControls.FAM
         private void TreeNode_Select(object sender, TreeNodeMouseClickEventArgs e)
         {
             e.Node.TreeView.SelectedNode = e.Node;
+        }
+
+        /// <summary>新增一级科目（没有上级科目），不论选中了哪个科目</summary>
+        private void TsmiNewRoot_Click(object sender, EventArgs e)
+        {
+            FormAccountEditor.ShowEditor(null, "");
         }
 
         private void TsmiNew_Click(object sender, EventArgs e)
