@@ -45,6 +45,14 @@ namespace Wellario.EMS.Tests.FAM
             EMSBuffers.FAM.Accounts.Clear();
         }
 
+        /// <summary>期间范围：year 年第 start 期至第 end 期</summary>
+        static void Scope(PnlAccPIDScope scope, int year, int start, int end)
+        {
+            Field<DXTextEdit4Int>(scope, "txtValue1").Value = year;
+            Field<DXTextEdit4Int>(scope, "txtValue2").Value = start;
+            Field<DXTextEdit4Int>(scope, "txtValue3").Value = end;
+        }
+
         static decimal Balance(DataTable table, string code, string column)
         {
             return Convert.ToDecimal(table.Rows.Cast<DataRow>().First(r => (string)r["科目编号"] == code)[column]);
@@ -77,6 +85,24 @@ namespace Wellario.EMS.Tests.FAM
             Assert.Equal("工行九号", ((Account)TestServer.Leon.Load(typeof(Account).FullName, "100209").Data).Name);
             using (FormAccount form = FormAccount.Present())
                 Assert.Contains(Field<TreeView[]>(form, "mTrees")[2].Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text == "100209 工行九号");
+        }
+
+        [Fact]
+        public void F1_ARootAccountIsAddedWhileAnAccountIsSelected()
+        {
+            Connect();
+            using (FormAccount form = FormAccount.Present())
+            {
+                TreeView tree = Field<TreeView[]>(form, "mTrees")[0];
+                tree.SelectedNode = tree.Nodes[0];
+                Field<ContextMenuStrip>(form, "cmsTree").Items.Cast<ToolStripItem>().First(i => i.Text == "新增科目(&A)").PerformClick();
+                FormAccountEditor editor = Application.OpenForms.OfType<FormAccountEditor>().Last();
+                Edit(editor, "科目编码").Text = "6051";
+                Edit(editor, "科目名称").Text = "其他业务收入";
+                editor.Commit();
+                Assert.True(editor.IsDisposed);
+                Assert.Contains(tree.Nodes.Cast<TreeNode>(), n => n.Text == "6051 其他业务收入");
+            }
         }
 
         [Fact]
@@ -118,6 +144,24 @@ namespace Wellario.EMS.Tests.FAM
         }
 
         [Fact]
+        public void F2_TheBatchFormKeepsTheSavedYearFiguresAndTheBenchRefreshesAfterIt()
+        {
+            Connect();
+            Assert.Null(FormAccountInit.SaveOpening(Helper4Present4FAM.FindAccount("100101"), "", 50m, 200m, 100m));
+            using (BenchAccountsInit bench = new BenchAccountsInit())
+            {
+                Field<ContextMenuStrip>(bench, "cmsGrid").Items.Cast<ToolStripItem>().First(i => i.Text == "批量录入期初(&B)").PerformClick();
+                FormAccountsInit form = Application.OpenForms.OfType<FormAccountsInit>().Last();
+                DataGridViewRow row = Field<DataGridView>(form, "dataGridView").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "100101");
+                row.Cells[3].Value = "60";
+                form.Commit();
+                Assert.Equal(60m, Balance(bench.Controls.OfType<DXDgvViewer>().First().DataSource, "100101", "期初余额"));
+            }
+            AccountHistory saved = FormAccountInit.FindOpening("100101");
+            Assert.Equal(new[] { 200m, 100m }, new[] { saved.Debit4Year, saved.Credit4Year });
+        }
+
+        [Fact]
         public void F3_F4_ABankAccountAddedInFormCashAndBankEditorIsListedWithItsBalance()
         {
             Connect();
@@ -133,6 +177,43 @@ namespace Wellario.EMS.Tests.FAM
         }
 
         [Fact]
+        public void F3_ACodeCorrectedAfterARefusalIsCheckedAgainstItsOwnItem()
+        {
+            Connect();
+            FormCashAndBankEditor editor = new FormCashAndBankEditor();
+            editor.Show();
+            Edit(editor, "账户编码").Text = "3001";
+            Edit(editor, "账户名称").Text = "农行";
+            Timer closer = new Timer { Interval = 50 };
+            closer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList()) f.Close(); };
+            closer.Start();
+            try
+            {
+                editor.Commit();
+                Assert.False(editor.IsDisposed);
+                Edit(editor, "账户编码").Text = "100208";
+                editor.Commit();
+                Assert.True(editor.IsDisposed);
+            }
+            finally { closer.Dispose(); editor.Dispose(); }
+            Assert.Equal("农行", ((Account)TestServer.Leon.Load(typeof(Account).FullName, "100208").Data).Name);
+        }
+
+        [Fact]
+        public void F5_TheAccountBalanceSumsTheMovementsOfTheWholePeriodRange()
+        {
+            Connect();
+            SaveAndCheck(new IncomingBill(), new DateTime(2004, 1, 10), "100101", "6001", 70m);
+            SaveAndCheck(new IncomingBill(), new DateTime(2004, 12, 10), "100101", "6001", 30m);
+            using (BenchViewAccountBalance bench = new BenchViewAccountBalance())
+            {
+                Scope(Field<PnlAccPID>(bench, "pnlAccPID"), 2004, 1, 12);
+                bench.Query();
+                Assert.Equal(100m, Balance(Field<DXDgvViewer>(bench, "dgvViewer").DataSource, "6001", "贷方发生"));
+            }
+        }
+
+        [Fact]
         public void F7_F8_F9_IncomeExpenseAndTransferBillsAreSavedCheckedAndPostedToTheBalances()
         {
             Connect();
@@ -144,8 +225,7 @@ namespace Wellario.EMS.Tests.FAM
 
             using (BenchViewAccountBalance bench = new BenchViewAccountBalance())
             {
-                Field<DXTextEdit4Int>(Field<PnlAccPID>(bench, "pnlAccPID"), "txtValue1").Value = 2001;
-                Field<DXTextEdit4Int>(Field<PnlAccPID>(bench, "pnlAccPID"), "txtValue2").Value = 3;
+                Scope(Field<PnlAccPID>(bench, "pnlAccPID"), 2001, 3, 3);
                 bench.Query();
                 DataTable table = Field<DXDgvViewer>(bench, "dgvViewer").DataSource;
                 Assert.Equal(500m, Balance(table, "6001", "贷方发生"));
@@ -162,10 +242,7 @@ namespace Wellario.EMS.Tests.FAM
             SaveAndCheck(new OutgoingBill(), new DateTime(2003, 6, 2), "6601", "100101", 30m);
             using (BenchReport4DailyBook bench = new BenchReport4DailyBook())
             {
-                PnlAccPIDScope scope = Field<PnlAccPIDScope>(bench, "pnlAccPIDScope");
-                Field<DXTextEdit4Int>(scope, "txtValue1").Value = 2003;
-                Field<DXTextEdit4Int>(scope, "txtValue2").Value = 6;
-                Field<DXTextEdit4Int>(scope, "txtValue3").Value = 6;
+                Scope(Field<PnlAccPIDScope>(bench, "pnlAccPIDScope"), 2003, 6, 6);
                 Field<CmbAccounts>(bench, "cmbAccounts").SelectedData = Helper4Present4FAM.FindAccount("100101");
                 bench.Query();
                 DataRow[] rows = Field<DXDgvViewer>(bench, "dgvViewer").DataSource.Select();
@@ -246,6 +323,30 @@ namespace Wellario.EMS.Tests.FAM
         }
 
         [Fact]
+        public void F14_TheFinanceCentreListsTheBillsOfTheChosenAccountWithTheirTotals()
+        {
+            Connect();
+            string income = SaveAndCheck(new IncomingBill(), new DateTime(2005, 6, 1), "100101", "6001", 11m).Code;
+            string outgoing = SaveAndCheck(new OutgoingBill(), new DateTime(2005, 6, 2), "6601", "100101", 4m).Code;
+            using (var bench = new Wellario.EMS.ClientsControls.SYS.BenchAppCenter4FAM())
+            {
+                Field<PnlDateTimeScope>(bench, "pnlDateTimeScope").Start = new DateTime(2005, 6, 1);
+                Field<PnlDateTimeScope>(bench, "pnlDateTimeScope").End = new DateTime(2005, 6, 30);
+                typeof(PnlAccounts).GetProperty("SelectAccountCode").SetValue(Field<PnlAccounts>(bench, "pnlAccounts"), "100101");
+                bench.Query();
+                DataTable incomes = Field<DXDgvViewer>(bench, "dgvViewer2").DataSource, outgoings = Field<DXDgvViewer>(bench, "dgvViewer3").DataSource;
+                Assert.Contains(incomes.Rows.Cast<DataRow>(), r => (string)r["单号"] == income);
+                Assert.Contains(outgoings.Rows.Cast<DataRow>(), r => (string)r["单号"] == outgoing);
+                decimal sum = incomes.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["收入金额"])), spent = outgoings.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["支出金额"]));
+                Assert.Equal(sum.ToString("0.00"), Field<Control>(bench, "label4").Text);
+                Assert.Equal(spent.ToString("0.00"), Field<Control>(bench, "label6").Text);
+                DataTable summary = Field<DXDgvViewer>(bench, "dgvViewer1").DataSource;
+                Assert.Equal(spent, summary.Rows.Cast<DataRow>().Sum(r => (decimal)r["支出金额"]));
+                Assert.Equal(incomes.Rows.Count + outgoings.Rows.Count, Field<DXDgvViewer>(bench, "dgvViewer4").DataSource.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void F11_FormQMJZClosesTheCurrentPeriodAndOpensTheNext()
         {
             Connect();
@@ -257,8 +358,12 @@ namespace Wellario.EMS.Tests.FAM
                 form.Show();
                 Assert.Equal("202601", Field<DXTextEdit>(form, "textEdit1").Text);
                 Field<DXTextEdit>(form, "textEdit2").Text = "2026-02-01";
+                DXLabTip tip = Field<DXLabTip>(form, "labTip2");
+                bool redrawn = false;
+                tip.Invalidated += delegate { redrawn = true; };
                 form.Commit();
                 Assert.Equal("202602", Field<DXTextEdit>(form, "textEdit1").Text);
+                Assert.True(redrawn && tip.TipText == "2026-02-01");
             }
             Assert.Equal(new DateTime(2026, 2, 1), EMSBuffers.CurrentAccPCalendar.StartTime);
         }
