@@ -216,7 +216,10 @@ namespace Wellario.EMS.BusiWinForms
 
         private void RaiseBillEvent(EventHandler<FormBillOnBillOperateEventArgs> handler)
         {
-            if (handler != null) handler(this, new FormBillOnBillOperateEventArgs(mCurBill));
+            if (handler == null) return;
+            // 处理者可能先隐藏窗体再重新打印：打印的图像取自此刻屏幕上的窗体
+            mPrintImage = mCaptureImage();
+            handler(this, new FormBillOnBillOperateEventArgs(mCurBill));
         }
 
         /// <summary>新建同类单据</summary>
@@ -343,16 +346,35 @@ namespace Wellario.EMS.BusiWinForms
             }
         }
 
+        /// <summary>单据事件时屏幕上窗体的图像</summary>
+        private Bitmap mPrintImage;
+
+        /// <summary>屏幕上窗体工作区的图像（窗体不可见时为 null）：Mono 的 DrawToBitmap 不画子控件</summary>
+        private Bitmap mCaptureImage()
+        {
+            if (!Visible || ClientSize.Width <= 0 || ClientSize.Height <= 0) return null;
+            Application.DoEvents();
+            Bitmap vImage = new Bitmap(ClientSize.Width, ClientSize.Height);
+            using (Graphics g = Graphics.FromImage(vImage)) g.CopyFromScreen(PointToScreen(Point.Empty), Point.Empty, ClientSize);
+            return vImage;
+        }
+
         /// <summary>当前界面的图像作为打印文档（文档名为单据编号）</summary>
         private System.Drawing.Printing.PrintDocument mBuildBillPrintDocument()
         {
-            Bitmap vImage = new Bitmap(this.Width, this.Height);
-            this.DrawToBitmap(vImage, new Rectangle(0, 0, this.Width, this.Height));
+            Bitmap vImage = mCaptureImage() ?? mPrintImage;
+            if (vImage == null)
+            {
+                vImage = new Bitmap(this.Width, this.Height);
+                this.DrawToBitmap(vImage, new Rectangle(0, 0, this.Width, this.Height));
+            }
             System.Drawing.Printing.PrintDocument vDocument = new System.Drawing.Printing.PrintDocument();
             vDocument.DocumentName = mCurBill.Code;
             vDocument.PrintPage += delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)
             {
-                e.Graphics.DrawImage(vImage, e.MarginBounds.Location);
+                // 一个像素为 1/100 英寸，按页边距缩小（不放大）
+                float vScale = Math.Min(1f, Math.Min((float)e.MarginBounds.Width / vImage.Width, (float)e.MarginBounds.Height / vImage.Height));
+                e.Graphics.DrawImage(vImage, e.MarginBounds.X, e.MarginBounds.Y, vImage.Width * vScale, vImage.Height * vScale);
             };
             return vDocument;
         }
