@@ -262,12 +262,14 @@ namespace Wellario.EMS.Tests.ASM
                 SltAssert slt = Field<SltAssert>(form, "sltAssert1");
                 // Mono 的消息循环把键盘输入都交给 Application.KeyboardCapture（弹出的下拉框）
                 System.Reflection.PropertyInfo capture = typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-                Field<DevExpress.XtraEditors.PopupContainerEdit>(slt, "popupEdit").PerformClick(Field<DevExpress.XtraEditors.Controls.EditorButton>(slt, "butQuery"));
+                DevExpress.XtraEditors.PopupContainerEdit edit = Field<DevExpress.XtraEditors.PopupContainerEdit>(slt, "popupEdit");
+                edit.PerformClick(Field<DevExpress.XtraEditors.Controls.EditorButton>(slt, "butQuery"));
                 Application.DoEvents();
-                Assert.NotNull(capture.GetValue(null, null));
+                Assert.True(edit.Properties.PopupControl.Visible);
                 Call(slt, typeof(SltBase), "OnDgvUserStrike", null, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.False(string.IsNullOrEmpty(slt.SelectedCode));
+                Assert.False(edit.Properties.PopupControl.Visible);
                 Assert.Null(capture.GetValue(null, null));
             }
         }
