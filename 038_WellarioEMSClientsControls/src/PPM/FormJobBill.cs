@@ -223,6 +223,9 @@ namespace Wellario.EMS.ClientsControls.PPM
             vItems.Add(new MoreTabButtonItem("OutSourcingBills", "委外加工"));
             vItems.Add(new MoreTabButtonItem("LogisticsBills", "物流及取货"));
             vItems.Add(new MoreTabButtonItem("UserAssigns", "责任人任务量"));
+            vItems.Add(new MoreTabButtonItem("CashGathering", "现款收款"));
+            vItems.Add(new MoreTabButtonItem("ChargeUpGathering", "挂账收款"));
+            vItems.Add(new MoreTabButtonItem("GatheringProcess", "收款进度"));
             return vItems;
         }
 
@@ -260,6 +263,15 @@ namespace Wellario.EMS.ClientsControls.PPM
                     break;
                 case "UserAssigns":
                     EMSPresenter.PPM.PresentJobBillRelatedUserAssigns(this, new EMSPresenter.PPM.EventArgs4PresentJobBillRelatedUserAssigns(vBill.Code));
+                    break;
+                case "CashGathering":
+                    EMSPresenter.RSM.PresentFormCashGathering4JobBill(this, new EMSPresenter.RSM.EventArgs4PresentFormCashGathering4JobBill(vBill.CustomerCode, vBill.Acc4CustomerName, vBill.Acc4CustomerPhone, vBill.CustomerContactMan, vBill.CustomerPhone, vBill.Code, vBill.ReceiveAmount - vBill.GatheredAmount));
+                    break;
+                case "ChargeUpGathering":
+                    EMSPresenter.RSM.PresentFormChargeUpGathering4JobBill(this, new EMSPresenter.RSM.EventArgs4PresentFormChargeUpGathering4JobBill(vBill.CustomerCode, vBill.Acc4CustomerName, vBill.Acc4CustomerPhone, vBill.CustomerContactMan, vBill.CustomerPhone, vBill.Code, vBill.ReceiveAmount - vBill.GatheredAmount));
+                    break;
+                case "GatheringProcess":
+                    EMSPresenter.RSM.PresentFormJobBillGatheringProcess(this, vBill.Code);
                     break;
                 default:
                     return false;

@@ -59,6 +59,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
             this.Controls.Add(this.pnlBill);
             this.Controls.Add(this.menuStrip);
             this.pnlBill.BringToFront();
+            this.Padding = new System.Windows.Forms.Padding(0, 0, 0, 50);
             this.HeaderText = "工作单现款收款";
             this.Name = "FormCashGathering4JobBill";
             this.Text = "工作单现款收款";

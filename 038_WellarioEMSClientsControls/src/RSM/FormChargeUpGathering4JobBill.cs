@@ -49,6 +49,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
             this.pnlBill.Name = "pnlBill";
             this.Controls.Add(this.pnlBill);
             this.pnlBill.BringToFront();
+            this.Padding = new System.Windows.Forms.Padding(0, 0, 0, 50);
             this.HeaderText = "工作单挂账收款";
             this.Name = "FormChargeUpGathering4JobBill";
             this.Text = "工作单挂账收款";

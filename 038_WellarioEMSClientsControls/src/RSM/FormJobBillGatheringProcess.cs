@@ -29,7 +29,9 @@ namespace Wellario.EMS.ClientsControls.RSM {
             System.Collections.ArrayList bills = new System.Collections.ArrayList();
             foreach (System.Type type in new[] { typeof(CashGatheringBill), typeof(ChargeUpGatheringBill) }) {
                 Dalsalia.Common.Interoperation.Result result = Majordomo.CurRemoteProxy.OnQuery(type.FullName, "", inputs, false);
-                if (result.Succeed && result.Data is System.Collections.ICollection) bills.AddRange((System.Collections.ICollection)result.Data);
+                if (!result.Succeed || !(result.Data is System.Collections.ICollection)) continue;
+                // 两种收款单各有其金额属性：按列取值成同一行类型，表格方可同列显示
+                foreach (Wellario.EMS.Models.Bill bill in (System.Collections.ICollection)result.Data) bills.Add(new { bill.Code, bill.BusiDate, Amount = type.GetProperty("Amount").GetValue(bill, null), bill.IsChecked });
             }
             gridControl.DataSource = bills;
         }
@@ -51,6 +53,7 @@ namespace Wellario.EMS.ClientsControls.RSM {
             this.gridView.OptionsBehavior.Editable = false;
             this.Controls.Add(this.gridControl);
             this.gridControl.BringToFront();
+            this.Padding = new Padding(0, 0, 0, 50);
             this.Name = "FormJobBillGatheringProcess";
             this.Text = "工作单收款进度";
             this.ResumeLayout(false);
