@@ -34,7 +34,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility
             .Hidden)]
-        internal string LinkmanName { get; }
+        internal string LinkmanName { get { return Selected == null ? null : Selected.Name; } }
 
         /// <summary>
         ///     选择的联系人电话
@@ -53,7 +53,45 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// <summary>
         ///     选择的ID
         /// </summary>
-        internal Guid LinkmanId { get; set; }
+        internal Guid LinkmanId
+        {
+            get { return Selected == null ? Guid.Empty : Selected.Id; }
+            set
+            {
+                SelectedIndex = -1;
+                for (int i = 0; _InnerItems != null && i < _InnerItems.Count; i++)
+                    if (((Wellario.EMS.Models.CRM.Linkman)_InnerItems[i]).Id == value) SelectedIndex = i;
+            }
+        }
+
+        /// <summary>
+        ///     选择的联系人（下拉项与 _InnerItems 同序）
+        /// </summary>
+        private Wellario.EMS.Models.CRM.Linkman Selected
+        {
+            get { return _InnerItems != null && SelectedIndex >= 0 && SelectedIndex < _InnerItems.Count ? (Wellario.EMS.Models.CRM.Linkman)_InnerItems[SelectedIndex] : null; }
+        }
+
+        /// <summary>
+        ///     载入客户的联系人
+        /// </summary>
+        internal void RefreshItems(string customerCode)
+        {
+            _flag_RefreshItem = true;
+            _InnerItems = new ArrayList();
+            Properties.Items.Clear();
+            if (!string.IsNullOrEmpty(customerCode))
+            {
+                ArrayList vFound = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnQuery(typeof(Wellario.EMS.Models.CRM.Linkman).FullName, "",
+                    new System.Collections.Generic.Dictionary<string, object> { { "CustomerCode", customerCode } }, false).Data as ArrayList;
+                foreach (Wellario.EMS.Models.CRM.Linkman vLinkman in vFound ?? new ArrayList())
+                {
+                    _InnerItems.Add(vLinkman);
+                    Properties.Items.Add(vLinkman.Name);
+                }
+            }
+            _flag_RefreshItem = false;
+        }
 
         #endregion Properties
     }

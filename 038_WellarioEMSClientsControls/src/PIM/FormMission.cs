@@ -34,6 +34,7 @@ namespace Wellario.EMS.ClientsControls.PIM
             dateTimeEdit2.Text = CurMission.EndTime.ToString("yyyy-MM-dd HH:mm");
             radioGroup.EditValue = CurMission.PRI;
             FormLogy.FillPeople(customerSelect, textEdit2, usersCheck, CurMission.CustomerCode, CurMission.Acc4CustomerName, CurMission.ChargeUserCode, CurMission.ParticipateUserCodes);
+            FormLogy.FillLinkman(linkmansCombo, CurMission.CustomerCode, CurMission.LinkmanId);
             contentEdit.Text = CurMission.Description;
         }
 
@@ -47,6 +48,8 @@ namespace Wellario.EMS.ClientsControls.PIM
             CurMission.PRI = (string)radioGroup.EditValue ?? "";
             CurMission.CustomerCode = customerSelect.SelectedCode ?? "";
             CurMission.Acc4CustomerName = customerSelect.SelectedCustomerName ?? "";
+            CurMission.LinkmanId = linkmansCombo.LinkmanName == null ? "" : linkmansCombo.LinkmanId.ToString();
+            CurMission.Acc4LinkmanName = linkmansCombo.LinkmanName ?? "";
             CurMission.ParticipateUserCodes = usersCheck.SelectedUserCodes ?? "";
             CurMission.Acc4ParticipateUserNames = usersCheck.SelectedUserNames ?? "";
             FormLogy.VerifyChargeUser(textEdit2, CurMission);
@@ -81,6 +84,7 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.customerSelect = new Wellario.EMS.BusiWinForms.SltCustomer();
             this.label6 = new LabelControl();
             this.linkmansCombo = new Wellario.EMS.ClientsControls.CRM.ComboLinkmans();
+            this.customerSelect.OnSelectedChanged += delegate { FormLogy.FillLinkman(this.linkmansCombo, this.customerSelect.SelectedCode, null); };
             this.label7 = new LabelControl();
             this.textEdit2 = new CmbUsers();
             this.label8 = new LabelControl();
@@ -152,6 +156,7 @@ namespace Wellario.EMS.ClientsControls.PIM
         {
             textEdit1.Text = CurLogy.Title;
             FillPeople(customerSelect, textEdit2, usersCheck, CurLogy.CustomerCode, CurLogy.Acc4CustomerName, CurLogy.ChargeUserCode, CurLogy.ParticipateUserCodes);
+            FillLinkman(linkmansCombo, CurLogy.CustomerCode, CurLogy.LinkmanId);
             contentEdit.Text = CurLogy.Description;
         }
 
@@ -161,6 +166,8 @@ namespace Wellario.EMS.ClientsControls.PIM
             CurLogy.Title = textEdit1.Text.Trim();
             CurLogy.CustomerCode = customerSelect.SelectedCode ?? "";
             CurLogy.Acc4CustomerName = customerSelect.SelectedCustomerName ?? "";
+            CurLogy.LinkmanId = linkmansCombo.LinkmanName == null ? "" : linkmansCombo.LinkmanId.ToString();
+            CurLogy.Acc4LinkmanName = linkmansCombo.LinkmanName ?? "";
             CurLogy.ParticipateUserCodes = usersCheck.SelectedUserCodes ?? "";
             CurLogy.Acc4ParticipateUserNames = usersCheck.SelectedUserNames ?? "";
             VerifyChargeUser(textEdit2, CurLogy);
@@ -177,6 +184,14 @@ namespace Wellario.EMS.ClientsControls.PIM
             chargeUser.EditValue = chargeUserCode;
             users.SelectedUserCodes = userCodes;
             users.ShopCode = users.ShopCode; // 已载入员工时重新载入，按编号勾选
+        }
+
+        /// <summary>联络人：相关客户的联系人，选中保存的一个；换了客户时重新载入</summary>
+        internal static void FillLinkman(Wellario.EMS.ClientsControls.CRM.ComboLinkmans linkmans, string customerCode, string linkmanId)
+        {
+            System.Guid vId;
+            linkmans.RefreshItems(customerCode);
+            if (System.Guid.TryParse(linkmanId, out vId)) linkmans.LinkmanId = vId;
         }
 
         /// <summary>负责人：选定员工的编号与姓名</summary>
@@ -211,6 +226,7 @@ namespace Wellario.EMS.ClientsControls.PIM
             this.customerSelect = new Wellario.EMS.BusiWinForms.SltCustomer();
             this.label3 = new LabelControl();
             this.linkmansCombo = new Wellario.EMS.ClientsControls.CRM.ComboLinkmans();
+            this.customerSelect.OnSelectedChanged += delegate { FormLogy.FillLinkman(this.linkmansCombo, this.customerSelect.SelectedCode, null); };
             this.label4 = new LabelControl();
             this.textEdit2 = new CmbUsers();
             this.label5 = new LabelControl();

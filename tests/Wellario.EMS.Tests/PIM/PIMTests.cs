@@ -101,6 +101,7 @@ namespace Wellario.EMS.Tests.PIM
             Connect();
             Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
             Wellario.EMS.Models.CRM.Customer customer = new Wellario.EMS.Models.CRM.Customer { Code = "t-mc6", Name = "客户m6" };
+            Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.CRM.Linkman { CustomerCode = "t-mc6", Name = "联络人m6" }, true).Succeed);
             Mission mission = new Mission { Title = "t-m6", StartTime = DateTime.Now, EndTime = DateTime.Now.AddDays(1) };
             using (FormMission form = (FormMission)FormProceeding.Present(mission))
             {
@@ -108,17 +109,19 @@ namespace Wellario.EMS.Tests.PIM
                 Assert.Equal(new object[] { "", "低", "中", "高" }, priority.Properties.Items.Select(i => i.Value));
                 priority.EditValue = "高";
                 Field<SltCustomer>(form, "customerSelect").PushInfo(customer, true);
+                Field<ComboBox>(form, "linkmansCombo").SelectedIndex = 0;
                 Field<CmbUsers>(form, "textEdit2").EditValue = "admin";
                 Field<CkbUsers>(form, "usersCheck").SetItemChecked(0, true);
                 typeof(FormProceeding).GetMethod("On_barbtnProceedingProcess_Safety", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
             }
             Mission saved = (Mission)((System.Collections.ArrayList)TestServer.Leon.Query(typeof(Mission).FullName, null, new System.Collections.Generic.Dictionary<string, object> { { "Title", "t-m6" } }, false).Data)[0];
-            Assert.Equal(new[] { "高", "t-mc6", "admin", EMSBuffers.HRM.Users.Cast<Wellario.EMS.Models.HRM.User>().First().Code },
-                new[] { saved.PRI, saved.CustomerCode, saved.ChargeUserCode, saved.ParticipateUserCodes });
+            Assert.Equal(new[] { "高", "t-mc6", "联络人m6", "admin", EMSBuffers.HRM.Users.Cast<Wellario.EMS.Models.HRM.User>().First().Code },
+                new[] { saved.PRI, saved.CustomerCode, saved.Acc4LinkmanName, saved.ChargeUserCode, saved.ParticipateUserCodes });
             using (FormMission form = (FormMission)FormProceeding.Present(saved))
             {
                 Assert.Equal("高", Field<RadioGroup>(form, "radioGroup").EditValue);
                 Assert.Equal("t-mc6", Field<SltCustomer>(form, "customerSelect").SelectedCode);
+                Assert.Equal("联络人m6", Field<ComboBox>(form, "linkmansCombo").Text);
                 Assert.Equal("admin", Field<CmbUsers>(form, "textEdit2").UserCode);
                 Assert.Equal(1, Field<CkbUsers>(form, "usersCheck").CheckedItems.Count);
             }
