@@ -216,10 +216,7 @@ namespace Wellario.EMS.BusiWinForms
 
         private void RaiseBillEvent(EventHandler<FormBillOnBillOperateEventArgs> handler)
         {
-            if (handler == null) return;
-            // 处理者可能先隐藏窗体再重新打印：打印的图像取自此刻屏幕上的窗体
-            mPrintImage = mCaptureImage();
-            handler(this, new FormBillOnBillOperateEventArgs(mCurBill));
+            if (handler != null) handler(this, new FormBillOnBillOperateEventArgs(mCurBill));
         }
 
         /// <summary>新建同类单据</summary>
@@ -346,8 +343,15 @@ namespace Wellario.EMS.BusiWinForms
             }
         }
 
-        /// <summary>单据事件时屏幕上窗体的图像</summary>
+        /// <summary>窗体隐藏前屏幕上窗体的图像</summary>
         private Bitmap mPrintImage;
+
+        /// <summary>隐藏前留下窗体在屏幕上的图像：有的单据（如现金收款）先隐藏窗体再重新打印</summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (!value && Visible) mPrintImage = mCaptureImage();
+            base.SetVisibleCore(value);
+        }
 
         /// <summary>屏幕上窗体工作区的图像（窗体不可见时为 null）：Mono 的 DrawToBitmap 不画子控件</summary>
         private Bitmap mCaptureImage()
