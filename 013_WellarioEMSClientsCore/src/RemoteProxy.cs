@@ -211,10 +211,11 @@ namespace Wellario.EMS.ClientsCore
         {
             DataTable dt = r.Data as DataTable;
             Type type = dt == null ? null : typeof(User).Assembly.GetType(viewName);
+            PropertyInfo[] properties = type == null ? new PropertyInfo[0] : type.GetProperties();
             if (type != null)
                 foreach (DataColumn dc in dt.Columns)
                 {
-                    PropertyInfo pi = Array.Find(type.GetProperties(), p => p.Name == dc.ColumnName);
+                    PropertyInfo pi = Array.Find(properties, p => p.Name == dc.ColumnName);
                     if (pi != null)
                         dc.Caption = Model.DisplayName(pi);
                 }
