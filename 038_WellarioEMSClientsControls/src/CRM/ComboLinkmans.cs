@@ -77,7 +77,6 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// </summary>
         internal void RefreshItems(string customerCode)
         {
-            _flag_RefreshItem = true;
             _InnerItems = new ArrayList();
             Properties.Items.Clear();
             if (!string.IsNullOrEmpty(customerCode))
@@ -90,7 +89,6 @@ namespace Wellario.EMS.ClientsControls.CRM
                     Properties.Items.Add(vLinkman.Name);
                 }
             }
-            _flag_RefreshItem = false;
         }
 
         #endregion Properties
