@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 
 
@@ -74,6 +75,12 @@ namespace Wellario.EMS.ClientsControls.SYS {
     private LstEnumItems lstEnumItems1;
     private NavBarGroupControlContainer navBarGroupControlContainer3;
     private ToolStripSeparator toolStripSeparator8;
+    private NavBarItem navBarItem1;
+    private NavBarItem navBarItem2;
+    /// <summary>
+    /// 明细所列的模型: 所选客户的联系人或工单
+    /// </summary>
+    private string detailModelName = typeof(Linkman).FullName;
 
     public BenchAppCenter4CRM() {
       InitializeComponent();
@@ -142,6 +149,7 @@ namespace Wellario.EMS.ClientsControls.SYS {
       this.lstCustomerGroups1.OnSelectedChanged += new EventHandler<EventArgs>(this.OnQueryRequested1);
       this.navBarGroupControlContainer1.Controls.Add(this.lstCustomerGroups1);
       this.lstEnumItems1.Dock = DockStyle.Fill;
+      this.lstEnumItems1.EnumSpecCode = "CRM_Customer_Industry";
       this.lstEnumItems1.OnSelectedChanged += new EventHandler<EventArgs>(this.OnQueryRequested2);
       this.navBarGroupControlContainer2.Controls.Add(this.lstEnumItems1);
       this.navBarGroup1.Caption = "客户分组";
@@ -179,6 +187,7 @@ namespace Wellario.EMS.ClientsControls.SYS {
       // 
       this.dxDgvViewer1.Dock = DockStyle.Fill;
       this.dxDgvViewer1.ContextMenuStrip = this.contextMenuStrip1;
+      this.dxDgvViewer1.OnSelectedKeyValueChanged += new EventHandler(this.OnCustomerChanged);
       this.groupControl1.Controls.Add(this.dxDgvViewer1);
       this.groupControl1.Dock = DockStyle.Fill;
       this.groupControl1.Text = "客户";
@@ -187,8 +196,18 @@ namespace Wellario.EMS.ClientsControls.SYS {
       this.groupControl2.Controls.Add(this.dxDgvViewer2);
       this.groupControl2.Dock = DockStyle.Fill;
       this.groupControl2.Text = "明细";
+      this.navBarItem1 = new NavBarItem("联系人");
+      this.navBarItem1.Tag = typeof(Linkman).FullName;
+      this.navBarItem1.LinkClicked += new NavBarLinkEventHandler(this.OnDetailLinkClicked);
+      this.navBarItem2 = new NavBarItem("工单");
+      this.navBarItem2.Tag = typeof(Wellario.EMS.Models.PPM.JobBill).FullName;
+      this.navBarItem2.LinkClicked += new NavBarLinkEventHandler(this.OnDetailLinkClicked);
       this.navBarGroup3.Caption = "联系";
+      this.navBarGroup3.Expanded = true;
+      this.navBarGroup3.ItemLinks.Add(this.navBarItem1);
       this.navBarGroup4.Caption = "业务";
+      this.navBarGroup4.Expanded = true;
+      this.navBarGroup4.ItemLinks.Add(this.navBarItem2);
       this.navBarControl2.Dock = DockStyle.Right;
       this.navBarControl2.Width = 160;
       this.navBarControl2.Groups.AddRange(new NavBarGroup[] { this.navBarGroup3, this.navBarGroup4 });
@@ -236,6 +255,38 @@ namespace Wellario.EMS.ClientsControls.SYS {
 
     private void OnQueryRequested2(object sender, EventArgs e) {
       this.Query();
+    }
+
+    /// <summary>
+    /// 列出所勾选的客户分组与客户类别(所属行业)的客户(CRM_AppCenterCustomers.sql), 明细随之更新
+    /// </summary>
+    public override Dalsalia.Common.Interoperation.Result OnQuery() {
+      parameters = new Dictionary<string, object>();
+      parameters["GroupSpecCodes"] = lstCustomerGroups1.SelectedCustomerGroupSpecCodes ?? "";
+      parameters["IndustryEnumItemCodes"] = string.Join(",", lstEnumItems1.CheckedEnumItemCodes);
+      Dalsalia.Common.Interoperation.Result oResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Customer).FullName, "CRM_AppCenterCustomers", parameters, null);
+      if (!oResult.Succeed) return oResult;
+      dxDgvViewer1.DataSource = oResult.DataAsDataTable;
+      OnCustomerChanged(null, null);
+      return Dalsalia.Common.Interoperation.Results.Succeed;
+    }
+
+    /// <summary>
+    /// 明细: 所选客户的联系人或工单(右侧导航所选的)
+    /// </summary>
+    private void OnCustomerChanged(object sender, EventArgs e) {
+      string oCode = Convert.ToString(dxDgvViewer1.GetSelectedRowCellValue<object>("Code"));
+      if (string.IsNullOrEmpty(oCode)) {
+        dxDgvViewer2.DataSource = null;
+        return;
+      }
+      Dalsalia.Common.Interoperation.Result oResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable(detailModelName, "", new Dictionary<string, object> { { "CustomerCode", oCode } }, null);
+      dxDgvViewer2.DataSource = oResult.Succeed ? oResult.DataAsDataTable : null;
+    }
+
+    private void OnDetailLinkClicked(object sender, NavBarLinkEventArgs e) {
+      detailModelName = (string)((NavBarItem)sender).Tag;
+      OnCustomerChanged(null, null);
     }
 
     /// <summary>

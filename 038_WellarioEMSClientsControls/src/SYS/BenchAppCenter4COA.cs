@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using Wellario.Common.WinForms4DXperience;
 using Wellario.EMS.BusiWinForms;
 using Wellario.EMS.BusiWinForms.Benchs;
+using Wellario.EMS.ClientsCore;
 
 namespace Wellario.EMS.ClientsControls.SYS
 {
@@ -102,6 +104,45 @@ namespace Wellario.EMS.ClientsControls.SYS
             this.Query();
         }
 
+        /// <summary>
+        /// 列出当前员工进行中的任务、未回复的日志与有效的通知（PIM_AppCenterProceedings.sql）
+        /// </summary>
+        public override Dalsalia.Common.Interoperation.Result OnQuery()
+        {
+            if (mDics == null) this.ResetPmssionStatus4DgvBussiness();
+            mDics["UserCode"] = Majordomo.CurSession.User.Code;
+            mDics["Now"] = DateTime.Now;
+            Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(Wellario.EMS.Models.PIM.Mission).FullName, "PIM_AppCenterProceedings", mDics, null);
+            if (!vResult.Succeed) return vResult;
+            DataTable vTable = vResult.DataAsDataTable;
+            this.dgvViewer3.DataSource = new DataView(vTable, "类型 = '任务'", "", DataViewRowState.CurrentRows).ToTable();
+            this.dgvViewer4.DataSource = new DataView(vTable, "类型 = '日志'", "", DataViewRowState.CurrentRows).ToTable();
+            this.dgvViewer5.DataSource = new DataView(vTable, "类型 = '通知'", "", DataViewRowState.CurrentRows).ToTable();
+            return Dalsalia.Common.Interoperation.Results.Succeed;
+        }
+
+        /// <summary>
+        /// 办公导航：各项打开其所指的界面（同菜单的方式），权限为当前员工的
+        /// </summary>
+        private void mi_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            if (sender == this.mi_AccessControl)
+            {
+                new Wellario.EMS.ClientsControls.HRM.FormUserPurview(Majordomo.CurSession.User.Code).ShowDialog(this);
+                return;
+            }
+            if (sender == this.mi_SysLogList)
+            {
+                BenchQuery4Bills vBench = new BenchQuery4Bills();
+                vBench.Title = "系统日志";
+                FormBench.Present(vBench, null);
+                vBench.Active(typeof(Wellario.EMS.Models.SYS.OperationLog), "SYS_OperationLogs", DateTimeScopeStyle.Month_DateTime, null);
+                return;
+            }
+            string[] vScreen = (string[])((NavBarItem)sender).Tag;
+            FormClientCommon.PresentScreen(vScreen[0], vScreen[1]);
+        }
+
         public BenchAppCenter4COA()
         {
             InitializeComponent();
@@ -170,11 +211,20 @@ namespace Wellario.EMS.ClientsControls.SYS
             this.navBarGroup3.ItemLinks.Add(this.mi_RuntimeMonitor);
             this.navBarGroup3.ItemLinks.Add(this.mi_UpdateLog);
             this.navBarGroup3.ItemLinks.Add(this.mi_MathCalEx);
+            this.mi_AppUser.Tag = new string[] { "BenchUsers", "员工" };
+            this.mi_AppUserGroup.Tag = new string[] { "BenchUsersInHighers", "组织结构" };
+            this.mi_TaskPlanningTable.Tag = new string[] { "BenchMissions", "任务" };
+            this.mi_UserSetting.Tag = new string[] { "FormChangePassword", "修改密码" };
+            this.mi_UserSend.Tag = new string[] { "FormTextMessage", "内部消息" };
+            this.mi_RuntimeMonitor.Tag = new string[] { "FormReport4Report4OperationMonitoring", "经营监控" };
+            foreach (NavBarItem vItem in new NavBarItem[] { this.mi_AppUser, this.mi_AppUserGroup, this.mi_AccessControl, this.mi_TaskPlanningTable, this.mi_UserSetting, this.mi_UserSend, this.mi_SysLogList, this.mi_RuntimeMonitor })
+                vItem.LinkClicked += new NavBarLinkEventHandler(this.mi_LinkClicked);
             this.navBarControl1.Dock = DockStyle.Fill;
             this.navBarControl1.Groups.AddRange(new NavBarGroup[] { this.navBarGroup1, this.navBarGroup2, this.navBarGroup3 });
             this.navBarGroup4.Caption = "动态";
             this.navBarGroup4.Expanded = true;
             this.navBarGroup4.ItemLinks.Add(this.miDynamics);
+            this.miDynamics.LinkClicked += new NavBarLinkEventHandler(this.btnPlanRefresh_Click);
             this.navBarControl2.Dock = DockStyle.Right;
             this.navBarControl2.Width = 160;
             this.navBarControl2.Groups.Add(this.navBarGroup4);

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -76,6 +78,7 @@ namespace Wellario.EMS.ClientsControls.SYS
 		private DevExpress.XtraEditors.LabelControl labelControl10;
 		private ToolStripSeparator toolStripSeparator2;
 		private ToolStripSeparator toolStripSeparator3;
+		private DataTable details;
 		public BenchAppCenter4INM()
 		{
 			InitializeComponent();
@@ -176,7 +179,7 @@ namespace Wellario.EMS.ClientsControls.SYS
 			this.labelControl1.Location = new System.Drawing.Point(4, 34);
 			this.cmbUsers1.Location = new System.Drawing.Point(60, 30);
 			this.cmbUsers1.OnSelectedItemChanged += new EventHandler(this.FrmAssertAppCenter_CtrlKeyDowned);
-			this.labelControl2.Text = "负责人";
+			this.labelControl2.Text = "审核人";
 			this.labelControl2.Location = new System.Drawing.Point(4, 64);
 			this.cmbUsers2.Location = new System.Drawing.Point(60, 60);
 			this.cmbUsers2.OnSelectedItemChanged += new EventHandler(this.FrmAssertAppCenter_CtrlKeyDowned);
@@ -227,11 +230,13 @@ namespace Wellario.EMS.ClientsControls.SYS
 			this.nbgStoreHouses.ControlContainer = this.ngcStoreHouses;
 			this.nbgStoreHouses.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
 			this.ckbAppTypes.Dock = DockStyle.Fill;
+			this.ckbAppTypes.Items.AddRange(new object[] { "入库单", "出库单", "退货单", "调拨单", "领用单", "盘点单", "组装拆卸单", "计划单" });
 			this.ckbAppTypes.OnSelectedChanged += new EventHandler<EventArgs>(this.radApps_CheckedChanged);
 			this.ngcAppTypes.Controls.Add(this.ckbAppTypes);
 			this.nbgAppTypes.ControlContainer = this.ngcAppTypes;
 			this.nbgAppTypes.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
 			this.ckbCategories.Dock = DockStyle.Fill;
+			this.ckbCategories.BilayerSpecCode = "MaterialCatalogs";
 			this.ckbCategories.OnSelectedChanged += new EventHandler<EventArgs>(this.radAssertApps_CheckedChanged);
 			this.ngcApps.Controls.Add(this.ckbCategories);
 			this.nbgCategories.ControlContainer = this.ngcApps;
@@ -261,6 +266,7 @@ namespace Wellario.EMS.ClientsControls.SYS
 			// 
 			this.dgvApps.Dock = DockStyle.Fill;
 			this.dgvApps.ContextMenuStrip = this.cmsApps;
+			this.dgvApps.OnSelectedKeyValueChanged += new EventHandler(this.dgvApps_SelectedKeyValueChanged);
 			this.dgvAppDetails.Dock = DockStyle.Fill;
 			this.dgvAppDetails.ContextMenuStrip = this.cmsDetails;
 			this.grpDetail.Dock = DockStyle.Fill;
@@ -287,6 +293,59 @@ namespace Wellario.EMS.ClientsControls.SYS
 			this.Size = new System.Drawing.Size(900, 600);
 			this.Title = "库存中心";
 			this.ResumeLayout(false);
+		}
+
+		/// <summary>
+		/// 按条件（日期、单据类型、仓库、经办人与审核人、在用即已审核/待过账即未审核、编号、名称、规格、备注、物料类别）
+		/// 列出库存单据的明细行（INM_AppCenterBills.sql）：上为各单据，下为所选单据的明细
+		/// </summary>
+		public override Dalsalia.Common.Interoperation.Result OnQuery()
+		{
+			Dictionary<string, object> vInputs = new Dictionary<string, object>();
+			vInputs["StartTime"] = this.pnlDateTimeScope.Start;
+			vInputs["EndTime"] = this.pnlDateTimeScope.End;
+			vInputs["Kinds"] = string.Join(",", this.ckbAppTypes.CheckedStrings);
+			vInputs["StoreHouseCodes"] = this.lstStoreHouses.SelectedMaterialStoreHouseSpecCodes ?? "";
+			vInputs["ChargeUserCode"] = this.cmbUsers1.UserCode ?? "";
+			vInputs["CheckUserCode"] = this.cmbUsers2.UserCode ?? "";
+			vInputs["IsChecked"] = this.chkNowUse.Checked ? 1 : 0;
+			vInputs["IsNotChecked"] = this.chkToBePosted.Checked ? 1 : 0;
+			vInputs["Code"] = this.txtCode.Text.Trim();
+			vInputs["MaterialName"] = this.dxTextEdit1.Text.Trim();
+			vInputs["Specification"] = this.dxTextEdit2.Text.Trim();
+			vInputs["Remark"] = this.dxTextEdit3.Text.Trim();
+			vInputs["CatalogCodes"] = this.ckbCategories.CheckedBilayerSubCodeString;
+			Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable("Wellario.EMS.Models.INM.InBill", "INM_AppCenterBills", vInputs, null);
+			if (!vResult.Succeed) return vResult;
+			this.details = vResult.DataAsDataTable;
+			this.dgvApps.DataSource = new DataView(this.details).ToTable(true, "单据类型", "单号", "业务日期", "仓库", "经手", "审核", "状态", "备注", "连锁门店");
+			this.dgvApps_SelectedKeyValueChanged(this, EventArgs.Empty);
+			return Dalsalia.Common.Interoperation.Results.Succeed;
+		}
+
+		public override void OnClearCondition()
+		{
+			this.pnlDateTimeScope.Active(DateTimeScopeStyle.Month_DateTime);
+			this.chkNowUse.Checked = this.chkToBePosted.Checked = false;
+			this.cmbUsers1.EditValue = this.cmbUsers2.EditValue = null;
+			this.txtCode.Text = this.dxTextEdit1.Text = this.dxTextEdit2.Text = this.dxTextEdit3.Text = "";
+			this.ckbAppTypes.CheckedStrings = new List<string>();
+			this.lstStoreHouses.ClearSelected();
+		}
+
+		/// <summary>
+		/// 明细为所选单据的各行（未选单据时为全部单据的）
+		/// </summary>
+		private void dgvApps_SelectedKeyValueChanged(object sender, EventArgs e)
+		{
+			if (this.details == null) return;
+			string vCode = Convert.ToString(this.dgvApps.GetSelectedRowCellValue<object>("单号"));
+			DataTable vLines = new DataView(this.details, "物料编号 IS NOT NULL", "", DataViewRowState.CurrentRows).ToTable(false, "单据类型", "单号", "物料编号", "物料名称", "规格", "单位", "数量", "明细备注");
+			if (!string.IsNullOrEmpty(vCode))
+				foreach (DataRow vRow in vLines.Select())
+					if ((string)vRow["单号"] != vCode) vRow.Delete();
+			vLines.AcceptChanges();
+			this.dgvAppDetails.DataSource = vLines;
 		}
 
 		void Wellario.EMS.BusiWinForms.Benchs.IBench.OnPrepareDataAfterShown()
