@@ -286,6 +286,8 @@ namespace Wellario.EMS.ClientsControls.SYS {
 
     private void OnDetailLinkClicked(object sender, NavBarLinkEventArgs e) {
       detailModelName = (string)((NavBarItem)sender).Tag;
+      dxDgvViewer2.DataSource = null;
+      dxDgvViewer2.View4BandedGrid.Columns.Clear();
       OnCustomerChanged(null, null);
     }
 

@@ -173,7 +173,7 @@ namespace Wellario.EMS.ClientsControls.SYS
 			this.chkNowUse.Location = new System.Drawing.Point(4, 4);
 			this.chkNowUse.CheckedChanged += new EventHandler(this.chkNowUse_OnCheckedChanged);
 			this.chkToBePosted.Text = "待过账";
-			this.chkToBePosted.Location = new System.Drawing.Point(100, 4);
+			this.chkToBePosted.Location = new System.Drawing.Point(110, 4);
 			this.chkToBePosted.CheckedChanged += new EventHandler(this.chkToBePosted_OnCheckedChanged);
 			this.labelControl1.Text = "经办人";
 			this.labelControl1.Location = new System.Drawing.Point(4, 34);

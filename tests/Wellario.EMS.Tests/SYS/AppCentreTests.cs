@@ -84,6 +84,7 @@ namespace Wellario.EMS.Tests.SYS
                 Assert.Equal(new[] { "中心联系人" }, Column(details, "Name"));
                 ClickLink(bench, Field<NavBarItem>(bench, "navBarItem2"));
                 Assert.Equal(new[] { "t-acj1" }, Column(details, "Code"));
+                Assert.NotNull(details.View4BandedGrid.Columns.ColumnByFieldName("Title"));
             }
         }
 
