@@ -77,6 +77,7 @@ namespace Wellario.EMS.Models.INM
         /// </summary>
         [ModelPropertyCommon(ChinaName = "组合操作")]
         [ModelPropertyData(DefaultValue = true)]
+        [EMSModelEditControl4DXCheckEdit]
         public bool IsPackaging
         {
             // Only a flag is stored here; nothing in this class acts on the combine or split

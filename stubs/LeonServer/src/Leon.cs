@@ -258,6 +258,7 @@ namespace LeonServer
                 if (!mStore.SetChecked(Store.ModelType(billFullName), billCode, isChecked, isChecked ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : ""))
                     return new Result(ErrorType.OperationFailed, (isChecked ? "没有待审核的单据: " : "没有已审核的单据: ") + billCode);
                 mStore.PostStock(Store.ModelType(billFullName), billCode, isChecked ? 1 : -1);
+                mStore.Post(Store.ModelType(billFullName), billCode, isChecked ? 1 : -1);
             }
             catch (Exception e)
             {

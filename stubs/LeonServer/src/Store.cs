@@ -389,6 +389,14 @@ namespace LeonServer
                 return 0;
             });
         }
+
+        /// <summary>
+        /// 审核（sign 为 1）或逆审（-1）单据：SQL 文件 表名_Post.sql 以 @Code、@Sign 把单据的数额计入（取回）它所指的单据与资产
+        /// </summary>
+        public void Post(Type t, string billCode, int sign)
+        {
+            Run(TableOf(t) + "_Post", new Dictionary<string, object> { { "Code", billCode }, { "Sign", sign } });
+        }
         #endregion
 
         #region 种子数据
