@@ -6,6 +6,7 @@ using System.IO;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
 using System.Runtime.Serialization;
 using Dalsalia.Common.Interoperation;
 using Dalsalia.Data.Models;
@@ -176,12 +177,13 @@ namespace Wellario.EMS.ClientsCore
         }
 
         /// <summary>
-        /// 调用服务端; 服务端出错时得到失败的结果
+        /// 调用服务端(调用上下文带上登录员工的编号, 服务端据此记下操作者); 服务端出错时得到失败的结果
         /// </summary>
         Result call(Func<Result> work)
         {
             try
             {
+                CallContext.LogicalSetData(nameof(Model.Sys4CurrentUserCode), Majordomo.CurSession == null ? null : Majordomo.CurSession.User.Code);
                 Result r = work();
                 IsCanWorking = true;
                 return r;

@@ -111,7 +111,6 @@ namespace Wellario.EMS.ClientsControls.FAM {
                 return false;
             }
             CredenceBill vBill = CurCredenceBill;
-            if (string.IsNullOrEmpty(vBill.Code)) vBill.Code = "PZ" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
             if (vBill.BusiDate == DateTime.MinValue) vBill.BusiDate = DateTime.Today;
             if (Majordomo.CurSession != null) vBill.ShopCode = Majordomo.CurSession.User.ShopCode;
             foreach (CredenceBillDetail vDetail in vDetails) {

@@ -127,7 +127,6 @@ namespace Wellario.EMS.ClientsControls.PPM
                 return;
             }
             JobBill vBill = new JobBill();
-            vBill.Code = "JB" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
             vBill.Title = txtTitle.Text;
             vBill.CustomerCode = mCustomer["Code"].ToString();
             vBill.Acc4CustomerName = mCustomer["Name"].ToString();

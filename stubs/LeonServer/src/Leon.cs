@@ -11,12 +11,15 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
+using System.Runtime.Remoting.Messaging;
 using System.Runtime.Serialization.Formatters;
 using System.Threading;
 using Dalsalia.Common.Interoperation;
+using Dalsalia.Data.Attributes;
 using Dalsalia.Data.Models;
 using Wellario.EMS.Models;
 using Wellario.EMS.Models.FAM;
@@ -157,12 +160,21 @@ namespace LeonServer
         #region 数据
         public Result CommitSave(Model model, bool backSavedModel)
         {
-            return Do(() => { mStore.Save(model); return backSavedModel ? model : null; });
+            User user = Caller();
+            Result done = Do(() =>
+            {
+                Stamp(model, user);
+                Coder.Number(mStore, model, user == null ? 0 : user.ShopCode);
+                mStore.Save(model);
+                return backSavedModel ? model : null;
+            });
+            PropertyInfo code = model.GetType().GetProperty("Code"), id = model.GetType().GetProperty("Id");
+            return Logged(done, user, model.GetType().FullName, model.IsNew ? "新增" : "修改", code == null ? null : code.GetValue(model, null), id == null ? null : id.GetValue(model, null), model.DataEditReport(true));
         }
 
         public Result CommitDelete(string modelFullName, string keyFieldName, object keyValue)
         {
-            return Do(() => mStore.Delete(Store.ModelType(modelFullName), keyFieldName, keyValue));
+            return Logged(Do(() => mStore.Delete(Store.ModelType(modelFullName), keyFieldName, keyValue)), Caller(), modelFullName, "删除", keyFieldName == "Id" ? null : keyValue, keyFieldName == "Id" ? keyValue : null, keyFieldName + "：" + keyValue);
         }
 
         public Result Load(string modelFullName, string code)
@@ -243,19 +255,25 @@ namespace LeonServer
 
         public Result CommitCheck(string billFullName, string billCode)
         {
-            return Check(billFullName, billCode, true);
+            return LoggedCheck(billFullName, billCode, true);
         }
 
         public Result CommitAntiCheck(string billFullName, string billCode)
         {
-            return Check(billFullName, billCode, false);
+            return LoggedCheck(billFullName, billCode, false);
+        }
+
+        Result LoggedCheck(string billFullName, string billCode, bool isChecked)
+        {
+            Result done = Check(billFullName, billCode, isChecked);
+            return Logged(done, Caller(), billFullName, isChecked ? "审核" : "逆审", billCode, done.Succeed ? ((Wellario.EMS.Models.Bill)done.Data).Id : (object)null, "");
         }
 
         Result Check(string billFullName, string billCode, bool isChecked)
         {
             try
             {
-                if (!mStore.SetChecked(Store.ModelType(billFullName), billCode, isChecked, isChecked ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : ""))
+                if (!mStore.SetChecked(Store.ModelType(billFullName), billCode, isChecked, isChecked ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : "", isChecked ? Caller() : null))
                     return new Result(ErrorType.OperationFailed, (isChecked ? "没有待审核的单据: " : "没有已审核的单据: ") + billCode);
                 mStore.PostStock(Store.ModelType(billFullName), billCode, isChecked ? 1 : -1);
             }
@@ -289,6 +307,53 @@ namespace LeonServer
                 mStore.Save(changed.ToArray());
                 return next;
             });
+        }
+        #endregion
+
+        #region 操作者与操作日志
+        /// <summary>
+        /// 调用者：客户端（RemoteProxy）在调用上下文的 Sys4CurrentUserCode 中带来的登录员工；没有时为 null
+        /// </summary>
+        User Caller()
+        {
+            string code = CallContext.LogicalGetData(nameof(Model.Sys4CurrentUserCode)) as string;
+            return string.IsNullOrEmpty(code) ? null : mStore.Load(typeof(User), Where("Code", code)).Cast<User>().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 保存时在模型有的字段里记下调用者与其门店：创建人（未填时）、最后更新人、门店（为 0 时），单据的经手人（未填时）
+        /// </summary>
+        static void Stamp(Model model, User user)
+        {
+            if (user == null) return;
+            StampUser(model, "Sys4CreateUserCode", "Acc4Sys4CreateUserName", user, true);
+            StampUser(model, "CreateUserCode", "Acc4CreateUserName", user, true);
+            StampUser(model, "Sys4LastUpdateUserCode", "Acc4Sys4LastUpdateUserName", user, false);
+            if (model is Wellario.EMS.Models.Bill) StampUser(model, "ChargeUserCode", "Acc4ChargeUserName", user, true);
+            PropertyInfo shop = model.GetType().GetProperty("ShopCode");
+            if (shop != null && shop.PropertyType.IsPrimitive && Convert.ToInt64(shop.GetValue(model, null)) == 0)
+                shop.SetValue(model, Convert.ChangeType(user.ShopCode, shop.PropertyType), null);
+        }
+
+        static void StampUser(Model model, string codeField, string nameField, User user, bool onlyEmpty)
+        {
+            PropertyInfo code = model.GetType().GetProperty(codeField), name = model.GetType().GetProperty(nameField);
+            if (code == null || code.PropertyType != typeof(string) || onlyEmpty && !string.IsNullOrEmpty((string)code.GetValue(model, null))) return;
+            code.SetValue(model, user.Code, null);
+            if (name != null) name.SetValue(model, user.Name, null);
+        }
+
+        /// <summary>
+        /// 操作成功时记入操作日志（SYS_OperationLog）：对象（表名、表说明）、动作、说明、单据编号与索引编号、门店与操作人员
+        /// </summary>
+        Result Logged(Result done, User user, string modelFullName, string action, object keyCode, object keyId, string description)
+        {
+            if (!done.Succeed) return done;
+            ModelDataAttribute a = (ModelDataAttribute)Attribute.GetCustomAttribute(Store.ModelType(modelFullName), typeof(ModelDataAttribute), true);
+            mStore.Save(new OperationLog { ModelCode = a.TableName, ModelName = a.TableDescription, Action = action, Description = description ?? "",
+                KeyCode = Convert.ToString(keyCode), KeyId = Convert.ToString(keyId), ShopCode = user == null ? 0 : user.ShopCode,
+                UserCode = user == null ? "" : user.Code, Acc4UserName = user == null ? "" : user.Name });
+            return done;
         }
         #endregion
     }

@@ -283,7 +283,7 @@ namespace LeonServer
         /// <summary>
         /// 明细的扩展列表（NOSAVE_ExList4* 的 XLister，其 List 存 X 行，X 以“明细类型名+Id”关联明细的 Id）
         /// </summary>
-        static IEnumerable<object> Listers(object detail)
+        internal static IEnumerable<object> Listers(object detail)
         {
             return detail.GetType().GetProperties().Where(p => p.Name.StartsWith("NOSAVE_ExList4")).Select(p => p.GetValue(detail, null)).Where(l => l != null);
         }
@@ -361,13 +361,14 @@ namespace LeonServer
         }
 
         /// <summary>
-        /// 置或清单据的审核状态；单据不存在或已在该状态时返回 false
+        /// 置或清单据的审核状态与审核人（checker 为 null 时清空）；单据不存在或已在该状态时返回 false
         /// </summary>
-        public bool SetChecked(Type t, string billCode, bool isChecked, string checkTime)
+        public bool SetChecked(Type t, string billCode, bool isChecked, string checkTime, Wellario.EMS.Models.HRM.User checker)
         {
             Ensure(t);
-            return Exec("UPDATE [" + TableOf(t) + "] SET [IsChecked]=@on,[Sys4CheckTime]=@time" + (isChecked ? "" : ",[CheckUserCode]=''") +
-                " WHERE [Code]=@code AND [IsChecked]<>@on", new Dictionary<string, object> { { "on", isChecked }, { "time", checkTime }, { "code", billCode } }) > 0;
+            return Exec("UPDATE [" + TableOf(t) + "] SET [IsChecked]=@on,[Sys4CheckTime]=@time,[CheckUserCode]=@user,[Acc4CheckUserName]=@name" +
+                " WHERE [Code]=@code AND [IsChecked]<>@on", new Dictionary<string, object> { { "on", isChecked }, { "time", checkTime }, { "code", billCode },
+                { "user", checker == null ? "" : checker.Code }, { "name", checker == null ? "" : checker.Name } }) > 0;
         }
 
         /// <summary>

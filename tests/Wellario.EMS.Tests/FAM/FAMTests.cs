@@ -351,6 +351,7 @@ namespace Wellario.EMS.Tests.FAM
         {
             Connect();
             TestServer.Leon.CommitDelete(typeof(AccPCalendar).FullName, "ShopCode", 0);
+            TestServer.Leon.CommitDelete(typeof(AccPCalendar).FullName, "ShopCode", 1); // 登录后保存的期间记有员工的门店
             Assert.True(TestServer.Leon.CommitSave(new AccPCalendar { Code = "202601", StartTime = new DateTime(2026, 1, 1) }, false).Succeed);
             EMSBuffers.UpdateAccPCalendar();
             using (FormQMJZ form = new FormQMJZ())

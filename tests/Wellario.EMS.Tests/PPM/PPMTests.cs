@@ -36,7 +36,7 @@ namespace Wellario.EMS.Tests.PPM
             }
         }
 
-        private static FormJobBill NewJobBill(string customerCode, string title)
+        internal static FormJobBill NewJobBill(string customerCode, string title)
         {
             Assert.True(TestServer.Leon.CommitSave(new Customer { Code = customerCode, Name = "客户" + customerCode, Man = "张三", Phone = "123", Address = "一路1号" }, false).Succeed);
             FormJobBillNew form = FormJobBillNew.Present();
@@ -46,7 +46,7 @@ namespace Wellario.EMS.Tests.PPM
             return Application.OpenForms.OfType<FormJobBill>().Last();
         }
 
-        private static void Save(FormBill form)
+        internal static void Save(FormBill form)
         {
             typeof(FormBill).GetMethod("DoBillCommit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { 0 });
         }
