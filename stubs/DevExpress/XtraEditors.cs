@@ -389,15 +389,28 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemLookUpEdit Properties { get; }
 
+        /// <summary>
+        /// Before the list is bound (the editor not yet on a form) the value is kept and selected when it binds.
+        /// </summary>
         public object EditValue
         {
-            get { return SelectedIndex >= 0 ? SelectedValue : null; }
+            get { return SelectedIndex >= 0 ? SelectedValue : IsUnbound ? mLastValue : null; }
             set
             {
                 if (value == null) SelectedIndex = -1;
                 else if (string.IsNullOrEmpty(ValueMember)) SelectedItem = value;
                 else SelectedValue = value;
+                if (IsUnbound && !Equals(value, mLastValue))
+                {
+                    mLastValue = value;
+                    EditValueChanged?.Invoke(this, EventArgs.Empty);
+                }
             }
+        }
+
+        private bool IsUnbound
+        {
+            get { return DataSource != null && Items.Count == 0; }
         }
 
         protected override void OnSelectedValueChanged(EventArgs e)

@@ -2,7 +2,10 @@
  * Stand-in for the EMS front server: a console program that publishes ILeon over .NET Remoting TCP at
  * tcp://127.0.0.1:<Port>/Leon (settings in LeonServer.exe.config, each can be overridden as key=value
  * on the command line) and keeps the models in SQLite (Store). Sign-in checks HRM_User; signed-in
- * clients get messages through their IMuzi at tcp://<client address>:<its port>/<MuziUri>.
+ * clients get messages through their IMuzi at tcp://<client address>:<its port>/<MuziUri>. A client's
+ * RemoteProxy puts the signed-in user's code into each call's logical call context (Sys4CurrentUserCode):
+ * saves and checks record that user and shop in the model's fields, codes come from Coder, and each save,
+ * check, anti-check and delete is written to SYS_OperationLog.
  */
 using System;
 using System.Collections;

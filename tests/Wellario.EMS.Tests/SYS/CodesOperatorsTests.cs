@@ -91,6 +91,7 @@ namespace Wellario.EMS.Tests.SYS
                     Assert.Equal(new object[] { "t34-u2", "李四", "t34-u2", "t34-u2", "李四", 2 },
                         new object[] { bill.Sys4CreateUserCode, bill.Acc4Sys4CreateUserName, bill.Sys4LastUpdateUserCode, bill.CheckUserCode, bill.Acc4CheckUserName, bill.ShopCode });
                     Assert.Equal("t34-u2", bill.ChargeUserCode);
+                    Assert.Equal("李四", form.Controls.Find("ChargeUserCode", true)[0].Text); // 经手人框显示送回的经手人
 
                     Run(form, "DoBillCheck", true);
                     Assert.Equal("", Reload<PettyGatheringBill>(form.CurBill.Code).CheckUserCode);
