@@ -79,6 +79,7 @@ namespace Wellario.EMS.Tests.SYS
         public void SavingAndCheckingRecordTheSignedInUserAndShop()
         {
             Assert.True(TestServer.Leon.CommitSave(new User { Code = "t34-u2", Name = "李四", Password = "p2", ShopCode = 2 }, true).Succeed);
+            EMSBuffers.HRM.Clear(); // 如 FormUser 保存员工后
             SignIn("t34-u2", "p2");
             try
             {
