@@ -7,7 +7,7 @@ WITH b AS (
   FROM PPM_ProblemBill p
   WHERE p.IsChecked = 1 AND p.BusiDate >= @Start AND p.BusiDate < @End
     AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || p.ShopCode || ',') > 0))
-SELECT CASE @By WHEN 1 THEN IFNULL((SELECT e.Value FROM BDC_EnumItem e WHERE e.Code = b.StyleEnumItemCode), b.StyleEnumItemCode) WHEN 2 THEN b.ShopCode ELSE b.Code END AS 汇总依据,
+SELECT CASE @By WHEN 1 THEN IFNULL((SELECT e.Value FROM BDC_EnumItem e WHERE e.Id = b.StyleEnumItemCode), b.StyleEnumItemCode) WHEN 2 THEN b.ShopCode ELSE b.Code END AS 汇总依据,
   COUNT(*) AS 问题次数, SUM(b.LosingAmount) AS 损失金额, SUM(b.CompanyBurden) AS 公司承担, SUM(b.UserBurden) AS 员工承担, SUM(b.MN) AS 浪费耗材数量, SUM(b.MA) AS 浪费耗材金额
 FROM b WHERE @By <> 0 GROUP BY 1
 UNION ALL

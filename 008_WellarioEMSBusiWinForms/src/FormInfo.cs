@@ -122,7 +122,7 @@ namespace Wellario.EMS.BusiWinForms {
         /// <summary>
         /// Write-only; the text is shown in the status bar's operation item.
         /// </summary>
-        private string StatusText {
+        protected string StatusText {
             set {
                 this.BarStaticItem_OPS.Caption =value;
             }

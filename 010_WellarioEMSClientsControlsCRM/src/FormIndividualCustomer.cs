@@ -34,7 +34,7 @@ namespace Wellario.EMS.ClientsControls.CRM
             }
         }
 
-        private PanelInfoFields pnlFields;
+        private Wellario.EMS.ClientsControls.INM.PanelModelEditor pnlFields;
 
         public FormIndividualCustomer()
         {
@@ -43,7 +43,7 @@ namespace Wellario.EMS.ClientsControls.CRM
 
         private void InitializeComponent()
         {
-            this.pnlFields = new PanelInfoFields(typeof(IndividualCustomer), "Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Individual_Company", "Individual_Loves");
+            this.pnlFields = new Wellario.EMS.ClientsControls.INM.PanelModelEditor();
             this.pnlFields.Dock = DockStyle.Fill;
             this.Controls.Add(this.pnlFields);
             this.pnlFields.BringToFront();
@@ -53,11 +53,18 @@ namespace Wellario.EMS.ClientsControls.CRM
         public override void OnFill()
         {
             this.pnlFields.Fill(this.CurIndividualCustomer);
+            // 其他类型客户的字段（模型只接受本类型的值）不显示
+            this.pnlFields.HideFields("Organ_", "Project_");
         }
 
         public override bool OnVerifying()
         {
-            return this.pnlFields.Verify(this.CurIndividualCustomer);
+            if (string.IsNullOrEmpty(this.CurIndividualCustomer.Name))
+            {
+                this.StatusText = "名称不能为空";
+                return false;
+            }
+            return true;
         }
     }
 }

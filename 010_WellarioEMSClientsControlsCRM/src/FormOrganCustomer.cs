@@ -36,7 +36,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         {
         }
 
-        private PanelInfoFields pnlFields;
+        private Wellario.EMS.ClientsControls.INM.PanelModelEditor pnlFields;
 
         public FormOrganCustomer()
         {
@@ -45,7 +45,7 @@ namespace Wellario.EMS.ClientsControls.CRM
 
         private void InitializeComponent()
         {
-            this.pnlFields = new PanelInfoFields(typeof(OrganCustomer), "Code", "Name", "NameShort", "Man", "Phone", "Address", "EMail", "GroupSpecCode", "Fax", "Website");
+            this.pnlFields = new Wellario.EMS.ClientsControls.INM.PanelModelEditor();
             this.pnlFields.Dock = DockStyle.Fill;
             this.Controls.Add(this.pnlFields);
             this.pnlFields.BringToFront();
@@ -55,11 +55,18 @@ namespace Wellario.EMS.ClientsControls.CRM
         public override void OnFill()
         {
             this.pnlFields.Fill(this.CurOrganCustomer);
+            // 其他类型客户的字段（模型只接受本类型的值）不显示
+            this.pnlFields.HideFields("Individual_", "Project_");
         }
 
         public override bool OnVerifying()
         {
-            return this.pnlFields.Verify(this.CurOrganCustomer);
+            if (string.IsNullOrEmpty(this.CurOrganCustomer.Name))
+            {
+                this.StatusText = "名称不能为空";
+                return false;
+            }
+            return true;
         }
     }
 }

@@ -124,6 +124,16 @@ namespace Wellario.EMS.ClientsControls.INM
         }
 
         /// <summary>
+        /// 隐藏名称以所给前缀之一开头的属性的标签与编辑框
+        /// </summary>
+        public void HideFields(params string[] prefixes)
+        {
+            foreach (Control vPair in pnlFields.Controls)
+                foreach (Control vEditor in vPair.Controls)
+                    if (prefixes.Any(p => vEditor.Name.StartsWith(p))) vPair.Visible = false;
+        }
+
+        /// <summary>
         /// 属性的编辑控件特性（EMSModelEditControl4YT*）所指的选择控件（员工、客户、供应商、耗材、门店、枚举项等）：显示属性的值，
         /// 选定后写回属性（特性指明的名称属性一并写回）；特性不指选择控件时为 null
         /// </summary>

@@ -59,7 +59,7 @@ namespace Wellario.EMS.Tests.CRM
                 typeof(DXDgvViewer).GetMethod("mView_DoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
                 FormIndividualCustomer card = Application.OpenForms.OfType<FormIndividualCustomer>().Single();
                 Application.DoEvents();
-                Assert.Equal("张三c1", Find<DXTextEdit>(card, "txtName").Text);
+                Assert.Equal("张三c1", Find<DXTextEdit>(card, "Name").Text);
                 card.Close();
             }
         }
@@ -83,11 +83,11 @@ namespace Wellario.EMS.Tests.CRM
                 Assert.IsType<FormOrganCustomer>(form);
                 Application.DoEvents();
                 DoSave(form);
-                Assert.Equal("名称不能为空", Find<Label>(form, "lblError").Text);
+                Assert.Equal("名称不能为空", ((DevExpress.XtraBars.BarStaticItem)typeof(FormInfo).GetField("BarStaticItem_OPS", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).Caption);
                 Assert.False(TestServer.Leon.Load(typeof(OrganCustomer).FullName, "c2-a").Succeed && TestServer.Leon.Load(typeof(OrganCustomer).FullName, "c2-a").Data != null);
 
-                Find<DXTextEdit>(form, "txtName").Text = "李四公司";
-                Find<DXTextEdit>(form, "txtPhone").Text = "555-1";
+                Find<DXTextEdit>(form, "Name").Text = "李四公司";
+                Find<DXTextEdit>(form, "Phone").Text = "555-1";
                 DoSave(form);
                 Customer saved = (Customer)TestServer.Leon.Load(typeof(OrganCustomer).FullName, "c2-a").Data;
                 Assert.Equal("李四公司", saved.Name);
