@@ -205,19 +205,32 @@ namespace Wellario.EMS.ClientsCore
         }
 
         /// <summary>
-        /// 视图(模型名 viewName)的表格: 与模型属性同名的列以属性的中文名(Model.DisplayName)为标题
+        /// 视图(模型名 viewName)的表格: 与模型属性同名的列以属性的中文名(Model.DisplayName)为标题；
+        /// 该属性或列表模型(模型名加 View)中以此标题为名的属性所指的运行参数(MuZi)：列名转换的参数值为列的标题，
+        /// 列隐藏的参数值不是特性所给的值时列不显示
         /// </summary>
         static Result captioned(string viewName, Result r)
         {
             DataTable dt = r.Data as DataTable;
             Type type = dt == null ? null : typeof(User).Assembly.GetType(viewName);
+            Type list = type == null ? null : type.Assembly.GetType(viewName + "View");
             PropertyInfo[] properties = type == null ? new PropertyInfo[0] : type.GetProperties();
             if (type != null)
                 foreach (DataColumn dc in dt.Columns)
                 {
                     PropertyInfo pi = Array.Find(properties, p => p.Name == dc.ColumnName);
-                    if (pi != null)
-                        dc.Caption = Model.DisplayName(pi);
+                    if (pi == null) continue;
+                    dc.Caption = Model.DisplayName(pi);
+                    foreach (PropertyInfo vColumn in new[] { pi, list == null ? null : list.GetProperty(dc.Caption) })
+                    {
+                        EMSModelViewColumnName2TranslateAttribute vName = vColumn == null ? null : (EMSModelViewColumnName2TranslateAttribute)Attribute.GetCustomAttribute(vColumn, typeof(EMSModelViewColumnName2TranslateAttribute), true);
+                        EMSModelViewColumn2Hidden4MuZiAttribute vHidden = vColumn == null ? null : (EMSModelViewColumn2Hidden4MuZiAttribute)Attribute.GetCustomAttribute(vColumn, typeof(EMSModelViewColumn2Hidden4MuZiAttribute), true);
+                        MuZi vMuZi;
+                        if (vName != null && vName.columnName2TranslateType == ColumnName2TranslateType.MuZi && EMSBuffers.BDC.MuZis.MuZiDics.TryGetValue(vName.value, out vMuZi) && vMuZi.Value.Length > 0)
+                            dc.Caption = vMuZi.Value;
+                        else if (vHidden != null && EMSBuffers.BDC.MuZis.MuZiDics.TryGetValue(vHidden.MuZiCode, out vMuZi) && vMuZi.Value != vHidden.MuZiValue)
+                            dc.ColumnMapping = MappingType.Hidden;
+                    }
                 }
             return r;
         }

@@ -357,7 +357,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>
-        /// One visible column for each field of the data source, titled with the table column's caption.
+        /// One visible column for each field of the data source (but a table column mapped as hidden), titled with the table column's caption.
         /// </summary>
         public void PopulateColumns()
         {
@@ -370,6 +370,7 @@ namespace DevExpress.XtraGrid.Views.Base
             Columns.Clear();
             foreach (PropertyDescriptor property in properties)
             {
+                if (table != null && table.Columns.Contains(property.Name) && table.Columns[property.Name].ColumnMapping == MappingType.Hidden) continue;
                 string caption = table != null && table.Columns.Contains(property.Name) ? table.Columns[property.Name].Caption : property.DisplayName;
                 Columns.AddVisible(property.Name, caption);
             }

@@ -410,14 +410,14 @@ namespace Wellario.EMS.ClientsControls.BDC
                 if (p < 0) p = pages.Length - 1;
                 Control page = pages[p];
                 page.Text = muzi.FunctionSystem == "" ? "其他" : muzi.FunctionSystem;
-                bool isBool = muzi.DefaultValue == "true" || muzi.DefaultValue == "false";
+                bool isBool = Array.IndexOf(new[] { "true", "false", "1", "0" }, muzi.DefaultValue) >= 0;
                 decimal d;
                 Queue<Control> pool = isBool ? checks : decimal.TryParse(muzi.DefaultValue, out d) ? figures : texts;
                 if (pool.Count == 0 || (!isBool && labels.Count == 0)) continue;
                 Control editor = pool.Dequeue();
                 if (isBool)
                 {
-                    ((CheckBox)editor).Checked = muzi.Value == "true";
+                    ((CheckBox)editor).Checked = muzi.Value == "true" || muzi.Value == "1";
                     editor.Text = muzi.Title;
                     editor.Width = 400;
                 }
@@ -443,12 +443,13 @@ namespace Wellario.EMS.ClientsControls.BDC
         }
 
         /// <summary>
-        /// 编辑器中的参数值
+        /// 编辑器中的参数值（是否型按参数默认值的写法：true/false 或 1/0）
         /// </summary>
-        private static string ValueOf(Control editor)
+        private static string ValueOf(Control editor, MuZi muzi)
         {
             CheckBox check = editor as CheckBox;
-            return check != null ? (check.Checked ? "true" : "false") : editor.Text.Trim();
+            bool isNumber = muzi.DefaultValue == "1" || muzi.DefaultValue == "0";
+            return check != null ? (check.Checked ? (isNumber ? "1" : "true") : (isNumber ? "0" : "false")) : editor.Text.Trim();
         }
 
         /// <summary>
@@ -459,7 +460,7 @@ namespace Wellario.EMS.ClientsControls.BDC
             List<MuZi> changed = new List<MuZi>();
             foreach (KeyValuePair<Control, MuZi> pair in mEditors)
             {
-                string value = ValueOf(pair.Key);
+                string value = ValueOf(pair.Key, pair.Value);
                 if (value == pair.Value.Value) continue;
                 if (value == "" && !pair.Value.IsAllowEmptyValue)
                 {
@@ -472,7 +473,7 @@ namespace Wellario.EMS.ClientsControls.BDC
             foreach (MuZi muzi in changed)
             {
                 string old = muzi.Value;
-                muzi.Value = ValueOf(FindEditor(muzi));
+                muzi.Value = ValueOf(FindEditor(muzi), muzi);
                 Dalsalia.Common.Interoperation.Result r = Majordomo.CurRemoteProxy.OnCommitSave(muzi, false);
                 if (!r.Succeed)
                 {
