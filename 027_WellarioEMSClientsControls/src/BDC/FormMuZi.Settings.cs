@@ -402,7 +402,12 @@ namespace Wellario.EMS.ClientsControls.BDC
             Queue<Control> labels = new Queue<Control>(new Control[] { this.label1, this.label2, this.label3, this.label4, this.label5, this.label6, this.label7, this.label8, this.label9, this.label10, this.label11, this.label12, this.label13, this.label14, this.label15, this.label16, this.label17, this.label18, this.label19, this.label20, this.label21, this.label22, this.label23, this.label24, this.label25, this.label26, this.label27, this.label28, this.label29, this.label30, this.label31, this.label32, this.label33, this.label34, this.label35, this.label36, this.label37, this.label38, this.label39, this.label40, this.label41, this.label42, this.label43, this.label44, this.label45, this.label46, this.label47, this.label48, this.label49, this.label50, this.label51, this.label52, this.label53, this.label54, this.label55, this.label56, this.label57, this.label58, this.label59, this.label60, this.label61, this.label62, this.label63, this.label64, this.label65, this.label66, this.label67, this.label68, this.label69, this.label70, this.label71, this.label72, this.label73, this.label74, this.label75, this.label76, this.label77, this.label78, this.label79 });
             List<string> systems = new List<string>();
             int[] tops = new int[pages.Length];
-            foreach (Control page in pages) page.Text = "";
+            foreach (Control page in pages)
+            {
+                page.Text = "";
+                // 参数多于一页所能显示的时可上下滚动
+                ((ScrollableControl)page).AutoScroll = true;
+            }
             foreach (MuZi muzi in muzis)
             {
                 int p = systems.IndexOf(muzi.FunctionSystem);
