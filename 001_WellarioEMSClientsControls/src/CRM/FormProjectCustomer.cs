@@ -36,7 +36,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
         #endregion
 
-        private PanelInfoFields pnlFields;
+        private Wellario.EMS.ClientsControls.INM.PanelModelEditor pnlFields;
 
         public FormProjectCustomer()
         {
@@ -45,7 +45,7 @@ namespace Wellario.EMS.ClientsControls.CRM
 
         private void InitializeComponent()
         {
-            this.pnlFields = new PanelInfoFields(typeof(ProjectCustomer), "Code", "Name", "Man", "Phone", "Address", "GroupSpecCode", "Project_StartDate", "Project_EndDate");
+            this.pnlFields = new Wellario.EMS.ClientsControls.INM.PanelModelEditor();
             this.pnlFields.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.pnlFields);
             this.pnlFields.BringToFront();
@@ -55,11 +55,18 @@ namespace Wellario.EMS.ClientsControls.CRM
         public override void OnFill()
         {
             this.pnlFields.Fill(this.CurProjectCustomer);
+            // 其他类型客户的字段（模型只接受本类型的值）不显示
+            this.pnlFields.HideFields("Individual_", "Organ_");
         }
 
         public override bool OnVerifying()
         {
-            return this.pnlFields.Verify(this.CurProjectCustomer);
+            if (string.IsNullOrEmpty(this.CurProjectCustomer.Name))
+            {
+                this.StatusText = "名称不能为空";
+                return false;
+            }
+            return true;
         }
 
         /// <summary>
@@ -84,8 +91,8 @@ namespace Wellario.EMS.ClientsControls.CRM
 
         private void OnSourceLinkmanSelected(object sender, FormLinkmanSelector4ProjectCustomer.ProjectCreateShortcutSourceLinkmanSelectedEventArgs e)
         {
-            this.pnlFields.Controls["txtMan"].Text = e.SourceLinkManName;
-            this.pnlFields.Controls["txtPhone"].Text = e.SourceLinkManPhone;
+            this.pnlFields.Controls.Find("Man", true)[0].Text = e.SourceLinkManName;
+            this.pnlFields.Controls.Find("Phone", true)[0].Text = e.SourceLinkManPhone;
         }
     }
 }

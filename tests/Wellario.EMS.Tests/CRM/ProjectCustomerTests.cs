@@ -33,7 +33,7 @@ namespace Wellario.EMS.Tests.CRM
                 typeof(DXDgvViewer).GetMethod("mView_DoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(viewer, new object[] { null, EventArgs.Empty });
                 FormProjectCustomer card = Application.OpenForms.OfType<FormProjectCustomer>().Single();
                 Application.DoEvents();
-                Assert.Equal("2024-01-01", CustomerTests.Find<DXTextEdit>(card, "txtProject_StartDate").Text);
+                Assert.Equal("2024-01-01", CustomerTests.Find<DXTextEdit>(card, "Project_StartDate").Text);
                 card.Close();
             }
         }
