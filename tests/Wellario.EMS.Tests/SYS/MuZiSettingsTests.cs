@@ -53,6 +53,29 @@ namespace Wellario.EMS.Tests.SYS
             }
         }
 
+        [Fact]
+        public void AListLeavesOutTheColumnsWhoseSettingDiffersFromTheValueItsModelNames()
+        {
+            CustomerTests.Connect();
+            EMSBuffers.BDC.MuZis.Clear();
+            MuZi setting = EMSBuffers.BDC.MuZis.MuZiDics["CRM_Customer_IsUsePrivatization"];
+            System.Func<System.Data.MappingType> phone = () => Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(CustomerView).FullName, "", null, "").DataAsDataTable.Columns["电话"].ColumnMapping;
+            Assert.NotEqual(System.Data.MappingType.Hidden, phone());
+            try
+            {
+                setting.Value = "1";
+                Assert.True(TestServer.Leon.CommitSave(setting, false).Succeed);
+                EMSBuffers.BDC.MuZis.Clear();
+                Assert.Equal(System.Data.MappingType.Hidden, phone());
+            }
+            finally
+            {
+                setting.Value = "0";
+                Assert.True(TestServer.Leon.CommitSave(setting, false).Succeed);
+                EMSBuffers.BDC.MuZis.Clear();
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Controls(Control root)
         {
             foreach (Control c in root.Controls)
