@@ -114,7 +114,7 @@ namespace Wellario.EMS.Tests.SYS
             Connect();
             Save(new Mission { Title = "中心进行中", ChargeUserCode = "admin", StartTime = DateTime.Now, EndTime = DateTime.Now });
             Save(new Mission { Title = "中心已关闭", ChargeUserCode = "admin", IsLocked = true, StartTime = DateTime.Now, EndTime = DateTime.Now });
-            Save(new Logy { Title = "中心他人日志", ChargeUserCode = "t-other" });
+            Save(new Logy { Title = "中心他人日志", ChargeUserCode = "t-other", Sys4CreateUserCode = "t-other" });
             Save(new Inform { Title = "中心通知", ValidDate = DateTime.Today.AddDays(1) });
             var bench = Open<Wellario.EMS.ClientsControls.SYS.BenchAppCenter4COA>("BenchAppCenter4COA", "办公中心");
             using (bench.FindForm())
