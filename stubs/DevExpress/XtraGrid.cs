@@ -55,6 +55,8 @@ namespace DevExpress.XtraGrid
             set
             {
                 mDataSource = value;
+                // a list changed without notice (ArrayList) since it was last bound: its position is brought within it first
+                if (value != null && BindingContext != null && BindingContext.Contains(value)) ((CurrencyManager)BindingContext[value]).Refresh();
                 base.DataSource = value;
                 if (mMainView != null) mMainView.Sync();
             }
@@ -133,6 +135,17 @@ namespace DevExpress.XtraGrid
                 BeginInvoke((Action)delegate { Controls.Remove(edit); });
             };
             edit.ShowPopup();
+        }
+
+        /// <summary>
+        /// Scrolls the grid back to its first column, as a user dragging the scroll bar to the left: Mono's DataGridView keeps
+        /// the first shown column of a grid scrolled sideways when its columns are cleared, and paints from it past their end.
+        /// </summary>
+        internal void ScrollToFirstColumn()
+        {
+            if (HorizontalScrollingOffset == 0) return;
+            typeof(ScrollBar).GetMethod("OnScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(HorizontalScrollBar, new object[] { new ScrollEventArgs(ScrollEventType.First, HorizontalScrollingOffset, 0, ScrollOrientation.HorizontalScroll) });
+            HorizontalScrollBar.Value = 0;
         }
 
         /// <summary>
@@ -384,6 +397,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             PropertyDescriptorCollection properties = grid.DataSource == null ? null : ListBindingHelper.GetListItemProperties(grid.DataSource);
+            grid.ScrollToFirstColumn();
             grid.Columns.Clear();
             foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
