@@ -36,7 +36,7 @@ namespace Wellario.EMS.ClientsControls
         /// </summary>
         public static string ServerIP
         {
-            get { return ConfigurationManager.AppSettings["ServerIP"] ?? "127.0.0.1"; }
+            get { return Setting("ServerIP") ?? "127.0.0.1"; }
         }
 
         /// <summary>
@@ -47,8 +47,17 @@ namespace Wellario.EMS.ClientsControls
             get
             {
                 int port;
-                return int.TryParse(ConfigurationManager.AppSettings["ServerPort"], out port) ? port : 9860;
+                return int.TryParse(Setting("ServerPort"), out port) ? port : 9860;
             }
+        }
+
+        /// <summary>
+        /// 本程序配置文件中的设置, 每次从文件读出(提交后即是新值; Mono 的 ConfigurationManager.AppSettings 不随 RefreshSection 重读)
+        /// </summary>
+        static string Setting(string key)
+        {
+            KeyValueConfigurationElement vSetting = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key];
+            return vSetting == null ? null : vSetting.Value;
         }
 
         /// <summary>
@@ -61,6 +70,7 @@ namespace Wellario.EMS.ClientsControls
                 formConnections = new FormConnections();
                 formConnections.Disposed += formConnections_Disposed;
             }
+            formConnections.DialogResult = DialogResult.None;
             return formConnections.ShowDialog();
         }
 
