@@ -205,7 +205,8 @@ namespace Wellario.EMS.ClientsCore
         }
 
         /// <summary>
-        /// 视图(模型名 viewName)的表格: 与模型属性同名的列以属性的中文名(Model.DisplayName)为标题
+        /// 视图(模型名 viewName)的表格: 与模型属性同名的列以属性的中文名(Model.DisplayName)为标题; 枚举项属性
+        /// (EMSModelEditControl4YTCmbEnumItems)的列显示枚举项的名称
         /// </summary>
         static Result captioned(string viewName, Result r)
         {
@@ -216,8 +217,14 @@ namespace Wellario.EMS.ClientsCore
                 foreach (DataColumn dc in dt.Columns)
                 {
                     PropertyInfo pi = Array.Find(properties, p => p.Name == dc.ColumnName);
-                    if (pi != null)
-                        dc.Caption = Model.DisplayName(pi);
+                    if (pi == null)
+                        continue;
+                    dc.Caption = Model.DisplayName(pi);
+                    EnumItem item;
+                    if (Attribute.IsDefined(pi, typeof(EMSModelEditControl4YTCmbEnumItemsAttribute), true))
+                        foreach (DataRow dr in dt.Rows)
+                            if (EMSBuffers.BDC.Enums.EnumItems.TryGetValue(Convert.ToString(dr[dc]), out item))
+                                dr[dc] = item.Value;
                 }
             return r;
         }

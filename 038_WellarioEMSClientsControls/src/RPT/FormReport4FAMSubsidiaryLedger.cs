@@ -84,7 +84,12 @@ namespace Wellario.EMS.ClientsControls.RPT
             if (!string.IsNullOrEmpty(cmbShops.SelectedShopCode)) vConditions.Add("ShopCode", long.Parse(cmbShops.SelectedShopCode));
             if (!checkEdit1.Checked) vConditions.Add("Debit", 0);
             if (!checkEdit2.Checked) vConditions.Add("Credit", 0);
-            dgvViewer.DataSource = Report4RPT.Query(typeof(AccountRecord4Detail4CashAndBankView), "", vConditions);
+            // 记账明细的列以视图的中文名为标题
+            System.Data.DataTable vTable = Report4RPT.Query(typeof(AccountRecord4Detail4CashAndBankView), "", vConditions);
+            string[] vColumns = { "AccountCode", "BillCode", "BusiDate", "Summary", "Debit", "Credit", "ShopCode", "AccPID" };
+            string[] vCaptions = { "科目编号", "业务单据", "业务日期", "业务摘要", "借记收入", "贷记支出", "连锁门店", "会计期间" };
+            for (int i = 0; i < vColumns.Length; i++) vTable.Columns[vColumns[i]].Caption = vCaptions[i];
+            dgvViewer.DataSource = vTable;
         }
 
         /// <summary>
