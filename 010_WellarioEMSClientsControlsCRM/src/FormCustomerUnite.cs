@@ -54,7 +54,7 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.labelMessage.Text = "被合并客户的联系人与协议价格转到合并到的客户，然后删除被合并的客户。";
             this.labelMessage.Location = new System.Drawing.Point(12, 80);
             this.labelMessage.Size = new System.Drawing.Size(390, 40);
-            this.ClientSize = new System.Drawing.Size(420, 170);
+            this.ClientSize = new System.Drawing.Size(500, 330);
             this.Controls.AddRange(new Control[] { this.labelControl2, this.sltCustomer1, this.labelControl3, this.sltCustomerMain, this.labelMessage });
             this.Name = "FormCustomerUnite";
             this.Text = "合并客户";

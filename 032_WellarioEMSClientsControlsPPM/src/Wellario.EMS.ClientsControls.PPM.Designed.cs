@@ -432,6 +432,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.gridListTakeOvers.ContextMenuStrip = this.cm4D;
             this.gridListTakeOvers.KeyColumnName = "Code";
             this.scc4Filter.Dock = DockStyle.Fill;
+            this.scc4Filter.Panel2Collapsed = true;
             this.scc4Filter.Panel1.Controls.Add(this.nbar4Left);
             this.scc4Filter.Panel1.Controls.Add(this.btnQueryClear);
             this.scc4MiddleLeft.Dock = DockStyle.Fill;

@@ -278,7 +278,11 @@ namespace DevExpress.XtraEditors
                 form.Controls.Add(popup);
                 popup.Leave += delegate { if (popup.OwnerEdit != null) popup.OwnerEdit.CloseWhenLeft(); };
             }
-            popup.Location = form.PointToClient(PointToScreen(new Point(0, Height)));
+            // within the form: under the edit, or above it where only there it fits, else as low as it fits; moved left where
+            // it would pass the form's right edge
+            Rectangle edit = form.RectangleToClient(RectangleToScreen(ClientRectangle));
+            int top = edit.Bottom + popup.Height <= form.ClientSize.Height ? edit.Bottom : edit.Top >= popup.Height ? edit.Top - popup.Height : form.ClientSize.Height - popup.Height;
+            popup.Location = new Point(Math.Max(0, Math.Min(edit.Left, form.ClientSize.Width - popup.Width)), Math.Max(0, top));
             popup.Visible = true;
             popup.BringToFront();
         }
