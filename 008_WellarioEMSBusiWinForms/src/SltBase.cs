@@ -98,6 +98,7 @@ namespace Wellario.EMS.BusiWinForms
             this.popupEdit.Properties.PopupControl = this.popupContainer;
             this.popupEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPopupEditButtonClick);
             this.popupEdit.TextChanged += new System.EventHandler(this.OnPopupEditTextChanged);
+            this.popupEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnPopupEditKeyDown);
             // 
             // popupContainer
             // 
@@ -111,6 +112,7 @@ namespace Wellario.EMS.BusiWinForms
             this.dgv.Name = "dgv";
             this.dgv.KeyColumnName = "Id";
             this.dgv.OnUserStrike += new System.EventHandler<System.EventArgs>(this.OnDgvUserStrike);
+            this.dgv.CurView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnDgvKeyDown);
             // 
             // SltBase
             // 
@@ -301,6 +303,26 @@ namespace Wellario.EMS.BusiWinForms
         }
 
         /// <summary>
+        /// 向下键打开记录表（尚未打开时按已输入的文字列出记录），键盘随之进入记录表
+        /// </summary>
+        private void OnPopupEditKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Down || this.popupContainer.Visible) return;
+            this.LoadData();
+            this.FilterRows(this.lastInputString);
+        }
+
+        /// <summary>
+        /// 在记录表中按回车键与双击一样选定当前记录
+        /// </summary>
+        private void OnDgvKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter) return;
+            e.Handled = true;
+            this.OnDgvUserStrike(sender, e);
+        }
+
+        /// <summary>
         /// 用户在记录表中选定一条记录
         /// </summary>
         private void OnDgvUserStrike(object sender, EventArgs e)
@@ -458,6 +480,16 @@ namespace Wellario.EMS.BusiWinForms
         /// <returns></returns>
         protected virtual DataTable OnTranslateDataTable(DataTable table) { return table; }
         #endregion
+
+        /// <summary>
+        /// 记录表的列改用选择框读取的名称：names 为成对的原列名与新列名，表中没有的列略过
+        /// </summary>
+        protected static DataTable NameColumns(DataTable table, params string[] names)
+        {
+            for (int i = 0; i < names.Length; i += 2)
+                if (table.Columns.Contains(names[i])) table.Columns[names[i]].ColumnName = names[i + 1];
+            return table;
+        }
 
         #region 公开方法集合
 

@@ -355,11 +355,15 @@ namespace Wellario.EMS.BusiWinForms {
         }
 
         /// <summary>
-        /// 选定的客户：设定时按该客户调整选择信息
+        /// 选定的客户：设定时按该客户调整选择信息；用户另选客户后为按所选记录的ID读取的该客户
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Customer Customer {
-            get { return mCustomer; }
+            get {
+                if ((mCustomer == null ? null : mCustomer.Code) != SelectedCode)
+                    mCustomer = SelectedId == System.Guid.Empty ? null : ((Wellario.EMS.ClientsCore.IRemoteProxy)Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy).OnLoad(typeof(Customer).FullName, SelectedId).Data as Customer;
+                return mCustomer;
+            }
             set {
                 mCustomer = value;
                 PushInfo(value, false);
@@ -371,10 +375,7 @@ namespace Wellario.EMS.BusiWinForms {
         /// 客户记录的列以本选择框读取的中文名显示和读取（编码、名称、电话、地址、建交日期）
         /// </summary>
         protected override System.Data.DataTable OnTranslateDataTable(System.Data.DataTable table) {
-            string[] vNames = { "Code", "编码", "Name", "名称", "Phone", "电话", "Address", "地址", "FundDate", "建交日期" };
-            for (int i = 0; i < vNames.Length; i += 2)
-                if (table.Columns.Contains(vNames[i])) table.Columns[vNames[i]].ColumnName = vNames[i + 1];
-            return table;
+            return NameColumns(table, "Code", "编码", "Name", "名称", "Phone", "电话", "Address", "地址", "FundDate", "建交日期");
         }
     }
 }

@@ -69,5 +69,12 @@ namespace Wellario.EMS.BusiWinForms {
         public SltMaterial() {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// 物料记录的列以本选择框读取的中文名显示和读取（编码、名称、规格），单位按属性名读取
+        /// </summary>
+        protected override System.Data.DataTable OnTranslateDataTable(System.Data.DataTable table) {
+            return NameColumns(table, "Code", "编码", "Name", "名称", "Specification", "规格");
+        }
     }
 }

@@ -51,5 +51,13 @@ namespace Wellario.EMS.BusiWinForms
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public long SelectedSupplierShopCode { get; }
+
+        /// <summary>
+        /// 供应商记录的编号列以选择框读取的中文名（编码）显示和读取，其余列按属性名读取
+        /// </summary>
+        protected override System.Data.DataTable OnTranslateDataTable(System.Data.DataTable table)
+        {
+            return NameColumns(table, "Code", "编码");
+        }
     }
 }

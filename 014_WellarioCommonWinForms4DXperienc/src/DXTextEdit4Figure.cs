@@ -16,6 +16,7 @@ namespace Wellario.Common.WinForms4DXperience
         private decimal mMaxValue;
         private int mPrecision; // 保留小数点后几位的精度
         private bool mIsAllowNegative;
+        private decimal mValue;
         private System.ComponentModel.IContainer components;
 
         /// <summary>
@@ -48,11 +49,12 @@ namespace Wellario.Common.WinForms4DXperience
         }
 
         /// <summary>
-        /// 编辑框的数值
+        /// 编辑框的数值（设置时随即显示在编辑框中）
         /// </summary>
         public decimal Value
         {
-            get; set;
+            get { return mValue; }
+            set { mValue = value; this.Text = value.ToString(); }
         }
 
         public DXTextEdit4Figure()
@@ -77,7 +79,7 @@ namespace Wellario.Common.WinForms4DXperience
             catch
             {
                 // Empty or non-numeric text lands here, so Value becomes mMiniValue (0 unless
-                // MiniValue was set), while the typed text itself is left as it is.
+                // MiniValue was set), which then shows in place of the typed text.
                 this.Value = mMiniValue;
             }
         }

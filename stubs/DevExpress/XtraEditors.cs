@@ -246,7 +246,8 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// Its button shows the popup control as a child of its form, under the edit, and keeps the focus in the edit (a tool
-    /// strip drop-down would take the keyboard, so that typing could not go on); leaving both, or Escape, closes it.
+    /// strip drop-down would take the keyboard, so that typing could not go on); Down moves the keyboard into it, and
+    /// closing gives the keyboard back to the edit; leaving both, or Escape, closes it.
     /// The repository's QueryPopUp may cancel the showing and QueryCloseUp the closing; on closing QueryResultValue gives
     /// the new EditValue. In a grid cell the column's ColumnEdit is the repository.
     /// </summary>
@@ -287,7 +288,9 @@ namespace DevExpress.XtraEditors
         {
             PopupContainerControl popup = Item.PopupControl;
             if (popup == null || !popup.Visible || popup.OwnerEdit != this || Item.RaiseQueryCloseUp(this)) return;
+            bool hadFocus = popup.ContainsFocus;
             popup.Visible = false;
+            if (hadFocus) Focus();
             EditValue = Item.RaiseQueryResultValue(this, EditValue);
             PopupClosed?.Invoke(this, EventArgs.Empty);
         }
@@ -313,6 +316,13 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyDown(e);
             if (e.KeyCode == Keys.Escape) ClosePopup();
+            else if (e.KeyCode == Keys.Down && !e.Handled)
+            {
+                // Down shows the popup and takes the keyboard into it (a grid there moves its rows with the arrows)
+                ShowPopup();
+                PopupContainerControl popup = Item.PopupControl;
+                if (popup != null && popup.Visible && popup.OwnerEdit == this) e.Handled = popup.SelectNextControl(null, true, true, true, false);
+            }
         }
     }
 

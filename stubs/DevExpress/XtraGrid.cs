@@ -85,6 +85,15 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>
+        /// The view's KeyDown comes first; a key it handles is not processed by the grid (Enter does not move a row).
+        /// </summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (mMainView != null) mMainView.RaiseKeyDown(e);
+            if (!e.Handled) base.OnKeyDown(e);
+        }
+
+        /// <summary>
         /// The view's new-item row: Mono's DataGridView loses or crashes on a row typed into its own new row of a bound
         /// list, so a click below the rows adds an empty item to the list and moves to it.
         /// </summary>
@@ -260,6 +269,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private int mInitCount;
 
         public event EventHandler DoubleClick;
+        public event KeyEventHandler KeyDown;
 
         public GridControl GridControl { get; set; }
         public string Name { get; set; }
@@ -305,6 +315,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
+
+        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
     }
 
     public class ColumnView : BaseView

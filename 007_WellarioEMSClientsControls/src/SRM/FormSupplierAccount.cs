@@ -100,9 +100,10 @@ namespace Wellario.EMS.ClientsControls.SRM
             for (int i = 0; i < vEdits.Length; i++)
             {
                 vLabels[i].Text = vCaptions[i];
-                vLabels[i].Location = new System.Drawing.Point(12, 28 + 28 * i);
+                int vRow = i < 5 ? i : i - 5; // 每组从组框顶部排起
+                vLabels[i].Location = new System.Drawing.Point(12, 28 + 28 * vRow);
                 vEdits[i].Name = vNames[i];
-                vEdits[i].Location = new System.Drawing.Point(100, 24 + 28 * i);
+                vEdits[i].Location = new System.Drawing.Point(100, 24 + 28 * vRow);
                 vEdits[i].Width = 220;
                 vEdits[i].ReadOnly = true;
                 (i < 5 ? this.groupControl1 : this.groupControl2).Controls.AddRange(new System.Windows.Forms.Control[] { vLabels[i], vEdits[i] });
@@ -112,7 +113,7 @@ namespace Wellario.EMS.ClientsControls.SRM
             this.groupControl1.Height = 170;
             this.groupControl2.Text = "应付";
             this.groupControl2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ClientSize = new System.Drawing.Size(360, 300);
+            this.ClientSize = new System.Drawing.Size(360, 340);
             this.Controls.Add(this.groupControl2);
             this.Controls.Add(this.groupControl1);
             this.Name = "FormSupplierAccount";

@@ -1,0 +1,91 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Wellario.Common.WinForms4DXperience;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsControls;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models;
+using Wellario.EMS.Models.CRM;
+using Wellario.EMS.Models.INM;
+using Wellario.EMS.Models.SRM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.Shared
+{
+    /// <summary>Shared controls (number boxes, pickers, user lists, editing grids) driven as a user does on the screens that use them.</summary>
+    [Collection("WinForms")]
+    public class SharedControlsTests
+    {
+        private static void Connect()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            Assert.NotNull(typeof(FormClientCommon).Assembly);
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>A key pressed on the keyboard: its messages are posted to the focused control and run through the message loop.</summary>
+        private static void Press(Keys key)
+        {
+            Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            MethodInfo post = xplat.GetMethods(BindingFlags.Static | BindingFlags.NonPublic).First(m => m.Name == "PostMessage" && m.GetParameters().Length == 4);
+            Type msg = post.GetParameters()[1].ParameterType;
+            IntPtr focused = (IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            post.Invoke(null, new object[] { focused, Enum.ToObject(msg, 0x100), (IntPtr)(int)key, IntPtr.Zero });
+            Application.DoEvents();
+        }
+
+        /// <summary>Letters and digits typed (the message loop makes their characters)</summary>
+        private static void Type(string text)
+        {
+            foreach (char c in text) Press((Keys)char.ToUpperInvariant(c));
+        }
+
+        /// <summary>Types into the picker, then Down takes the keyboard into its list and Enter picks the first row found.</summary>
+        private static void Pick(SltBase slt, string typed)
+        {
+            Control edit = Find<Control>(slt, "popupEdit");
+            edit.Focus();
+            Application.DoEvents();
+            Type(typed);
+            Press(Keys.Down);
+            Press(Keys.Enter);
+            Assert.True(edit.Focused);
+        }
+
+        [Fact]
+        public void PickersTypedIntoAndPickedWithDownAndEnterGiveTheSupplierToTheSavedBillAndTheCustomerAndMaterial()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new Supplier { Code = "x2s1", Name = "键盘供方" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new OrganCustomer { Code = "x2c1", Name = "键盘客户" }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new Material { Code = "x2m1", Name = "键盘耗材", Specification = "A4" }, true).Succeed);
+            using (FormBill form = (FormBill)FormClientCommon.PresentScreen(FormClientCommon.FindScreenType("FormChargeUpPaymentBill"), "应付挂账"))
+            {
+                form.Show();
+                Pick(Find<SltSupplier>(form, "sltSupplier1"), "x2s");
+                Find<DXTextEdit4Figure>(form, "dxTextEdit4Figure1").Text = "10";
+                Find<DXTextEdit>(form, "dxTextEdit3").Text = "t-x2";
+                typeof(FormBill).GetMethod("DoBillCommit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { 0 });
+                Assert.Equal("x2s1", ((ChargeUpPaymentBill)TestServer.Leon.Load(typeof(ChargeUpPaymentBill).FullName, "t-x2").Data).SupplierCode);
+            }
+            using (Form form = new Form())
+            {
+                SltCustomer customer = new SltCustomer();
+                SltMaterial material = new SltMaterial { Top = 40 };
+                form.Controls.AddRange(new Control[] { customer, material });
+                form.Show();
+                Pick(customer, "x2c");
+                Assert.Equal("x2c1", customer.Customer.Code);
+                Pick(material, "x2m");
+                Assert.Equal(new[] { "x2m1", "键盘耗材", "A4" }, new[] { material.SelectedCode, material.SelectedMaterialName, material.SelectedMaterialSpecification });
+            }
+        }
+    }
+}
