@@ -47,6 +47,37 @@ namespace Wellario.EMS.Tests.Shared
             foreach (char c in text) Press((Keys)char.ToUpperInvariant(c));
         }
 
+        [Fact]
+        public void NumberBoxesShowTheFiguresOfTheChosenGroupAndSaveThemToItAndTheSupplierAccountShowsItsFiguresInItsGroup()
+        {
+            Connect();
+            Assert.True(TestServer.Leon.CommitSave(new CustomerGroupSpec { Code = "x1-g1", Name = "分组甲", PreGatheringLimited = 200m }, true).Succeed);
+            Assert.True(TestServer.Leon.CommitSave(new CustomerGroupSpec { Code = "x1-g2", Name = "分组乙", PreGatheringLimited = 50m }, true).Succeed);
+            Wellario.EMS.ClientsControls.PPM.FormCustomerGroupSpecSetting.Present();
+            using (Form form = Application.OpenForms.OfType<Wellario.EMS.ClientsControls.PPM.FormCustomerGroupSpecSetting>().Single())
+            {
+                ListBox groups = Find<ListBox>(form, "listBoxGroups");
+                DXTextEdit4Figure limit = Find<DXTextEdit4Figure>(form, "figureEdit1");
+                groups.SelectedItem = groups.Items.OfType<CustomerGroupSpec>().Single(g => g.Code == "x1-g2");
+                Assert.Equal(50m, decimal.Parse(limit.Text));
+                groups.SelectedItem = groups.Items.OfType<CustomerGroupSpec>().Single(g => g.Code == "x1-g1");
+                limit.Focus();
+                Find<DXButton>(form, "button1").Focus();
+                Application.DoEvents();
+                Find<DXButton>(form, "button1").PerformClick();
+                Assert.Equal(200m, ((CustomerGroupSpec)TestServer.Leon.Load(typeof(CustomerGroupSpec).FullName, "x1-g1").Data).PreGatheringLimited);
+            }
+            Assert.True(TestServer.Leon.CommitSave(new Supplier { Code = "x1-s", Name = "账户供方", CreditDays = 30 }, true).Succeed);
+            using (Form form = (Form)Activator.CreateInstance(FormClientCommon.FindScreenType("FormSupplierAccount"), true))
+            {
+                form.GetType().GetMethod("ShowSupplier").Invoke(form, new object[] { "x1-s" });
+                form.Show();
+                DXTextEdit4Figure days = Find<DXTextEdit4Figure>(form, "dxTextEdit4Figure2");
+                Assert.Equal(30m, decimal.Parse(days.Text));
+                Assert.True(days.Parent.ClientRectangle.Contains(days.Bounds));
+            }
+        }
+
         /// <summary>Types into the picker, then Down takes the keyboard into its list and Enter picks the first row found.</summary>
         private static void Pick(SltBase slt, string typed)
         {
