@@ -116,6 +116,19 @@ namespace Wellario.EMS.BusiWinForms {
             this.EditValueChanged += new EventHandler(this.OnEditValueChanged);
         }
 
+        /// <summary>
+        /// 未经 ActiveAll 激活就第一次显示时（与 CkbUsers 一样）从EMSBuffers列出在职的用户，已设定的选择不变
+        /// </summary>
+        protected override void OnCreateControl() {
+            base.OnCreateControl();
+            if (OK2ActiveAll || !PickItem.CanLoad(this)) return;
+            object oValue = base.EditValue;
+            ActiveAll(true, false, true, false, false);
+            mOKFiring2SelectedIndexChanged = true;
+            base.EditValue = oValue;
+            mOKFiring2SelectedIndexChanged = false;
+        }
+
         private void UpdateSelectedUser() {
             UserCode = base.EditValue as string;
             UserName = null;

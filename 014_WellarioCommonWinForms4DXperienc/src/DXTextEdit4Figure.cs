@@ -79,8 +79,8 @@ namespace Wellario.Common.WinForms4DXperience
             catch
             {
                 // Empty or non-numeric text lands here, so Value becomes mMiniValue (0 unless
-                // MiniValue was set), which then shows in place of the typed text.
-                this.Value = mMiniValue;
+                // MiniValue was set), while the typed text itself is left as it is.
+                this.mValue = mMiniValue;
             }
         }
     }

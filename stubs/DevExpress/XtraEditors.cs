@@ -383,7 +383,8 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A drop-down list over Properties.DataSource; EditValue is the ValueMember of the selected row.
+    /// A drop-down list over Properties.DataSource; EditValue is the ValueMember of the selected row. A value set before
+    /// the list is bound (no binding context yet) is the EditValue until then, and is selected when the list binds.
     /// </summary>
     public class LookUpEdit : ComboBox
     {
@@ -401,10 +402,16 @@ namespace DevExpress.XtraEditors
 
         public object EditValue
         {
-            get { return SelectedIndex >= 0 ? SelectedValue : null; }
+            get { return SelectedIndex >= 0 ? SelectedValue : DataManager == null ? mLastValue : null; }
             set
             {
-                if (value == null) SelectedIndex = -1;
+                if (DataManager == null)
+                {
+                    if (Equals(value, mLastValue)) return;
+                    mLastValue = value;
+                    EditValueChanged?.Invoke(this, EventArgs.Empty);
+                }
+                else if (value == null) SelectedIndex = -1;
                 else if (string.IsNullOrEmpty(ValueMember)) SelectedItem = value;
                 else SelectedValue = value;
             }

@@ -78,6 +78,31 @@ namespace Wellario.EMS.Tests.Shared
             }
         }
 
+        [Fact]
+        public void UserListsFillWhereNothingActivatesThemAndKeepTheStoredUserInRecords()
+        {
+            Connect();
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            using (FormProceeding form = FormProceeding.Present(new Wellario.EMS.Models.PIM.WorkReport()))
+            {
+                CmbUsers receiver = (CmbUsers)form.GetType().GetField("cmbUsers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                receiver.SelectedIndex = receiver.FindStringExact(((Wellario.EMS.Models.HRM.User)EMSBuffers.HRM.Users[0]).Name);
+                ((Control)form.GetType().GetField("textEdit1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = "汇报-x3";
+                form.Controls.OfType<DevExpress.XtraBars.Ribbon.RibbonControl>().First().Items.Cast<DevExpress.XtraBars.BarItem>().First(i => i.Caption == "保存").PerformClick();
+                Assert.Equal(((Wellario.EMS.Models.HRM.User)EMSBuffers.HRM.Users[0]).Code, ((Wellario.EMS.Models.PIM.WorkReport)TestServer.Leon.Load(typeof(Wellario.EMS.Models.PIM.WorkReport).FullName, form.CurProceeding.Id).Data).RecieveUserCode);
+            }
+            Assert.True(TestServer.Leon.CommitSave(new Supplier { Code = "x3-s", Name = "负责供方", ChargeUserCode = "admin" }, true).Succeed);
+            using (FormInfo form = FormInfo.Present((Supplier)TestServer.Leon.Load(typeof(Supplier).FullName, "x3-s").Data))
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal("admin", Find<CmbUsers>(form, "ChargeUserCode").EditValue);
+                typeof(FormInfo).GetMethod("DoInfoOperation", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { 1 });
+                Application.DoEvents();
+                Assert.Equal("admin", Find<CmbUsers>(form, "ChargeUserCode").EditValue);
+            }
+        }
+
         /// <summary>Types into the picker, then Down takes the keyboard into its list and Enter picks the first row found.</summary>
         private static void Pick(SltBase slt, string typed)
         {
