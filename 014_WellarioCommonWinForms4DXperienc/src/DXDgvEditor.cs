@@ -82,6 +82,14 @@ namespace Wellario.Common.WinForms4DXperience
             if (OnCellValueChanged != null) OnCellValueChanged(this, e);
         }
 
+        /// <summary>
+        /// 用户在新增行开始一条新记录：数据源为ArrayList时由使用者加入新的一项
+        /// </summary>
+        private void bandedGridView_InitNewRow(object sender, InitNewRowEventArgs e)
+        {
+            if (DataSourceAsArrayList != null && OnNewArrayListItem != null) OnNewArrayListItem(this, EventArgs.Empty);
+        }
+
         private void InitializeComponent()
         {
             this.gridControl = new GridControl();
@@ -90,6 +98,7 @@ namespace Wellario.Common.WinForms4DXperience
             this.gridControl.Dock = DockStyle.Fill;
             this.gridControl.MainView = this.bandedGridView;
             this.bandedGridView.CellValueChanged += new CellValueChangedEventHandler(this.bandedGridView_CellValueChanged);
+            this.bandedGridView.InitNewRow += new InitNewRowEventHandler(this.bandedGridView_InitNewRow);
             this.Controls.Add(this.gridControl);
             this.Name = "DXDgvEditor";
             this.ResumeLayout(false);

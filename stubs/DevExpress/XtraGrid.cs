@@ -23,6 +23,7 @@ namespace DevExpress.XtraGrid
     public class GridControl : DataGridView
     {
         public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
 
         private BaseView mMainView;
         private object mDataSource;
@@ -95,7 +96,8 @@ namespace DevExpress.XtraGrid
 
         /// <summary>
         /// The view's new-item row: Mono's DataGridView loses or crashes on a row typed into its own new row of a bound
-        /// list, so a click below the rows adds an empty item to the list and moves to it.
+        /// list, so a click below the rows adds an empty item to the list and moves to it. A list that makes no items
+        /// itself (an ArrayList) gets its item from the view's InitNewRow handler.
         /// </summary>
         private void AddNewItem()
         {
@@ -109,6 +111,12 @@ namespace DevExpress.XtraGrid
             {
                 list.AddNew();
                 if (list is ICancelAddNew) ((ICancelAddNew)list).EndNew(list.Count - 1);
+            }
+            else
+            {
+                view.RaiseInitNewRow(NewItemRowHandle);
+                view.RefreshData();
+                view.Sync();
             }
             if (Rows.Count > 0 && Columns.Count > 0) CurrentCell = Rows[Rows.Count - 1].Cells[0];
         }
@@ -472,6 +480,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         public event RowCellClickEventHandler RowCellClick;
+        public event InitNewRowEventHandler InitNewRow;
 
         public GridView()
         {
@@ -498,6 +507,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn column = e.ColumnIndex >= 0 ? GridControl.Columns[e.ColumnIndex].Tag as GridColumn : null;
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, e.RowIndex, column));
         }
+
+        internal void RaiseInitNewRow(int rowHandle) { InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle)); }
     }
 
     public class GridOptionsView
@@ -548,6 +559,15 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+
+        public int RowHandle { get; }
+    }
+
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.BandedGrid

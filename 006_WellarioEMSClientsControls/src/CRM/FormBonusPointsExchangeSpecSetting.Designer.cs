@@ -38,8 +38,8 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.btnCancel = new DXButton();
             this.SuspendLayout();
             this.dgvSpecs.Name = "dgvSpecs";
-            this.dgvSpecs.Dock = DockStyle.Top;
-            this.dgvSpecs.Height = 300;
+            this.dgvSpecs.Size = new System.Drawing.Size(520, 300);
+            this.dgvSpecs.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.dgvSpecs.OnNewArrayListItem += new EventHandler<EventArgs>(this.dgvSpecs_OnNewArrayListItem);
             this.btnOK.Name = "btnOK";
             this.btnOK.Text = "保存";

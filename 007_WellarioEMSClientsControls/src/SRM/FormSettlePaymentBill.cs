@@ -217,7 +217,9 @@ namespace Wellario.EMS.ClientsControls.SRM
             this.bandedGridColumn1.Name = "bandedGridColumn1";
             this.dxDgvEditor1.CurView.Columns.Add(this.bandedGridColumn1);
             this.bandedGridColumn1.Visible = true;
+            this.dxDgvEditor1.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.dxDgvEditor1.OnCellValueChanged += new System.EventHandler<CellValueChangedEventArgs>(this.OnDgvCellValueChanged);
+            this.dxDgvEditor1.OnNewArrayListItem += new System.EventHandler<System.EventArgs>(this.OnDgvNewArrayListItem);
             // 
             // FormSettlePaymentBill
             // 
@@ -335,6 +337,14 @@ namespace Wellario.EMS.ClientsControls.SRM
             // Any grid cell edit recalculates the write-off total and balance, including edits to
             // cells that do not affect the amounts.
             this.OnCurWriteOffTotalChangedAndCalcBalance();
+        }
+
+        /// <summary>
+        /// 在明细表格的新增行加入一条应付单结付明细
+        /// </summary>
+        private void OnDgvNewArrayListItem(object sender, System.EventArgs e)
+        {
+            if (this.CurBill != null) this.CurBill.Details.Add(new SettlePaymentBillDetail());
         }
         #endregion
 

@@ -30,15 +30,27 @@ namespace Wellario.EMS.Tests.Shared
             return (T)parent.Controls.Find(name, true)[0];
         }
 
-        /// <summary>A key pressed on the keyboard: its messages are posted to the focused control and run through the message loop.</summary>
-        private static void Press(Keys key)
+        /// <summary>A message of the keyboard or mouse posted to a window and run through the message loop.</summary>
+        private static void Post(IntPtr window, int message, int wParam, int lParam)
         {
             Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
             MethodInfo post = xplat.GetMethods(BindingFlags.Static | BindingFlags.NonPublic).First(m => m.Name == "PostMessage" && m.GetParameters().Length == 4);
-            Type msg = post.GetParameters()[1].ParameterType;
-            IntPtr focused = (IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-            post.Invoke(null, new object[] { focused, Enum.ToObject(msg, 0x100), (IntPtr)(int)key, IntPtr.Zero });
+            post.Invoke(null, new object[] { window, Enum.ToObject(post.GetParameters()[1].ParameterType, message), (IntPtr)wParam, (IntPtr)lParam });
             Application.DoEvents();
+        }
+
+        /// <summary>A key pressed on the keyboard goes to the focused control.</summary>
+        private static void Press(Keys key)
+        {
+            Post((IntPtr)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null), 0x100, (int)key, 0);
+        }
+
+        /// <summary>A click in the grid below its last row (its new-item row).</summary>
+        private static void ClickBelowRows(DataGridView grid)
+        {
+            int y = (grid.Rows.Count > 0 ? grid.GetRowDisplayRectangle(grid.Rows.Count - 1, false).Bottom : grid.ColumnHeadersHeight) + 5;
+            Post(grid.Handle, 0x201, 1, (y << 16) | 20);
+            Post(grid.Handle, 0x202, 0, (y << 16) | 20);
         }
 
         /// <summary>Letters and digits typed (the message loop makes their characters)</summary>
@@ -100,6 +112,34 @@ namespace Wellario.EMS.Tests.Shared
                 typeof(FormInfo).GetMethod("DoInfoOperation", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { 1 });
                 Application.DoEvents();
                 Assert.Equal("admin", Find<CmbUsers>(form, "ChargeUserCode").EditValue);
+            }
+        }
+
+        [Fact]
+        public void NewItemRowsOfEditingGridsAddABonusRuleAndASettleLineThatTheTotalFollows()
+        {
+            Connect();
+            Wellario.EMS.ClientsControls.CRM.FormBonusPointsExchangeSpecSetting.Present();
+            using (Form form = Application.OpenForms.OfType<Wellario.EMS.ClientsControls.CRM.FormBonusPointsExchangeSpecSetting>().Single())
+            {
+                Application.DoEvents();
+                DataGridView rules = Find<DXDgvEditor>(form, "dgvSpecs").Controls.OfType<DataGridView>().Single();
+                ClickBelowRows(rules);
+                DataGridViewRow rule = rules.Rows[rules.Rows.Count - 1];
+                rule.Cells["Code"].Value = "x4-r";
+                rule.Cells["Name"].Value = "兑换规则x4";
+                rule.Cells["BonusPoints"].Value = 100L;
+                Find<DXButton>(form, "btnOK").PerformClick();
+                Assert.Equal(100L, ((BonusPointsExchangeSpec)TestServer.Leon.Load(typeof(BonusPointsExchangeSpec).FullName, "x4-r").Data).BonusPoints);
+                Assert.False(Find<DXDgvEditor>(form, "dgvSpecs").Bounds.IntersectsWith(Find<DXButton>(form, "btnOK").Bounds));
+            }
+            using (FormBill form = FormBill.Present(new SettlePaymentBill { Code = "t-x4" }))
+            {
+                form.Show();
+                DataGridView lines = Find<DXDgvEditor>(form, "dxDgvEditor1").Controls.OfType<DataGridView>().Single();
+                ClickBelowRows(lines);
+                lines.Rows[0].Cells["SettleAmount"].Value = 40m;
+                Assert.Equal("40.00", Find<DXTextEdit4Figure>(form, "dxTextEdit4Figure4").Text);
             }
         }
 
