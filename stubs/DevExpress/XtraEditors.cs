@@ -246,7 +246,8 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// Its button shows the popup control as a child of its form, under the edit, and keeps the focus in the edit (a tool
-    /// strip drop-down would take the keyboard, so that typing could not go on); leaving both, or Escape, closes it.
+    /// strip drop-down would take the keyboard, so that typing could not go on); Down moves the keyboard into it, and
+    /// closing gives the keyboard back to the edit; leaving both, or Escape, closes it.
     /// The repository's QueryPopUp may cancel the showing and QueryCloseUp the closing; on closing QueryResultValue gives
     /// the new EditValue. In a grid cell the column's ColumnEdit is the repository.
     /// </summary>
@@ -291,7 +292,9 @@ namespace DevExpress.XtraEditors
         {
             PopupContainerControl popup = Item.PopupControl;
             if (popup == null || !popup.Visible || popup.OwnerEdit != this || Item.RaiseQueryCloseUp(this)) return;
+            bool hadFocus = popup.ContainsFocus;
             popup.Visible = false;
+            if (hadFocus) Focus();
             EditValue = Item.RaiseQueryResultValue(this, EditValue);
             PopupClosed?.Invoke(this, EventArgs.Empty);
         }
@@ -317,6 +320,13 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyDown(e);
             if (e.KeyCode == Keys.Escape) ClosePopup();
+            else if (e.KeyCode == Keys.Down && !e.Handled)
+            {
+                // Down shows the popup and takes the keyboard into it (a grid there moves its rows with the arrows)
+                ShowPopup();
+                PopupContainerControl popup = Item.PopupControl;
+                if (popup != null && popup.Visible && popup.OwnerEdit == this) e.Handled = popup.SelectNextControl(null, true, true, true, false);
+            }
         }
     }
 
@@ -377,7 +387,8 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A drop-down list over Properties.DataSource; EditValue is the ValueMember of the selected row.
+    /// A drop-down list over Properties.DataSource; EditValue is the ValueMember of the selected row. A value set before
+    /// the list is bound (no binding context yet) is the EditValue until then, and is selected when the list binds.
     /// </summary>
     public class LookUpEdit : ComboBox
     {
@@ -393,28 +404,21 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemLookUpEdit Properties { get; }
 
-        /// <summary>
-        /// Before the list is bound (the editor not yet on a form) the value is kept and selected when it binds.
-        /// </summary>
         public object EditValue
         {
-            get { return SelectedIndex >= 0 ? SelectedValue : IsUnbound ? mLastValue : null; }
+            get { return SelectedIndex >= 0 ? SelectedValue : DataManager == null ? mLastValue : null; }
             set
             {
-                if (value == null) SelectedIndex = -1;
-                else if (string.IsNullOrEmpty(ValueMember)) SelectedItem = value;
-                else SelectedValue = value;
-                if (IsUnbound && !Equals(value, mLastValue))
+                if (DataManager == null)
                 {
+                    if (Equals(value, mLastValue)) return;
                     mLastValue = value;
                     EditValueChanged?.Invoke(this, EventArgs.Empty);
                 }
+                else if (value == null) SelectedIndex = -1;
+                else if (string.IsNullOrEmpty(ValueMember)) SelectedItem = value;
+                else SelectedValue = value;
             }
-        }
-
-        private bool IsUnbound
-        {
-            get { return DataSource != null && Items.Count == 0; }
         }
 
         protected override void OnSelectedValueChanged(EventArgs e)

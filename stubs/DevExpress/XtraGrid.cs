@@ -23,6 +23,7 @@ namespace DevExpress.XtraGrid
     public class GridControl : DataGridView
     {
         public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
 
         private BaseView mMainView;
         private object mDataSource;
@@ -87,8 +88,18 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>
+        /// The view's KeyDown comes first; a key it handles is not processed by the grid (Enter does not move a row).
+        /// </summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (mMainView != null) mMainView.RaiseKeyDown(e);
+            if (!e.Handled) base.OnKeyDown(e);
+        }
+
+        /// <summary>
         /// The view's new-item row: Mono's DataGridView loses or crashes on a row typed into its own new row of a bound
-        /// list, so a click below the rows adds an empty item to the list and moves to it.
+        /// list, so a click below the rows adds an empty item to the list and moves to it. A list that makes no items
+        /// itself (an ArrayList) gets its item from the view's InitNewRow handler.
         /// </summary>
         private void AddNewItem()
         {
@@ -102,6 +113,12 @@ namespace DevExpress.XtraGrid
             {
                 list.AddNew();
                 if (list is ICancelAddNew) ((ICancelAddNew)list).EndNew(list.Count - 1);
+            }
+            else
+            {
+                view.RaiseInitNewRow(NewItemRowHandle);
+                view.RefreshData();
+                view.Sync();
             }
             if (Rows.Count > 0 && Columns.Count > 0) CurrentCell = Rows[Rows.Count - 1].Cells[0];
         }
@@ -273,6 +290,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private int mInitCount;
 
         public event EventHandler DoubleClick;
+        public event KeyEventHandler KeyDown;
 
         public GridControl GridControl { get; set; }
         public string Name { get; set; }
@@ -318,6 +336,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
+
+        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
     }
 
     public class ColumnView : BaseView
@@ -475,6 +495,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         public event RowCellClickEventHandler RowCellClick;
+        public event InitNewRowEventHandler InitNewRow;
 
         public GridView()
         {
@@ -501,6 +522,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn column = e.ColumnIndex >= 0 ? GridControl.Columns[e.ColumnIndex].Tag as GridColumn : null;
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, e.RowIndex, column));
         }
+
+        internal void RaiseInitNewRow(int rowHandle) { InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle)); }
     }
 
     public class GridOptionsView
@@ -551,6 +574,15 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+
+        public int RowHandle { get; }
+    }
+
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.BandedGrid
