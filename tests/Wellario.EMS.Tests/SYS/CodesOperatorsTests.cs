@@ -60,16 +60,16 @@ namespace Wellario.EMS.Tests.SYS
 
             using (FormInfo form = FormInfo.Present(new OrganCustomer()))
             {
-                form.Controls.Find("txtName", true)[0].Text = "自动编号公司";
+                form.Controls.Find("Name", true)[0].Text = "自动编号公司";
                 CRM.CustomerTests.DoSave(form);
-                string code = form.Controls.Find("txtCode", true)[0].Text;
+                string code = form.Controls.Find("Code", true)[0].Text;
                 Assert.Matches("^1[0-9]{6}$", code); // 门店编号 + 6 位计数（CRM.Customer 的资料编码设置）
                 Assert.Equal("自动编号公司", Reload<Customer>(code).Name);
             }
             using (FormInfo form = FormInfo.Present(new OrganCustomer()))
             {
-                form.Controls.Find("txtCode", true)[0].Text = "t34-typed";
-                form.Controls.Find("txtName", true)[0].Text = "手填编号公司";
+                form.Controls.Find("Code", true)[0].Text = "t34-typed";
+                form.Controls.Find("Name", true)[0].Text = "手填编号公司";
                 CRM.CustomerTests.DoSave(form);
                 Assert.Equal("手填编号公司", Reload<Customer>("t34-typed").Name);
             }
