@@ -27,6 +27,8 @@ namespace Wellario.EMS.ClientsControls.RSM
         private BandedGridColumn colItem5;
         private BandedGridColumn colItem6;
         private BandedGridColumn colItem7;
+        private BandedGridColumn colItem8;
+        private BandedGridColumn colItem9;
         private bool isLoading;
         private IDictionary<Guid, ArrayList> primaryItemsById;
         private IDictionary<Guid, ArrayList> secondaryItemsById;

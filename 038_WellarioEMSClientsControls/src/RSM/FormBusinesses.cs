@@ -46,6 +46,8 @@ namespace Wellario.EMS.ClientsControls.RSM {
             this.colItem5 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.colItem6 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.colItem7 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItem8 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItem9 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.SuspendLayout();
             this.dgvEditor1.Dock = DockStyle.Fill;
             this.colItem1.FieldName = "Code";
@@ -69,8 +71,14 @@ namespace Wellario.EMS.ClientsControls.RSM {
             this.colItem7.FieldName = "Name";
             this.colItem7.Caption = "名称";
             this.colItem7.Visible = true;
+            this.colItem8.FieldName = "Price";
+            this.colItem8.Caption = "标准单价";
+            this.colItem8.Visible = true;
+            this.colItem9.FieldName = "Price4Warning";
+            this.colItem9.Caption = "预警单价";
+            this.colItem9.Visible = true;
             this.dgvEditor1.CurView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colItem1, this.colItem2, this.colItem3, this.colItem4 });
-            this.dgvEditor2.CurView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colItem5, this.colItem6, this.colItem7 });
+            this.dgvEditor2.CurView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colItem5, this.colItem6, this.colItem7, this.colItem8, this.colItem9 });
 
             this.dgvEditor1.Name = "dgvEditor1";
             this.dgvEditor1.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
@@ -163,7 +171,8 @@ namespace Wellario.EMS.ClientsControls.RSM {
         }
 
         void IDXFrmTitle.OnCommit() {
-            if (SaveChanges(dgvEditor1.DataSourceAsDataTable, Business.AE_GetModelInstance) && SaveChanges(dgvEditor2.DataSourceAsDataTable, BusinessSub.AE_GetModelInstance))
+            if (SaveChanges(dgvEditor1.DataSourceAsDataTable, Business.AE_GetModelInstance) && SaveChanges(dgvEditor2.DataSourceAsDataTable, BusinessSub.AE_GetModelInstance)
+                && SaveChanges(dgvEditor3.DataSourceAsDataTable, BusinessSub.AE_GetModelInstance))
                 LoadBusinesses();
         }
 
