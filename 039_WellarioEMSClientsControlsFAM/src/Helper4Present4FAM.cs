@@ -55,13 +55,14 @@ namespace Wellario.EMS.ClientsControls.FAM
         }
     }
 
-    /// <summary>收入、支出、划拨单共有的表头：日期、借方科目、贷方科目、金额、说明</summary>
+    /// <summary>收入、支出、划拨单共有的表头：日期、借方科目、贷方科目、金额、说明、支付方式</summary>
     internal sealed class EntryEditors4FAM : Panel
     {
         internal readonly DateEdit Date = new DateEdit();
         internal readonly DXTextEdit4Code Debit = new DXTextEdit4Code(), Credit = new DXTextEdit4Code();
         internal readonly DXTextEdit4Figure Amount = new DXTextEdit4Figure();
         internal readonly DXTextEdit Description = new DXTextEdit();
+        internal readonly Wellario.EMS.BusiWinForms.CmbEnumItems PaymentMode = new Wellario.EMS.BusiWinForms.CmbEnumItems { EnumSpecCode = "Finance_PaymentMode" };
 
         internal EntryEditors4FAM(Form form, string debitCaption, string creditCaption)
         {
@@ -71,6 +72,7 @@ namespace Wellario.EMS.ClientsControls.FAM
             Helper4Present4FAM.AddRow(this, 2, creditCaption, Credit);
             Helper4Present4FAM.AddRow(this, 3, "金额", Amount);
             Helper4Present4FAM.AddRow(this, 4, "说明", Description);
+            Helper4Present4FAM.AddRow(this, 5, "支付方式", PaymentMode);
             form.Controls.Add(this);
             BringToFront();
         }
@@ -87,6 +89,8 @@ namespace Wellario.EMS.ClientsControls.FAM
             Amount.Value = (decimal)Get(bill, "Amount");
             Amount.Text = Amount.Value.ToString("0.00");
             Description.Text = (string)Get(bill, "Description");
+            string vPaymentMode = (string)Get(bill, "PaymentModeEnumItemCode");
+            PaymentMode.SelectedEnumItemCode = string.IsNullOrEmpty(vPaymentMode) ? null : vPaymentMode;
         }
 
         /// <summary>检查并写回单据；不通过时提示并返回false</summary>
@@ -109,6 +113,7 @@ namespace Wellario.EMS.ClientsControls.FAM
             Set(bill, "Acc4CreditAccountName", Helper4Present4FAM.FindAccount(Credit.Text.Trim()).Name);
             Set(bill, "Amount", Amount.Value);
             Set(bill, "Description", Description.Text);
+            Set(bill, "PaymentModeEnumItemCode", PaymentMode.SelectedEnumItemCode ?? "");
             return true;
         }
     }

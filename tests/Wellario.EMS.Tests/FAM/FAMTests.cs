@@ -36,7 +36,7 @@ namespace Wellario.EMS.Tests.FAM
         }
 
         /// <summary>连接测试服务端，并建好测试用的科目：1001 现金（下有 100101）、1002 银行、6001 收入、6601 费用</summary>
-        static void Connect()
+        internal static void Connect()
         {
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
             foreach (string[] a in new[] { new[] { "1001", "库存现金", "0" }, new[] { "100101", "现金", "1" }, new[] { "1002", "银行存款", "0" }, new[] { "6001", "主营业务收入", "1" }, new[] { "6601", "销售费用", "1" } })
