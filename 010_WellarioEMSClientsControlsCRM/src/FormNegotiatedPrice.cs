@@ -76,7 +76,18 @@ namespace Wellario.EMS.ClientsControls.CRM
 
         public override void OnFill()
         {
+            if (this.CurNegotiatedPrice.IsNew) ChargeToCurrentUser(this.CurNegotiatedPrice);
             this.pnlFields.Fill(this.CurNegotiatedPrice);
+        }
+
+        /// <summary>
+        /// 协议价格未指定负责人时，由当前用户负责
+        /// </summary>
+        internal static void ChargeToCurrentUser(NegotiatedPrice price)
+        {
+            if (!string.IsNullOrEmpty(price.ChargeUserCode) || Wellario.EMS.ClientsCore.Majordomo.CurSession == null) return;
+            price.ChargeUserCode = Wellario.EMS.ClientsCore.Majordomo.CurSession.User.Code;
+            price.Acc4ChargeUserName = Wellario.EMS.ClientsCore.Majordomo.CurSession.User.Name;
         }
 
         public override bool OnVerifying()

@@ -155,7 +155,8 @@ namespace Wellario.EMS.ClientsControls.CRM
             foreach (NegotiatedPrice vSource in this.checkedListBox1.CheckedItems)
             {
                 if (vExisting.Contains(vSource.BusinessSubCode)) continue;
-                NegotiatedPrice vCopy = new NegotiatedPrice { CustomerCode = vTarget, BusinessSubCode = vSource.BusinessSubCode, Price = vSource.Price, StartDate = vSource.StartDate, AreaCode = vSource.AreaCode, ChargeUserCode = vSource.ChargeUserCode };
+                NegotiatedPrice vCopy = new NegotiatedPrice { CustomerCode = vTarget, BusinessSubCode = vSource.BusinessSubCode, Price = vSource.Price, StartDate = vSource.StartDate, AreaCode = vSource.AreaCode, ChargeUserCode = vSource.ChargeUserCode, Acc4ChargeUserName = vSource.Acc4ChargeUserName };
+                FormNegotiatedPrice.ChargeToCurrentUser(vCopy);
                 if (Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnCommitSave(vCopy, true).Succeed) vCopied++;
             }
             this.HeaderText = "已复制 " + vCopied + " 条协议价格";

@@ -239,6 +239,7 @@ namespace Wellario.EMS.ClientsControls.CRM
                 NegotiatedPrice vPrice = vIsNew ? new NegotiatedPrice { CustomerCode = this.mCustomerCode, BusinessSubCode = (string)vRow["BusinessSubCode"] } : this.mPrices[(string)vRow["Id"]];
                 vPrice.Price = (decimal)vRow["Price"];
                 vPrice.StartDate = vRow["StartDate"] == DBNull.Value ? DateTime.Today : (DateTime)vRow["StartDate"];
+                FormNegotiatedPrice.ChargeToCurrentUser(vPrice);
                 Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnCommitSave(vPrice, vIsNew);
                 if (!vResult.Succeed)
                 {
