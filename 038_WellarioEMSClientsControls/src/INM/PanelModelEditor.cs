@@ -17,12 +17,14 @@ namespace Wellario.EMS.ClientsControls.INM
 {
     /// <summary>
     /// 库存单据、耗材资料的编辑面板：表头为模型标有编辑控件特性（EMSModelEditControl*、EMSModelPropertyEditControl）的属性，
-    /// 各配标签（中文名）与编辑框并绑定到模型；单据另有明细表格（明细类自身的属性为列），新增、删除明细，明细改动后单据重新计算
+    /// 各配标签（中文名）与编辑框并绑定到模型；单据另有明细表格（明细类自身的属性为列），新增、删除明细，明细改动后单据重新计算；
+/// 表格下方以同样的编辑框编辑当前明细
     /// </summary>
     public sealed class PanelModelEditor : XtraUserControl
     {
         private FlowLayoutPanel pnlFields;
         private PanelControl pnlDetailButtons;
+        private FlowLayoutPanel pnlDetailFields;
         private DXButton btnNewDetail;
         private DXButton btnDeleteDetail;
         private DXDgvEditor dgvDetails;
@@ -39,6 +41,7 @@ namespace Wellario.EMS.ClientsControls.INM
         {
             this.pnlFields = new FlowLayoutPanel();
             this.pnlDetailButtons = new PanelControl();
+            this.pnlDetailFields = new FlowLayoutPanel();
             this.btnNewDetail = new DXButton();
             this.btnDeleteDetail = new DXButton();
             this.dgvDetails = new DXDgvEditor();
@@ -68,15 +71,23 @@ namespace Wellario.EMS.ClientsControls.INM
             this.pnlDetailButtons.Height = 34;
             this.pnlDetailButtons.Name = "pnlDetailButtons";
             // 
+            // pnlDetailFields
+            // 
+            this.pnlDetailFields.AutoSize = true;
+            this.pnlDetailFields.Dock = DockStyle.Bottom;
+            this.pnlDetailFields.Name = "pnlDetailFields";
+            // 
             // dgvDetails
             // 
             this.dgvDetails.Dock = DockStyle.Fill;
             this.dgvDetails.Name = "dgvDetails";
             this.dgvDetails.OnCellValueChanged += new EventHandler<CellValueChangedEventArgs>(this.dgvDetails_OnCellValueChanged);
+            this.dgvDetails.CurView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.dgvDetails_FocusedRowChanged);
             // 
             // PanelModelEditor
             // 
             this.Controls.Add(this.dgvDetails);
+            this.Controls.Add(this.pnlDetailFields);
             this.Controls.Add(this.pnlDetailButtons);
             this.Controls.Add(this.pnlFields);
             this.Name = "PanelModelEditor";
@@ -88,32 +99,19 @@ namespace Wellario.EMS.ClientsControls.INM
         /// <summary>是否显示明细表格（窗体自有明细表格时为否）</summary>
         public bool IsDetailsShown { get; set; } = true;
 
+        /// <summary>是否显示表头的编辑框（窗体自有表头时为否）</summary>
+        public bool IsFieldsShown { get; set; } = true;
+
         /// <summary>
         /// 显示模型：编辑框绑定到它的属性（新建时不可录入或修改时不可修改的只读）；单据显示其明细
         /// </summary>
         public void Fill(Model model)
         {
             mModel = model;
-            while (pnlFields.Controls.Count > 0) pnlFields.Controls[0].Dispose();
-            foreach (PropertyInfo vProperty in model.GetType().GetProperties())
-            {
-                EMSModelPropertyEditControlAttribute vEdit = (EMSModelPropertyEditControlAttribute)Attribute.GetCustomAttribute(vProperty, typeof(EMSModelPropertyEditControlAttribute), true);
-                if (vEdit == null && !Attribute.IsDefined(vProperty, typeof(EMSModelEditControlAttribute), true)) continue;
-                Control vEditor = CreatePicker(vProperty) ?? (vProperty.PropertyType == typeof(bool) ? (Control)new CheckEdit() : new DXTextEdit());
-                vEditor.Name = vProperty.Name;
-                vEditor.Width = 150;
-                if (vEditor is DXTextEdit || vEditor is CheckEdit)
-                    vEditor.DataBindings.Add(vEditor is CheckEdit ? "Checked" : "Text", model, vProperty.Name, true, DataSourceUpdateMode.OnPropertyChanged);
-                vEditor.Enabled = vProperty.GetSetMethod() != null && (vEdit == null || !(model.IsNew ? vEdit.ALL_IsNotAllowEditWhenInsert : vEdit.ALL_IsNotAllowEditWhenUpdate));
-                // 标签与编辑框成对放在一格里，换行时不分开
-                PanelControl vPair = new PanelControl { Size = new System.Drawing.Size(266, Math.Max(24, vEditor.Height + 3)) };
-                vPair.Controls.Add(new LabelControl { AutoSize = false, Size = new System.Drawing.Size(110, 21), Text = Model.DisplayName(vProperty) });
-                vEditor.Left = 112;
-                vPair.Controls.Add(vEditor);
-                pnlFields.Controls.Add(vPair);
-            }
+            FillFields(pnlFields, model, "");
+            pnlFields.Visible = IsFieldsShown;
             Type vDetailType = model.GetType().Assembly.GetType(model.GetType().FullName + "Detail");
-            pnlDetailButtons.Visible = dgvDetails.Visible = CurBill != null && vDetailType != null && IsDetailsShown;
+            pnlDetailButtons.Visible = dgvDetails.Visible = pnlDetailFields.Visible = CurBill != null && vDetailType != null && IsDetailsShown;
             if (CurBill == null || vDetailType == null || !IsDetailsShown) return;
             if (dgvDetails.CurView.Columns.Count == 0)
                 foreach (PropertyInfo vProperty in vDetailType.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
@@ -121,21 +119,53 @@ namespace Wellario.EMS.ClientsControls.INM
                         dgvDetails.CurView.Columns.AddVisible(vProperty.Name, Model.DisplayName(vProperty));
             dgvDetails.DataSourceAsArrayList = null;
             dgvDetails.DataSourceAsArrayList = CurBill.Details;
+            FillFields(pnlDetailFields, dgvDetails.CurView.GetFocusedRow() as Model, "Detail");
+        }
+
+        /// <summary>
+        /// 面板里放入模型标有编辑控件特性的属性的编辑框（名为前缀加属性名）；模型为 null 时面板为空
+        /// </summary>
+        private void FillFields(FlowLayoutPanel panel, Model model, string namePrefix)
+        {
+            while (panel.Controls.Count > 0) panel.Controls[0].Dispose();
+            if (model == null) return;
+            foreach (PropertyInfo vProperty in model.GetType().GetProperties())
+            {
+                EMSModelPropertyEditControlAttribute vEdit = (EMSModelPropertyEditControlAttribute)Attribute.GetCustomAttribute(vProperty, typeof(EMSModelPropertyEditControlAttribute), true);
+                if (vEdit == null && !Attribute.IsDefined(vProperty, typeof(EMSModelEditControlAttribute), true)) continue;
+                Control vEditor = CreatePicker(model, vProperty) ?? (vProperty.PropertyType == typeof(bool) ? (Control)new CheckEdit() : new DXTextEdit());
+                vEditor.Name = namePrefix + vProperty.Name;
+                vEditor.Width = 150;
+                if (vEditor is DXTextEdit || vEditor is CheckEdit)
+                {
+                    vEditor.DataBindings.Add(vEditor is CheckEdit ? "Checked" : "Text", model, vProperty.Name, true, DataSourceUpdateMode.OnPropertyChanged);
+                    // 明细的值改动后单据重新计算
+                    if (model != mModel) vEditor.Validated += delegate { Compute(false); };
+                }
+                vEditor.Enabled = vProperty.GetSetMethod() != null && (vEdit == null || !(model.IsNew ? vEdit.ALL_IsNotAllowEditWhenInsert : vEdit.ALL_IsNotAllowEditWhenUpdate));
+                // 标签与编辑框成对放在一格里，换行时不分开
+                PanelControl vPair = new PanelControl { Size = new System.Drawing.Size(266, Math.Max(24, vEditor.Height + 3)) };
+                vPair.Controls.Add(new LabelControl { AutoSize = false, Size = new System.Drawing.Size(110, 21), Text = Model.DisplayName(vProperty) });
+                vEditor.Left = 112;
+                vPair.Controls.Add(vEditor);
+                panel.Controls.Add(vPair);
+            }
         }
 
         /// <summary>
         /// 属性的编辑控件特性（EMSModelEditControl4YT*）所指的选择控件（员工、客户、供应商、耗材、门店、枚举项等）：显示属性的值，
         /// 选定后写回属性（特性指明的名称属性一并写回）；特性不指选择控件时为 null
         /// </summary>
-        private Control CreatePicker(PropertyInfo vProperty)
+        private Control CreatePicker(Model model, PropertyInfo vProperty)
         {
             object vAttribute = Attribute.GetCustomAttribute(vProperty, typeof(EMSModelEditControlAttribute), true);
-            string vCode = Convert.ToString(vProperty.GetValue(mModel, null));
+            string vCode = Convert.ToString(vProperty.GetValue(model, null));
             Action<string, object> vPick = (vName, vValue) =>
             {
-                PropertyInfo vTo = vName == null ? null : mModel.GetType().GetProperty(vName);
+                PropertyInfo vTo = vName == null ? null : model.GetType().GetProperty(vName);
                 if (vTo != null && vTo.CanWrite && (vValue != null || !vTo.PropertyType.IsValueType))
-                    vTo.SetValue(mModel, vValue == null ? null : Convert.ChangeType(vValue, vTo.PropertyType), null);
+                    vTo.SetValue(model, vValue == null ? null : Convert.ChangeType(vValue, vTo.PropertyType), null);
+                if (model != mModel && vName == vProperty.Name) DetailPicked(model, vName);
             };
             if (vAttribute is EMSModelEditControl4YTCmbUsersAttribute)
             {
@@ -162,17 +192,17 @@ namespace Wellario.EMS.ClientsControls.INM
             if (vAttribute is EMSModelEditControl4YTSltCustomerAttribute vCustomer)
             {
                 SltCustomer vSlt = new SltCustomer();
-                return vSelector(vSlt, new Wellario.EMS.Models.CRM.Customer { Code = vCode, Name = ValueOf(vCustomer.Extend_PropertyName_Acc4CustomerName) }, vCustomer.Extend_PropertyName_Acc4CustomerName, () => vSlt.SelectedCustomerName);
+                return vSelector(vSlt, new Wellario.EMS.Models.CRM.Customer { Code = vCode, Name = ValueOf(model, vCustomer.Extend_PropertyName_Acc4CustomerName) }, vCustomer.Extend_PropertyName_Acc4CustomerName, () => vSlt.SelectedCustomerName);
             }
             if (vAttribute is EMSModelEditControl4YTSltSupplierAttribute vSupplier)
             {
                 SltSupplier vSlt = new SltSupplier();
-                return vSelector(vSlt, new Wellario.EMS.Models.SRM.Supplier { Code = vCode, Name = ValueOf(vSupplier.Extend_PropertyName_Acc4SupplierName) }, vSupplier.Extend_PropertyName_Acc4SupplierName, () => vSlt.SelectedSupplierName);
+                return vSelector(vSlt, new Wellario.EMS.Models.SRM.Supplier { Code = vCode, Name = ValueOf(model, vSupplier.Extend_PropertyName_Acc4SupplierName) }, vSupplier.Extend_PropertyName_Acc4SupplierName, () => vSlt.SelectedSupplierName);
             }
             if (vAttribute is EMSModelEditControl4YTSltMaterialAttribute vMaterial)
             {
                 Wellario.EMS.BusiWinForms.SltMaterial vSlt = new Wellario.EMS.BusiWinForms.SltMaterial();
-                return vSelector(vSlt, new Material { Code = vCode, Name = ValueOf(vMaterial.Extend_PropertyName_Acc4MaterialName) }, vMaterial.Extend_PropertyName_Acc4MaterialName, () => vSlt.SelectedMaterialName);
+                return vSelector(vSlt, new Material { Code = vCode, Name = ValueOf(model, vMaterial.Extend_PropertyName_Acc4MaterialName) }, vMaterial.Extend_PropertyName_Acc4MaterialName, () => vSlt.SelectedMaterialName);
             }
             if (vAttribute is EMSModelEditControl4YTCmbAccountsAttribute)
             {
@@ -232,10 +262,10 @@ namespace Wellario.EMS.ClientsControls.INM
         }
 
         /// <summary>模型的某属性的值（没有该属性时为 null）</summary>
-        private string ValueOf(string propertyName)
+        private static string ValueOf(Model model, string propertyName)
         {
-            PropertyInfo vProperty = mModel.GetType().GetProperty(propertyName);
-            return vProperty == null ? null : Convert.ToString(vProperty.GetValue(mModel, null));
+            PropertyInfo vProperty = model.GetType().GetProperty(propertyName);
+            return vProperty == null ? null : Convert.ToString(vProperty.GetValue(model, null));
         }
 
         /// <summary>
@@ -244,9 +274,7 @@ namespace Wellario.EMS.ClientsControls.INM
         private void Compute(bool isDetailsChanged)
         {
             CurBill.OnCompute();
-            foreach (Control vPair in pnlFields.Controls)
-                foreach (Control vEditor in vPair.Controls)
-                    foreach (Binding vBinding in vEditor.DataBindings) vBinding.ReadValue();
+            ReadValues(pnlFields);
             if (!isDetailsChanged)
             {
                 dgvDetails.CurView.GridControl.Invalidate();
@@ -293,9 +321,36 @@ namespace Wellario.EMS.ClientsControls.INM
             }
         }
 
+        /// <summary>
+        /// 面板的编辑框重新显示所绑定的值
+        /// </summary>
+        private static void ReadValues(FlowLayoutPanel panel)
+        {
+            foreach (Control vPair in panel.Controls)
+                foreach (Control vEditor in vPair.Controls)
+                    foreach (Binding vBinding in vEditor.DataBindings) vBinding.ReadValue();
+        }
+
+        /// <summary>
+        /// 当前明细以选择控件选定后：耗材带出其资料，单据重新计算，明细的编辑框随之刷新
+        /// </summary>
+        private void DetailPicked(Model detail, string propertyName)
+        {
+            if (propertyName == "MaterialCode") CopyMaterial(detail);
+            Compute(false);
+            ReadValues(pnlDetailFields);
+        }
+
+        private void dgvDetails_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            if (CurBill != null) FillFields(pnlDetailFields, dgvDetails.CurView.GetFocusedRow() as Model, "Detail");
+        }
+
         private void btnNewDetail_Click(object sender, EventArgs e)
         {
-            if (CurBill.OnNewDetail()) Compute(true);
+            if (!CurBill.OnNewDetail()) return;
+            Compute(true);
+            dgvDetails.CurView.FocusedRowHandle = CurBill.Details.Count - 1;
         }
 
         private void btnDeleteDetail_Click(object sender, EventArgs e)
@@ -311,6 +366,7 @@ namespace Wellario.EMS.ClientsControls.INM
         {
             if (e.Column.FieldName == "MaterialCode") CopyMaterial(CurBill.Details[e.RowHandle]);
             Compute(false);
+            ReadValues(pnlDetailFields);
         }
     }
 }

@@ -17,6 +17,11 @@ namespace Wellario.EMS.ClientsControls.PPM
     {
         private Helper4Present4PPM.BillEditors mEditors;
 
+        /// <summary>
+        /// 明细（责任员工、耗材、损失数量、员工承担的损失金额）
+        /// </summary>
+        private Wellario.EMS.ClientsControls.INM.PanelModelEditor pnlDetails;
+
         public FormProblemBill()
         {
             InitializeComponent();
@@ -25,6 +30,14 @@ namespace Wellario.EMS.ClientsControls.PPM
         private void InitializeComponent()
         {
             this.mEditors = new Helper4Present4PPM.BillEditors(this, typeof(ProblemBill), "!Code", "单号", "!JobBillCode", "作业单号", "Title", "标题", "Reason", "原因", "Description", "描述", "LosingAmount", "损失金额", "CompanyBurden", "公司承担", "Conclusion", "结论");
+            this.mEditors.Panel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mEditors.Panel.Height = 150;
+            this.pnlDetails = new Wellario.EMS.ClientsControls.INM.PanelModelEditor();
+            this.pnlDetails.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlDetails.IsFieldsShown = false;
+            this.pnlDetails.Name = "pnlDetails";
+            this.Controls.Add(this.pnlDetails);
+            this.Controls.SetChildIndex(this.pnlDetails, 0);
             this.Name = "FormProblemBill";
             this.Text = "问题件";
         }
@@ -32,11 +45,12 @@ namespace Wellario.EMS.ClientsControls.PPM
         public override void OnFill()
         {
             mEditors.Fill(CurProblemBill);
+            pnlDetails.Fill(CurProblemBill);
         }
 
         public override bool OnSaveVerifying()
         {
-            return mEditors.Save(CurProblemBill);
+            return mEditors.Save(CurProblemBill) && pnlDetails.Commit();
         }
 
         /// <summary>
