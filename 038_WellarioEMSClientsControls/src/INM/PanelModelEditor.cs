@@ -201,7 +201,7 @@ namespace Wellario.EMS.ClientsControls.INM
             }
             if (vAttribute is EMSModelEditControl4YTSltMaterialAttribute vMaterial)
             {
-                Wellario.EMS.BusiWinForms.SltMaterial vSlt = new Wellario.EMS.BusiWinForms.SltMaterial();
+                SltMaterial vSlt = new SltMaterial();
                 return vSelector(vSlt, new Material { Code = vCode, Name = ValueOf(model, vMaterial.Extend_PropertyName_Acc4MaterialName) }, vMaterial.Extend_PropertyName_Acc4MaterialName, () => vSlt.SelectedMaterialName);
             }
             if (vAttribute is EMSModelEditControl4YTCmbAccountsAttribute)
