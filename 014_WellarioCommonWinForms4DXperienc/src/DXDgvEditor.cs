@@ -82,6 +82,14 @@ namespace Wellario.Common.WinForms4DXperience
             if (OnCellValueChanged != null) OnCellValueChanged(this, e);
         }
 
+        /// <summary>
+        /// 新增行：数据源为ArrayList时由使用者加入新项
+        /// </summary>
+        private void bandedGridView_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
+        {
+            if (DataSourceAsArrayList != null && OnNewArrayListItem != null) OnNewArrayListItem(this, EventArgs.Empty);
+        }
+
         private void InitializeComponent()
         {
             this.gridControl = new GridControl();
@@ -90,6 +98,7 @@ namespace Wellario.Common.WinForms4DXperience
             this.gridControl.Dock = DockStyle.Fill;
             this.gridControl.MainView = this.bandedGridView;
             this.bandedGridView.CellValueChanged += new CellValueChangedEventHandler(this.bandedGridView_CellValueChanged);
+            this.bandedGridView.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.bandedGridView_InitNewRow);
             this.Controls.Add(this.gridControl);
             this.Name = "DXDgvEditor";
             this.ResumeLayout(false);

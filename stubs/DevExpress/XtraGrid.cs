@@ -101,6 +101,13 @@ namespace DevExpress.XtraGrid
                 list.AddNew();
                 if (list is ICancelAddNew) ((ICancelAddNew)list).EndNew(list.Count - 1);
             }
+            else if (mDataSource is System.Collections.IList)
+            {
+                // a plain list can't make its item: the view's InitNewRow lets the owner add it
+                int count = ((System.Collections.IList)mDataSource).Count;
+                view.RaiseInitNewRow(count);
+                if (((System.Collections.IList)mDataSource).Count != count) view.RefreshData();
+            }
             if (Rows.Count > 0 && Columns.Count > 0) CurrentCell = Rows[Rows.Count - 1].Cells[0];
         }
 
@@ -460,6 +467,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         public event RowCellClickEventHandler RowCellClick;
+        public event InitNewRowEventHandler InitNewRow;
 
         public GridView()
         {
@@ -486,7 +494,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn column = e.ColumnIndex >= 0 ? GridControl.Columns[e.ColumnIndex].Tag as GridColumn : null;
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, e.RowIndex, column));
         }
+
+        internal void RaiseInitNewRow(int rowHandle) { InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle)); }
     }
+
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+
+        public int RowHandle { get; }
+    }
+
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 
     public class GridOptionsView
     {

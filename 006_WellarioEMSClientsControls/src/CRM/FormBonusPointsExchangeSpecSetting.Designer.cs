@@ -40,6 +40,9 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.dgvSpecs.Name = "dgvSpecs";
             this.dgvSpecs.Dock = DockStyle.Top;
             this.dgvSpecs.Height = 300;
+            this.dgvSpecs.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            foreach (string vName in new[] { "Code", "Name", "BonusPoints", "MaterialCode", "Remark" })
+                this.dgvSpecs.CurView.Columns.AddVisible(vName, Dalsalia.Data.Models.Model.DisplayName(typeof(BonusPointsExchangeSpec).GetProperty(vName)));
             this.dgvSpecs.OnNewArrayListItem += new EventHandler<EventArgs>(this.dgvSpecs_OnNewArrayListItem);
             this.btnOK.Name = "btnOK";
             this.btnOK.Text = "保存";
@@ -95,6 +98,14 @@ namespace Wellario.EMS.ClientsControls.CRM
                 }
             }
             this.HeaderText = "已保存 " + vSaved + " 条规则";
+        }
+
+        /// <summary>
+        /// 提交：保存各条规则
+        /// </summary>
+        public override void OnCommit()
+        {
+            btnOK_Click(this, EventArgs.Empty);
         }
     }
 }
