@@ -106,7 +106,12 @@ namespace DevExpress.XtraGrid
                 // a plain list can't make its item: the view's InitNewRow lets the owner add it
                 int count = ((System.Collections.IList)mDataSource).Count;
                 view.RaiseInitNewRow(count);
-                if (((System.Collections.IList)mDataSource).Count != count) view.RefreshData();
+                if (((System.Collections.IList)mDataSource).Count != count)
+                {
+                    object source = mDataSource;
+                    DataSource = null;
+                    DataSource = source;
+                }
             }
             if (Rows.Count > 0 && Columns.Count > 0) CurrentCell = Rows[Rows.Count - 1].Cells[0];
         }

@@ -24,9 +24,9 @@ namespace Wellario.EMS.Tests.CRM
                 .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, grid.Height - 5, 0) });
             Assert.Equal(rows + 1, grid.Rows.Count);
             DataGridViewRow row = grid.Rows[rows];
-            row.Cells["Code"].Value = "c19-n";
-            row.Cells["Name"].Value = "台历";
-            row.Cells["BonusPoints"].Value = 30L;
+            Wellario.EMS.Tests.RSM.BusinessPriceTests.Type(grid, row.Cells["Code"], "c19-n");
+            Wellario.EMS.Tests.RSM.BusinessPriceTests.Type(grid, row.Cells["Name"], "台历");
+            Wellario.EMS.Tests.RSM.BusinessPriceTests.Type(grid, row.Cells["BonusPoints"], "30");
             form.Commit();
             Assert.Equal(30, ((BonusPointsExchangeSpec)TestServer.Leon.Load(typeof(BonusPointsExchangeSpec).FullName, "c19-n").Data).BonusPoints);
             form.Close();
