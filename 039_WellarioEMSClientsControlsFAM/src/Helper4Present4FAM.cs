@@ -89,8 +89,9 @@ namespace Wellario.EMS.ClientsControls.FAM
             Amount.Value = (decimal)Get(bill, "Amount");
             Amount.Text = Amount.Value.ToString("0.00");
             Description.Text = (string)Get(bill, "Description");
+            // 未定支付方式的单据沿用框中的（初次为缺省项）
             string vPaymentMode = (string)Get(bill, "PaymentModeEnumItemCode");
-            PaymentMode.SelectedEnumItemCode = string.IsNullOrEmpty(vPaymentMode) ? null : vPaymentMode;
+            if (!string.IsNullOrEmpty(vPaymentMode)) PaymentMode.SelectedEnumItemCode = vPaymentMode;
         }
 
         /// <summary>检查并写回单据；不通过时提示并返回false</summary>

@@ -21,7 +21,7 @@ namespace Wellario.EMS.Tests.FAM
         }
 
         [Fact]
-        public void TheIncomeBillSavesThePickedPaymentModeAndShowsItAgain()
+        public void TheIncomeBillStartsAtTheDefaultPaymentModeSavesThePickedOneAndShowsItAgain()
         {
             FAMTests.Connect();
             Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
@@ -34,6 +34,7 @@ namespace Wellario.EMS.Tests.FAM
                 entry.Credit.Text = "6001";
                 entry.Amount.Text = "8";
                 CmbEnumItems mode = PaymentMode(form);
+                Assert.Equal("现金", mode.SelectedEnumItem.Value);
                 mode.SelectedItem = mode.Properties.Items.Single(i => i.ToString() == "银行转账");
                 typeof(FormBill).GetMethod("DoBillCommit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { 0 });
                 code = form.CurBill.Code;
