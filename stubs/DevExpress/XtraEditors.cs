@@ -397,6 +397,8 @@ namespace DevExpress.XtraEditors
                 if (value == null) SelectedIndex = -1;
                 else if (string.IsNullOrEmpty(ValueMember)) SelectedItem = value;
                 else SelectedValue = value;
+                // not bound to its list yet: the value is selected when it binds
+                if (!Equals(EditValue, value)) mLastValue = value;
             }
         }
 

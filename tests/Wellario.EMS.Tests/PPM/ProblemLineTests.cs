@@ -14,7 +14,7 @@ namespace Wellario.EMS.Tests.PPM
     public class ProblemLineTests
     {
         [Fact]
-        public void ProblemBillLinesPickTheDutyUserAndAreSavedWithTheBill()
+        public void ProblemBillLinesPickTheDutyUserAndMaterialAreSavedWithTheBillAndShownAgain()
         {
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
             Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
@@ -33,6 +33,8 @@ namespace Wellario.EMS.Tests.PPM
                 form.Controls.Find("DetailDutyUserBurden", true).Single().Text = "15";
                 typeof(FormBill).GetMethod("DoBillCommit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { 0 });
                 code = form.CurBill.Code;
+                typeof(FormBill).GetMethod("DoBillRefresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                Assert.Equal(Majordomo.CurSession.User.Name, form.Controls.Find("DetailDutyUserCode", true).Single().Text);
             }
             ProblemBillDetail line = ((ArrayList)TestServer.Leon.Query(typeof(ProblemBillDetail).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "ParentBillCode", code } }, false).Data).Cast<ProblemBillDetail>().Single();
             Assert.Equal(new object[] { "admin", Majordomo.CurSession.User.Name, "t-pl1", "压痕线", "米", 2m, 15m }, new object[] { line.DutyUserCode, line.Acc4DutyUserName, line.MaterialCode, line.Acc4MaterialName, line.Acc4MaterialUnit, line.MaterialNumber, line.DutyUserBurden });
