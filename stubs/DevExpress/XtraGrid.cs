@@ -526,6 +526,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void RaiseInitNewRow(int rowHandle) { InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle)); }
     }
 
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+
+        public int RowHandle { get; }
+    }
+
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
+
     public class GridOptionsView
     {
         private readonly Action mChanged;
@@ -574,15 +583,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
-
-    public class InitNewRowEventArgs : EventArgs
-    {
-        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
-
-        public int RowHandle { get; }
-    }
-
-    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.BandedGrid
