@@ -629,7 +629,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
 			DXTextEdit4Figure[] vCounters = { dxTextEdit4Figure1, dxTextEdit4Figure2, dxTextEdit4Figure3, dxTextEdit4Figure4, dxTextEdit4Figure5 };
 			for (int i = 0; i < vCounters.Length; i++)
 				if (!decimal.TryParse(string.IsNullOrWhiteSpace(vCounters[i].Text) ? "0" : vCounters[i].Text, out vValues[i])) { MessageBox.Show(this, "读数须为数字", Text); return false; }
-			string vError = Helper4Present4ASM.SaveHead(b, "DR", sltAssert1, dxTextEdit4Date1, cmbUsers1, out vAssert);
+			string vError = Helper4Present4ASM.SaveHead(b, sltAssert1, dxTextEdit4Date1, cmbUsers1, out vAssert);
 			if (vError != null) { MessageBox.Show(this, vError, Text); return false; }
 			b.AssertCode = vAssert.Code; b.Acc4AssertName = vAssert.Name; b.Acc4AssertSpecification = vAssert.SpecificationStyle;
 			b.StyleEnumItemCode = cmbEnumItems1.SelectedEnumItemCode ?? "";
@@ -755,13 +755,12 @@ namespace Wellario.EMS.ClientsControls.ASM {
 		}
 
 		/// <summary>
-		/// 单据表头的保存：须选设备；无单号的按前缀与时间编号；写回日期、经手人、门店。返回错误提示或null
+		/// 单据表头的保存：须选设备；写回日期、经手人、门店。返回错误提示或null
 		/// </summary>
-		internal static string SaveHead(Bill bill, string prefix, SltAssert assert, DXTextEdit4Date date, CmbUsers user, out Wellario.EMS.Models.ASM.Assert vAssert) {
+		internal static string SaveHead(Bill bill, SltAssert assert, DXTextEdit4Date date, CmbUsers user, out Wellario.EMS.Models.ASM.Assert vAssert) {
 			vAssert = LoadAssert(assert.SelectedCode);
 			if (string.IsNullOrEmpty(assert.SelectedCode)) return "请选择设备";
 			if (vAssert == null) return "设备不存在: " + assert.SelectedCode;
-			if (string.IsNullOrEmpty(bill.Code)) bill.Code = prefix + DateTime.Now.ToString("yyyyMMddHHmmssfff");
 			DateTime vDate;
 			bill.BusiDate = DateTime.TryParse(date.Text, out vDate) ? vDate : DateTime.Today;
 			if (!string.IsNullOrEmpty(user.UserCode)) { bill.ChargeUserCode = user.UserCode; bill.Acc4ChargeUserName = user.UserName; }
@@ -1186,7 +1185,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
 		bool IFormBill.OnSaveVerifying() {
 			Wellario.EMS.Models.ASM.NumberBill b = CurNumberBill;
 			Wellario.EMS.Models.ASM.Assert vAssert;
-			string vError = Helper4Present4ASM.SaveHead(b, "CB", sltAssert1, dxTextEdit4Date1, cmbUsers1, out vAssert) ?? ReadDetails();
+			string vError = Helper4Present4ASM.SaveHead(b, sltAssert1, dxTextEdit4Date1, cmbUsers1, out vAssert) ?? ReadDetails();
 			if (vError != null) { MessageBox.Show(this, vError, Text); return false; }
 			b.AssertCode = vAssert.Code; b.Acc4AssertName = vAssert.Name; b.Acc4AssertSpecification = vAssert.SpecificationStyle;
 			b.StyleEnumItemCode = cmbEnumItems1.SelectedEnumItemCode ?? "";
@@ -1333,7 +1332,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
 			decimal vFee;
 			Wellario.EMS.Models.ASM.Assert vAssert;
 			if (!decimal.TryParse(string.IsNullOrWhiteSpace(dxTextEdit4Figure1.Text) ? "0" : dxTextEdit4Figure1.Text, out vFee) || vFee < 0) { MessageBox.Show(this, "服务费用须为不小于零的数字", Text); return false; }
-			string vError = Helper4Present4ASM.SaveHead(b, "WH", sltAssert1, dxTextEdit4Date1, cmbUsers1, out vAssert);
+			string vError = Helper4Present4ASM.SaveHead(b, sltAssert1, dxTextEdit4Date1, cmbUsers1, out vAssert);
 			if (vError != null) { MessageBox.Show(this, vError, Text); return false; }
 			b.AssertCode = vAssert.Code; b.Acc4AssertName = vAssert.Name; b.Acc4AssertSpecification = vAssert.SpecificationStyle;
 			b.ReasonEnumItemCode = cmbEnumItems1.SelectedEnumItemCode ?? "";

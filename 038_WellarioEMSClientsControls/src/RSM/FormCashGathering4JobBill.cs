@@ -75,10 +75,8 @@ namespace Wellario.EMS.ClientsControls.RSM {
         /// </summary>
         void IDXFrmTitle.OnCommit() {
             if (mBill.AmountPayByCard > 0 && !ValidateCard()) return;
-            if (string.IsNullOrEmpty(mBill.Code)) mBill.Code = mBill.JobBillCode + "-" + DateTime.Now.ToString("yyMMddHHmmss");
             Dalsalia.Common.Interoperation.Result result = Majordomo.CurRemoteProxy.OnCommitSave(mBill, true);
             if (!result.Succeed) {
-                mBill.Code = string.Empty;
                 MessageBox.Show(this, result.ErrorExplanation, Text);
                 return;
             }

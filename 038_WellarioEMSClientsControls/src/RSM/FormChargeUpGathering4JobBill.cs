@@ -64,10 +64,8 @@ namespace Wellario.EMS.ClientsControls.RSM {
         ///     提交：保存收款单后关闭
         /// </summary>
         void IDXFrmTitle.OnCommit() {
-            if (string.IsNullOrEmpty(mBill.Code)) mBill.Code = mBill.JobBillCode + "-" + DateTime.Now.ToString("yyMMddHHmmss");
             Dalsalia.Common.Interoperation.Result result = Majordomo.CurRemoteProxy.OnCommitSave(mBill, true);
             if (!result.Succeed) {
-                mBill.Code = string.Empty;
                 MessageBox.Show(this, result.ErrorExplanation, Text);
                 return;
             }

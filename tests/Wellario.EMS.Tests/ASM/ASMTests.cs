@@ -280,7 +280,7 @@ namespace Wellario.EMS.Tests.ASM
             Connect("a0");
             Asset found;
             using (SltAssert slt = new SltAssert())
-                Assert.Equal("请选择设备", Helper4Present4ASM.SaveHead(new CounterBill(), "DR", slt, new DXTextEdit4Date(), new CmbUsers(), out found));
+                Assert.Equal("请选择设备", Helper4Present4ASM.SaveHead(new CounterBill(), slt, new DXTextEdit4Date(), new CmbUsers(), out found));
             Assert.Null(Helper4Present4ASM.LoadAssert("none"));
         }
     }
