@@ -72,7 +72,7 @@ namespace Wellario.EMS.ClientsControls.FAM
 
         bool IFormBill.OnSaveVerifying()
         {
-            return mEntry.Save(CurBill, "SR");
+            return mEntry.Save(CurBill);
         }
         #endregion
 

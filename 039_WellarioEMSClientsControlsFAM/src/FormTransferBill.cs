@@ -70,7 +70,7 @@ namespace Wellario.EMS.ClientsControls.FAM
 
         bool IFormBill.OnSaveVerifying()
         {
-            return mEntry.Save(CurBill, "HB");
+            return mEntry.Save(CurBill);
         }
         #endregion
 

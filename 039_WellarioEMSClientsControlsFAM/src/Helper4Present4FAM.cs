@@ -90,7 +90,7 @@ namespace Wellario.EMS.ClientsControls.FAM
         }
 
         /// <summary>检查并写回单据；不通过时提示并返回false</summary>
-        internal bool Save(Bill bill, string codePrefix)
+        internal bool Save(Bill bill)
         {
             decimal vAmount;
             Amount.Value = decimal.TryParse(Amount.Text, out vAmount) ? vAmount : 0;
@@ -100,7 +100,6 @@ namespace Wellario.EMS.ClientsControls.FAM
                 MessageBox.Show(this, vError, "保存");
                 return false;
             }
-            if (string.IsNullOrEmpty(bill.Code)) bill.Code = codePrefix + DateTime.Now.ToString("yyyyMMddHHmmssfff");
             bill.BusiDate = (DateTime)Date.EditValue;
             if (Majordomo.CurSession != null) bill.ShopCode = Majordomo.CurSession.User.ShopCode;
             Set(bill, "DebitAccountCode", Debit.Text.Trim());

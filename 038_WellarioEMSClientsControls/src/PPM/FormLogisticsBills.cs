@@ -64,7 +64,6 @@ namespace Wellario.EMS.ClientsControls.PPM
         private void btnNew_Click(object sender, EventArgs e)
         {
             LogisticsBill vBill = new LogisticsBill();
-            vBill.Code = Helper4Present4PPM.NewBillCode("LB");
             vBill.JobBillCode = mJobBillCode;
             vBill.JobBillTitle = mJobBillTitle;
             vBill.CustomerName = mCustomerName;

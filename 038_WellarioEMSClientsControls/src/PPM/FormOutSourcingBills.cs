@@ -58,7 +58,6 @@ namespace Wellario.EMS.ClientsControls.PPM
         private void btnNew_Click(object sender, EventArgs e)
         {
             OutSourcingBill vBill = new OutSourcingBill();
-            vBill.Code = Helper4Present4PPM.NewBillCode("OS");
             vBill.JobBillCode = mJobBillCode;
             vBill.JobBillTitle = mJobBillTitle;
             vBill.CustomerName = mCustomerName;

@@ -61,7 +61,6 @@ namespace Wellario.EMS.ClientsControls.PPM
         private void btnNew_Click(object sender, EventArgs e)
         {
             ProblemBill vBill = new ProblemBill();
-            vBill.Code = Helper4Present4PPM.NewBillCode("PB");
             vBill.JobBillCode = mJobBillCode;
             Helper4Present4PPM.Listen(FormBill.Present(vBill), BillOperateHandler1, BillOperateHandler2, BillOperateHandler3);
         }
