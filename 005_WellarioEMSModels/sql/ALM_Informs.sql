@@ -1,3 +1,4 @@
 SELECT *
 FROM PIM_Inform
-WHERE ValidDate IS NULL OR ValidDate >= @Now
+WHERE (ValidDate IS NULL OR ValidDate >= @Now)
+  AND ChargeUserCode <> @UserCode

@@ -1,3 +1,4 @@
 SELECT *
 FROM PIM_Logy
-WHERE ReplyDateTime IS NULL OR ReplyDateTime = ''
+WHERE (ReplyDateTime IS NULL OR ReplyDateTime = '')
+  AND (ChargeUserCode = @UserCode OR IsShare = 1 OR ',' || ParticipateUserCodes || ',' LIKE '%,' || @UserCode || ',%')

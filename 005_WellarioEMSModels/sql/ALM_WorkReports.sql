@@ -1,3 +1,4 @@
 SELECT *
 FROM PIM_WorkReport
-WHERE ReadCompleteTime IS NULL OR ReadCompleteTime = ''
+WHERE (ReadCompleteTime IS NULL OR ReadCompleteTime = '')
+  AND RecieveUserCode = @UserCode

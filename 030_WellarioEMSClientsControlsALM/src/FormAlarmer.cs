@@ -24,13 +24,14 @@ namespace Wellario.EMS.ClientsControls.ALM
         public DataTable AlarmRows { get; private set; }
 
         /// <summary>
-        /// 列出满足预警规则的记录: 规则为模型库的 sql/视图名.sql, 经服务器查询
+        /// 列出满足预警规则的记录: 规则为模型库的 sql/视图名.sql, 经服务器查询; @UserCode 为登录的员工
         /// </summary>
         protected void ShowAlarms(DXDgvViewer viewer, System.Type model, string viewName)
         {
             Dictionary<string, object> vInputs = new Dictionary<string, object>();
             vInputs.Add("Limit", Limit);
             vInputs.Add("Now", System.DateTime.Now);
+            vInputs.Add("UserCode", Majordomo.CurSession.User.Code);
             Result r = Majordomo.CurRemoteProxy.OnViewAsDataTable(model.FullName, viewName, vInputs, "");
             if (!r.Succeed)
             {

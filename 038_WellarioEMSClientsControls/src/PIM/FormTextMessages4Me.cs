@@ -34,12 +34,12 @@ namespace Wellario.EMS.ClientsControls.PIM {
         {
         }
 
-        /// <summary>列出我收到的消息</summary>
+        /// <summary>列出我收到的消息：发给我的与发给全部员工的（收信员工编号为空）</summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
             System.Collections.Generic.IDictionary<string, object> vConditions = new System.Collections.Generic.Dictionary<string, object>();
-            vConditions.Add("RecieveUserCode", Majordomo.CurSession.User.Code);
+            vConditions.Add("RecieveUserCode IN", Majordomo.CurSession.User.Code + ",");
             var vResult = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(TextMessage).FullName, "", vConditions, "Code DESC");
             if (vResult.Succeed) dgvMessages.DataSource = vResult.DataAsDataTable;
         }

@@ -49,16 +49,29 @@ namespace Wellario.EMS.ClientsControls.PIM
         public override void OnFill()
         {
             textEdit1.Text = CurWorkReport.Title;
+            cmbUsers.ActiveAll(true, false, true, false, false);
             cmbUsers.EditValue = CurWorkReport.RecieveUserCode;
             textEdit2.Text = CurWorkReport.ReplyInformation;
             memoEdit.Text = CurWorkReport.Description;
         }
 
-        /// <summary>把界面的输入写入当前工作汇报；主题不可为空</summary>
+        /// <summary>把界面的输入写入当前工作汇报；汇报人为登录的员工，改了回复时记下回复人与时间；主题不可为空</summary>
         public override bool OnVerifying()
         {
+            Wellario.EMS.Models.HRM.User vMe = Wellario.EMS.ClientsCore.Majordomo.CurSession.User;
+            if (string.IsNullOrEmpty(CurWorkReport.ChargeUserCode))
+            {
+                CurWorkReport.ChargeUserCode = vMe.Code;
+                CurWorkReport.Acc4ChargeUserName = vMe.Name;
+            }
             CurWorkReport.Title = textEdit1.Text.Trim();
             if (cmbUsers.UserCode != null) CurWorkReport.RecieveUserCode = cmbUsers.UserCode;
+            if (textEdit2.Text != CurWorkReport.ReplyInformation)
+            {
+                CurWorkReport.ReplyUserCode = vMe.Code;
+                CurWorkReport.Acc4ReplyUserName = vMe.Name;
+                CurWorkReport.ReplyDateTime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            }
             CurWorkReport.ReplyInformation = textEdit2.Text;
             CurWorkReport.Description = memoEdit.Text;
             return FormLogy.VerifyTitle(this, CurWorkReport);

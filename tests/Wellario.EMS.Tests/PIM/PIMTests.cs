@@ -17,7 +17,7 @@ using Xunit;
 namespace Wellario.EMS.Tests.PIM
 {
     [Collection("WinForms")]
-    public class PIMTests
+    public partial class PIMTests
     {
         private static void Connect()
         {
