@@ -1,10 +1,11 @@
 -- 经营监控：[@Start, @End) 内各项经营指标的数值（每指标一行）：工单、收款、客户、反馈、问题、采购、收支与供应商结算；
--- 除“未审核工单”与“客户反馈”“新增客户”外只计已审核的单据；@ShopCodes（逗号分隔）为空时不限
+-- 除“未审核工单”与“客户反馈”“新增客户”外只计已审核的单据；结算收款为现金收款单的本单结算额与结算收款单的销账额；@ShopCodes（逗号分隔）为空时不限
 SELECT 1 AS 序号, '工单数量' AS 指标, IFNULL(COUNT(*), 0) AS 数值 FROM PPM_JobBill WHERE IsChecked = 1 AND BusiDate >= @Start AND BusiDate < @End AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || ShopCode || ',') > 0)
 UNION ALL SELECT 2 AS 序号, '工单实收' AS 指标, IFNULL(SUM(ReceiveAmount), 0) AS 数值 FROM PPM_JobBill WHERE IsChecked = 1 AND BusiDate >= @Start AND BusiDate < @End AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || ShopCode || ',') > 0)
 UNION ALL SELECT 3 AS 序号, '工单抹零' AS 指标, IFNULL(SUM(MolingAmount), 0) AS 数值 FROM PPM_JobBill WHERE IsChecked = 1 AND BusiDate >= @Start AND BusiDate < @End AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || ShopCode || ',') > 0)
 UNION ALL SELECT 4 AS 序号, '未审核工单' AS 指标, IFNULL(COUNT(*), 0) AS 数值 FROM PPM_JobBill WHERE IsChecked = 0 AND BusiDate >= @Start AND BusiDate < @End AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || ShopCode || ',') > 0)
-UNION ALL SELECT 5 AS 序号, '结算收款' AS 指标, IFNULL(SUM(Amount), 0) AS 数值 FROM RSM_GatheringBill WHERE IsChecked = 1 AND BusiDate >= @Start AND BusiDate < @End AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || ShopCode || ',') > 0)
+UNION ALL SELECT 5 AS 序号, '结算收款' AS 指标, IFNULL(SUM(Amount), 0) AS 数值 FROM (SELECT BusiDate, ShopCode, Amount4CurJobBillSettle AS Amount FROM RSM_CashGatheringBill WHERE IsChecked = 1
+  UNION ALL SELECT BusiDate, ShopCode, CashSettleAmount + PrereceivedSettleAmount + MolingAmount FROM RSM_SettleGatheringBill WHERE IsChecked = 1) WHERE BusiDate >= @Start AND BusiDate < @End AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || ShopCode || ',') > 0)
 UNION ALL SELECT 6 AS 序号, '预存收款' AS 指标, IFNULL(SUM(Amount), 0) AS 数值 FROM RSM_PreGatheringBill WHERE IsChecked = 1 AND BusiDate >= @Start AND BusiDate < @End AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || ShopCode || ',') > 0)
 UNION ALL SELECT 7 AS 序号, '新增客户' AS 指标, IFNULL(COUNT(*), 0) AS 数值 FROM CRM_Customer WHERE 1 = 1 AND FundDate >= @Start AND FundDate < @End AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || ShopCode || ',') > 0)
 UNION ALL SELECT 8 AS 序号, '客户反馈' AS 指标, IFNULL(COUNT(*), 0) AS 数值 FROM CRM_FeedbackBill WHERE 1 = 1 AND BusiDate >= @Start AND BusiDate < @End AND (@ShopCodes = '' OR instr(',' || @ShopCodes || ',', ',' || ShopCode || ',') > 0)

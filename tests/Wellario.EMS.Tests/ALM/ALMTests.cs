@@ -23,6 +23,7 @@ namespace Wellario.EMS.Tests.ALM
         private static List<string> Alarms(FormAlarmer form, string column, decimal? limit = null)
         {
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
             using (form)
             {
                 if (limit.HasValue) form.Limit = limit.Value;
@@ -52,7 +53,7 @@ namespace Wellario.EMS.Tests.ALM
             Assert.Equal(19, rules.Length);
             foreach (string rule in rules)
             {
-                var r = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(JobBill).FullName, System.IO.Path.GetFileNameWithoutExtension(rule), new Dictionary<string, object> { { "Limit", 0m }, { "Now", DateTime.Now } }, "");
+                var r = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(JobBill).FullName, System.IO.Path.GetFileNameWithoutExtension(rule), new Dictionary<string, object> { { "Limit", 0m }, { "Now", DateTime.Now }, { "UserCode", "admin" } }, "");
                 Assert.True(r.Succeed, rule + ": " + r.ErrorExplanation);
             }
         }
@@ -87,8 +88,13 @@ namespace Wellario.EMS.Tests.ALM
         {
             Save(new Customer { Code = "alm-c1", Name = "甲", CreditLimited = 100 });
             Save(new Customer { Code = "alm-c2", Name = "乙", CreditLimited = 100 });
-            Save(new JobBill { Code = "alm-cj1", CustomerCode = "alm-c1", ReceiveAmount = 150, GatheredAmount = 20 });
-            Save(new JobBill { Code = "alm-cj2", CustomerCode = "alm-c2", ReceiveAmount = 150, GatheredAmount = 60 });
+            SaveJobBill("alm-cj1", 150, 150, 0, true, "alm-c1");
+            Save(new Wellario.EMS.Models.RSM.ChargeUpGatheringBill { Code = "alm-cg1", CustomerCode = "alm-c1", JobBillCode = "alm-cj1", Amount = 150 });
+            Assert.True(TestServer.Leon.CommitCheck(typeof(Wellario.EMS.Models.RSM.ChargeUpGatheringBill).FullName, "alm-cg1").Succeed);
+            SaveJobBill("alm-cj2", 150, 150, 0, true, "alm-c2");
+            SaveJobBill("alm-cj3", 500, 500, 0, false, "alm-c2");
+            Save(new Wellario.EMS.Models.RSM.CashGatheringBill { Code = "alm-cc2", CustomerCode = "alm-c2", JobBillCode = "alm-cj2", Amount4CurJobBillSettle = 60 });
+            Assert.True(TestServer.Leon.CommitCheck(typeof(Wellario.EMS.Models.RSM.CashGatheringBill).FullName, "alm-cc2").Succeed);
             List<string> over = Alarms(new FormAlarmer4CreditLimitedAlarm(), "Code");
             Assert.Contains("alm-c1", over);
             Assert.DoesNotContain("alm-c2", over);
@@ -187,12 +193,12 @@ namespace Wellario.EMS.Tests.ALM
             List<string> informs = Alarms(new FormAlarmer4Informs(), "Title");
             Assert.Contains("alm-i1", informs);
             Assert.DoesNotContain("alm-i2", informs);
-            Save(new Logy { Title = "alm-y1" });
-            Save(new Logy { Title = "alm-y2", ReplyDateTime = "2026-01-01" });
+            Save(new Logy { Title = "alm-y1", ChargeUserCode = "admin" });
+            Save(new Logy { Title = "alm-y2", ChargeUserCode = "admin", ReplyDateTime = "2026-01-01" });
             List<string> logys = Alarms(new FormAlarmer4Logys(), "Title");
             Assert.Contains("alm-y1", logys);
             Assert.DoesNotContain("alm-y2", logys);
-            Save(new WorkReport { Title = "alm-w1" });
+            Save(new WorkReport { Title = "alm-w1", RecieveUserCode = "admin" });
             Assert.Contains("alm-w1", Alarms(new FormAlarmer4WorkReports(), "Title"));
         }
 

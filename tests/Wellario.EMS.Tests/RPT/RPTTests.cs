@@ -169,7 +169,7 @@ namespace Wellario.EMS.Tests.RPT
             Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt8", Name = "客户八", DefaultBalanceMode = true, MonthlyCloseDay = 25 }, false).Succeed);
             Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt8c", Name = "现结八" }, false).Succeed);
             SaveChecked(new JobBill { Code = "t-rpt8-j", CustomerCode = "t-rpt8", BusiDate = DateTime.Today, ReceiveAmount = 100m }, "t-rpt8-j");
-            SaveChecked(new GatheringBill { Code = "t-rpt8-g", CustomerCode = "t-rpt8", BusiDate = DateTime.Today, Amount = 40m }, "t-rpt8-g");
+            SaveChecked(new SettleGatheringBill { Code = "t-rpt8-g", CustomerCode = "t-rpt8", BusiDate = DateTime.Today, CashSettleAmount = 35m, MolingAmount = 5m }, "t-rpt8-g");
             using (DXFrmTitle form = Open("FormReport4CustomerMonthlyClose"))
             {
                 form.Show();
@@ -336,6 +336,8 @@ namespace Wellario.EMS.Tests.RPT
             Connect();
             DateTime day = new DateTime(2001, 1, 19);
             SaveChecked(new JobBill { Code = "t-rpt19", CustomerCode = "c19", BusiDate = day, ReceiveAmount = 70m }, "t-rpt19");
+            SaveChecked(new CashGatheringBill { Code = "t-rpt19-g", CustomerCode = "c19", BusiDate = day, Amount4CurJobBillSettle = 50m }, "t-rpt19-g");
+            SaveChecked(new SettleGatheringBill { Code = "t-rpt19-s", CustomerCode = "c19", BusiDate = day, CashSettleAmount = 20m }, "t-rpt19-s");
             using (DXFrmTitle form = Open("FormReport4Report4OperationMonitoring"))
             {
                 form.Show();
@@ -344,6 +346,7 @@ namespace Wellario.EMS.Tests.RPT
                 form.Commit();
                 Assert.Equal(1m, Convert.ToDecimal(Row(form, "指标", "工单数量")["数值"]));
                 Assert.Equal(70m, Convert.ToDecimal(Row(form, "指标", "工单实收")["数值"]));
+                Assert.Equal(70m, Convert.ToDecimal(Row(form, "指标", "结算收款")["数值"]));
             }
         }
 
@@ -353,7 +356,9 @@ namespace Wellario.EMS.Tests.RPT
             Connect();
             Assert.True(TestServer.Leon.CommitSave(new Customer { Code = "t-rpt6", Name = "客户六" }, false).Succeed);
             SaveChecked(new JobBill { Code = "t-rpt6-j", CustomerCode = "t-rpt6", BusiDate = DateTime.Today, ReceiveAmount = 100m }, "t-rpt6-j");
-            SaveChecked(new GatheringBill { Code = "t-rpt6-g", CustomerCode = "t-rpt6", BusiDate = DateTime.Today, Amount = 30m }, "t-rpt6-g");
+            SaveChecked(new CashGatheringBill { Code = "t-rpt6-g", CustomerCode = "t-rpt6", JobBillCode = "t-rpt6-j", BusiDate = DateTime.Today, Amount4CurJobBillSettle = 30m }, "t-rpt6-g");
+            Assert.True(TestServer.Leon.CommitSave(new CashGatheringBill { Code = "t-rpt6-u", CustomerCode = "t-rpt6", BusiDate = DateTime.Today, Amount4CurJobBillSettle = 5m }, false).Succeed);
+            SaveChecked(new ChargeUpGatheringBill { Code = "t-rpt6-c", CustomerCode = "t-rpt6", JobBillCode = "t-rpt6-j", BusiDate = DateTime.Today, Amount = 70m }, "t-rpt6-c");
             using (FormReport4CustomerFinanceStatus form = new FormReport4CustomerFinanceStatus())
             {
                 form.Show();
