@@ -41,6 +41,21 @@ namespace Wellario.EMS.ClientsControls.PPM
         }
 
         /// <summary>
+        /// 作业单消息（待您处理、作业单已更新）经服务端发给各相关员工（不发给自己），参数依次为作业单号及消息条所示的内容
+        /// </summary>
+        public static void SendJobBillMessage(Wellario.EMS.Models.SYS.CommMessageStyle style, IEnumerable<string> userCodes, string jobBillCode, string parameter2, string parameter3)
+        {
+            Wellario.EMS.Models.HRM.User vMe = Majordomo.CurSession.User;
+            foreach (string vUserCode in new HashSet<string>(userCodes))
+            {
+                if (string.IsNullOrEmpty(vUserCode) || vUserCode == vMe.Code) continue;
+                Wellario.EMS.Models.SYS.CommMessage vMessage = new Wellario.EMS.Models.SYS.CommMessage(style, vMe.Code, vUserCode, jobBillCode, parameter2, parameter3, "", "");
+                vMessage.Acc4SendUserName = vMe.Name;
+                Majordomo.CurRemoteProxy.OnAssignMessage(vMessage);
+            }
+        }
+
+        /// <summary>
         /// 新单据的单号：前缀+时间
         /// </summary>
         public static string NewBillCode(string prefix)

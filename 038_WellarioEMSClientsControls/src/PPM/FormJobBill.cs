@@ -133,6 +133,7 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.Controls.SetChildIndex(this.pnlHeader, 1);
             this.Name = "FormJobBill";
             this.Text = "作业单";
+            this.OnBillUpdated += new EventHandler<FormBillOnBillOperateEventArgs>(this.FormJobBill_BillUpdated);
             this.pnlHeader.ResumeLayout(false);
             this.ResumeLayout(false);
         }
@@ -202,6 +203,21 @@ namespace Wellario.EMS.ClientsControls.PPM
             vBill.CustomerAddress = txtAddress.Text;
             vBill.DeliveryTime = txtDeliveryTime.Text;
             vBill.Project = txtProject.Text;
+        }
+
+        /// <summary>
+        /// 作业单更新后通知相关员工：负责人、分派的操作员与明细的执行人
+        /// </summary>
+        private void FormJobBill_BillUpdated(object sender, FormBillOnBillOperateEventArgs e)
+        {
+            global::Wellario.EMS.Models.PPM.JobBill vBill = CurJobBill;
+            System.Collections.Generic.List<string> vUsers = new System.Collections.Generic.List<string> { vBill.ChargeUserCode };
+            foreach (global::Wellario.EMS.Models.PPM.JobBillDetail vDetail in vBill.Details)
+                foreach (global::Wellario.EMS.Models.PPM.JobBillDetailUserExec vExec in vDetail.NOSAVE_ExList4UserExecs.List) vUsers.Add(vExec.UserCode);
+            Dalsalia.Common.Interoperation.Result vAssigns = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(global::Wellario.EMS.Models.PPM.UserAssign).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "JobBillCode", vBill.Code } }, "");
+            if (vAssigns.Succeed)
+                foreach (System.Data.DataRow vRow in vAssigns.DataAsDataTable.Rows) vUsers.Add(vRow["UserCode"].ToString());
+            Helper4Present4PPM.SendJobBillMessage(Wellario.EMS.Models.SYS.CommMessageStyle.JobBillHasUpdated, vUsers, vBill.Code, vBill.Acc4CustomerName, vBill.Title);
         }
 
         bool IFormBill.OnAntiCheckVerifying()
