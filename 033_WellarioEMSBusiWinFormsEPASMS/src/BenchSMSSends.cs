@@ -123,12 +123,22 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             base.QueryAutoImmediately();
         }
         /// <summary>
-        /// 按时间范围查询发出的短信
+        /// 发送人员列出全部员工
+        /// </summary>
+        public override void OnPrepareControlsAfterShown() {
+            this.myUsers.ActiveAll( true, false, false, true, false );
+        }
+
+        /// <summary>
+        /// 按时间范围、发送人员、发送成功或失败（只勾一项时）与发送人员所在的门店查询发出的短信
         /// </summary>
         public override Dalsalia.Common.Interoperation.Result OnQuery() {
             System.Collections.Generic.Dictionary<string, object> vParameters = new System.Collections.Generic.Dictionary<string, object>();
             vParameters["Start"] = this.mDateTimeScope.Start;
             vParameters["End"] = this.mDateTimeScope.End;
+            vParameters["OperUserCode"] = string.IsNullOrEmpty( this.myUsers.UserCode ) ? null : this.myUsers.UserCode;
+            vParameters["IsSucceed"] = this.mckbOption1.Checked == this.mckbOption2.Checked ? (object)null : this.mckbOption1.Checked;
+            vParameters["ShopCodes"] = this.mcmbShops.SelectedShopCodes ?? "";
             return Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnViewAsDataTable( typeof( Wellario.EMS.Models.EPA.SMSSend ).FullName, "EPA_BenchSMSSends", vParameters, null );
         }
 #endregion

@@ -136,7 +136,7 @@ namespace Wellario.EMS.ClientsControls.PPM
         }
 
         /// <summary>
-        /// 按工单号、标题、客户、资产名称、操作人与时间段查询工单明细的计数记录
+        /// 按工单号、标题、客户、资产名称、计数规格（编号或名称）、操作人与时间段查询工单明细的计数记录
         /// </summary>
         public override Dalsalia.Common.Interoperation.Result OnQuery()
         {
@@ -145,6 +145,7 @@ namespace Wellario.EMS.ClientsControls.PPM
             vConditions.Add("Title", textEdit2.Text.Length > 0 ? textEdit2.Text : null);
             vConditions.Add("CustomerCode", sltCustomer.Customer == null ? null : sltCustomer.Customer.Code);
             vConditions.Add("AssertName", textEdit3.Text.Length > 0 ? textEdit3.Text : null);
+            vConditions.Add("NumberSpec", textEdit4.Text.Length > 0 ? textEdit4.Text : null);
             vConditions.Add("OperUserCode", string.IsNullOrEmpty(cmbUsers1.UserCode) ? null : cmbUsers1.UserCode);
             vConditions.Add("Start", pnlDateTimeScope.Start);
             vConditions.Add("End", pnlDateTimeScope.End);

@@ -15,7 +15,7 @@ namespace Wellario.EMS.Tests.EPA
     /// Sending through the SMS gateway stand-in and the sent/received logs, against the server stand-in.
     /// </summary>
     [Collection("WinForms")]
-    public class SmsTests
+    public partial class SmsTests
     {
         private static DataTable QueryToday(Wellario.EMS.BusiWinForms.Benchs.BenchQuery bench)
         {
