@@ -98,7 +98,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
         }
 
         /// <summary>
-        /// 分派：把本工单的所选规格分给所选操作员，记下一条绩效
+        /// 分派：把本工单的所选规格分给所选操作员，记下一条绩效，并通知该操作员待处理
         /// </summary>
         private void ApplyAssign() {
             AssignSpec vSpec = cmbAssignSpecs.SelectedAssignSpec;
@@ -122,6 +122,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
                 return;
             }
             flag4Changed = true;
+            Helper4Present4PPM.SendJobBillMessage(Wellario.EMS.Models.SYS.CommMessageStyle.JobBillYouDeal, new[] { vAssign.UserCode }, currentAssignKey, vAssign.Description, "");
             ShowAssignDetails();
         }
 
@@ -278,12 +279,35 @@ namespace Wellario.EMS.ClientsControls.PPM {
         }
 
         /// <summary>
-        /// 打开新的交接维护窗体
+        /// 维护中的班组交接：新的一条，或从查询界面打开的已保存的一条
         /// </summary>
-        public static FormProduceTakeOver Present() {
+        private ProduceTakeOver mTakeOver = new ProduceTakeOver();
+
+        /// <summary>
+        /// 打开交接维护窗体：code 为空时新建交接，否则载入已保存的那条
+        /// </summary>
+        public static FormProduceTakeOver Present(string code) {
             FormProduceTakeOver vForm = new FormProduceTakeOver();
+            ProduceTakeOver vTakeOver = string.IsNullOrEmpty(code) ? null : Majordomo.CurRemoteProxy.OnLoad(typeof(ProduceTakeOver).FullName, code).Data as ProduceTakeOver;
+            if (vTakeOver != null) {
+                vForm.mTakeOver = vTakeOver;
+                vForm.txtCustomName.Text = vTakeOver.GroupCode;
+                vForm.txtProductId.Text = vTakeOver.Acc4GroupChageUserName;
+                vForm.txtYearGood.Text = vTakeOver.BanciCode;
+                vForm.cmbOpUserName4Checked.EditValue = vTakeOver.GroupChargeUserCode;
+                vForm.memDefferedOrAdvancedReason.Text = vTakeOver.Remark;
+                vForm.memDefferedReason.Text = vTakeOver.Description;
+                vForm.flag4TakeOver = false;
+            }
             vForm.Show();
             return vForm;
+        }
+
+        /// <summary>
+        /// 文字输入同样标识为有变更
+        /// </summary>
+        private void txt_EditValueChanged(object sender, EventArgs e) {
+            flag4TakeOver = true;
         }
 
         private void InitializeComponent() {
@@ -344,6 +368,8 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.cmbOpUserName4Checked.EditValueChanged += new EventHandler(this.cmbOpUserName4Checked_EditValueChanged);
             this.memDefferedOrAdvancedReason.EditValueChanged += new EventHandler(this.memDefferedOrAdvancedReason_EditValueChanged);
             this.memDefferedReason.EditValueChanged += new EventHandler(this.memDefferedReason_EditValueChanged);
+            foreach (DXTextEdit vEdit in new DXTextEdit[] { this.txtCustomName, this.txtProductId, this.txtYearGood, this.txtPickUpDays, this.txtUpdateInfos, this.txtDefferedOrAdvancedReason })
+                vEdit.EditValueChanged += new EventHandler(this.txt_EditValueChanged);
             this.ClientSize = new System.Drawing.Size(640, vY + 60);
             this.HeaderText = "班组交接";
             this.Text = this.HeaderText;
@@ -352,17 +378,19 @@ namespace Wellario.EMS.ClientsControls.PPM {
         }
 
         /// <summary>
-        /// 保存：有变更（flag4TakeOver）时记下一条班组交接
+        /// 保存：有变更（flag4TakeOver）时记下班组交接（新的一条，或更新打开的那条）
         /// </summary>
         public override void OnCommit() {
             if (!flag4TakeOver) return;
-            ProduceTakeOver vTakeOver = new ProduceTakeOver();
-            vTakeOver.Code = Helper4Present4PPM.NewBillCode("TO");
+            ProduceTakeOver vTakeOver = mTakeOver;
+            if (string.IsNullOrEmpty(vTakeOver.Code)) {
+                vTakeOver.Code = Helper4Present4PPM.NewBillCode("TO");
+                vTakeOver.StartTime = DateTime.Now;
+            }
             vTakeOver.GroupCode = txtCustomName.Text;
             vTakeOver.Acc4GroupChageUserName = txtProductId.Text;
             vTakeOver.BanciCode = txtYearGood.Text;
             vTakeOver.GroupChargeUserCode = cmbOpUserName4Checked.UserCode ?? "";
-            vTakeOver.StartTime = DateTime.Now;
             vTakeOver.EndTime = DateTime.Now;
             vTakeOver.Remark = memDefferedOrAdvancedReason.Text;
             vTakeOver.Description = memDefferedReason.Text;
@@ -406,6 +434,7 @@ namespace Wellario.EMS.ClientsControls.PPM {
             this.SuspendLayout();
             this.cm4D.Items.AddRange(new ToolStripItem[] { this.ajustAssignToolStripMenuItem, this.tslToolStripSeparator1, this.mnuShowLogsToolStripMenuItem1, this.tslToolStripSeparator2, this.toposid4DetailIdToolStripMenuItem });
             this.ajustAssignToolStripMenuItem.Click += new EventHandler(this.ajustAssignToolStripMenuItem_Click);
+            this.gridListTakeOvers.OnUserStrike += new EventHandler<EventArgs>(this.ajustAssignToolStripMenuItem_Click);
             this.pnlDateTimeScopeOp1.Location = new System.Drawing.Point(4, 4);
             this.pnlDateTimeScopeOp1.Size = new System.Drawing.Size(200, 80);
             this.memProdNoteStatus4Query.Location = new System.Drawing.Point(4, 90);

@@ -493,11 +493,10 @@ namespace Wellario.EMS.ClientsControls.PPM {
         }
         
         /// <summary>
-        /// Opens the notice maintenance form through its static Present. The selected row is not
-        /// passed here, so any row context has to be picked up by that form.
+        /// Opens the maintenance form on the selected take-over (a new one when no row is selected).
         /// </summary>
         private void ajustAssignToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            FormProduceTakeOver.Present();
+            FormProduceTakeOver.Present(gridListTakeOvers.SelectedKeyValue);
         }
         
         /// <summary>

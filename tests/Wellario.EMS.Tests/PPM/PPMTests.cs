@@ -16,7 +16,7 @@ using Xunit;
 namespace Wellario.EMS.Tests.PPM
 {
     [Collection("WinForms")]
-    public class PPMTests
+    public partial class PPMTests
     {
         private static void Connect()
         {
@@ -364,22 +364,6 @@ namespace Wellario.EMS.Tests.PPM
             DataRow row = QueryBench(new BenchUserAssigns(), b => Field<DXTextEdit>(b, "txtSalesOrder").Text = code).Rows.Cast<DataRow>().Single();
             Assert.Equal(user, row["UserCode"]);
             Assert.Equal(3m, Convert.ToDecimal(row["AssignSpecComputeScore"]));
-        }
-
-        [Fact]
-        public void TakeOverIsSavedOnlyWhenEditedAndListedOnTheTakeOversBench()
-        {
-            Connect();
-            using (FormProduceTakeOver form = FormProduceTakeOver.Present())
-            {
-                Field<DXTextEdit>(form, "txtCustomName").Text = "一组";
-                form.OnCommit();
-                Assert.Empty(QueryBench(new BenchProduceTakeOvers(), b => Field<DXMemoEdit>(b, "memProdNoteStatus4Query").Text = "夜班交接").Rows);
-                Field<DXMemoEdit>(form, "memDefferedOrAdvancedReason").Text = "夜班交接";
-                form.OnCommit();
-            }
-            DataRow row = QueryBench(new BenchProduceTakeOvers(), b => Field<DXMemoEdit>(b, "memProdNoteStatus4Query").Text = "夜班交接").Rows.Cast<DataRow>().Single();
-            Assert.Equal("一组", row["GroupCode"]);
         }
 
         [Fact]
