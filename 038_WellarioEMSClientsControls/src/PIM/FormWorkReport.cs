@@ -65,7 +65,11 @@ namespace Wellario.EMS.ClientsControls.PIM
                 CurWorkReport.Acc4ChargeUserName = vMe.Name;
             }
             CurWorkReport.Title = textEdit1.Text.Trim();
-            if (cmbUsers.UserCode != null) CurWorkReport.RecieveUserCode = cmbUsers.UserCode;
+            if (cmbUsers.UserCode != null)
+            {
+                CurWorkReport.RecieveUserCode = cmbUsers.UserCode;
+                CurWorkReport.Acc4RecieveUserName = cmbUsers.UserName ?? "";
+            }
             if (textEdit2.Text != CurWorkReport.ReplyInformation)
             {
                 CurWorkReport.ReplyUserCode = vMe.Code;
