@@ -93,7 +93,7 @@ namespace Wellario.EMS.Tests.ALM
             Assert.True(TestServer.Leon.CommitCheck(typeof(Wellario.EMS.Models.RSM.ChargeUpGatheringBill).FullName, "alm-cg1").Succeed);
             SaveJobBill("alm-cj2", 150, 150, 0, true, "alm-c2");
             SaveJobBill("alm-cj3", 500, 500, 0, false, "alm-c2");
-            Save(new Wellario.EMS.Models.RSM.CashGatheringBill { Code = "alm-cc2", CustomerCode = "alm-c2", JobBillCode = "alm-cj2", Amount4CurJobBillSettle = 60 });
+            Save(new Wellario.EMS.Models.RSM.CashGatheringBill { Code = "alm-cc2", CustomerCode = "alm-c2", JobBillCode = "alm-cj2", Amount = 60, Amount4CurJobBillSettle = 60 });
             Assert.True(TestServer.Leon.CommitCheck(typeof(Wellario.EMS.Models.RSM.CashGatheringBill).FullName, "alm-cc2").Succeed);
             List<string> over = Alarms(new FormAlarmer4CreditLimitedAlarm(), "Code");
             Assert.Contains("alm-c1", over);
