@@ -56,6 +56,8 @@ namespace DevExpress.XtraGrid
             set
             {
                 mDataSource = value;
+                // an edit left open (a value that is no number) goes with the lines it was in, as the grid is rebound
+                if (IsCurrentCellInEditMode) CancelEdit();
                 // a list changed without notice (ArrayList) since it was last bound: its position is brought within it first
                 if (value != null && BindingContext != null && BindingContext.Contains(value)) ((CurrencyManager)BindingContext[value]).Refresh();
                 base.DataSource = value;

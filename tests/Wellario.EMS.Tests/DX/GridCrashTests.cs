@@ -78,5 +78,25 @@ namespace Wellario.EMS.Tests.DX
                 Assert.Equal(1, lines.Rows.Count);
             }
         }
+
+        [Fact]
+        public void DeletingTheOnlyLineWhileItsCellIsEditedKeepsTheBillOpen()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            using (FormBill form = FormBill.Present(new OutBill { Code = "t-dl2" }))
+            {
+                form.Show();
+                DataGridView lines = form.Controls.Find("dgvDetails", true)[0].Controls.OfType<DataGridView>().Single();
+                ((Button)form.Controls.Find("btnNewDetail", true)[0]).PerformClick();
+                Pump(form);
+                lines.CurrentCell = lines.Rows[0].Cells["Number"];
+                lines.BeginEdit(true);
+                lines.EditingControl.Text = "x";
+                Assert.True(lines.IsCurrentCellInEditMode);
+                ((Button)form.Controls.Find("btnDeleteDetail", true)[0]).PerformClick();
+                Pump(form);
+                Assert.Equal(0, lines.Rows.Count);
+            }
+        }
     }
 }
