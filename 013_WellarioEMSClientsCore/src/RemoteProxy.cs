@@ -209,7 +209,7 @@ namespace Wellario.EMS.ClientsCore
         /// <summary>
         /// 视图(模型名 viewName)的表格: 与模型属性同名的列以属性的中文名(Model.DisplayName)为标题；
         /// 该属性或列表模型(模型名加 View)中以此标题为名的属性所指的运行参数(MuZi)：列名转换的参数值为列的标题，
-        /// 列隐藏的参数值不是特性所给的值时列不显示; 枚举项属性(EMSModelEditControl4YTCmbEnumItems)的列显示枚举项的名称
+        /// 列隐藏的参数值不是特性所给的值时列不显示; 枚举项属性(EMSModelEditControl4YTCmbEnumItems)的列带上枚举项的名称(DisplayNames), 表格显示名称而值仍是编码
         /// </summary>
         static Result captioned(string viewName, Result r)
         {
@@ -233,11 +233,13 @@ namespace Wellario.EMS.ClientsCore
                         else if (vHidden != null && EMSBuffers.BDC.MuZis.MuZiDics.TryGetValue(vHidden.MuZiCode, out vMuZi) && vMuZi.Value != vHidden.MuZiValue)
                             dc.ColumnMapping = MappingType.Hidden;
                     }
-                    EnumItem item;
                     if (Attribute.IsDefined(pi, typeof(EMSModelEditControl4YTCmbEnumItemsAttribute), true))
-                        foreach (DataRow dr in dt.Rows)
-                            if (EMSBuffers.BDC.Enums.EnumItems.TryGetValue(Convert.ToString(dr[dc]), out item))
-                                dr[dc] = item.Value;
+                    {
+                        Hashtable names = new Hashtable();
+                        foreach (KeyValuePair<string, EnumItem> item in EMSBuffers.BDC.Enums.EnumItems)
+                            names[item.Key] = item.Value.Value;
+                        dc.ExtendedProperties["DisplayNames"] = names;
+                    }
                 }
             return r;
         }

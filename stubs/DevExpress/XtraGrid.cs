@@ -63,6 +63,20 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>
+        /// A bound table's column that carries names for its values (ExtendedProperties "DisplayNames") shows the names.
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            DataTable table = mDataSource as DataTable ?? (mDataSource as DataView)?.Table;
+            string field = e.ColumnIndex < 0 ? "" : Columns[e.ColumnIndex].DataPropertyName;
+            System.Collections.IDictionary names = table != null && table.Columns.Contains(field) ? table.Columns[field].ExtendedProperties["DisplayNames"] as System.Collections.IDictionary : null;
+            if (names == null || e.Value == null || !names.Contains(e.Value.ToString())) return;
+            e.Value = names[e.Value.ToString()];
+            e.FormattingApplied = true;
+        }
+
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);

@@ -35,7 +35,10 @@ namespace Wellario.EMS.Tests.Core
             {
                 bench.Query();
                 DXDgvViewer viewer = (DXDgvViewer)typeof(BenchAsserts).GetField("dgvViewer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(bench);
-                Assert.Equal("办公", viewer.DataSource.Rows.Cast<DataRow>().Single(r => (string)r["Code"] == "t-ln1")["UsingEnumItemCode"]);
+                DataGridView grid = (DataGridView)typeof(DXDgvViewer).GetField("m_Dgv", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(viewer);
+                grid.CreateControl();
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)((DataRowView)r.DataBoundItem)["Code"] == "t-ln1");
+                Assert.Equal("办公", row.Cells["UsingEnumItemCode"].FormattedValue);
             }
             Assert.True(TestServer.Leon.CommitSave(new Wellario.EMS.Models.CRM.BonusPointsExchangeSpec { Code = "t-ln2", Name = "水杯", BonusPoints = 50 }, true).Succeed);
             FormBonusPointsExchangeSpecSetting.Present();
