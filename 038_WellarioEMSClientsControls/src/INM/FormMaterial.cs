@@ -33,6 +33,11 @@ namespace Wellario.EMS.ClientsControls.INM {
         /// </summary>
         private MaterialExtend mExtend;
 
+        /// <summary>
+        ///     资料扩展所属物料的Id（新物料保存时才得到编号，故以Id认物料）
+        /// </summary>
+        private object mExtendOf;
+
         public FormMaterial() {
             InitializeComponent();
             OnInfoInserted += SaveExtend;
@@ -76,9 +81,10 @@ namespace Wellario.EMS.ClientsControls.INM {
         /// </summary>
         public override void OnFill() {
             pnlMaterial.Fill(CurBaseInfo);
-            if (mExtend == null || CurMaterial.IsNew || mExtend.Code != CurMaterial.Code) {
+            if (mExtend == null || CurMaterial.IsNew || !Equals(mExtendOf, CurMaterial.Id)) {
                 System.Collections.ArrayList vExtends = CurMaterial.IsNew ? null : Majordomo.CurRemoteProxy.OnQuery(typeof(MaterialExtend).FullName, "", new System.Collections.Generic.Dictionary<string, object> { { "Code", CurMaterial.Code } }, false).Data as System.Collections.ArrayList;
                 mExtend = vExtends != null && vExtends.Count > 0 ? (MaterialExtend)vExtends[0] : new MaterialExtend();
+                mExtendOf = CurMaterial.Id;
             }
             txtLowestStockNumber.Text = mExtend.LowestStockNumber.ToString("0.##");
             txtHighestStockNumber.Text = mExtend.HighestStockNumber.ToString("0.##");
@@ -97,7 +103,6 @@ namespace Wellario.EMS.ClientsControls.INM {
                     return false;
                 }
             }
-            mExtend.Code = CurMaterial.Code;
             mExtend.LowestStockNumber = vNumbers[0];
             mExtend.HighestStockNumber = vNumbers[1];
             return true;
@@ -107,6 +112,7 @@ namespace Wellario.EMS.ClientsControls.INM {
         ///     物料保存后，其库存上下限存入资料扩展
         /// </summary>
         private void SaveExtend(object sender, EventArgs e) {
+            mExtend.Code = CurMaterial.Code;
             Dalsalia.Common.Interoperation.Result vSaved = Majordomo.CurRemoteProxy.OnCommitSave(mExtend, mExtend.IsNew);
             if (!vSaved.Succeed) {
                 MessageBox.Show(this, vSaved.ErrorExplanation, "保存失败");
