@@ -339,6 +339,14 @@ namespace Wellario.EMS.BusiWinForms
             using (PrintPreviewDialog vPreview = new PrintPreviewDialog())
             {
                 vPreview.Document = mBuildBillPrintDocument();
+                // Mono 的预览窗口的打印按钮（标记为 0）不打印，预览后文档仍由预览的控制器打印：按下时由标准控制器送到打印机
+                foreach (Control vBar in vPreview.Controls)
+                    if (vBar is ToolBar) ((ToolBar)vBar).ButtonClick += delegate(object sender, ToolBarButtonClickEventArgs e)
+                    {
+                        if (!Equals(e.Button.Tag, 0)) return;
+                        vPreview.Document.PrintController = new System.Drawing.Printing.StandardPrintController();
+                        vPreview.Document.Print();
+                    };
                 vPreview.ShowDialog(this);
             }
         }

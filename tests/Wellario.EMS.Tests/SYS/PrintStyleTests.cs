@@ -20,7 +20,7 @@ namespace Wellario.EMS.Tests.SYS
         /// <summary>
         /// The print jobs CUPS (the printer stand-in, started by .ci/run and start.sh) holds for queue PDF: job id and copies
         /// </summary>
-        private static Tuple<int, int>[] Jobs()
+        internal static Tuple<int, int>[] Jobs()
         {
             string test = Path.GetTempFileName();
             File.WriteAllText(test, "{\nOPERATION Get-Jobs\nGROUP operation-attributes-tag\nATTR charset attributes-charset utf-8\n" +
