@@ -34,6 +34,7 @@ namespace Wellario.EMS.Tests.INM
         public void StockLimitsTypedIntoTheMaterialCardAreSavedShownAgainAndZeroMeansNone()
         {
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed); // 预警按登录员工查询
             Assert.True(TestServer.Leon.CommitSave(new MaterialStock { MaterialCode = "t-sl1", Number = 300 }, false).Succeed);
             using (FormInfo form = FormInfo.Present(new Material()))
             {
