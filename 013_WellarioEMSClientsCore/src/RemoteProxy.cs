@@ -217,6 +217,7 @@ namespace Wellario.EMS.ClientsCore
             Type type = dt == null ? null : typeof(User).Assembly.GetType(viewName);
             Type list = type == null ? null : type.Assembly.GetType(viewName + "View");
             PropertyInfo[] properties = type == null ? new PropertyInfo[0] : type.GetProperties();
+            Hashtable names = null;
             if (type != null)
                 foreach (DataColumn dc in dt.Columns)
                 {
@@ -235,9 +236,12 @@ namespace Wellario.EMS.ClientsCore
                     }
                     if (Attribute.IsDefined(pi, typeof(EMSModelEditControl4YTCmbEnumItemsAttribute), true))
                     {
-                        Hashtable names = new Hashtable();
-                        foreach (KeyValuePair<string, EnumItem> item in EMSBuffers.BDC.Enums.EnumItems)
-                            names[item.Key] = item.Value.Value;
+                        if (names == null)
+                        {
+                            names = new Hashtable();
+                            foreach (KeyValuePair<string, EnumItem> item in EMSBuffers.BDC.Enums.EnumItems)
+                                names[item.Key] = item.Value.Value;
+                        }
                         dc.ExtendedProperties["DisplayNames"] = names;
                     }
                 }

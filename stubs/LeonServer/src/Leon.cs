@@ -268,15 +268,16 @@ namespace LeonServer
 
         Result LoggedCheck(string billFullName, string billCode, bool isChecked)
         {
-            Result done = Check(billFullName, billCode, isChecked);
-            return Logged(done, Caller(), billFullName, isChecked ? "审核" : "逆审", billCode, done.Succeed ? ((Wellario.EMS.Models.Bill)done.Data).Id : (object)null, "");
+            User user = Caller();
+            Result done = Check(billFullName, billCode, isChecked, user);
+            return Logged(done, user, billFullName, isChecked ? "审核" : "逆审", billCode, done.Succeed ? ((Wellario.EMS.Models.Bill)done.Data).Id : (object)null, "");
         }
 
-        Result Check(string billFullName, string billCode, bool isChecked)
+        Result Check(string billFullName, string billCode, bool isChecked, User user)
         {
             try
             {
-                if (!mStore.SetChecked(Store.ModelType(billFullName), billCode, isChecked, isChecked ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : "", isChecked ? Caller() : null))
+                if (!mStore.SetChecked(Store.ModelType(billFullName), billCode, isChecked, isChecked ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : "", isChecked ? user : null))
                     return new Result(ErrorType.OperationFailed, (isChecked ? "没有待审核的单据: " : "没有已审核的单据: ") + billCode);
                 mStore.PostStock(Store.ModelType(billFullName), billCode, isChecked ? 1 : -1);
                 mStore.Post(Store.ModelType(billFullName), billCode, isChecked ? 1 : -1);
