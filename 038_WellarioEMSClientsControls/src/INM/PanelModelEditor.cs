@@ -18,7 +18,7 @@ namespace Wellario.EMS.ClientsControls.INM
     /// <summary>
     /// 库存单据、耗材资料的编辑面板：表头为模型标有编辑控件特性（EMSModelEditControl*、EMSModelPropertyEditControl）的属性，
     /// 各配标签（中文名）与编辑框并绑定到模型；单据另有明细表格（明细类自身的属性为列），新增、删除明细，明细改动后单据重新计算；
-/// 表格下方以同样的编辑框编辑当前明细
+    /// 表格下方以同样的编辑框编辑当前明细
     /// </summary>
     public sealed class PanelModelEditor : XtraUserControl
     {

@@ -49,7 +49,6 @@ namespace Wellario.EMS.ClientsControls.PIM
         public override void OnFill()
         {
             textEdit1.Text = CurWorkReport.Title;
-            cmbUsers.ActiveAll(true, false, true, false, false);
             cmbUsers.EditValue = CurWorkReport.RecieveUserCode;
             textEdit2.Text = CurWorkReport.ReplyInformation;
             memoEdit.Text = CurWorkReport.Description;
