@@ -1,4 +1,4 @@
 SELECT *
 FROM PIM_WorkReport
-WHERE (ReadCompleteTime IS NULL OR ReadCompleteTime = '')
+WHERE (ReplyDateTime IS NULL OR ReplyDateTime = '')
   AND RecieveUserCode = @UserCode

@@ -11,7 +11,7 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
     /// <summary>
     /// SMS 信息展示、也可补发短信
     /// </summary>
-    public partial class FormSMSSender : DXFrmTitle {
+    public partial class FormSMSSender : DXFrmTitle, IDXFrmTitle {
 
     #region    -     Controls    -
         private System.ComponentModel.IContainer components;
@@ -86,6 +86,13 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
                 }
             }
             this.DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// 提交：如补发
+        /// </summary>
+        public override void OnCommit() {
+            this.sender_mbtnOk_Click( this, EventArgs.Empty );
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ using Xunit;
 namespace Wellario.EMS.Tests.ALM
 {
     [Collection("WinForms")]
-    public class ALMTests
+    public partial class ALMTests
     {
         /// <summary>Opens the alarmer as the menu does (shown: its rule runs) and returns the codes it lists.</summary>
         private static List<string> Alarms(FormAlarmer form, string column, decimal? limit = null)

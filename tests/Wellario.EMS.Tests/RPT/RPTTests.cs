@@ -18,7 +18,7 @@ using Xunit;
 namespace Wellario.EMS.Tests.RPT
 {
     [Collection("WinForms")]
-    public class RPTTests
+    public partial class RPTTests
     {
         private static void Connect()
         {
