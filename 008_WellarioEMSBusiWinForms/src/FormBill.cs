@@ -239,11 +239,16 @@ namespace Wellario.EMS.BusiWinForms
         }
 
         /// <summary>
-        /// 提交单据：0---暂存，1---提交，2---提交后审核
+        /// 提交单据：0---暂存，1---提交，2---提交后审核；已审核的单据不能再保存（由“审核后修改单据”撤销审核后修正）
         /// </summary>
         protected void DoBillCommit(int commitMode)
         {
             if (mCurBill == null) return;
+            if (!mCurBill.IsNew && mCurBill.IsChecked)
+            {
+                MessageBox.Show(this, "单据已审核，不能修改；请由“审核后修改单据”撤销审核后修正", "保存");
+                return;
+            }
             if (!((IFormBill)this).OnSaveVerifying()) return;
             bool vIsNew = mCurBill.IsNew;
             Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnCommitSave(mCurBill, vIsNew);

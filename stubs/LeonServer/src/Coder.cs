@@ -4,7 +4,7 @@
  * per day in GSS_BillCoder (SpecCode, CoderCurDay, CoderAutoCounter) and start with their GSS_BillSpec's
  * CoderRule: rule + yyyyMMdd + a four-digit counter. Records count in GSS_InfoCoder after their
  * GSS_InfoSpec (length, step, shop code in front, numbers with 4 passed over), as FormInfoCoderUpdater
- * shows the next code.
+ * shows the next code. A code already in the table is passed over.
  */
 using System;
 using System.Collections;
@@ -35,7 +35,9 @@ namespace LeonServer
             Type t = m.GetType(); // 编码按数据表：取声明表的类型（如 OrganCustomer 的 Customer）
             while (!Attribute.IsDefined(t, typeof(ModelDataAttribute), false)) t = t.BaseType;
             string code;
-            lock (mLock) code = m is Bill ? NextBillCode(store, t) : NextInfoCode(store, t, shopCode);
+            lock (mLock)
+                do code = m is Bill ? NextBillCode(store, t) : NextInfoCode(store, t, shopCode);
+                while (store.Select(t, new Dictionary<string, object> { { "Code", code } }).Rows.Count > 0); // 越过已有的编号
             p.SetValue(m, code, null);
             if (m is Bill)
                 foreach (BillDetail d in ((Bill)m).Details)

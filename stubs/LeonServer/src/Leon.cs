@@ -175,9 +175,20 @@ namespace LeonServer
             return Logged(done, user, model.GetType().FullName, model.IsNew ? "新增" : "修改", code == null ? null : code.GetValue(model, null), id == null ? null : id.GetValue(model, null), model.DataEditReport(true));
         }
 
+        /// <summary>
+        /// 按键删除；按 Id 删除时日志的单据编号取删除前该行的编号
+        /// </summary>
         public Result CommitDelete(string modelFullName, string keyFieldName, object keyValue)
         {
-            return Logged(Do(() => mStore.Delete(Store.ModelType(modelFullName), keyFieldName, keyValue)), Caller(), modelFullName, "删除", keyFieldName == "Id" ? null : keyValue, keyFieldName == "Id" ? keyValue : null, keyFieldName + "：" + keyValue);
+            object code = keyFieldName == "Id" ? null : keyValue;
+            Result done = Do(() =>
+            {
+                Type t = Store.ModelType(modelFullName);
+                DataTable found = code == null ? mStore.Select(t, Where(keyFieldName, keyValue)) : null;
+                if (found != null && found.Rows.Count > 0 && found.Columns.Contains("Code")) code = found.Rows[0]["Code"];
+                return mStore.Delete(t, keyFieldName, keyValue);
+            });
+            return Logged(done, Caller(), modelFullName, "删除", code, keyFieldName == "Id" ? keyValue : null, keyFieldName + "：" + keyValue);
         }
 
         public Result Load(string modelFullName, string code)

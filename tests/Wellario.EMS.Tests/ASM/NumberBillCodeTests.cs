@@ -41,7 +41,7 @@ namespace Wellario.EMS.Tests.ASM
                 Field<DXDgvEditor>(form, "dgvEditor").DataSourceAsDataTable.Rows.Cast<DataRow>().Single()["CurRealBalance"] = "5";
                 form.Controls.OfType<RibbonControl>().First().Items.Cast<BarItem>().First(i => i.Caption == "暂存").PerformClick();
                 string code = form.CurBill.Code;
-                Assert.Matches("^" + DateTime.Today.ToString("yyyyMMdd") + "[0-9]{4}$", code); // GSS_BillSpec 的编码规则 + 日期 + 当日计数
+                Assert.Matches("^CB" + DateTime.Today.ToString("yyyyMMdd") + "[0-9]{4}$", code); // GSS_BillSpec 的编码规则 + 日期 + 当日计数
                 Assert.Equal("nc-a", ((NumberBill)TestServer.Leon.Load(typeof(NumberBill).FullName, code).Data).AssertCode);
             }
         }

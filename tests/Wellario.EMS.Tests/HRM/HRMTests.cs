@@ -32,7 +32,7 @@ namespace Wellario.EMS.Tests.HRM
         }
 
         /// <summary>Runs act while closing every message box it raises; returns the last box's title.</summary>
-        private static string ClosingMessages(Action act)
+        internal static string ClosingMessages(Action act)
         {
             string text = null;
             Timer timer = new Timer { Interval = 50 };

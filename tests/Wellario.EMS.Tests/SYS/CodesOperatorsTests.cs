@@ -119,7 +119,7 @@ namespace Wellario.EMS.Tests.SYS
                     .Cast<OperationLog>().OrderBy(l => l.Sys4CreateTime).ToList();
                 Assert.Equal(new[] { "新增", "修改", "审核", "逆审", "删除" }, logs.Select(l => l.Action));
                 Assert.All(logs, l => Assert.Equal(new object[] { "RSM_PettyGatheringBill", "admin", "管理员", 1 }, new object[] { l.ModelCode, l.UserCode, l.Acc4UserName, l.ShopCode }));
-                Assert.Equal(form.CurBill.Code, logs[2].KeyCode);
+                Assert.All(logs, l => Assert.Equal(form.CurBill.Code, l.KeyCode)); // 删除也记下单据编号
             }
         }
     }

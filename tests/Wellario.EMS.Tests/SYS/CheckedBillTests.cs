@@ -1,0 +1,40 @@
+using System.Reflection;
+using Wellario.EMS.BusiWinForms;
+using Wellario.EMS.ClientsCore;
+using Wellario.EMS.Models.RSM;
+using Wellario.EMS.Tests.HRM;
+using Wellario.EMS.Tests.Server;
+using Xunit;
+
+namespace Wellario.EMS.Tests.SYS
+{
+    /// <summary>
+    /// 已审核的单据不能再保存：改动由“审核后修改单据”撤销审核后修正
+    /// </summary>
+    [Collection("WinForms")]
+    public class CheckedBillTests
+    {
+        /// <summary>Runs a bill form's protected operation, as its buttons do.</summary>
+        private static void Run(FormBill form, string method, params object[] args)
+        {
+            typeof(FormBill).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        [Fact]
+        public void SavingACheckedBillIsRefusedWithAMessage()
+        {
+            Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
+            Assert.NotNull(typeof(Wellario.EMS.ClientsControls.RSM.FormPettyGatheringBill).Assembly);
+            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
+            using (FormBill form = FormBill.Present(new PettyGatheringBill()))
+            {
+                form.Controls.Find("Remark", true)[0].Text = "审核前";
+                Run(form, "DoBillCommit", 0);
+                Run(form, "DoBillCheck", false);
+                form.Controls.Find("Remark", true)[0].Text = "审核后";
+                Assert.Equal("保存", HRMTests.ClosingMessages(() => Run(form, "DoBillCommit", 0)));
+                Assert.Equal("审核前", ((PettyGatheringBill)TestServer.Leon.Load(typeof(PettyGatheringBill).FullName, form.CurBill.Code).Data).Remark);
+            }
+        }
+    }
+}
