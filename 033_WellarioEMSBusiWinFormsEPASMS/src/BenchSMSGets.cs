@@ -93,6 +93,11 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             base.QueryAutoImmediately();
         }
 
+        public override void OnClearCondition() {
+            this.mDateTimeScope.Active( Wellario.EMS.BusiWinForms.DateTimeScopeStyle.FromEarlyToEnd );
+            this.mcmbShops.SelectDefault();
+        }
+
         /// <summary>
         /// 按时间范围查询收到的短信
         /// </summary>

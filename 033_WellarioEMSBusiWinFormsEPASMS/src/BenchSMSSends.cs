@@ -122,6 +122,13 @@ namespace Wellario.EMS.BusiWinForms.EPA.SMS {
             // Same path as the first option box; keep both in step if the query trigger changes.
             base.QueryAutoImmediately();
         }
+        public override void OnClearCondition() {
+            this.myUsers.EditValue = null;
+            this.mDateTimeScope.Active( Wellario.EMS.BusiWinForms.DateTimeScopeStyle.FromEarlyToEnd );
+            this.mckbOption1.Checked = this.mckbOption2.Checked = false;
+            this.mcmbShops.SelectDefault();
+        }
+
         /// <summary>
         /// 发送人员列出全部员工
         /// </summary>

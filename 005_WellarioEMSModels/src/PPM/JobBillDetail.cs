@@ -313,7 +313,7 @@ namespace Wellario.EMS.Models.PPM
 	        }
 	    }
 
-        [ModelPropertyCommonAttribute(ChinaName = "业务规格")]
+        [ModelPropertyCommonAttribute(ChinaName = "项目规格")]
         [ModelPropertyDataAttribute(DefaultValue = "", DataLength = 4000)]
         public string BusinessSpecs
         {
@@ -351,7 +351,7 @@ namespace Wellario.EMS.Models.PPM
             }
         }
         
-        [ModelPropertyCommonAttribute(ChinaName = "标签A")]
+        [ModelPropertyCommonAttribute(ChinaName = "附加A")]
         [ModelPropertyDataAttribute(DefaultValue = "", DataLength = 100)]
         public string TagA
         {
@@ -366,7 +366,7 @@ namespace Wellario.EMS.Models.PPM
             }
         }
         
-        [ModelPropertyCommonAttribute(ChinaName = "标签B")]
+        [ModelPropertyCommonAttribute(ChinaName = "附加B")]
         [ModelPropertyDataAttribute(DefaultValue = "", DataLength = 100)]
         public string TagB
         {
@@ -381,7 +381,7 @@ namespace Wellario.EMS.Models.PPM
             }
         }
         
-        [ModelPropertyCommonAttribute(ChinaName = "标签C")]
+        [ModelPropertyCommonAttribute(ChinaName = "附加C")]
         [ModelPropertyDataAttribute(DefaultValue = "", DataLength = 100)]
         public string TagC
         {
@@ -396,7 +396,7 @@ namespace Wellario.EMS.Models.PPM
             }
         }
         
-        [ModelPropertyCommonAttribute(ChinaName = "成品尺寸")]
+        [ModelPropertyCommonAttribute(ChinaName = "成品规格")]
         [ModelPropertyDataAttribute(DefaultValue = "", DataLength = 100)]
         public string ProductSize
         {

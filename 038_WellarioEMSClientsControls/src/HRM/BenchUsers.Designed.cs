@@ -91,6 +91,12 @@ namespace Wellario.EMS.ClientsControls.HRM {
             base.ClearCondition();
             base.QueryAutoImmediately();
         }
+        public override void OnClearCondition()
+        {
+            txtName.Text = txtIdOrCardId.Text = "";
+            chkIsLeave.Checked = chkIsLock.Checked = false;
+            lsbDeptments.CheckedBilayerSubCodes = null;
+        }
         #endregion//操作 - 清空条件
 
         #region 操作 - 部门或岗位发生变化

@@ -238,6 +238,15 @@ namespace Wellario.EMS.ClientsControls.SYS
             ClearCondition();
         }
 
+        public override void OnClearCondition()
+        {
+            this.pnlDateTimeScope.Active(DateTimeScopeStyle.Month_DateTime);
+            this.checkEdit1.Checked = this.checkEdit2.Checked = false;
+            this.cmbUsers1.EditValue = this.cmbUsers2.EditValue = null;
+            this.lstEnumItems.CheckedEnumItemCodes = new List<string>();
+            this.ckbShops.SelectDefault();
+        }
+
         private void menuAction1_Click(object sender, EventArgs e)
         {
             Oll101Oll0Ol001l1l10O1O1O11(sender, e);

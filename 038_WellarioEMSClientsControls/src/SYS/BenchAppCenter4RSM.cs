@@ -94,6 +94,8 @@ namespace Wellario.EMS.ClientsControls.SYS
         }
         private void navBarItem_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            dxDgvViewer1.DataSource = null;
+            dxDgvViewer1.View4BandedGrid.Columns.Clear();
             UpdateCurrentCategory();
             Query();
         }
@@ -125,7 +127,7 @@ namespace Wellario.EMS.ClientsControls.SYS
         }
 
         /// <summary>
-        /// 按条件查询当前类别的单据（单据没有的列不作条件）
+        /// 按条件查询当前类别的单据（单据没有的列不作条件）；列出单据有中文名的列
         /// </summary>
         public override Dalsalia.Common.Interoperation.Result OnQuery()
         {
@@ -138,7 +140,11 @@ namespace Wellario.EMS.ClientsControls.SYS
             for (int i = 0; i < conditions.Length; i += 2)
                 if (conditions[i + 1] != null && !"".Equals(conditions[i + 1]) && billType.GetProperty(((string)conditions[i]).Split(' ')[0]) != null)
                     parameters[(string)conditions[i]] = conditions[i + 1];
-            return Majordomo.CurRemoteProxy.OnViewAsDataTable(currentCategory, string.Empty, parameters, "Sys4CreateTime DESC");
+            Dalsalia.Common.Interoperation.Result result = Majordomo.CurRemoteProxy.OnViewAsDataTable(currentCategory, string.Empty, parameters, "Sys4CreateTime DESC");
+            if (result.Succeed)
+                foreach (System.Data.DataColumn column in result.DataAsDataTable.Columns)
+                    if (column.Caption == column.ColumnName) column.ColumnMapping = System.Data.MappingType.Hidden;
+            return result;
         }
 
         private static string Like(DXTextEdit edit)
