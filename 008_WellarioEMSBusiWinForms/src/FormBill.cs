@@ -382,11 +382,11 @@ namespace Wellario.EMS.BusiWinForms
             }
             System.Drawing.Printing.PrintDocument vDocument = new System.Drawing.Printing.PrintDocument();
             vDocument.DocumentName = mCurBill.Code;
-            // 单据的打印样式（编号为单据类型的编号）指定的打印机与份数；未指定时用缺省打印机打一份
+            // 单据的打印样式（编号为单据类型的编号）指定的打印机（未安装时用缺省打印机）与份数；未指定时用缺省打印机打一份
             PrintSpec vSpec;
             if (EMSBuffers.BDC.PrintSpecs.PrintSpecDics.TryGetValue(mCurBill.GetType().Name, out vSpec))
             {
-                if (!string.IsNullOrEmpty(vSpec.PrinterName)) vDocument.PrinterSettings.PrinterName = vSpec.PrinterName;
+                if (new ArrayList(System.Drawing.Printing.PrinterSettings.InstalledPrinters).Contains(vSpec.PrinterName)) vDocument.PrinterSettings.PrinterName = vSpec.PrinterName;
                 if (vSpec.PrintSendCount > 0) vDocument.PrinterSettings.Copies = (short)vSpec.PrintSendCount;
             }
             vDocument.PrintPage += delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)

@@ -611,7 +611,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
 
 		void IFormBill.OnFill() {
 			Wellario.EMS.Models.ASM.CounterBill b = CurCounterBill;
-			Helper4Present4ASM.FillHead(b, b.AssertCode, dxTextEdit1, dxTextEdit4Date1, sltAssert1);
+			Helper4Present4ASM.FillHead(b, b.AssertCode, dxTextEdit1, dxTextEdit4Date1, sltAssert1, cmbUsers1);
 			cmbEnumItems1.SelectedEnumItemCode = b.StyleEnumItemCode;
 			DXTextEdit4Figure[] vCounters = { dxTextEdit4Figure1, dxTextEdit4Figure2, dxTextEdit4Figure3, dxTextEdit4Figure4, dxTextEdit4Figure5 };
 			decimal[] vValues = { b.CounterA, b.CounterB, b.CounterC, b.CounterD, b.CounterE };
@@ -722,13 +722,14 @@ namespace Wellario.EMS.ClientsControls.ASM {
 		}
 
 		/// <summary>
-		/// 单据表头的显示：单号、日期（新单据为今天）、设备（按编号加载后放入选择器）
+		/// 单据表头的显示：单号、日期（新单据为今天）、设备（按编号加载后放入选择器）、经手人
 		/// </summary>
-		internal static void FillHead(Bill bill, string assertCode, DXTextEdit code, DXTextEdit4Date date, SltAssert assert) {
+		internal static void FillHead(Bill bill, string assertCode, DXTextEdit code, DXTextEdit4Date date, SltAssert assert, CmbUsers user) {
 			code.Text = bill.IsNew ? "" : bill.Code;
 			date.Value = bill.BusiDate == DateTime.MinValue ? DateTime.Today : bill.BusiDate;
 			date.Text = date.Value.ToString("yyyy-MM-dd");
 			assert.PushInfo(LoadAssert(assertCode), false);
+			user.EditValue = bill.ChargeUserCode;
 		}
 
 		/// <summary>
@@ -1172,7 +1173,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
 
 		void IFormBill.OnFill() {
 			Wellario.EMS.Models.ASM.NumberBill b = CurNumberBill;
-			Helper4Present4ASM.FillHead(b, b.AssertCode, dxTextEdit2, dxTextEdit4Date1, sltAssert1);
+			Helper4Present4ASM.FillHead(b, b.AssertCode, dxTextEdit2, dxTextEdit4Date1, sltAssert1, cmbUsers1);
 			cmbEnumItems1.SelectedEnumItemCode = b.StyleEnumItemCode;
 			dxTextEdit1.Text = b.Remark;
 			dgvEditor.DataSourceAsDataTable = Helper4Present4ASM.ToTable(b.Details, mDetailColumns);
@@ -1318,7 +1319,7 @@ namespace Wellario.EMS.ClientsControls.ASM {
 
 		void IFormBill.OnFill() {
 			Wellario.EMS.Models.ASM.MaintenanceBill b = CurMaintenanceBill;
-			Helper4Present4ASM.FillHead(b, b.AssertCode, dxTextEdit4, dxTextEdit4Date1, sltAssert1);
+			Helper4Present4ASM.FillHead(b, b.AssertCode, dxTextEdit4, dxTextEdit4Date1, sltAssert1, cmbUsers1);
 			cmbEnumItems1.SelectedEnumItemCode = b.ReasonEnumItemCode;
 			dxTextEdit1.Text = b.ServiceProvider; dxTextEdit2.Text = b.ServiceContactManName; dxTextEdit3.Text = b.ServiceContactManPhone;
 			dxTextEdit4Figure1.Text = b.ServiceFee.ToString(); dxMemoEdit1.Text = b.Description;

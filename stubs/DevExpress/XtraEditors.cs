@@ -415,10 +415,28 @@ namespace DevExpress.XtraEditors
                     mLastValue = value;
                     EditValueChanged?.Invoke(this, EventArgs.Empty);
                 }
-                else if (value == null) SelectedIndex = -1;
+                else if (!Holds(value))
+                {
+                    // the list's position never goes below its first row: showing nothing from there leaves it in place
+                    bool binding = mIsBinding;
+                    mIsBinding = true;
+                    DataManager.Position = 0;
+                    mIsBinding = binding;
+                    SelectedIndex = -1;
+                }
                 else if (string.IsNullOrEmpty(ValueMember)) SelectedItem = value;
                 else SelectedValue = value;
             }
+        }
+
+        /// <summary>
+        /// Whether a row of the bound list has the value: set to a value its list doesn't hold, the editor shows nothing.
+        /// </summary>
+        private bool Holds(object value)
+        {
+            foreach (object item in DataManager.List)
+                if (Equals(FilterItemOnProperty(item, ValueMember), value)) return true;
+            return false;
         }
 
         protected override void OnSelectedValueChanged(EventArgs e)

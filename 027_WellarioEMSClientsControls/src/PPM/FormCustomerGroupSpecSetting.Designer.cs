@@ -117,13 +117,16 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.labelControl5.Location = new System.Drawing.Point(10, 28);
             this.figureEdit1.Name = "figureEdit1";
             this.figureEdit1.Location = new System.Drawing.Point(110, 24);
+            this.figureEdit1.Precision = 2;
             this.labelControl6.Text = "积分比例";
             this.labelControl6.Location = new System.Drawing.Point(10, 56);
             this.figureEdit2.Name = "figureEdit2";
             this.figureEdit2.Location = new System.Drawing.Point(110, 52);
+            this.figureEdit2.Precision = 2;
             this.labelControl8.Text = "充值积分比例";
             this.labelControl8.Location = new System.Drawing.Point(10, 84);
             this.figureEdit3.Location = new System.Drawing.Point(110, 80);
+            this.figureEdit3.Precision = 2;
             this.labelControl3.Text = "卡有效月数";
             this.labelControl3.Location = new System.Drawing.Point(10, 112);
             this.numericUpDown1.Location = new System.Drawing.Point(110, 108);

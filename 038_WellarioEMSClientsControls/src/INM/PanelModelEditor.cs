@@ -202,7 +202,10 @@ namespace Wellario.EMS.ClientsControls.INM
             if (vAttribute is EMSModelEditControl4YTSltCustomerAttribute vCustomer)
             {
                 SltCustomer vSlt = new SltCustomer();
-                return vSelector(vSlt, new Wellario.EMS.Models.CRM.Customer { Code = vCode, Name = ValueOf(model, vCustomer.Extend_PropertyName_Acc4CustomerName) }, vCustomer.Extend_PropertyName_Acc4CustomerName, () => vSlt.SelectedCustomerName);
+                string vName = ValueOf(model, vCustomer.Extend_PropertyName_Acc4CustomerName);
+                // 模型不记名称（如上级客户）时显示该编号的客户
+                Wellario.EMS.Models.CRM.Customer vShown = vName == null && vCode.Length > 0 ? Majordomo.CurRemoteProxy.OnLoad(typeof(Wellario.EMS.Models.CRM.Customer).FullName, vCode).Data as Wellario.EMS.Models.CRM.Customer : new Wellario.EMS.Models.CRM.Customer { Code = vCode, Name = vName };
+                return vSelector(vSlt, vShown, vCustomer.Extend_PropertyName_Acc4CustomerName, () => vSlt.SelectedCustomerName);
             }
             if (vAttribute is EMSModelEditControl4YTSltSupplierAttribute vSupplier)
             {
