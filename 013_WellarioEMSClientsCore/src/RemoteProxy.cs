@@ -231,7 +231,7 @@ namespace Wellario.EMS.ClientsCore
                         MuZi vMuZi;
                         if (vName != null && vName.columnName2TranslateType == ColumnName2TranslateType.MuZi && EMSBuffers.BDC.MuZis.MuZiDics.TryGetValue(vName.value, out vMuZi) && vMuZi.Value.Length > 0)
                             dc.Caption = vMuZi.Value;
-                        else if (vHidden != null && EMSBuffers.BDC.MuZis.MuZiDics.TryGetValue(vHidden.MuZiCode, out vMuZi) && vMuZi.Value != vHidden.MuZiValue)
+                        if (vHidden != null && EMSBuffers.BDC.MuZis.MuZiDics.TryGetValue(vHidden.MuZiCode, out vMuZi) && vMuZi.Value != vHidden.MuZiValue)
                             dc.ColumnMapping = MappingType.Hidden;
                     }
                     if (Attribute.IsDefined(pi, typeof(EMSModelEditControl4YTCmbEnumItemsAttribute), true))

@@ -305,6 +305,13 @@ namespace DevExpress.XtraEditors
             CloseWhenLeft();
         }
 
+        /// <summary>A disposed edit's popup closes with it.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Item.PopupControl != null && Item.PopupControl.OwnerEdit == this) Item.PopupControl.Visible = false;
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Closes the popup once the focus has gone on to a control that is neither this edit nor in the popup.
         /// </summary>

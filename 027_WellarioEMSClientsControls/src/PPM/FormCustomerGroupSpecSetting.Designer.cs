@@ -225,6 +225,9 @@ namespace Wellario.EMS.ClientsControls.PPM
             Dalsalia.Common.Interoperation.Result vResult = Majordomo.CurRemoteProxy.OnCommitSave(vSpec, vIsNew);
             this.HeaderText = vResult.Succeed ? "已保存分组 " + vSpec.Name : vResult.ErrorExplanation;
             if (vResult.Succeed) LoadSpecs();
+            // 保存后选中该分组，再次保存时修改它而不是再新增一个
+            foreach (object vItem in this.listBoxGroups.Items)
+                if (vItem is CustomerGroupSpec vSaved && vSaved.Code == vSpec.Code) this.listBoxGroups.SelectedItem = vItem;
         }
 
         /// <summary>
