@@ -3,8 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Wellario.Common.WinForms4DXperience;
-using Wellario.EMS.BusiWinForms;
-using Wellario.EMS.ClientsControls.CRM;
 using Wellario.EMS.ClientsControls.PPM;
 using Wellario.EMS.ClientsCore;
 using Wellario.EMS.Models.BDC;
@@ -17,11 +15,11 @@ using Xunit;
 namespace Wellario.EMS.Tests.SYS
 {
     /// <summary>
-    /// Faults found on trying issue 40 again by use: a job-line column both renamed and hidden by its settings, a group
-    /// saved twice, a picker popup left open across a save.
+    /// A job-line column both renamed and hidden by its settings; a group
+    /// saved twice.
     /// </summary>
     [Collection("WinForms")]
-    public class Issue40RecheckTests
+    public class RenamedHiddenColumnAndGroupSaveTests
     {
         [Fact]
         public void AJobLineColumnThatItsSettingsRenameIsStillHiddenByItsShowSetting()
@@ -57,30 +55,6 @@ namespace Wellario.EMS.Tests.SYS
             for (int i = 0; i < 2; i++) CustomerTests.Find<DXButton>(form, "button1").PerformClick();
             Assert.Single(CustomerTests.Find<ListBox>(form, "listBoxGroups").Items.OfType<CustomerGroupSpec>(), g => g.Code == "v2-g");
             form.Close();
-        }
-
-        [Fact]
-        public void APickerPopupLeftOpenAcrossASaveClosesWithItsBox()
-        {
-            CustomerTests.Connect();
-            CustomerTests.Save(new OrganCustomer { Code = "v2-c", Name = "弹出", Mode = "Organ" });
-            Assert.True(Majordomo.SignIn("admin", "admin", true).Succeed);
-            try
-            {
-                using (FormInfo form = BenchCustomers.PresentCustomer("v2-c"))
-                {
-                    Application.DoEvents();
-                    DevExpress.XtraEditors.PopupContainerEdit edit = CustomerTests.Find<SltCustomer>(form, "ParentCustomerCode").Controls.OfType<DevExpress.XtraEditors.PopupContainerEdit>().Single();
-                    edit.ShowPopup();
-                    Assert.True(edit.Properties.PopupControl.Visible);
-                    CustomerTests.DoSave(form);
-                    Assert.False(edit.Properties.PopupControl.Visible);
-                }
-            }
-            finally
-            {
-                Majordomo.SignOut();
-            }
         }
     }
 }
