@@ -111,7 +111,7 @@ namespace Wellario.EMS.Tests.Busi
         }
 
         [Fact]
-        public void ACustomerGroupKeepsTwoDecimalPlacesOfItsBonusPointRate()
+        public void ACustomerGroupKeepsTwoDecimalPlacesOfItsBonusPointRateAndIsOneGroupWhenSavedAgain()
         {
             CustomerTests.Connect();
             FormCustomerGroupSpecSetting.Present();
@@ -122,7 +122,8 @@ namespace Wellario.EMS.Tests.Busi
             CustomerTests.Find<DXTextEdit>(form, "textEdit2").Text = "银卡组40";
             CustomerTests.Find<DXTextEdit4Figure>(form, "figureEdit2").Text = "1.5";
             form.ValidateChildren();
-            CustomerTests.Find<DXButton>(form, "button1").PerformClick();
+            for (int i = 0; i < 2; i++) CustomerTests.Find<DXButton>(form, "button1").PerformClick(); // saved again: the same group
+            Assert.Single(groups.Items.OfType<CustomerGroupSpec>(), g => g.Code == "t40-g");
             form.Close();
             Assert.Equal(1.5m, ((CustomerGroupSpec)TestServer.Leon.Load(typeof(CustomerGroupSpec).FullName, "t40-g").Data).BonusPointRate);
         }

@@ -24,7 +24,7 @@ namespace Wellario.EMS.Tests.SYS
         {
             CustomerTests.Connect();
             EMSBuffers.BDC.MuZis.Clear();
-            MuZi rename = EMSBuffers.BDC.MuZis.MuZiDics["PPM_JobBillDetail_DisplayName4TagA"], show = EMSBuffers.BDC.MuZis.MuZiDics["PPM_JobBillDetail_IsShowFieldProductSize"];
+            MuZi rename = EMSBuffers.BDC.MuZis.MuZiDics["PPM_JobBillDetail_DisplayName4TagA"], show = EMSBuffers.BDC.MuZis.MuZiDics["PPM_JobBillDetail_IsShowFiles"];
             try
             {
                 rename.Value = "颜色";
@@ -34,7 +34,7 @@ namespace Wellario.EMS.Tests.SYS
                 Dictionary<string, object> conditions = new[] { "JobBillCode", "Title", "CustomerCode", "BusinessSubCode", "Remark" }.ToDictionary(c => c, c => (object)null);
                 DataColumnCollection columns = Majordomo.CurRemoteProxy.OnViewAsDataTable(typeof(JobBillDetail).FullName, "PPM_BenchJobBillDetails", conditions, "").DataAsDataTable.Columns;
                 Assert.Equal("颜色", columns["TagA"].Caption);
-                Assert.Equal(MappingType.Hidden, columns["ProductSize"].ColumnMapping);
+                Assert.Equal(MappingType.Hidden, columns["Files"].ColumnMapping); // 制作文件 also has a rename setting
             }
             finally
             {
