@@ -175,7 +175,7 @@ namespace Wellario.EMS.ClientsControls.INM
                 PropertyInfo vTo = vName == null ? null : model.GetType().GetProperty(vName);
                 if (vTo != null && vTo.CanWrite && (vValue != null || !vTo.PropertyType.IsValueType))
                     vTo.SetValue(model, vValue == null ? null : Convert.ChangeType(vValue, vTo.PropertyType), null);
-                if (model != mModel && vName == vProperty.Name) DetailPicked(model, vName);
+                if (model != mModel && vName == vProperty.Name) DetailChanged(model, vName);
             };
             if (vAttribute is EMSModelEditControl4YTCmbUsersAttribute)
             {
@@ -345,9 +345,9 @@ namespace Wellario.EMS.ClientsControls.INM
         }
 
         /// <summary>
-        /// 当前明细以选择控件选定后：耗材带出其资料，单据重新计算，明细的编辑框随之刷新
+        /// 明细的值改动后（表格中或以选择控件选定）：耗材带出其资料，单据重新计算，明细的编辑框随之刷新
         /// </summary>
-        private void DetailPicked(Model detail, string propertyName)
+        private void DetailChanged(object detail, string propertyName)
         {
             if (propertyName == "MaterialCode") CopyMaterial(detail);
             Compute(false);
@@ -377,9 +377,7 @@ namespace Wellario.EMS.ClientsControls.INM
 
         private void dgvDetails_OnCellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            if (e.Column.FieldName == "MaterialCode") CopyMaterial(CurBill.Details[e.RowHandle]);
-            Compute(false);
-            ReadValues(pnlDetailFields);
+            DetailChanged(CurBill.Details[e.RowHandle], e.Column.FieldName);
         }
     }
 }
