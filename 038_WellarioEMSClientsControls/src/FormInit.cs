@@ -49,10 +49,15 @@ namespace Wellario.EMS.ClientsControls
         }
 
         /// <summary>
-        /// 以启用日期和期间编号建立第一个会计期间
+        /// 以启用日期和期间编号建立第一个会计期间；已有会计期间时不再建立
         /// </summary>
         void IDXFrmTitle.OnCommit()
         {
+            if (!IsNeeded)
+            {
+                ShowTipFailed(txtNumber, "已有会计期间，不再建立第一个会计期间", "初始化");
+                return;
+            }
             if (txtNumber.Value <= 0)
             {
                 ShowTipFailed(txtNumber, "期间编号须大于0", "初始化");

@@ -386,7 +386,7 @@ namespace Wellario.EMS.Tests.FAM
         }
 
         [Fact]
-        public void F13_FormAccPCalendarsStartsTheFirstPeriodOnlyWhenNoneIsOpen()
+        public void F13_FormAccPCalendarsStartsTheFirstPeriodOnlyWhenNoneIsOpenAndFormInitAddsNoneOnceOneIs()
         {
             Connect();
             TestServer.Leon.CommitDelete(typeof(AccPCalendar).FullName, "ShopCode", 0);
@@ -399,6 +399,13 @@ namespace Wellario.EMS.Tests.FAM
                 Assert.Equal("202507", EMSBuffers.CurrentAccPCalendar.Code);
                 Assert.Equal(1, Field<DXDgvViewer>(form, "dgvViewer").DataSource.Rows.Count);
             }
+            int periods = TestServer.Leon.Query(typeof(AccPCalendar).FullName, null, null, false).DataAsArrayList.Count;
+            using (FormInit init = new FormInit())
+            {
+                init.Show();
+                ((IDXFrmTitle)init).OnCommit();
+            }
+            Assert.Equal(periods, TestServer.Leon.Query(typeof(AccPCalendar).FullName, null, null, false).DataAsArrayList.Count);
         }
     }
 }

@@ -9,7 +9,7 @@ using Xunit;
 namespace Wellario.EMS.Tests.SYS
 {
     /// <summary>
-    /// 已审核的单据不能再保存：改动由“审核后修改单据”撤销审核后修正
+    /// 数据库中已审核的单据不能再保存（窗体所持的是审核前打开的副本也一样）：改动由“审核后修改单据”撤销审核后修正
     /// </summary>
     [Collection("WinForms")]
     public class CheckedBillTests
@@ -21,7 +21,7 @@ namespace Wellario.EMS.Tests.SYS
         }
 
         [Fact]
-        public void SavingACheckedBillIsRefusedWithAMessage()
+        public void SavingACheckedBillIsRefusedWithAMessageFromAnyCopy()
         {
             Assert.True(Majordomo.Init("127.0.0.1", TestServer.Port, "127.0.0.1", 0));
             Assert.NotNull(typeof(Wellario.EMS.ClientsControls.RSM.FormPettyGatheringBill).Assembly);
@@ -30,10 +30,17 @@ namespace Wellario.EMS.Tests.SYS
             {
                 form.Controls.Find("Remark", true)[0].Text = "审核前";
                 Run(form, "DoBillCommit", 0);
-                Run(form, "DoBillCheck", false);
+                using (FormBill copy = FormBill.Present((PettyGatheringBill)TestServer.Leon.Load(typeof(PettyGatheringBill).FullName, form.CurBill.Code).Data))
+                {
+                    Run(form, "DoBillCheck", false);
+                    copy.Controls.Find("Remark", true)[0].Text = "审核前打开的副本";
+                    Assert.Equal("保存", HRMTests.ClosingMessages(() => Run(copy, "DoBillCommit", 0)));
+                }
                 form.Controls.Find("Remark", true)[0].Text = "审核后";
                 Assert.Equal("保存", HRMTests.ClosingMessages(() => Run(form, "DoBillCommit", 0)));
-                Assert.Equal("审核前", ((PettyGatheringBill)TestServer.Leon.Load(typeof(PettyGatheringBill).FullName, form.CurBill.Code).Data).Remark);
+                PettyGatheringBill stored = (PettyGatheringBill)TestServer.Leon.Load(typeof(PettyGatheringBill).FullName, form.CurBill.Code).Data;
+                Assert.Equal("审核前", stored.Remark);
+                Assert.True(stored.IsChecked);
             }
         }
     }
