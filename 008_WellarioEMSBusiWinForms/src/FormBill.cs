@@ -239,15 +239,15 @@ namespace Wellario.EMS.BusiWinForms
         }
 
         /// <summary>
-        /// 提交单据：0---暂存，1---提交，2---提交后审核；数据库中已审核的单据不能再保存（由“审核后修改单据”撤销审核后修正），
-        /// 窗体所持的是审核前打开的副本时也一样
+        /// 提交单据：0---暂存，1---提交，2---提交后审核；已审核的单据不能再保存（由“审核后修改单据”撤销审核后修正）：
+        /// 窗体所持的副本或数据库中的单据已审核时都不保存，审核状态只由审核和“审核后修改单据”改变
         /// </summary>
         protected void DoBillCommit(int commitMode)
         {
             if (mCurBill == null) return;
             Result vStored = mCurBill.IsNew ? null : ((IRemoteProxy)Majordomo.CurRemoteProxy).OnLoad(mCurBill.GetType().FullName, mCurBill.Id);
             Bill vStoredBill = vStored != null && vStored.Succeed ? vStored.Data as Bill : null;
-            if (vStoredBill != null ? vStoredBill.IsChecked : !mCurBill.IsNew && mCurBill.IsChecked)
+            if (!mCurBill.IsNew && (mCurBill.IsChecked || vStoredBill != null && vStoredBill.IsChecked))
             {
                 MessageBox.Show(this, "单据已审核，不能修改；请由“审核后修改单据”撤销审核后修正", "保存");
                 return;

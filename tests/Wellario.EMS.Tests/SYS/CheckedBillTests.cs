@@ -9,7 +9,7 @@ using Xunit;
 namespace Wellario.EMS.Tests.SYS
 {
     /// <summary>
-    /// 数据库中已审核的单据不能再保存（窗体所持的是审核前打开的副本也一样）：改动由“审核后修改单据”撤销审核后修正
+    /// 已审核的单据不能再保存（窗体所持的副本或数据库中的单据已审核时都不保存）：改动由“审核后修改单据”撤销审核后修正
     /// </summary>
     [Collection("WinForms")]
     public class CheckedBillTests
@@ -36,12 +36,18 @@ namespace Wellario.EMS.Tests.SYS
                     copy.Controls.Find("Remark", true)[0].Text = "审核前打开的副本";
                     Assert.Equal("保存", HRMTests.ClosingMessages(() => Run(copy, "DoBillCommit", 0)));
                 }
+                Assert.True(Stored(form).IsChecked);
+                Assert.True(TestServer.Leon.CommitAntiCheck(typeof(PettyGatheringBill).FullName, form.CurBill.Code).Succeed); // 另一客户端“审核后修改单据”
                 form.Controls.Find("Remark", true)[0].Text = "审核后";
                 Assert.Equal("保存", HRMTests.ClosingMessages(() => Run(form, "DoBillCommit", 0)));
-                PettyGatheringBill stored = (PettyGatheringBill)TestServer.Leon.Load(typeof(PettyGatheringBill).FullName, form.CurBill.Code).Data;
-                Assert.Equal("审核前", stored.Remark);
-                Assert.True(stored.IsChecked);
+                Assert.Equal("审核前", Stored(form).Remark);
+                Assert.False(Stored(form).IsChecked);
             }
+        }
+
+        private static PettyGatheringBill Stored(FormBill form)
+        {
+            return (PettyGatheringBill)TestServer.Leon.Load(typeof(PettyGatheringBill).FullName, form.CurBill.Code).Data;
         }
     }
 }
