@@ -245,9 +245,7 @@ namespace Wellario.EMS.BusiWinForms
         protected void DoBillCommit(int commitMode)
         {
             if (mCurBill == null) return;
-            Result vStored = mCurBill.IsNew ? null : ((IRemoteProxy)Majordomo.CurRemoteProxy).OnLoad(mCurBill.GetType().FullName, mCurBill.Id);
-            Bill vStoredBill = vStored != null && vStored.Succeed ? vStored.Data as Bill : null;
-            if (!mCurBill.IsNew && (mCurBill.IsChecked || vStoredBill != null && vStoredBill.IsChecked))
+            if (!mCurBill.IsNew && (mCurBill.IsChecked || IsStoredBillChecked()))
             {
                 MessageBox.Show(this, "单据已审核，不能修改；请由“审核后修改单据”撤销审核后修正", "保存");
                 return;
@@ -263,6 +261,14 @@ namespace Wellario.EMS.BusiWinForms
             FillBill();
             RaiseBillEvent(vIsNew ? OnBillInserted : OnBillUpdated);
             if (commitMode == 2) DoBillCheck(false);
+        }
+
+        /// <summary>数据库中的当前单据是否已审核（可能由其他窗体或用户审核）</summary>
+        private bool IsStoredBillChecked()
+        {
+            Result vStored = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnLoad(mCurBill.GetType().FullName, mCurBill.Id);
+            Bill vStoredBill = vStored.Succeed ? vStored.Data as Bill : null;
+            return vStoredBill != null && vStoredBill.IsChecked;
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Wellario.EMS.Tests.SYS
             {
                 form.Controls.Find("Remark", true)[0].Text = "审核前";
                 Run(form, "DoBillCommit", 0);
-                using (FormBill copy = FormBill.Present((PettyGatheringBill)TestServer.Leon.Load(typeof(PettyGatheringBill).FullName, form.CurBill.Code).Data))
+                using (FormBill copy = FormBill.Present(Stored(form)))
                 {
                     Run(form, "DoBillCheck", false);
                     copy.Controls.Find("Remark", true)[0].Text = "审核前打开的副本";
