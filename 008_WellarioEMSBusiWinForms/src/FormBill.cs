@@ -296,10 +296,15 @@ namespace Wellario.EMS.BusiWinForms
             if (!isAntiCheck && mIsCloseAfterCheck) this.Close();
         }
 
-        /// <summary>删除当前单据</summary>
+        /// <summary>删除当前单据：数据库中的单据已审核时（可能由其他窗体或用户审核）不删除</summary>
         protected void DoBillDelete()
         {
             if (mCurBill == null || mCurBill.IsNew) return;
+            if (IsStoredBillChecked())
+            {
+                MessageBox.Show(this, "单据已审核，不能删除；请由“审核后修改单据”撤销审核后删除", "删除");
+                return;
+            }
             if (MessageBox.Show(this, "确定删除单据" + mCurBill.Code + "吗？", "删除", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
             Result vResult = ((IRemoteProxy)Majordomo.CurRemoteProxy).OnCommitDelete(mCurBill.GetType().FullName, "Id", mCurBill.Id);
             if (!ShowResult(vResult, "删除")) return;
@@ -375,13 +380,14 @@ namespace Wellario.EMS.BusiWinForms
             base.SetVisibleCore(value);
         }
 
-        /// <summary>屏幕上窗体工作区的图像（窗体不可见时为 null）：Mono 的 DrawToBitmap 不画子控件</summary>
+        /// <summary>屏幕上窗体工作区的图像，只取在屏幕内的部分（窗体不可见或全在屏幕外时为 null）：Mono 的 DrawToBitmap 不画子控件</summary>
         private Bitmap mCaptureImage()
         {
-            if (!Visible || ClientSize.Width <= 0 || ClientSize.Height <= 0) return null;
+            Rectangle vOnScreen = Visible ? Rectangle.Intersect(RectangleToScreen(ClientRectangle), SystemInformation.VirtualScreen) : Rectangle.Empty;
+            if (vOnScreen.Width <= 0 || vOnScreen.Height <= 0) return null;
             Application.DoEvents();
             Bitmap vImage = new Bitmap(ClientSize.Width, ClientSize.Height);
-            using (Graphics g = Graphics.FromImage(vImage)) g.CopyFromScreen(PointToScreen(Point.Empty), Point.Empty, ClientSize);
+            using (Graphics g = Graphics.FromImage(vImage)) g.CopyFromScreen(vOnScreen.Location, PointToClient(vOnScreen.Location), vOnScreen.Size);
             return vImage;
         }
 

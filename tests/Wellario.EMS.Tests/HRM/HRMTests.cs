@@ -32,7 +32,7 @@ namespace Wellario.EMS.Tests.HRM
         }
 
         /// <summary>Runs act while closing every message box it raises; returns the last box's title.</summary>
-        internal static string ClosingMessages(Action act)
+        internal static string ClosingMessages(Action act, DialogResult answer = DialogResult.Cancel)
         {
             string text = null;
             Timer timer = new Timer { Interval = 50 };
@@ -41,7 +41,7 @@ namespace Wellario.EMS.Tests.HRM
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
                     text = f.Text;
-                    f.Close();
+                    f.DialogResult = answer;
                 }
             };
             timer.Start();
