@@ -45,7 +45,7 @@ namespace Wellario.EMS.Tests.SYS
                 Assert.Equal("审核前", Stored(form).Remark);
                 Assert.False(Stored(form).IsChecked);
                 HRMTests.ClosingMessages(() => Run(form, "DoBillDelete"), DialogResult.Yes);
-                Assert.Null(TestServer.Leon.Load(typeof(PettyGatheringBill).FullName, form.CurBill.Code).Data);
+                Assert.Null(Stored(form));
             }
         }
 
