@@ -8,7 +8,7 @@ namespace Wellario.EMS.Models.ASM
     [Serializable]
     [EMSModelViewTable(KeyColumnName="维护单号",OrderByString="Sys4CreateTime DESC",IsEnablePaging=true)]
     [EMSModelViewTableBand(BandDisplayOrder=0,BandName="基础",BandColumns=new string[]{"连锁门店", "维护单号", "业务日期", "维护原因"})]
-    [EMSModelViewTableBand(BandDisplayOrder=1,BandName="设备",BandColumns=new string[]{"设备编号", "设备名称", "设备规格"})]
+    [EMSModelViewTableBand(BandDisplayOrder=1,BandName="设备",BandColumns=new string[]{"设备编号", "设备名称", "规格型号"})]
     [EMSModelViewTableBand(BandDisplayOrder=2,BandName="花费",BandColumns=new string[]{"服务费用", "结算方式", "服务耗时"})]
     [EMSModelViewTableBand(BandDisplayOrder=3,BandName="服务",BandColumns=new string[]{"服务机构", "服务人员", "联系电话"})]
     [EMSModelViewTableBand(BandDisplayOrder=4,BandName="其他",BandColumns=new string[]{"经手", "审核", "审核时间", "打印次数", "说明备注"})]
