@@ -239,19 +239,19 @@ namespace Wellario.EMS.Models.BYW
                 SellerExtWellarioInLocal pSellerExtWellarioInLocal = new SellerExtWellarioInLocal();
                 pSellerExtWellarioInLocal.IsNew = false;
                 pSellerExtWellarioInLocal.Id = new Guid(row[ "Id" ].ToString());
-                pSellerExtWellarioInLocal.SellerCode = (int)row[ "SellerCode" ];
-                pSellerExtWellarioInLocal.EMSDBID = new Guid(row[ "EMSDBID" ].ToString());
-                pSellerExtWellarioInLocal.EMSShopCode = (int)row[ "EMSShopCode" ];
-                pSellerExtWellarioInLocal.EMSProductGen = (int)row[ "EMSProductGen" ];
-                pSellerExtWellarioInLocal.EMSProductSeries = (int)row[ "EMSProductSeries" ];
-                pSellerExtWellarioInLocal.EMSProductVersion = (int)row[ "EMSProductVersion" ];
+                if (row[ "SellerCode" ] != DBNull.Value) pSellerExtWellarioInLocal.SellerCode = (int)row[ "SellerCode" ];
+                if (row[ "EMSDBID" ] != DBNull.Value) pSellerExtWellarioInLocal.EMSDBID = new Guid(row[ "EMSDBID" ].ToString());
+                if (row[ "EMSShopCode" ] != DBNull.Value) pSellerExtWellarioInLocal.EMSShopCode = (int)row[ "EMSShopCode" ];
+                if (row[ "EMSProductGen" ] != DBNull.Value) pSellerExtWellarioInLocal.EMSProductGen = (int)row[ "EMSProductGen" ];
+                if (row[ "EMSProductSeries" ] != DBNull.Value) pSellerExtWellarioInLocal.EMSProductSeries = (int)row[ "EMSProductSeries" ];
+                if (row[ "EMSProductVersion" ] != DBNull.Value) pSellerExtWellarioInLocal.EMSProductVersion = (int)row[ "EMSProductVersion" ];
                 pSellerExtWellarioInLocal.EMSProductSN = row[ "EMSProductSN" ].ToString();
                 pSellerExtWellarioInLocal.EMSProductDogSN = row[ "EMSProductDogSN" ].ToString();
-                pSellerExtWellarioInLocal.EMSProductHasICCard = (bool)row[ "EMSProductHasICCard" ];
-                pSellerExtWellarioInLocal.NBSEnterpriseCode = (int)row[ "NBSEnterpriseCode" ];
-                pSellerExtWellarioInLocal.Sys4LastUpdateByLocal = (DateTime)row[ "Sys4LastUpdateByLocal" ];
-                pSellerExtWellarioInLocal.Sys4LastUpdateByRemote = (DateTime)row[ "Sys4LastUpdateByRemote" ];
-                pSellerExtWellarioInLocal.Sys4LastUpdateSame = (bool)row[ "Sys4LastUpdateSame" ];
+                if (row[ "EMSProductHasICCard" ] != DBNull.Value) pSellerExtWellarioInLocal.EMSProductHasICCard = (bool)row[ "EMSProductHasICCard" ];
+                if (row[ "NBSEnterpriseCode" ] != DBNull.Value) pSellerExtWellarioInLocal.NBSEnterpriseCode = (int)row[ "NBSEnterpriseCode" ];
+                if (row[ "Sys4LastUpdateByLocal" ] != DBNull.Value) pSellerExtWellarioInLocal.Sys4LastUpdateByLocal = (DateTime)row[ "Sys4LastUpdateByLocal" ];
+                if (row[ "Sys4LastUpdateByRemote" ] != DBNull.Value) pSellerExtWellarioInLocal.Sys4LastUpdateByRemote = (DateTime)row[ "Sys4LastUpdateByRemote" ];
+                if (row[ "Sys4LastUpdateSame" ] != DBNull.Value) pSellerExtWellarioInLocal.Sys4LastUpdateSame = (bool)row[ "Sys4LastUpdateSame" ];
                 return pSellerExtWellarioInLocal;
             }
             catch (Exception ex)
