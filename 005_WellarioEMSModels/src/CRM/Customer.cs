@@ -1153,9 +1153,10 @@ namespace Wellario.EMS.Models.CRM
                     if (Mode != "Project") return;
                 }
                 DateTime dt;
+                // Null and empty strings clear the start date to an empty string.
+                if (string.IsNullOrEmpty(value)) { mProject_StartDate = string.Empty; return; }
                 // Text that DateTime.TryParse cannot read under the current culture is ignored and
-                // the old value stays. Null and empty strings also fail here, so unlike the other
-                // gated fields, a start date cannot be cleared through this setter once it is set.
+                // the old value stays.
                 if (!DateTime.TryParse(value, out dt)) return;
                 // The parsed value is written as year-month-day with zero-padded parts and no
                 // time. The result is always ten characters, matching this column's DataLength,
@@ -1183,9 +1184,10 @@ namespace Wellario.EMS.Models.CRM
                     if (Mode != "Project") return;
                 }
                 DateTime dt;
+                if (string.IsNullOrEmpty(value)) { mProject_EndDate = string.Empty; return; }
                 if (!DateTime.TryParse(value, out dt)) return;
-                // Stored in the same ten-character year-month-day form; invalid, null or empty
-                // input leaves the previous end date in place.
+                // Stored in the same ten-character year-month-day form; invalid input leaves the
+                // previous end date in place, while null or empty input clears it.
                 mProject_EndDate = dt.ToString("yyyy-MM-dd");
             }
         }
