@@ -485,7 +485,10 @@ namespace Wellario.EMS.Models.CRM
             {
                 ArrayList instances = new ArrayList();
                 foreach (DataRow row in table.Rows)
-                    instances.Add(AE_GetModelInstance(row));
+                {
+                    CustomerCached4Basic instance = AE_GetModelInstance(row);
+                    if (instance != null) instances.Add(instance);
+                }
 
                 return instances;
             }
@@ -505,7 +508,10 @@ namespace Wellario.EMS.Models.CRM
             {
                 IList<CustomerCached4Basic> instances = new List<CustomerCached4Basic>();
                 foreach (DataRow row in table.Rows)
-                    instances.Add(AE_GetModelInstance(row));
+                {
+                    CustomerCached4Basic instance = AE_GetModelInstance(row);
+                    if (instance != null) instances.Add(instance);
+                }
 
                 return instances;
             }
