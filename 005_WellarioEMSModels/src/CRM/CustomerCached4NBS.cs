@@ -178,11 +178,11 @@ namespace Wellario.EMS.Models.CRM
                 model.Id = new Guid(row["Id"].ToString());
                 model.Code = row["Code"].ToString();
                 model.BOSSUserCode = row["BOSSUserCode"].ToString();
-                model.BOSSUserIsAllowed_App4OLBJ = (Boolean)row["BOSSUserIsAllowed_App4OLBJ"];
-                model.BOSSUserIsAllowed_App4OLDZ = (Boolean)row["BOSSUserIsAllowed_App4OLDZ"];
-                model.BOSSUserIsAllowed_App4OLJD = (Boolean)row["BOSSUserIsAllowed_App4OLJD"];
-                model.BOSSUserIsAllowed_App4OLKP = (Boolean)row["BOSSUserIsAllowed_App4OLKP"];
-                model.BOSSUserIsAllowed_App4OLJF = (Boolean)row["BOSSUserIsAllowed_App4OLJF"];
+                model.BOSSUserIsAllowed_App4OLBJ = row["BOSSUserIsAllowed_App4OLBJ"] != DBNull.Value && (Boolean)row["BOSSUserIsAllowed_App4OLBJ"];
+                model.BOSSUserIsAllowed_App4OLDZ = row["BOSSUserIsAllowed_App4OLDZ"] != DBNull.Value && (Boolean)row["BOSSUserIsAllowed_App4OLDZ"];
+                model.BOSSUserIsAllowed_App4OLJD = row["BOSSUserIsAllowed_App4OLJD"] != DBNull.Value && (Boolean)row["BOSSUserIsAllowed_App4OLJD"];
+                model.BOSSUserIsAllowed_App4OLKP = row["BOSSUserIsAllowed_App4OLKP"] != DBNull.Value && (Boolean)row["BOSSUserIsAllowed_App4OLKP"];
+                model.BOSSUserIsAllowed_App4OLJF = row["BOSSUserIsAllowed_App4OLJF"] != DBNull.Value && (Boolean)row["BOSSUserIsAllowed_App4OLJF"];
                 model.BOSSUserWXGZOpenId = row["BOSSUserWXGZOpenId"].ToString();
                 return model;
             }
