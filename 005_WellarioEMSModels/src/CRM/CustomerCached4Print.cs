@@ -324,7 +324,7 @@ namespace Wellario.EMS.Models.CRM
                 model.ZiDingYiC = row["ZiDingYiC"].ToString();
                 model.ZiDingYiD = row["ZiDingYiD"].ToString();
                 model.ZiDingYiE = row["ZiDingYiE"].ToString();
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Project_TypeEnumItemCode = row["Project_TypeEnumItemCode"].ToString();
                 model.Project_ProgressEnumItemCode = row["Project_ProgressEnumItemCode"].ToString();
                 model.Project_CustomerACode = row["Project_CustomerACode"].ToString();
