@@ -26,8 +26,8 @@ namespace Wellario.EMS.Models.CRM
     [EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "项目相关", BandColumns = new[] {
         "项目类型",
         "项目进度",
-        "开始时间",
-        "结束时间",
+        "开始日期",
+        "结束日期",
         "参与A方",
         "参与B方",
         "参与C方",
