@@ -18,7 +18,7 @@ namespace Wellario.EMS.Models.CRM
     [EMSModelViewTableBand(BandDisplayOrder = 8, BandName = "负责员工", BandColumns = new string[] { "销售负责", "服务负责", "项目负责" })]
     [EMSModelViewTableBand(BandDisplayOrder = 9, BandName = "业务属性", BandColumns = new string[] { "商圈", "价值", "关系", "信誉等级", "客户来源", "所属行业" })]
     [EMSModelViewTableBand(BandDisplayOrder = 10, BandName = "自定义", BandColumns = new string[] { "自定义A", "自定义B", "自定义C", "自定义D", "自定义E" })]
-    [EMSModelViewTableBand(BandDisplayOrder = 11, BandName = "联系信息", BandColumns = new string[] { "代表", "电话", "QQ号", "微信", "距离", "其他" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 11, BandName = "联系信息", BandColumns = new string[] { "代表", "电话", "QQ号", "微信", "其他" })]
     [EMSModelViewTableBand(BandDisplayOrder = 12, BandName = "其他信息", BandColumns = new string[] { "创建人员", "建交日期", "说明简介", "说明备注" })]
     public class CustomerSERIES450ControlView : EMSModelViewWithId, IViewRelatedToCustomerPrivatization
     {
