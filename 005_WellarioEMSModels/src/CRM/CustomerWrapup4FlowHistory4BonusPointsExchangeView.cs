@@ -20,7 +20,7 @@ namespace Wellario.EMS.Models.CRM
         , IsEnablePaging = true
         , PagingSize = 50)]
     [EMSModelViewTable4FormatCondition4StrongFont(
-        Expression = "IsNullOrEmpty([审核])=True")]
+        Expression = "IsNullOrEmpty([审核人员])=True")]
     public class CustomerWrapup4FlowHistory4BonusPointsExchangeView : EMSModelView
     {
         #region  // Properties
