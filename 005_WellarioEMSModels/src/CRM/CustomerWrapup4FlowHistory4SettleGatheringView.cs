@@ -11,7 +11,7 @@ namespace Wellario.EMS.Models.CRM
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "CRM_CustomerWrapup4FlowHistory4SettleGatheringView", TableDescription = "客户销账记录")]
     [EMSModelViewTable(KeyColumnName = "销账单号", OrderByString = "Sys4CreateTime DESC", IsEnablePaging = true, PagingSize = 50)]
     [EMSModelViewTable4FormatCondition4StrongFont(Expression = "IsNullOrEmpty([审核])=True")]
-    [EMSModelViewTable4FormatCondition4BackColor(Expression = " [销帐金额] < 0 ", ColorName = "Red")]
+    [EMSModelViewTable4FormatCondition4BackColor(Expression = " [销账金额] < 0 ", ColorName = "Red")]
     public class CustomerWrapup4FlowHistory4SettleGatheringView : EMSModelView
     {
         public CustomerWrapup4FlowHistory4SettleGatheringView() : base() { }
