@@ -87,6 +87,14 @@ namespace Wellario.EMS.Models.CRM
 			}
 		}
 
+		/// <summary>
+		/// 获取哈希码（与Equals一致，按Id计算）
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return this.Id.GetHashCode();
+		}
+
 		#endregion
 
 		#region AE_GetModelInstance方法
