@@ -167,7 +167,7 @@ namespace Wellario.EMS.Models.EPA
                 new System.Data.SqlClient.SqlParameter("Id",this.mId),
                 new System.Data.SqlClient.SqlParameter("Phone",this.mPhone),
                 new System.Data.SqlClient.SqlParameter("IsValidated",this.mIsValidated),
-                new System.Data.SqlClient.SqlParameter("ValidateTime",this.mValidateTime),
+                new System.Data.SqlClient.SqlParameter("ValidateTime",(object)this.mValidateTime ?? DBNull.Value),
                 new System.Data.SqlClient.SqlParameter("Sys4CreateTime",this.mSys4CreateTime),
                 new System.Data.SqlClient.SqlParameter("Sys4Version",this.mSys4Version),
                 new System.Data.SqlClient.SqlParameter("Sys4EditVersion",this.mSys4EditVersion) };
