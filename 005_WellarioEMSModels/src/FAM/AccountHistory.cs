@@ -154,8 +154,8 @@ namespace Wellario.EMS.Models.FAM
             set { mShopCode = value; }
         }
         /// <summary>
-        /// Stored as an int, but the loader converts the column as a short. Values read from the
-        /// database therefore always fall within the short range, for example 1203 stays 1203.
+        /// Stored as an int, and the loader converts the column as an int. Values read from the
+        /// database therefore keep their full int range, for example 40000 stays 40000.
         /// </summary>
         private int mShopCode = 0;
         #endregion
@@ -178,9 +178,9 @@ namespace Wellario.EMS.Models.FAM
                 // which the Guid constructor rejects, and the catch block then turns that into a
                 // null result.
                 mModel.Id = new Guid(row["Id"].ToString());
-                // This calls StoneConvert with 0 as the fallback argument for short, and the
-                // result widens implicitly to the int property.
-                mModel.ShopCode=DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                // This calls StoneConvert with 0 as the fallback argument for int, and the
+                // result is assigned to the int property.
+                mModel.ShopCode=DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 // The direct unboxing casts here and below need the exact column type. A DBNull,
                 // or a bigint where an int is expected, throws InvalidCastException, so one bad
                 // column makes the whole row load return null.
