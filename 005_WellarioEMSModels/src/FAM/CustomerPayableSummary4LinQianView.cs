@@ -11,7 +11,7 @@ namespace Wellario.EMS.Models.FAM
     [EMSModelViewTableBand(BandDisplayOrder = 3, BandName = "控制", BandColumns = new string[] { "开单锁定", "对账备注" })]
     [EMSModelViewTableBand(BandDisplayOrder = 4, BandName = "更多", BandColumns = new string[] { "电话", "价值" })]
     [EMSModelViewTable4FormatCondition4StrongFont(Expression = "ISNULL([未审销账单数],0)>0")]
-    [EMSModelViewTable4FormatCondition4ForeColor(Expression = "[记账总额]<0", ColorName = "DarkGreen")]
+    [EMSModelViewTable4FormatCondition4ForeColor(Expression = "[临欠结余]<0", ColorName = "DarkGreen")]
     public class CustomerPayableSummary4LinQianView : EMSModelView, IViewRelatedToCustomerPrivatization
     {
         private System.String m连锁门店 = string.Empty;
