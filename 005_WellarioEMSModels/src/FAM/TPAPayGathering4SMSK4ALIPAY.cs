@@ -377,7 +377,7 @@ namespace Wellario.EMS.Models.FAM
 				
 				item.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
 				
-				item.ShopCode = row["ShopCode"].StoneConvert<short>((short)0);
+				item.ShopCode = row["ShopCode"].StoneConvert<int>(0);
 				
 				item.Sys4Version = (long)row["Sys4Version"];
 				
