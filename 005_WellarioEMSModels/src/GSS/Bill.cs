@@ -4,7 +4,8 @@
  * the edit members cast every element. IsDirty, CommitEdit and CancelEdit extend the base edit
  * cycle to those lists. A bill counts as changed if the header, any pending deletion or any line
  * changed. Commit walks both lists before the header. Cancel restores the header first, then drops
- * new lines, cancels dirty ones and empties the deletion list.
+ * new lines, cancels dirty ones, returns pending deletions that are not new to Details and empties
+ * the deletion list.
  */
 using System;
 using System.Data;
@@ -377,7 +378,15 @@ namespace Wellario.EMS.Models.GSS
                 if (item.IsDirty)
                     item.CancelEdit();
             }
-            // Pending deletions are dropped by clearing the list.
+            // Pending deletions are cancelled and returned to Details, then the list is cleared.
+            foreach (BillDetail item in this.Details2Delete)
+            {
+                if (item.IsNew)
+                    continue;
+                if (item.IsDirty)
+                    item.CancelEdit();
+                this.mDetails.Add(item);
+            }
             this.Details2Delete.Clear();
         }
     }

@@ -78,7 +78,7 @@ namespace Wellario.EMS.Tests.Models
 
             bill.CancelEdit();
             Assert.Equal("原备注", bill.Remark);
-            Assert.Equal(new[] { kept }, bill.Details.Cast<GSS.BillDetail>());
+            Assert.Equal(new[] { kept, removed }, bill.Details.Cast<GSS.BillDetail>());
             Assert.Equal(1, kept.InnerOrder);
             Assert.Empty(bill.Details2Delete);
             Assert.False(bill.IsDirty);
