@@ -76,6 +76,7 @@ namespace Wellario.EMS.Models.GSS
         [EMSModelViewColumn(ColumnManulSetAutoWidth = 250)]
         public string 说明备注
         {
+            set { m说明备注 = value; }
             get { return m说明备注; }
         }
         
