@@ -248,7 +248,7 @@ namespace Wellario.EMS.Models.GSS {
         #endregion
 
         #region //IsUseInShop
-        private Boolean mIsUseInShop = false;
+        private Boolean mIsUseInShop = true;
         /// <summary>
         ///  门店使用
         /// </summary> 
