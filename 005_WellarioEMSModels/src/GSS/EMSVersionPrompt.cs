@@ -204,7 +204,7 @@ namespace Wellario.EMS.Models.GSS
                 model.IsNew = false;
                 model.Id = new Guid(row["Id"].ToString());
                 model.Code = row["Code"].ToString();
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Version = (long)row["Version"];
                 model.Version1 = (int)row["Version1"];
                 model.Version2 = (int)row["Version2"];
