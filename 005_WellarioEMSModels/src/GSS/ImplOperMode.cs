@@ -148,7 +148,7 @@ namespace Wellario.EMS.Models.GSS
 				obj.Name = row["Name"].ToString();
 				obj.Description = row["Description"].ToString();
 				obj.VersionConditions = row["VersionConditions"].ToString();
-				obj.InnerOrder = Dalsalia.GTCore.DataConvertHelper.StoneConvert<byte>(row["InnerOrder"], 0);
+				obj.InnerOrder = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["InnerOrder"], 0);
 
 
 				return obj;
