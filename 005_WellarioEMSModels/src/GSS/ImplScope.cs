@@ -98,7 +98,7 @@ namespace Wellario.EMS.Models.GSS
 				obj.Id = new Guid(row["Id"].ToString());
 				obj.Code = row["Code"].ToString();
 				obj.Name = row["Name"].ToString();
-				obj.InnerOrder = Dalsalia.GTCore.DataConvertHelper.StoneConvert<byte>(row["InnerOrder"], 0);
+				obj.InnerOrder = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["InnerOrder"], 0);
 
 
 				return obj;
