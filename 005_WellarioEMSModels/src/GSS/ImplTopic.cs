@@ -179,7 +179,7 @@ namespace Wellario.EMS.Models.GSS
 				obj.Description = row["Description"].ToString();
 				obj.PreImplTopicCodes = row["PreImplTopicCodes"].ToString();
 				obj.VersionConditions = row["VersionConditions"].ToString();
-				obj.InnerOrder = Dalsalia.GTCore.DataConvertHelper.StoneConvert<byte>(row["InnerOrder"], 0);
+				obj.InnerOrder = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["InnerOrder"], 0);
 				obj.IsEnable = (bool)(row["IsEnable"]);
 				return obj;
 			}
