@@ -237,7 +237,9 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList list = new ArrayList();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    Role item = AE_GetModelInstance(dr);
+                    if (item != null)
+                        list.Add(item);
                 }
                 return list;
             }
@@ -254,7 +256,9 @@ namespace Wellario.EMS.Models.GSS
                 IList<Role> list = new List<Role>();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    Role item = AE_GetModelInstance(dr);
+                    if (item != null)
+                        list.Add(item);
                 }
                 return list;
             }
