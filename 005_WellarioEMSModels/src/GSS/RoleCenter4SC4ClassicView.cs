@@ -52,7 +52,7 @@ namespace Wellario.EMS.Models.GSS
 			"打印次数",
 			"独立核算",
 			"说明备注"})]
-	[EMSModelViewTable4FormatCondition4BackColor(Expression=" [实收] < 0 ", ColorName="Red")]
+	[EMSModelViewTable4FormatCondition4BackColor(Expression=" [实收金额] < 0 ", ColorName="Red")]
 	[EMSModelViewTable4FormatCondition4BackColor(Expression="Len([特征标签])>0", ColorName="LightGreen")]
 	[EMSModelViewTable4FormatCondition4BackColor(Expression="Len([JobBillNBSOrderBillCode])>0", ColorName="LightSkyBlue")]
 	[EMSModelViewTable4FormatCondition4BackColor(Expression="Len([JobBillBYWDealBillCode])>0", ColorName="Orange")]
