@@ -306,6 +306,19 @@ namespace Wellario.EMS.Models.GSS
         }
 
         /// <summary>
+        /// 接待
+        /// </summary>
+        [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
+        [EMSModelViewColumn(ColumnManulSetAutoWidth=80)]
+        public string 接待
+        {
+            get
+            {
+                return this.m接待;
+            }
+        }
+
+        /// <summary>
         /// 工单货位
         /// </summary>
         [Dalsalia.Data.Attributes.ModelPropertyDataAttribute()]
