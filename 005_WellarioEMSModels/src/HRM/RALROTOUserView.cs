@@ -418,6 +418,10 @@ namespace Wellario.EMS.Models.HRM
         [EMSModelViewColumn()]
         public bool TPA_IsSetAsNetService
         {
+            get
+            {
+                return this.mTPA_IsSetAsNetService;
+            }
             set
             {
                 this.mTPA_IsSetAsNetService = value;
