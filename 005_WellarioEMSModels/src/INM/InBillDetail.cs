@@ -328,7 +328,11 @@ namespace Wellario.EMS.Models.INM
                 ArrayList al = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    al.Add(AE_GetModelInstance(row));
+                    InBillDetail tmp_model = AE_GetModelInstance(row);
+                    if (tmp_model != null)
+                    {
+                        al.Add(tmp_model);
+                    }
                 }
                 return al;
             }
@@ -350,7 +354,11 @@ namespace Wellario.EMS.Models.INM
                 IList<InBillDetail> il = new List<InBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    il.Add(AE_GetModelInstance(row));
+                    InBillDetail tmp_model = AE_GetModelInstance(row);
+                    if (tmp_model != null)
+                    {
+                        il.Add(tmp_model);
+                    }
                 }
                 return il;
             }
