@@ -409,12 +409,11 @@ namespace Wellario.EMS.Models.INM
                 // amount would be replaced by the issued amount.
                 item.NumberOut = (decimal)row["NumberOut"];// 领料数量。与用料单位匹配。	
                 item.NumberUsed = (decimal)row["NumberUsed"];// 用料数量。与用料单位匹配。	
-                item.NumberWaste = (decimal)row["NumberWaste"];// 浪费数量。与用料单位匹配	
-                // Assigned last, this recomputes waste and replaces the stored value. Trace for a
-                // row with out 10, used 7, waste 3, returned 2: after NumberUsed, waste is 3
-                // because returned is still 0; NumberWaste sets 3; then this sets waste to 10 - 2
-                // - 7 = 1, and OnCompute prices that 1.
+                // Returned is assigned before waste, so the stored waste replaces the value this
+                // setter derives. The waste setter does not recompute, so OnCompute runs after it.
                 item.NumberBackIn = (decimal)row["NumberBackIn"];// 退库数量。与用料单位匹配。	
+                item.NumberWaste = (decimal)row["NumberWaste"];// 浪费数量。与用料单位匹配	
+                item.OnCompute();
                 item.WasteReason = row["WasteReason"].ToString();// 浪费说明	
                 item.Remark = row["Remark"].ToString();// 说明备注	
                 item.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];// 系统字段:创建时间	
