@@ -262,7 +262,7 @@ namespace Wellario.EMS.Models.NBS
 			
 			
 				instance.Id = new System.Guid(row["Id"].ToString());
-				instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"],0); //td 门店编号
+				instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"],0); //td 门店编号
 				instance.WEIXIN4AppID = row["WEIXIN4AppID"].ToString();//td 服务商APPID
 				instance.WEIXIN4MchID = row["WEIXIN4MchID"].ToString();//td 服务商商户号
 				instance.WEIXIN4SubMchID = row["WEIXIN4SubMchID"].ToString();//td 子商户号
