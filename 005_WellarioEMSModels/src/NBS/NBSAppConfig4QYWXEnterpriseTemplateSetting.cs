@@ -139,7 +139,7 @@ namespace Wellario.EMS.Models.NBS
 				instance.YtTemplateId = row["YtTemplateId"].ToString();//td 平台模板编号
 				instance.WxTemplateId = row["WxTemplateId"].ToString();//td 微信模板编号
 				instance.IsEnable = (Boolean)row["IsEnable"]; //td 是否启用
-				instance.Sys4CreateTimeUTC = (DateTime)row["Sys4CreateTimeUTC"]; //td 创建时间（UTC）
+				if (row["Sys4CreateTimeUTC"] != DBNull.Value) instance.Sys4CreateTimeUTC = (DateTime)row["Sys4CreateTimeUTC"]; //td 创建时间（UTC）
 				instance.Sys4LastUpdateTimeUTC = (DateTime)row["Sys4LastUpdateTimeUTC"]; //td 最后更新时间（UTC）
 				instance.Sys4CreateTime = (DateTime)row["Sys4CreateTime"]; //td 创建时间
 				instance.Sys4Version = (Int64)row["Sys4Version"]; //td 版本号
