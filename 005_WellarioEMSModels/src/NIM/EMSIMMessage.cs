@@ -509,7 +509,11 @@ namespace Wellario.EMS.Models.NIM
                 ArrayList instances = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    instances.Add(AE_GetModelInstance(row));
+                    EMSIMMessage instance = AE_GetModelInstance(row);
+                    if (instance != null)
+                    {
+                        instances.Add(instance);
+                    }
                 }
                 return instances;
             }
@@ -532,7 +536,11 @@ namespace Wellario.EMS.Models.NIM
                 IList<EMSIMMessage> instances = new List<EMSIMMessage>();
                 foreach (DataRow row in table.Rows)
                 {
-                    instances.Add(AE_GetModelInstance(row));
+                    EMSIMMessage instance = AE_GetModelInstance(row);
+                    if (instance != null)
+                    {
+                        instances.Add(instance);
+                    }
                 }
                 return instances;
             }
