@@ -203,7 +203,7 @@ namespace Wellario.EMS.Models.PIM
     			item.EPAFileRootPath = row["EPAFileRootPath"].ToString();
     			item.ParticipateUserCodes = row["ParticipateUserCodes"].ToString();
     			item.Acc4ParticipateUserNames = row["Acc4ParticipateUserNames"].ToString();
-    			item.ParentReplyId = new Guid(row["ParentReplyId"].ToString());
+    			item.ParentReplyId = DataConvertHelper.StoneConvert<Guid>(row["ParentReplyId"], Guid.Empty);
     			item.ReplyObjectType = row["ReplyObjectType"].ToString();
     			item.ReplyObjectName = row["ReplyObjectName"].ToString();
     			item.ReplyObjectId = row["ReplyObjectId"].ToString();
@@ -227,7 +227,9 @@ namespace Wellario.EMS.Models.PIM
 				ArrayList list = new ArrayList();
 				foreach(DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					Reply item = AE_GetModelInstance(row);
+					if (item != null)
+						list.Add(item);
 				}
 				return list;
 			}
@@ -246,7 +248,9 @@ namespace Wellario.EMS.Models.PIM
                 IList<Reply> list = new List<Reply>();
                 foreach(DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    Reply item = AE_GetModelInstance(row);
+                    if (item != null)
+                        list.Add(item);
                 }
                 return list;
             }
