@@ -158,11 +158,11 @@ namespace Wellario.EMS.Models.PPM
                 Wellario.EMS.Models.PPM.BusinessLablePrint m = new Wellario.EMS.Models.PPM.BusinessLablePrint();
                 m.IsNew = false;
                 m.Id = new Guid(row["Id"].ToString());
-                m.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                m.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 m.Name = row["Name"].ToString();
                 m.PrintGRF = row["PrintGRF"].ToString();
                 m.VName4A = row["VName4A"].ToString();
-                m.VGrowth4A = Dalsalia.GTCore.DataConvertHelper.StoneConvert<byte>(row["VGrowth4A"], 0);
+                m.VGrowth4A = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["VGrowth4A"], 0);
                 m.VValue4A = (int)row["VValue4A"];
                 m.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 m.Sys4Version = (long)row["Sys4Version"];
