@@ -277,7 +277,7 @@ namespace Wellario.EMS.Models.PPM
         [EMSModelPropertyRefUpdate(RefTableName = "HRM_User")]
         [EMSModelPropertyRefDeleteCheck(RefTableName = "HRM_User", CheckConditions = " [IsChecked]='0' ", Reason4NotAllowedDelete = "尚有未审核的内协单以当前用户为“提交人员”")]
         [EMSModelPropertySyncWhenJoin(IsInsertShopCodeStart_0_WhenJoin = true)]
-        [EMSModelEditControl4YTCmbUsers(IsContainEmptyUser = false, IsExcludedLeavedUser = true, IsExcludeLockedUser = true, IsOnlyCurrentShop = true, Extend_PropertyName_UserName = "Acc4ChargeUserName")]
+        [EMSModelEditControl4YTCmbUsers(IsContainEmptyUser = false, IsExcludedLeavedUser = true, IsExcludeLockedUser = true, IsOnlyCurrentShop = true, Extend_PropertyName_UserName = "Acc4Sys4SubmitUserName")]
         public string Sys4SubmitUserCode
         {
             get { return this.mSys4SubmitUserCode; }
