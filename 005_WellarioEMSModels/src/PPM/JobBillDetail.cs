@@ -901,7 +901,7 @@ namespace Wellario.EMS.Models.PPM
                 specObj["Value"] = value;
                 String old = Acc4BusinessSpecExpressJson;
                 Acc4BusinessSpecExpressJson = JsonConvert.SerializeObject(obj);
-                if (!mMBMOValidateNumberExpress()) Acc4BusinessSpecExpressJson = old;
+                if (!string.IsNullOrEmpty(mComputGetMBMONumberExpress()) && !mMBMOValidateNumberExpress()) Acc4BusinessSpecExpressJson = old;
                 if(!isNumberExpressionChange)mComputMBMO4NumberExpression();
                 mMBMOFillBusinessSpecs();
             }
