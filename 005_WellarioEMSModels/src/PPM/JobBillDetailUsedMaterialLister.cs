@@ -2,8 +2,8 @@
  * Holds the materials consumed by one JobBillDetail in an untyped ArrayList, plus a second list of
  * items queued for deletion. Callers add and remove items through List and List2Delete. ToString
  * counts the items flagged Ready4Commit: zero gives empty text, and one gives "material total".
- * Two or more give a numbered multi-line list that is filtered by used quantity rather than by
- * readiness.
+ * Two or more give a numbered multi-line list that is filtered by readiness and by used
+ * quantity.
  */
 using System;
 using System.Collections;
@@ -120,13 +120,13 @@ namespace Wellario.EMS.Models.PPM
                 {
                     System.Text.StringBuilder 
                                 stringBuilder = new System.Text.StringBuilder();
-                    // Every element is visited whatever its Ready4Commit flag. An element is
-                    // skipped only if it is not a JobBillDetailUsedMaterial or its NumberUsed is
-                    // zero, while a nonzero waste alone still does not include it.
+                    // An element is skipped if it is not a JobBillDetailUsedMaterial, is not
+                    // flagged Ready4Commit, or its NumberUsed is zero, while a nonzero waste
+                    // alone still does not include it.
                     for (int i = 0; i < mList.Count; i++)
                     {
                         JobBillDetailUsedMaterial usedMaterial = mList[i] as JobBillDetailUsedMaterial;
-                        if (usedMaterial == null){
+                        if (usedMaterial == null || !usedMaterial.Ready4Commit){
                             continue;
                         }
                         
