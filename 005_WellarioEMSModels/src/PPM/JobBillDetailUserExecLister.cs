@@ -17,9 +17,8 @@ namespace Wellario.EMS.Models.PPM
     public class JobBillDetailUserExecLister
     {
         /// <summary>
-        /// Set only by the one-argument constructor, so it is null after the parameterless one. It
-        /// must be set before ToString renders two or more ready entries, because that branch reads
-        /// its Number.
+        /// Set only by the one-argument constructor, so it is null after the parameterless one. When
+        /// it is null, ToString leaves the share out of the text for two or more ready entries.
         /// </summary>
         private JobBillDetail mParentJobBillDetail;
         public JobBillDetail ParentJobBillDetail
@@ -201,9 +200,9 @@ namespace Wellario.EMS.Models.PPM
                         sb.Append(ext.Number.ToString());
 
                     // Shows the share of the parent's Number, rounded to two places away from
-                    // zero. For example, 1 of a parent Number of 3 gives 33.33%. A parent Number
-                    // of 0 leaves it out and avoids dividing by zero.
-                    if (ParentJobBillDetail.Number != 0)
+                    // zero. For example, 1 of a parent Number of 3 gives 33.33%. A missing parent
+                    // or a parent Number of 0 leaves it out and avoids dividing by zero.
+                    if (ParentJobBillDetail != null && ParentJobBillDetail.Number != 0)
                     {
                         sb.Append(" ");
                         sb.Append(Math.Round(Convert.ToDecimal(ext.Number * 100.0M / ParentJobBillDetail.Number), 2, MidpointRounding.AwayFromZero).ToString());
