@@ -286,7 +286,7 @@ namespace Wellario.EMS.Models.PPM
             }
             set
             {
-                if (value != null && value.Length > 50)
+                if (value != null && value.Length > 100)
                     return;
                 mProductSize = value;
             }
