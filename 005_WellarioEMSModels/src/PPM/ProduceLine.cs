@@ -149,7 +149,7 @@ namespace Wellario.EMS.Models.PPM
                 instance.Id = new Guid(row["Id"].ToString());
                 instance.Code = row["Code"].ToString(); //产线编号
                 instance.Name = row["Name"].ToString(); //产线名称
-                instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0); //门店编号
+                instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0); //门店编号
                 instance.Description = row["Description"].ToString(); //产线描述
                 instance.Sys4CreateTime = (DateTime)row["Sys4CreateTime"]; //创建时间
                 instance.Sys4Version = (long)row["Sys4Version"]; //[系统]列更新版本
