@@ -189,6 +189,7 @@ namespace Wellario.EMS.Models.PPM
             this.mAccProduceStationName = mission.AccProduceStationName;
             this.mUser4DealCode = mission.User4CurDealCode;
             this.mUser4DealName = mission.User4CurDealName;
+            this.mBeginTime = mission.BeginTime;
             this.mCompleteTime = mission.CompleteTime;
             this.Description = description;
             this.ShopCode = mission.ShopCode;
