@@ -255,7 +255,7 @@ namespace Wellario.EMS.Models.PPM
                 m.Code = row["Code"].ToString();
                 m.Name = row["Name"].ToString();
                 m.ProduceLineCodes = row["ProduceLineCodes"].ToString();
-                m.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                m.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 m.Color = row["Color"].ToString();
                 m.PsoitionDescription = row["PsoitionDescription"].ToString();
                 m.DealUserCodes = row["DealUserCodes"].ToString();
