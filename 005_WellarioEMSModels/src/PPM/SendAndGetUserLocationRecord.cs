@@ -119,7 +119,7 @@ namespace Wellario.EMS.Models.PPM
                 model.Acc4OperUserName = row["Acc4OperUserName"].ToString();
                 model.BaiduPointLng = (decimal)row["BaiduPointLng"];
                 model.BaiduPointLat = (decimal)row["BaiduPointLat"];
-                model.ShopCode =Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"],0);
+                model.ShopCode =Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"],0);
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (long)row["Sys4Version"];
                 model.Sys4EditVersion = (int)row["Sys4EditVersion"];
