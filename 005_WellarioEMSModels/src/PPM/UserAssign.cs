@@ -277,13 +277,14 @@ namespace Wellario.EMS.Models.PPM {
                 m.AssignSpecCode = row["AssignSpecCode"].ToString();
                 m.AssignSpecName = row["AssignSpecName"].ToString();
                 // This and the casts below are unboxing casts that need the exact stored type:
-                // bool for bit, decimal, DateTime, Int64 and Int32. A DBNull or a different
-                // numeric type throws InvalidCastException, and the method returns null.
+                // bool for bit, decimal, DateTime, Int64 and Int32. A DBNull (except in the score
+                // column, which reads as zero) or a different numeric type throws
+                // InvalidCastException, and the method returns null.
                 m.AssignSpecIsAvarageWhenMultiMen = (bool)row["AssignSpecIsAvarageWhenMultiMen"];
                 m.UserCode = row["UserCode"].ToString();
                 m.Acc4UserName = row["Acc4UserName"].ToString();
                 m.Description = row["Description"].ToString();
-                m.AssignSpecComputeScore = (decimal)row["AssignSpecComputeScore"];
+                m.AssignSpecComputeScore = row.IsNull("AssignSpecComputeScore") ? 0.00M : (decimal)row["AssignSpecComputeScore"];
                 m.AssignSpecComputePercent = (decimal)row["AssignSpecComputePercent"];
                 // The conversion is given 0 as its second argument, which is the same as the field
                 // default. The short result then widens to the int property without loss.
@@ -317,7 +318,7 @@ namespace Wellario.EMS.Models.PPM {
                 ArrayList list = new ArrayList();
                 // A row that fails to convert returns null from the row method and is still added
                 // to the list. For example, three rows where the second has NULL in
-                // AssignSpecComputeScore give a list of object, null, object.
+                // AssignSpecComputePercent give a list of object, null, object.
                 foreach (DataRow row in table.Rows)
                 {
                     list.Add(AE_GetModelInstance(row));
