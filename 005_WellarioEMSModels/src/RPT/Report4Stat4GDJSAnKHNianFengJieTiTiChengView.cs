@@ -61,7 +61,7 @@ namespace Wellario.EMS.Models.RPT
     // 5
     [EMSModelViewTableBand(BandDisplayOrder = 5, BandName = "小计", BandColumns = new string[]
     {
-        "客户小计",
+        "客数小计",
         "单数小计",
         "结算小计",
         "提成小计",
