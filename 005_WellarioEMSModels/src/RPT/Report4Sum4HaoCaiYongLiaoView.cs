@@ -94,6 +94,7 @@ namespace Wellario.EMS.Models.RPT
 		/// </summary>
 		[ModelPropertyDataAttribute] 
 		[EMSModelViewColumn(ColumnManulSetAutoWidth=100)] 
+		[EMSModelViewColumn2Hidden4Purview(PurviewString="ZZZ_Secret_Finance")] 
 		public decimal 用料均价 { get { return m用料均价; } } 
 		
 		/// <summary>
