@@ -156,6 +156,7 @@ namespace Wellario.EMS.Models.RPT
         [EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
         [EMSModelViewColumn2Hidden4Version(VersionString = "3-3;3-5;3-7;5-3;5-5;5-7;V-3;V-5;V-7")]
         [EMSModelViewColumn2Compute(ComputeSytle = "AVG", PurviewStrings = "ZZZ_Secret_GridFooter")]
+        [EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_FinanceCost")]
         public decimal 单均毛利 { 
             get{return m单均毛利;
             } 
@@ -164,6 +165,7 @@ namespace Wellario.EMS.Models.RPT
         [EMSModelViewColumn(ColumnManulSetAutoWidth = 80)]
         [EMSModelViewColumn2Hidden4Version(VersionString = "3-3;3-5;3-7;5-3;5-5;5-7;V-3;V-5;V-7")]
         [EMSModelViewColumn2Compute(PurviewStrings = "ZZZ_Secret_GridFooter")]
+        [EMSModelViewColumn2Hidden4Purview(PurviewString = "ZZZ_Secret_FinanceCost")]
         public decimal 毛利金额 { 
             get{return m毛利金额;
             } 
