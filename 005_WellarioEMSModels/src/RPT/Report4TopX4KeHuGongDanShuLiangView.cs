@@ -8,7 +8,7 @@ namespace Wellario.EMS.Models.RPT
     /// </summary>
     [Serializable]
     [ModelData(DatabaseAppName = "Wellario.EMS.Models", TableName = "RPT_Report4TopX4KeHuGongDanShuLiangView", TableDescription = "客户工单数量排行表")]
-    [EMSModelViewTable(KeyColumnName = "客户编号", OrderByString = "下单次数 DESC", IsExecuteBySP = true)]
+    [EMSModelViewTable(KeyColumnName = "客户编号", OrderByString = "工单数量 DESC", IsExecuteBySP = true)]
     [EMSModelViewTableBand(BandDisplayOrder = 0, BandName = "基础", BandColumns = new string[] { "连锁门店", "客户编号", "客户名称", "客户类型", "客户分组" })]
     [EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "排行", BandColumns = new string[] { "工单数量", "工单实收" })]
     [EMSModelViewTableBand(BandDisplayOrder = 2, BandName = "其他", BandColumns = new string[] { "未下单天数", "销售负责", "服务负责", "城市商圈", "价值", "电话" })]
