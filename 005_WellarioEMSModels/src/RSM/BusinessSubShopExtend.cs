@@ -163,7 +163,7 @@ namespace Wellario.EMS.Models.RSM
                 tModel.IsNew = false;
                 tModel.Id = new System.Guid(row["Id"].ToString());
                 tModel.AreaCode = row["AreaCode"].ToString();
-                tModel.ShopCode = DataConvertHelper.StoneConvert<System.Int16>(row["ShopCode"], 0);
+                tModel.ShopCode = DataConvertHelper.StoneConvert<System.Int32>(row["ShopCode"], 0);
                 tModel.BusinessSubCode = row["BusinessSubCode"].ToString();
                 tModel.PriceInShop = (decimal)row["PriceInShop"];
                 tModel.Sys4CreateTime = (System.DateTime)row["Sys4CreateTime"];
