@@ -521,8 +521,8 @@ namespace Wellario.EMS.Models.RSM
             mAcc4DebitAccountName = string.Empty;
             mCreditAccountCode = string.Empty;
 
-            mCustomerChargeMan = string.Empty;
-            mCustomerChargeManPhone = string.Empty;
+            mCustomerChargeMan = customerChargeUser;
+            mCustomerChargeManPhone = customerChargeUserPhone;
             mExtDecimalA = 0.00M;
             mExtStringA = string.Empty;
             mExtStringB = string.Empty;
