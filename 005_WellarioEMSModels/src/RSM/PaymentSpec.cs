@@ -34,9 +34,9 @@ namespace Wellario.EMS.Models.RSM
 				v_Instance.Id = new Guid(row["Id"].ToString());
 				v_Instance.Code = row["Code"].ToString();
 				v_Instance.Name = row["Name"].ToString();
-				v_Instance.ChangeRate = (decimal)row["ChangeRate"];
+				if (row["ChangeRate"] != DBNull.Value) v_Instance.ChangeRate = Convert.ToDecimal(row["ChangeRate"]);
 				v_Instance.ChangeModel = row["ChangeModel"].ToString();
-				v_Instance.ChangeMax = (decimal)row["ChangeMax"];
+				if (row["ChangeMax"] != DBNull.Value) v_Instance.ChangeMax = Convert.ToDecimal(row["ChangeMax"]);
 				v_Instance.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
 				v_Instance.Sys4Version = (long)row["Sys4Version"];
 				v_Instance.Sys4EditVersion = (int)row["Sys4EditVersion"];
