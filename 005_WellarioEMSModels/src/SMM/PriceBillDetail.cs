@@ -627,10 +627,10 @@ namespace Wellario.EMS.Models.SMM
 				model.Acc4BusinessSubUnit = row["Acc4BusinessSubUnit"].ToString();
 				model.Acc4BusinessSubNumberScope = row["Acc4BusinessSubNumberScope"].ToString();
 				model.Acc4BusinessSubScore = row["Acc4BusinessSubScore"].ToString();
-				model.Acc4BusinessSubBonusPoints = (decimal)row["Acc4BusinessSubBonusPoints"];
+				model.Acc4BusinessSubBonusPoints = DataConvertHelper.StoneConvert<decimal>(row["Acc4BusinessSubBonusPoints"], 0.00M);
 				model.Acc4BusinessSubStatTag = row["Acc4BusinessSubStatTag"].ToString();
-				model.Acc4BusinessSubStatRatio = (decimal)row["Acc4BusinessSubStatRatio"];
-				model.Acc4BusinessSubNumberConvertRatio = (decimal)row["Acc4BusinessSubNumberConvertRatio"];
+				model.Acc4BusinessSubStatRatio = DataConvertHelper.StoneConvert<decimal>(row["Acc4BusinessSubStatRatio"], 1.00M);
+				model.Acc4BusinessSubNumberConvertRatio = DataConvertHelper.StoneConvert<decimal>(row["Acc4BusinessSubNumberConvertRatio"], 1.00M);
 				if (row["StandardPrice"] == DBNull.Value)
 				{
 					model.StandardPrice = 0M;
@@ -656,25 +656,25 @@ namespace Wellario.EMS.Models.SMM
 					model.Number = DataConvertHelper.StoneConvert<decimal>(row["Number"], 0);
 				}
 				model.NumberExpression = row["NumberExpression"].ToString();
-				model.Copys = (int)row["Copys"];
+				model.Copys = DataConvertHelper.StoneConvert<int>(row["Copys"], 1);
 				model.BusinessSpecs = row["BusinessSpecs"].ToString();
 				model.Files = row["Files"].ToString();
 				model.Remark = row["Remark"].ToString();
 				model.TagA = row["TagA"].ToString();
 				model.TagB = row["TagB"].ToString();
 				model.TagC = row["TagC"].ToString();
-				model.IsVisible4Print = (bool)row["IsVisible4Print"];
-				model.InnerOrder = (int)row["InnerOrder"];
+				model.IsVisible4Print = DataConvertHelper.StoneConvert<bool>(row["IsVisible4Print"], false);
+				model.InnerOrder = DataConvertHelper.StoneConvert<int>(row["InnerOrder"], 0);
 				model.ProductSize = row["ProductSize"].ToString();
 				model.Sys4CreateUserCode = row["Sys4CreateUserCode"].ToString();
 				model.Acc4Sys4CreateUserName = row["Acc4Sys4CreateUserName"].ToString();
 				model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
-				model.Sys4Version = (long)row["Sys4Version"];
+				model.Sys4Version = DataConvertHelper.StoneConvert<long>(row["Sys4Version"], 0L);
 				model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
-				model.IsOutSourcing = (bool)row["IsOutSourcing"];
-				model.NumberAdjust4Gear = (decimal)row["NumberAdjust4Gear"];
+				model.IsOutSourcing = DataConvertHelper.StoneConvert<bool>(row["IsOutSourcing"], false);
+				model.NumberAdjust4Gear = DataConvertHelper.StoneConvert<decimal>(row["NumberAdjust4Gear"], 0.00M);
 				model.Acc4BusinessSubAreaCode = row["Acc4BusinessSubAreaCode"].ToString();
-                model.Sys4EditVersion = (int)row["Sys4EditVersion"];
+                model.Sys4EditVersion = DataConvertHelper.StoneConvert<int>(row["Sys4EditVersion"], 0);
 				return model;
 			}
 			catch(Exception ex)
