@@ -234,7 +234,11 @@ namespace Wellario.EMS.Models.SMM
 				ArrayList list = new ArrayList();
 				foreach(DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					SaleOpportunityDemand model = AE_GetModelInstance(row);
+					if(model != null)
+					{
+						list.Add(model);
+					}
 				}
 				return list;
 			}
@@ -256,7 +260,11 @@ namespace Wellario.EMS.Models.SMM
 				IList<SaleOpportunityDemand> list = new List<SaleOpportunityDemand>();
 				foreach(DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					SaleOpportunityDemand model = AE_GetModelInstance(row);
+					if(model != null)
+					{
+						list.Add(model);
+					}
 				}
 				return list;
 			}
