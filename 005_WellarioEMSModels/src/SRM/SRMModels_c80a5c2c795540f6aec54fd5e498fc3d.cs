@@ -133,9 +133,9 @@ namespace Wellario.EMS.Models.SRM
                 model.联络电话 = row["联络电话"].ToString();
                 model.可应付 = row["可应付"].ToString();
                 model.可预付 = row["可预付"].ToString();
-                model.ShopOrder = Convert.ToInt64(row["ShopOrder"]); 
+                model.ShopOrder = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int64>(row["ShopOrder"], 0); 
                 model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"],0);
-                model.InvoiceTaxPoint = (decimal)row["InvoiceTaxPoint"];
+                model.InvoiceTaxPoint = Dalsalia.GTCore.DataConvertHelper.StoneConvert<decimal>(row["InvoiceTaxPoint"], 0);
                 return model;
             }
             catch (Exception eod)
@@ -192,7 +192,7 @@ namespace Wellario.EMS.Models.SRM
              OrderByString = "Sys4CreateTime DESC",
             IsEnablePaging = true)]
     [EMSModelViewTable4FormatCondition4StrongFont(Expression = @"IsNullOrEmpty([审核])=True")]
-    [EMSModelViewTable4FormatCondition4BackColor(Expression = @" [付款金额] < 0 ", ColorName = "Red")]
+    [EMSModelViewTable4FormatCondition4BackColor(Expression = @" [现付金额] < 0 ", ColorName = "Red")]
     [EMSModelViewTableBand(BandDisplayOrder = 0, BandName = "基础", BandColumns = new string[] {"连锁门店", "现付单号", "业务日期"})]
     [EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "供应", BandColumns = new string[] { "供应商编号", "供应商名称", "供应分组", "供方经手", "采购摘要", "详细说明" })]
     [EMSModelViewTableBand(BandDisplayOrder = 2, BandName = "现付", BandColumns = new string[] { "出账科目", "支出科目", "现付金额", "支付方式", "进项税率" })]
@@ -422,7 +422,7 @@ namespace Wellario.EMS.Models.SRM
              OrderByString = "Sys4CreateTime DESC",
             IsEnablePaging = true)]
     [EMSModelViewTable4FormatCondition4StrongFont(Expression = @"IsNullOrEmpty([审核])=True")]
-    [EMSModelViewTable4FormatCondition4BackColor(Expression = @" [应付] < 0 ", ColorName = "Red")]
+    [EMSModelViewTable4FormatCondition4BackColor(Expression = @" [应付金额] < 0 ", ColorName = "Red")]
     [EMSModelViewTableBand(BandDisplayOrder = 0, BandName = "基础", BandColumns = new string[] { "连锁门店", "应付单号", "业务日期" })]
     [EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "供应", BandColumns = new string[] { "供应商编号", "供应商名称", "供应分组", "供方经手", "采购摘要", "详细说明" })]
     [EMSModelViewTableBand(BandDisplayOrder = 2, BandName = "应付", BandColumns = new string[] { "支出科目", "应付金额", "进项税率" })]
