@@ -12,9 +12,9 @@ namespace Wellario.EMS.Models.SRM
     [EMSModelViewTable4FormatCondition4BackColor(Expression = "Len([锁定])>0", ColorName = "LightGray")]
     [EMSModelViewTable4FormatCondition4BackColor(Expression = "Len([共享])>0", ColorName = "#D5ECFA")]
     [EMSModelViewTableBand(BandDisplayOrder = 0, BandName = "基本信息", BandColumns = new String[] { "连锁门店", "编号", "名称", "电话" })]
-    [EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "高级信息", BandColumns = new String[] { "负责人员", "类型", "分组", "项目", "共享", "应付", "账期", "预付", "经营", "供应分类信息展示", "锁定" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 1, BandName = "高级信息", BandColumns = new String[] { "负责人员", "类型", "分组", "项目", "共享", "应付", "账期", "预付", "供应分类信息展示", "锁定" })]
     [EMSModelViewTableBand(BandDisplayOrder = 2, BandName = "主联络人", BandColumns = new String[] { "联络人员", "联络电话", "职责职务" })]
-    [EMSModelViewTableBand(BandDisplayOrder = 3, BandName = "其他信息", BandColumns = new String[] { "QQ号码", "传真地址", "联系地址", "其他方式", "建交日期", "说明备注" })]
+    [EMSModelViewTableBand(BandDisplayOrder = 3, BandName = "其他信息", BandColumns = new String[] { "QQ号码", "传真号码", "联系地址", "其他方式", "建交日期", "说明备注" })]
     public class SupplierView : EMSModelViewWithId
     {
         String m连锁门店 = String.Empty;
