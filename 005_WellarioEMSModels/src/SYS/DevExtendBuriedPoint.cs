@@ -98,7 +98,7 @@ namespace Wellario.EMS.Models.SYS
                 item.Scope = row["Scope"].ToString();
                 item.SourceCode = row["SourceCode"].ToString();
                 item.IsEnable = (Boolean)row["IsEnable"];
-                item.ShopCode = (Int32)row["ShopCode"];
+                item.ShopCode = row["ShopCode"] == DBNull.Value ? 0 : (Int32)row["ShopCode"];
                 item.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 item.Sys4Version = (Int64)row["Sys4Version"];
                 item.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
@@ -122,7 +122,11 @@ namespace Wellario.EMS.Models.SYS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    DevExtendBuriedPoint item = AE_GetModelInstance(row);
+                    if (item != null)
+                    {
+                        list.Add(item);
+                    }
                 }
                 return list;
             }
@@ -142,7 +146,11 @@ namespace Wellario.EMS.Models.SYS
                 IList<DevExtendBuriedPoint> ilist = new List<DevExtendBuriedPoint>();
                 foreach (DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    DevExtendBuriedPoint item = AE_GetModelInstance(row);
+                    if (item != null)
+                    {
+                        ilist.Add(item);
+                    }
                 }
                 return ilist;
             }
