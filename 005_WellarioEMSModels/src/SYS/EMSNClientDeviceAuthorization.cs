@@ -158,7 +158,7 @@ namespace Wellario.EMS.Models.SYS
                 model.IsNew = false;
                 model.Id = new System.Guid(row["Id"].ToString());
                 model.Code = row["Code"].ToString();
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Description = row["Description"].ToString();
                 model.DeviceDetails = row["DeviceDetails"].ToString();
                 model.VDate = row["VDate"].ToString();
