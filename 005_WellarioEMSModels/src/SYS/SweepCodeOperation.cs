@@ -261,7 +261,11 @@ namespace Wellario.EMS.Models.SYS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    SweepCodeOperation model = AE_GetModelInstance(row);
+                    if (model != null)
+                    {
+                        list.Add(model);
+                    }
                 }
                 return list;
             }
@@ -285,7 +289,11 @@ namespace Wellario.EMS.Models.SYS
                 IList<SweepCodeOperation> list = new List<SweepCodeOperation>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    SweepCodeOperation model = AE_GetModelInstance(row);
+                    if (model != null)
+                    {
+                        list.Add(model);
+                    }
                 }
                 return list;
             }
