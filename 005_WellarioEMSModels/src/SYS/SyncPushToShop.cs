@@ -298,8 +298,8 @@ namespace Wellario.EMS.Models.SYS
                 // type throws and ends in the null return.
                 model.Code = (long)row["Code"];
 
-                // Read as a short and then widened into the int property.
-                model.ShopCode = row["ShopCode"].StoneConvert<short>(0);
+                // Read as an int to match the int property.
+                model.ShopCode = row["ShopCode"].StoneConvert<int>(0);
 
                 model.ObjectName = row["ObjectName"].ToString();
 
