@@ -327,15 +327,13 @@ namespace Wellario.EMS.ClientsControls.SRM
             var recall = new RecallWhenBenchPresenting_Delivery(b =>
             {
                 var list = b as List<IBill>;
-                // With no delivered bills the form's bill is left unset, so the form opens without
-                // a bill.
-                if (list == null || list.Count == 0)
+                // With no delivered bills a new settlement bill is created below.
+                SettlePaymentBill settleBill = null;
+                if (list != null && list.Count > 0)
                 {
-                    return;
+                    // Only the first delivered bill is used; the rest of the list is ignored.
+                    settleBill = list[0] as SettlePaymentBill;
                 }
-
-                // Only the first delivered bill is used; the rest of the list is ignored.
-                var settleBill = list[0] as SettlePaymentBill;
                 // A result that is not a settlement bill, or one with no detail lines, is replaced
                 // by a new settlement bill for this top-up's supplier and business date, carrying
                 // the amount from GetAmountWriteOff.
