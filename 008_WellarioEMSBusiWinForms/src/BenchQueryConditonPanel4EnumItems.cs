@@ -63,6 +63,7 @@ namespace Wellario.EMS.BusiWinForms
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(242)))), ((int)(((byte)(247)))));
             this.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.ClientSize = new System.Drawing.Size(210, 120);
+            this.Controls.Add(this.cklListBox);
             this.Name = "BenchQueryConditonPanel4EnumItems";
             this.Controls.SetChildIndex(this.cklListBox, 0);
             this.Controls.SetChildIndex(this.pnlCondition, 0);
