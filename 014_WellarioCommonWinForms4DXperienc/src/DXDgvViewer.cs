@@ -38,8 +38,8 @@ namespace Wellario.Common.WinForms4DXperience
         private BaseView m_CurView;
         private GridView mView4Grid;
         /// <summary>
-        /// Both views can be held at once. Lookups always try mView4BandedGrid first and use
-        /// mView4Grid only when the banded view is null.
+        /// Both views can be held at once. Lookups try mView4BandedGrid first and use
+        /// mView4Grid when it is the current view or the banded view is null.
         /// </summary>
         private BandedGridView mView4BandedGrid;
 
@@ -350,9 +350,9 @@ namespace Wellario.Common.WinForms4DXperience
                 return default(T);
             }
             object result = null;
-            // The banded view wins whenever it exists, even if the plain grid view is the current
+            // The banded view wins whenever it exists, unless the plain grid view is the current
             // one.
-            if (mView4BandedGrid != null)
+            if (mView4BandedGrid != null && m_CurView != mView4Grid)
                 result = mView4BandedGrid.GetRowCellValue(IdOfRow, colName);
             else if (mView4Grid != null)
                 result = mView4Grid.GetRowCellValue(IdOfRow, colName);
@@ -390,9 +390,9 @@ namespace Wellario.Common.WinForms4DXperience
         /// <returns>结果</returns>
         public T GetSelectedRowCellValue<T>(string strColName)
         {
-            // Uses the same banded-first choice of view as GetRowCellValue.
+            // Uses the same choice of view as GetRowCellValue.
             int[] nSelectedRowHandles = null;
-            if (mView4BandedGrid != null)
+            if (mView4BandedGrid != null && m_CurView != mView4Grid)
                 nSelectedRowHandles = mView4BandedGrid.GetSelectedRows();
             else if (mView4Grid != null)
                 nSelectedRowHandles = mView4Grid.GetSelectedRows();
