@@ -126,9 +126,8 @@ namespace Wellario.EMS.ClientsControls.BDC
                     // so they compare against the values just taken from the panel.
                     tag.LineLeft = this.O1l11ll11Ol10ll10O0l1l11ll10Ol("Left");
                     tag.LineRight = this.O1l11ll11Ol10ll10O0l1l11ll10Ol("Right");
-                    // Reading CurParent here can also initialise the parent's Code and line values
-                    // as a side effect.
-                    if (this.CurParent.LineTop != this.O1l11ll11Ol10ll10O0l1l11ll10Ol("Top") || (this.CurParent.LineBelow != this.O1l11ll11Ol10ll10O0l1l11ll10Ol("Below")))
+                    // The looked-up parent's top and bottom lines are compared with the panel.
+                    if (ContentP.LineTop != this.O1l11ll11Ol10ll10O0l1l11ll10Ol("Top") || (ContentP.LineBelow != this.O1l11ll11Ol10ll10O0l1l11ll10Ol("Below")))
                     {
                         TreeNode node1 = this.treeContents.SelectedNode.Parent;
                         string str4 = node1.Text.Trim();
