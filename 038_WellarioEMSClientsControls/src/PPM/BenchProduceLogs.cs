@@ -210,7 +210,6 @@ namespace Wellario.EMS.ClientsControls.PPM
         }
         private void dgvViewer4Logs_CurrentRowChanged(object sender, System.EventArgs e)
         {
-            base.QueryAutoImmediately();
         }
 
         private void cmbUsers4StuffOPuser_SelectedChanged(object sender, System.EventArgs e)
