@@ -15,7 +15,7 @@ namespace Wellario.EMS.Models.FAM
     [EMSModelViewTableBand(BandDisplayOrder = 3, BandName = "控制", BandColumns = new string[] { "开单锁定", "对账备注", "信誉额度", "月结日期" })]
     [EMSModelViewTableBand(BandDisplayOrder = 4, BandName = "更多", BandColumns = new string[] { "电话", "价值" })]
     [EMSModelViewTable4FormatCondition4StrongFont(Expression = "Len([未审销账单数])>0")]
-    [EMSModelViewTable4FormatCondition4ForeColor(Expression = "[记账总额]<0", ColorName = "DarkGreen")]
+    [EMSModelViewTable4FormatCondition4ForeColor(Expression = "[记账结余]<0", ColorName = "DarkGreen")]
     public class CustomerAccountBalance4JiZhangUniteView : EMSModelView, IViewRelatedToCustomerPrivatization
     {
         // 定义其他变量

@@ -12,7 +12,7 @@ namespace Wellario.EMS.Models.FAM
 	[EMSModelViewTableBand(BandName = "控制", BandColumns = new string[] { "开单锁定", "对账备注", "信誉额度", "月结日期" }, BandDisplayOrder = 3)]
 	[EMSModelViewTableBand(BandName = "更多", BandColumns = new string[] { "电话", "价值" }, BandDisplayOrder = 4)]
 	[EMSModelViewTable4FormatCondition4StrongFont(Expression = "ISNULL([未审销账单数],0)>0")]
-	[EMSModelViewTable4FormatCondition4ForeColor(Expression = "[记账总额]<0", ColorName = "DarkGreen")]
+	[EMSModelViewTable4FormatCondition4ForeColor(Expression = "[记账结余]<0", ColorName = "DarkGreen")]
 	public class CustomerAccountBalance4JiZhangView : EMSModelView, IViewRelatedToCustomerPrivatization
 	{
 		#region 属性

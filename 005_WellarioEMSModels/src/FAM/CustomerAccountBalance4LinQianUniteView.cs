@@ -11,7 +11,7 @@ namespace Wellario.EMS.Models.FAM
 	[EMSModelViewTableBand(BandName = "统计", BandColumns = new string[] { "未审销账单数", "未审销账金额", "未审销账抹零", "最后销账登记", "最后销账审核", "对账备注" }, BandDisplayOrder = 2)]
 	[EMSModelViewTableBand(BandName = "更多", BandColumns = new string[] { "价值", "电话" }, BandDisplayOrder = 3)]
 	[EMSModelViewTable4FormatCondition4StrongFont(Expression = "Len([未审销账单数])>0")]
-	[EMSModelViewTable4FormatCondition4ForeColor(Expression = "[临欠总额]<0", ColorName = "DarkGreen")]
+	[EMSModelViewTable4FormatCondition4ForeColor(Expression = "[临欠结余]<0", ColorName = "DarkGreen")]
 	public class CustomerAccountBalance4LinQianUniteView : EMSModelView, IViewRelatedToCustomerPrivatization
 	{
 		#region 属性

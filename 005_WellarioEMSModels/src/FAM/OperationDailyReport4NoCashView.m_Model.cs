@@ -19,7 +19,7 @@ namespace Wellario.EMS.Models.FAM
     [EMSModelViewTableBand(BandDisplayOrder=2, BandName="相关", BandColumns=new string[] { "工单编号", "工单类型", "发票号码", "相关发票", "票据信息" })]
     [EMSModelViewTableBand(BandDisplayOrder=3, BandName="其他", BandColumns=new string[] { "业务日期", "经手人员", "审核人员", "登记时间", "审核时间", "说明备注" })]
     [EMSModelViewTable4FormatCondition4BackColor(Expression="[业务金额] < 0 ", ColorName="Red")]
-    [EMSModelViewTable4FormatCondition4StrongFont(Expression="IsNullOrEmpty([审核])=True")]
+    [EMSModelViewTable4FormatCondition4StrongFont(Expression="IsNullOrEmpty([审核人员])=True")]
     [ModelData(DatabaseAppName="Wellario.EMS.Models", TableDescription="营业日报表（非现金相关）", TableName="FAM_OperationDailyReport4NoCashView")]
     public class OperationDailyReport4NoCashView : EMSModelView
     {
