@@ -2270,11 +2270,11 @@ namespace Wellario.EMS.Models.CRM
                 obj.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 obj.Sys4Version = (long)row["Sys4Version"];
                 obj.BOSSUserCode= row["BOSSUserCode"].ToString();
-                obj.BOSSUserIsAllowed_App4OLBJ = (bool)row["BOSSUserIsAllowed_App4OLBJ"];
-                obj.BOSSUserIsAllowed_App4OLDZ = (bool)row["BOSSUserIsAllowed_App4OLDZ"];
-                obj.BOSSUserIsAllowed_App4OLJD = (bool)row["BOSSUserIsAllowed_App4OLJD"];
-                obj.BOSSUserIsAllowed_App4OLKP = (bool)row["BOSSUserIsAllowed_App4OLKP"];
-                obj.BOSSUserIsAllowed_App4OLJF = (bool)row["BOSSUserIsAllowed_App4OLJF"];
+                obj.BOSSUserIsAllowed_App4OLBJ = row["BOSSUserIsAllowed_App4OLBJ"] != DBNull.Value && (bool)row["BOSSUserIsAllowed_App4OLBJ"];
+                obj.BOSSUserIsAllowed_App4OLDZ = row["BOSSUserIsAllowed_App4OLDZ"] != DBNull.Value && (bool)row["BOSSUserIsAllowed_App4OLDZ"];
+                obj.BOSSUserIsAllowed_App4OLJD = row["BOSSUserIsAllowed_App4OLJD"] != DBNull.Value && (bool)row["BOSSUserIsAllowed_App4OLJD"];
+                obj.BOSSUserIsAllowed_App4OLKP = row["BOSSUserIsAllowed_App4OLKP"] != DBNull.Value && (bool)row["BOSSUserIsAllowed_App4OLKP"];
+                obj.BOSSUserIsAllowed_App4OLJF = row["BOSSUserIsAllowed_App4OLJF"] != DBNull.Value && (bool)row["BOSSUserIsAllowed_App4OLJF"];
                 obj.DefaultSendAndGetDemands= row["DefaultSendAndGetDemands"].ToString();
                 obj.IsApplyBusinessNumberScope = (bool)row["IsApplyBusinessNumberScope"];
                 obj.IsApplySendSMS = (bool)row["IsApplySendSMS"];
