@@ -3,7 +3,7 @@
  * items queued for deletion. Callers add and remove items through List and List2Delete, and
  * nothing here moves items between the two lists. ToString first counts the items flagged
  * Ready4Commit, and that count picks the output: empty text, a one-line "name>number-name total"
- * for a single ready item, or a numbered multi-line list built under different filtering rules.
+ * for a single ready item, or a numbered multi-line list of the ready items.
  */
 using System;
 using System.Collections;
@@ -121,13 +121,12 @@ namespace Wellario.EMS.Models.PPM
                 {
                     System.Text.StringBuilder 
                                 stringBuilder = new System.Text.StringBuilder();
-                    // This branch ignores Ready4Commit. It visits every element and skips only
-                    // those that are not JobBillDetailNumericAssert or whose produce plus waste is
-                    // zero.
+                    // Skips elements that are not JobBillDetailNumericAssert, are not flagged
+                    // Ready4Commit, or whose produce plus waste is zero.
                     for (int i = 0; i < mList.Count; i++)
                     {
                         JobBillDetailNumericAssert numericAssert = mList[i] as JobBillDetailNumericAssert;
-                        if (numericAssert == null){
+                        if (numericAssert == null || !numericAssert.Ready4Commit){
                             continue;
                         }
                         

@@ -96,8 +96,8 @@ namespace Wellario.EMS.Models.PPM
                 || mList.Count == 0)
                 return string.Empty;
 
-            // The count of entries with Ready4Commit set only picks the branch. The multi-entry
-            // text below still lists entries that are not ready if their Number is nonzero.
+            // The count of entries with Ready4Commit set picks the branch, and the multi-entry
+            // text below lists only ready entries.
             int count4Ready = 0;
 
             foreach (JobBillDetailUserExec ext in List)
@@ -148,7 +148,7 @@ namespace Wellario.EMS.Models.PPM
                 {
                     JobBillDetailUserExec ext = mList[i] as JobBillDetailUserExec;
 
-                    if (ext == null)
+                    if (ext == null || !ext.Ready4Commit)
                         continue;
 
                     if (ext.Number == 0)
