@@ -117,7 +117,7 @@ namespace Wellario.EMS.Models
                     tMaterialExtend.AverageCostPrice = (decimal)row["AverageCostPrice"];
                     tMaterialExtend.LowestStockNumber = (decimal)row["LowestStockNumber"];
                     tMaterialExtend.HighestStockNumber = (decimal)row["HighestStockNumber"];
-                    tMaterialExtend.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                    tMaterialExtend.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                     tMaterialExtend.Sys4Version = (Int64)row["Sys4Version"];
                     tMaterialExtend.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
 
@@ -137,7 +137,7 @@ namespace Wellario.EMS.Models
                     ArrayList aList = new ArrayList();
                     foreach (DataRow row in table.Rows)
                     {
-                        aList.Add(AE_GetModelInstance(row));
+                        if (AE_GetModelInstance(row) is MaterialExtend item) aList.Add(item);
                     }
 
                     return aList;
@@ -156,7 +156,7 @@ namespace Wellario.EMS.Models
                     IList<MaterialExtend> tList = new List<MaterialExtend>();
                     foreach (DataRow row in table.Rows)
                     {
-                        tList.Add(AE_GetModelInstance(row));
+                        if (AE_GetModelInstance(row) is MaterialExtend item) tList.Add(item);
                     }
 
                     return tList;

@@ -245,7 +245,7 @@ namespace Wellario.EMS.Models
                     tMaterialStockChangeHistory.IsNew = false;
 
                     tMaterialStockChangeHistory.Id = new Guid(row["Id"].ToString());
-                    tMaterialStockChangeHistory.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                    tMaterialStockChangeHistory.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                     tMaterialStockChangeHistory.MaterialId = new Guid(row["MaterialId"].ToString());
                     tMaterialStockChangeHistory.MaterialCode = row["MaterialCode"].ToString();
                     tMaterialStockChangeHistory.StorehouseEnumItemCode = row["StorehouseEnumItemCode"].ToString();
@@ -287,7 +287,7 @@ namespace Wellario.EMS.Models
                     ArrayList aList = new ArrayList();
                     foreach (DataRow row in table.Rows)
                     {
-                        aList.Add(AE_GetModelInstance(row));
+                        if (AE_GetModelInstance(row) is MaterialStockChangeHistory item) aList.Add(item);
                     }
 
                     return aList;
@@ -306,7 +306,7 @@ namespace Wellario.EMS.Models
                     IList<MaterialStockChangeHistory> tList = new List<MaterialStockChangeHistory>();
                     foreach (DataRow row in table.Rows)
                     {
-                        tList.Add(AE_GetModelInstance(row));
+                        if (AE_GetModelInstance(row) is MaterialStockChangeHistory item) tList.Add(item);
                     }
 
                     return tList;

@@ -117,9 +117,8 @@ namespace Wellario.EMS.Models.ASM
         private string mStatusEnumItemCode = string.Empty;
 
         /// <summary>
-        /// Declared as int with default 0, but AE_GetModelInstance reads the column through a short
-        /// conversion and then widens it. A value outside the short range therefore cannot survive
-        /// a load unchanged.
+        /// Declared as int with default 0; AE_GetModelInstance reads the column as an int with 0 as
+        /// the fallback.
         /// </summary>
         [ModelPropertyCommon(ChinaName = "连锁门店")]
         [ModelPropertyData(DefaultValue=0)]
@@ -400,10 +399,9 @@ namespace Wellario.EMS.Models.ASM
                 assert.ChargeUserCode = row["ChargeUserCode"].ToString();
                 assert.Acc4ChargeUserName = row["Acc4ChargeUserName"].ToString();
                 assert.Remark = row["Remark"].ToString();
-                // The only conversion that goes through DataConvertHelper.StoneConvert, with short
-                // as the type and 0 as the second argument. The short result widens implicitly
-                // into the int property.
-                assert.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                // The only conversion that goes through DataConvertHelper.StoneConvert, with int
+                // as the type and 0 as the second argument.
+                assert.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 assert.EPAFileRootPath = row["EPAFileRootPath"].ToString();
                 assert.InitInformation = row["InitInformation"].ToString();
                 // Sys4Version must be a bigint (Int64) and Sys4EditVersion an int (Int32). For
@@ -422,8 +420,8 @@ namespace Wellario.EMS.Models.ASM
         }
         /// <summary>
         /// Calls the row overload for each row in table order. A bad row does not stop the loop,
-        /// because the row overload returns null and that null is added as an element, so callers
-        /// must expect null entries. This catch only fires for failures outside that call, such as
+        /// because the row overload returns null and that row is left out of the list.
+        /// This catch only fires for failures outside that call, such as
         /// a null table, and then the whole result is null. An empty table gives an empty list.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -433,7 +431,7 @@ namespace Wellario.EMS.Models.ASM
                 ArrayList array = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    array.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Assert item) array.Add(item);
                 }
                 return array;
             }
@@ -445,7 +443,7 @@ namespace Wellario.EMS.Models.ASM
         }
 
         /// <summary>
-        /// Same loop as the ArrayList overload but typed. The same null-entry and null-result rules
+        /// Same loop as the ArrayList overload but typed. The same skipped-row and null-result rules
         /// apply.
         /// </summary>
         public static IList<Assert> AE_GetModelInstanceIList(DataTable table)
@@ -455,7 +453,7 @@ namespace Wellario.EMS.Models.ASM
                 IList<Assert> array = new List<Assert>();
                 foreach (DataRow row in table.Rows)
                 {
-                    array.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Assert item) array.Add(item);
                 }
                 return array;
             }

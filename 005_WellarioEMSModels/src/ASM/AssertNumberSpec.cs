@@ -2,7 +2,7 @@
  * Turns rows of ASM_AssertNumberSpec into AssertNumberSpec objects and builds the insert and
  * delete SQL for them. Each object ties a named specification with a unit cost to one asset
  * through AssertCode. The row overload of AE_GetModelInstance does the reading, and the DataTable
- * overloads call it once per row, so they share its rule of returning null on a bad row. Deleting
+ * overloads call it once per row and leave out a row it returns null for. Deleting
  * combines the delete string, which reuses the primary-key clause, with the @PK_Id parameter from
  * AE_GetPrimaryKeySqlParameters.
  */
@@ -137,8 +137,8 @@ namespace Wellario.EMS.Models.ASM
             }
         }
         /// <summary>
-        /// Adds one element per row in table order. A failed row adds null rather than stopping the
-        /// loop. The catch returns null for the whole list only on errors outside the row call,
+        /// Adds one element per readable row in table order. A failed row is left out rather than
+        /// stopping the loop. The catch returns null for the whole list only on errors outside the row call,
         /// such as a null table.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -148,7 +148,7 @@ namespace Wellario.EMS.Models.ASM
                 ArrayList array = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    array.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AssertNumberSpec item) array.Add(item);
                 }
                 return array;
             }
@@ -160,7 +160,7 @@ namespace Wellario.EMS.Models.ASM
         }
 
         /// <summary>
-        /// Typed twin of the ArrayList overload, with the same null-entry behaviour.
+        /// Typed twin of the ArrayList overload, with the same skipped-row behaviour.
         /// </summary>
         public static IList<AssertNumberSpec> AE_GetModelInstanceIList(DataTable table)
         {
@@ -169,7 +169,7 @@ namespace Wellario.EMS.Models.ASM
                 IList<AssertNumberSpec> array = new List<AssertNumberSpec>();
                 foreach (DataRow row in table.Rows)
                 {
-                    array.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AssertNumberSpec item) array.Add(item);
                 }
                 return array;
             }

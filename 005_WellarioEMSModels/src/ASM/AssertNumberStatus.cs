@@ -161,7 +161,7 @@ namespace Wellario.EMS.Models.ASM
                 aANS.Id = new Guid(row["Id"].ToString());
                 // ShopCode goes through StoneConvert with 0 as the fallback argument instead of a
                 // direct cast; OcuppyStyle below is handled the same way as a Byte.
-                aANS.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                aANS.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 aANS.AssertCode = row["AssertCode"].ToString();
                 aANS.AssertNumberSpecCode = row["AssertNumberSpecCode"].ToString();
                 // These are direct casts: a DBNull or a differently typed value in any of these
@@ -194,11 +194,11 @@ namespace Wellario.EMS.Models.ASM
             {
                 ArrayList aAssertNumberStatusList = new ArrayList();
                 // Each row goes through the row overload, which catches its own errors, so a bad
-                // row adds a null element instead of stopping the loop; this catch is reached only
+                // row is left out instead of stopping the loop; this catch is reached only
                 // when the table itself cannot be enumerated, for example when it is null.
                 foreach (DataRow row in table.Rows)
                 {
-                    aAssertNumberStatusList.Add(AssertNumberStatus.AE_GetModelInstance(row));
+                    if (AssertNumberStatus.AE_GetModelInstance(row) is AssertNumberStatus item) aAssertNumberStatusList.Add(item);
                 }
                 return aAssertNumberStatusList;
             }
@@ -212,12 +212,12 @@ namespace Wellario.EMS.Models.ASM
         {
             try
             {
-                // Same per-row behaviour as the ArrayList overload, but typed; elements may still
-                // be null.
+                // Same per-row behaviour as the ArrayList overload, but typed; failed rows are left
+                // out too.
                 IList<AssertNumberStatus> aAssertNumberStatusList = new List<AssertNumberStatus>();
                 foreach (DataRow row in table.Rows)
                 {
-                    aAssertNumberStatusList.Add(AssertNumberStatus.AE_GetModelInstance(row));
+                    if (AssertNumberStatus.AE_GetModelInstance(row) is AssertNumberStatus item) aAssertNumberStatusList.Add(item);
                 }
                 return aAssertNumberStatusList;
             }

@@ -243,7 +243,7 @@ namespace Wellario.EMS.Models.ASM
                 aCounterBill.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 aCounterBill.Sys4Version = (Int64)row["Sys4Version"];
                 aCounterBill.IsMatchedByPaperBill = (Boolean)row["IsMatchedByPaperBill"];
-                aCounterBill.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                aCounterBill.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 aCounterBill.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 aCounterBill.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 aCounterBill.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -286,11 +286,11 @@ namespace Wellario.EMS.Models.ASM
             try
             {
                 ArrayList aCounterBillList = new ArrayList();
-                // A row that fails adds a null element through the row overload's own catch; only
+                // A row that fails is left out, as the row overload catches its own errors; only
                 // an unusable table, such as a null one, reaches this catch.
                 foreach (DataRow row in table.Rows)
                 {
-                    aCounterBillList.Add(CounterBill.AE_GetModelInstance(row));
+                    if (CounterBill.AE_GetModelInstance(row) is CounterBill item) aCounterBillList.Add(item);
                 }
                 return aCounterBillList;
             }
@@ -307,9 +307,9 @@ namespace Wellario.EMS.Models.ASM
                 IList<CounterBill> aCounterBillList = new List<CounterBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Typed variant with the same per-row rule, so null elements are possible here
+                    // Typed variant with the same per-row rule, so failed rows are left out here
                     // too.
-                    aCounterBillList.Add(CounterBill.AE_GetModelInstance(row));
+                    if (CounterBill.AE_GetModelInstance(row) is CounterBill item) aCounterBillList.Add(item);
                 }
                 return aCounterBillList;
             }

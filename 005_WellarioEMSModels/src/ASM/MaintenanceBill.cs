@@ -166,7 +166,7 @@ namespace Wellario.EMS.Models.ASM
                 aMaintenanceBill.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 aMaintenanceBill.Sys4Version = (Int64)row["Sys4Version"];
                 aMaintenanceBill.IsMatchedByPaperBill = (Boolean)row["IsMatchedByPaperBill"];
-                aMaintenanceBill.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                aMaintenanceBill.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 aMaintenanceBill.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 aMaintenanceBill.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 aMaintenanceBill.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -206,7 +206,7 @@ namespace Wellario.EMS.Models.ASM
                 ArrayList aMaintenanceBillList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    aMaintenanceBillList.Add(MaintenanceBill.AE_GetModelInstance(row));
+                    if (MaintenanceBill.AE_GetModelInstance(row) is MaintenanceBill item) aMaintenanceBillList.Add(item);
                 }
                 return aMaintenanceBillList;
             }
@@ -224,7 +224,7 @@ namespace Wellario.EMS.Models.ASM
                 foreach (DataRow row in table.Rows)
                 {
                     // too.
-                    aMaintenanceBillList.Add(MaintenanceBill.AE_GetModelInstance(row));
+                    if (MaintenanceBill.AE_GetModelInstance(row) is MaintenanceBill item) aMaintenanceBillList.Add(item);
                 }
                 return aMaintenanceBillList;
             }

@@ -606,7 +606,7 @@ namespace Wellario.EMS.Models.ASM
                 // would fail this cast.
                 foo.Sys4Version = (long)(row["Sys4Version"]);
                 foo.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                foo.ShopCode = (row["ShopCode"]).StoneConvert<Int16>(0);
+                foo.ShopCode = (row["ShopCode"]).StoneConvert<Int32>(0);
 
                 foo.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString(); //场景类型：主表的生产班次Id
                 foo.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
@@ -660,10 +660,9 @@ namespace Wellario.EMS.Models.ASM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Each row is converted on its own, and a row that fails becomes a null
-                    // element because the single-row method catches its own errors, so the list
-                    // can mix bills and nulls.
-                    list.Add(AE_GetModelInstance(row));
+                    // Each row is converted on its own, and a row that fails is left out
+                    // because the single-row method catches its own errors.
+                    if (AE_GetModelInstance(row) is NumberBill item) list.Add(item);
                 }
                 return list;
             }
@@ -685,9 +684,9 @@ namespace Wellario.EMS.Models.ASM
                 IList<NumberBill> list = new List<NumberBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Same behaviour as the ArrayList overload but typed: a failed row still
-                    // appears as a null element rather than stopping the loop.
-                    list.Add(AE_GetModelInstance(row));
+                    // Same behaviour as the ArrayList overload but typed: a failed row is
+                    // left out rather than stopping the loop.
+                    if (AE_GetModelInstance(row) is NumberBill item) list.Add(item);
                 }
                 return list;
             }

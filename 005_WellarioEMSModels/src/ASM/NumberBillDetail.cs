@@ -313,9 +313,9 @@ namespace Wellario.EMS.Models.ASM
 				// Records built from database rows are flagged as existing rather than new.
 				result.IsNew = false;
 				result.Id = new System.Guid(row["Id"].ToString());
-				// ShopCode alone goes through DataConvertHelper.StoneConvert with a short zero
+				// ShopCode alone goes through DataConvertHelper.StoneConvert with an int zero
 				// passed as its second argument, instead of a direct cast.
-				result.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"],((short)(0)));
+				result.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"],0);
 				result.ParentBillCode = row["ParentBillCode"].ToString();
 				result.InnerOrder = ((int)(row["InnerOrder"]));
 				result.NumberSpecCode = row["NumberSpecCode"].ToString();
@@ -350,13 +350,13 @@ namespace Wellario.EMS.Models.ASM
        {
             try
             {
-                // A row that fails to convert adds a null element, because the single-row overload
+                // A row that fails to convert is left out, because the single-row overload
                 // catches its own errors. The outer catch is reached when table itself is null,
                 // and then the whole result is null.
                 ArrayList result = new ArrayList();
                 foreach (DataRow row in table.Rows)
 	            {
-	                result.Add(NumberBillDetail.AE_GetModelInstance(row));
+	                if (NumberBillDetail.AE_GetModelInstance(row) is NumberBillDetail item) result.Add(item);
 	            }
 				return result;			
             }
@@ -370,12 +370,12 @@ namespace Wellario.EMS.Models.ASM
        {
             try
             {
-                // Same loop as the ArrayList overload, but typed. The same rules hold: null
-                // elements for bad rows, and a null list for a null table.
+                // Same loop as the ArrayList overload, but typed. The same rules hold: bad
+                // rows left out, and a null list for a null table.
                 IList<NumberBillDetail> result = new List<NumberBillDetail>();
                 foreach (DataRow row in table.Rows)
 	            {
-	                result.Add(NumberBillDetail.AE_GetModelInstance(row));
+	                if (NumberBillDetail.AE_GetModelInstance(row) is NumberBillDetail item) result.Add(item);
 	            }
 				return result;			
             }

@@ -126,8 +126,8 @@ namespace Wellario.EMS.Models.ASM
         }
 
         /// <summary>
-        /// Although the field is an int, the row reader gives the conversion helper a default of
-        /// type Int16.
+        /// The field is an int, and the row reader gives the conversion helper a default of
+        /// type int.
         /// </summary>
         int mShopCode = 0;
         /// <summary>
@@ -158,7 +158,7 @@ namespace Wellario.EMS.Models.ASM
                 // long, int). A DBNull or a different numeric type throws InvalidCastException,
                 // and the method returns null.
                 instance.Number = (decimal)row["Number"];
-                instance.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], (Int16)0);
+                instance.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0);
                 instance.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 instance.Sys4Version = (long)row["Sys4Version"];
                 instance.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
@@ -177,11 +177,11 @@ namespace Wellario.EMS.Models.ASM
             try
             {
                 System.Collections.ArrayList ALresult = new System.Collections.ArrayList();
-                // The per-row overload returns null instead of throwing, so a bad row adds a null
-                // entry and the loop goes on. This catch only sees failures such as a null table.
+                // The per-row overload returns null instead of throwing, so a bad row is left out
+                // and the loop goes on. This catch only sees failures such as a null table.
                 foreach (DataRow row in table.Rows)
                 {
-                    ALresult.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NumberBillWaste item) ALresult.Add(item);
                 }
                 return ALresult;
             }
@@ -195,12 +195,12 @@ namespace Wellario.EMS.Models.ASM
         {
             try
             {
-                // As with the ArrayList overload, a row that cannot be read is added as a null
-                // element instead of stopping the load.
+                // As with the ArrayList overload, a row that cannot be read is left out
+                // instead of stopping the load.
                 IList<NumberBillWaste> ALresult = new List<NumberBillWaste>();
                 foreach (DataRow row in table.Rows)
                 {
-                    ALresult.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NumberBillWaste item) ALresult.Add(item);
                 }
                 return ALresult;
             }

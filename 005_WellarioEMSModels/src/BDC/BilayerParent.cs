@@ -128,7 +128,7 @@ namespace Wellario.EMS.Models.BDC
 
         /// <summary>
         /// Each row goes through the single-row overload, whose own catch turns a bad row into a
-        /// null element instead of stopping the loop, so the list always has one element per row;
+        /// null, which is left out instead of stopping the loop;
         /// this outer catch sees only faults such as a null table.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -139,7 +139,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    u_List.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BilayerParent item) u_List.Add(item);
                 }
 
                 return u_List;
@@ -152,8 +152,7 @@ namespace Wellario.EMS.Models.BDC
         }
 
         /// <summary>
-        /// Works like the ArrayList overload but returns a typed list; bad rows still appear as
-        /// null elements.
+        /// Works like the ArrayList overload but returns a typed list; bad rows are left out here too.
         /// </summary>
         public static IList<BilayerParent> AE_GetModelInstanceIList(DataTable table)
         {
@@ -163,7 +162,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    u_List.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BilayerParent item) u_List.Add(item);
                 }
 
                 return u_List;

@@ -85,10 +85,10 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // A row that fails to load adds a null entry instead of stopping the loop, so
-                    // the result holds one item per row, possibly null; an empty table gives an
+                    // A row that fails to load is left out instead of stopping the loop, so
+                    // the result can be shorter than the table; an empty table gives an
                     // empty list.
-                    list.Add(BilayerSpec.AE_GetModelInstance(row));
+                    if (BilayerSpec.AE_GetModelInstance(row) is BilayerSpec item) list.Add(item);
                 }
 
                 return list;
@@ -103,8 +103,8 @@ namespace Wellario.EMS.Models.BDC
         }
 
         /// <summary>
-        /// Same per-row loop as the ArrayList overload, but typed; it can contain the same null
-        /// entries.
+        /// Same per-row loop as the ArrayList overload, but typed; it leaves out the same failed
+        /// rows.
         /// </summary>
         public static System.Collections.Generic.IList<BilayerSpec> AE_GetModelInstanceIList(DataTable table)
         {
@@ -114,7 +114,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(BilayerSpec.AE_GetModelInstance(row));
+                    if (BilayerSpec.AE_GetModelInstance(row) is BilayerSpec item) list.Add(item);
                 }
 
                 return list;

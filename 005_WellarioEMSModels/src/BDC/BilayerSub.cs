@@ -2,7 +2,7 @@
  * Maps rows of BDC_BilayerSub to child entries of the two-level configuration data, and maps
  * entries back into SQL. Each child carries a ParentCode, whose attributes point at
  * BDC_BilayerParent. Loading runs row by row through AE_GetModelInstance, and the list overloads
- * reuse it. A row that fails to read is logged and becomes null, and a whole table that fails
+ * reuse it. A row that fails to read is logged and left out, and a whole table that fails
  * yields a null list. For writing, the insert string must be used with its nine parameters and the
  * delete string with the PK_Id parameter. Id and the Sys4 fields are not declared here but are
  * loaded and inserted with the rest.
@@ -147,8 +147,8 @@ namespace Wellario.EMS.Models.BDC
         }
 
         /// <summary>
-        /// A bad row adds a null element because the single-row overload catches its own errors, so
-        /// the count always matches the row count; this catch handles faults such as a null table.
+        /// A bad row is left out, because the single-row overload catches its own errors and returns
+        /// null; this catch handles faults such as a null table.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
         {
@@ -158,7 +158,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    u_List.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BilayerSub item) u_List.Add(item);
                 }
 
                 return u_List;
@@ -171,7 +171,7 @@ namespace Wellario.EMS.Models.BDC
         }
 
         /// <summary>
-        /// The typed counterpart of the ArrayList overload, with the same null elements for bad
+        /// The typed counterpart of the ArrayList overload, which likewise leaves out bad
         /// rows.
         /// </summary>
         public static IList<BilayerSub> AE_GetModelInstanceIList(DataTable table)
@@ -182,7 +182,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    u_List.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BilayerSub item) u_List.Add(item);
                 }
 
                 return u_List;

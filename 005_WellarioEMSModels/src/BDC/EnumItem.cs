@@ -192,7 +192,7 @@ namespace Wellario.EMS.Models.BDC{using System;using System.Data;using System.Co
                 // loop itself, such as a null table. An empty table gives an empty list.
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is EnumItem item) list.Add(item);
                 }
                 return list;
             }
@@ -215,7 +215,7 @@ namespace Wellario.EMS.Models.BDC{using System;using System.Data;using System.Co
                 IList<EnumItem> list = new List<EnumItem>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is EnumItem item) list.Add(item);
                 }
                 return list;
             }

@@ -2,7 +2,7 @@
  * Maps rows of the BDC_EnumSpec table, an enumeration spec with code, prefix, name, description,
  * function system, version conditions and three optional extra data names, to EnumSpec objects and
  * back. The DataRow loader is the single place where column values become properties, and the two
- * DataTable loaders call it row by row, so any row that fails shows up as a null item instead of
+ * DataTable loaders call it row by row, so any row that fails is left out rather than raising
  * an exception. For writing, the insert text and insert parameters are two halves of one statement
  * and must list the same ten columns in the same order. The delete statement takes its WHERE text
  * from the primary key clause and is paired with the PK_Id parameter.
@@ -85,9 +85,9 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // Each row is loaded on its own, so one bad row leaves a null at its position
+                    // Each row is loaded on its own, so one bad row is left out of the list
                     // and the rest still load; an empty table yields an empty list.
-                    list.Add(EnumSpec.AE_GetModelInstance(row));
+                    if (EnumSpec.AE_GetModelInstance(row) is EnumSpec item) list.Add(item);
                 }
 
                 return list;
@@ -102,7 +102,7 @@ namespace Wellario.EMS.Models.BDC
         }
 
         /// <summary>
-        /// Typed variant of the loop above with the same per-row null behaviour, for callers that
+        /// Typed variant of the loop above with the same skipped-row behaviour, for callers that
         /// want IList&lt;EnumSpec&gt;.
         /// </summary>
         public static System.Collections.Generic.IList<EnumSpec> AE_GetModelInstanceIList(DataTable table)
@@ -113,7 +113,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(EnumSpec.AE_GetModelInstance(row));
+                    if (EnumSpec.AE_GetModelInstance(row) is EnumSpec item) list.Add(item);
                 }
 
                 return list;

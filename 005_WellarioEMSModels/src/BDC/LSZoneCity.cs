@@ -182,7 +182,7 @@ namespace Wellario.EMS.Models.BDC
                 ArrayList list = new ArrayList();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is LSZoneCity item) list.Add(item);
                 }
                 return list;
             }
@@ -199,7 +199,7 @@ namespace Wellario.EMS.Models.BDC
                 IList<LSZoneCity> list = new List<LSZoneCity>();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is LSZoneCity item) list.Add(item);
                 }
                 return list;
             }

@@ -161,7 +161,7 @@ namespace Wellario.EMS.Models.BDC
                 ArrayList list = new ArrayList();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is LSZoneCityDistrict item) list.Add(item);
                 }
                 return list;
             }
@@ -178,7 +178,7 @@ namespace Wellario.EMS.Models.BDC
                 IList<LSZoneCityDistrict> list = new List<LSZoneCityDistrict>();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is LSZoneCityDistrict item) list.Add(item);
                 }
                 return list;
             }

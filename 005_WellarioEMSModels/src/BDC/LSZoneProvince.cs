@@ -155,7 +155,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(BDC.LSZoneProvince.AE_GetModelInstance(row));
+                    if (BDC.LSZoneProvince.AE_GetModelInstance(row) is BDC.LSZoneProvince item) modelList.Add(item);
                 }
 
                 return modelList;
@@ -180,7 +180,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(BDC.LSZoneProvince.AE_GetModelInstance(row));
+                    if (BDC.LSZoneProvince.AE_GetModelInstance(row) is BDC.LSZoneProvince item) modelList.Add(item);
                 }
 
                 return modelList;

@@ -161,7 +161,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow tRow in table.Rows)
                 {
-                    tList.Add(AE_GetModelInstance(tRow));
+                    if (AE_GetModelInstance(tRow) is ModelLogConfig item) tList.Add(item);
                 }
 
                 return tList;
@@ -183,7 +183,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow tRow in table.Rows)
                 {
-                    tList.Add(AE_GetModelInstance(tRow));
+                    if (AE_GetModelInstance(tRow) is ModelLogConfig item) tList.Add(item);
                 }
 
                 return tList;

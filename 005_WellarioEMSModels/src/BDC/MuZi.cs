@@ -224,7 +224,7 @@ namespace Wellario.EMS.Models.BDC{using System;using System.Data;using System.Co
                 // loop, for instance a null table. An empty table returns an empty list.
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is MuZi item) list.Add(item);
                 }
                 return list;
             }
@@ -247,7 +247,7 @@ namespace Wellario.EMS.Models.BDC{using System;using System.Data;using System.Co
                 IList<MuZi> list = new List<MuZi>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is MuZi item) list.Add(item);
                 }
                 return list;
             }

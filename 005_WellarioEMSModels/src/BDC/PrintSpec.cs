@@ -177,10 +177,10 @@ namespace Wellario.EMS.Models.BDC
                 var itemList = new System.Collections.ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    // The row overload never throws, so a row that fails adds a null element and
-                    // the loop carries on. For rows [good, bad, good] the result has three
-                    // entries, and the middle one is null.
-                    itemList.Add(AE_GetModelInstance(row));
+                    // The row overload never throws, so a row that fails is left out and
+                    // the loop carries on. For rows [good, bad, good] the result has two
+                    // entries.
+                    if (AE_GetModelInstance(row) is PrintSpec item) itemList.Add(item);
                 }
                 return itemList;
             }
@@ -202,12 +202,12 @@ namespace Wellario.EMS.Models.BDC
         {
             try
             {
-                // Works like the ArrayList overload but is typed. Elements can still be null for
-                // rows that failed, and a table with no rows gives an empty list, not null.
+                // Works like the ArrayList overload but is typed. Rows that failed are left out,
+                // and a table with no rows gives an empty list, not null.
                 var itemList = new System.Collections.Generic.List<PrintSpec>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    itemList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is PrintSpec item) itemList.Add(item);
                 }
                 return itemList;
             }

@@ -579,7 +579,7 @@ namespace Wellario.EMS.Models.BDC
                 item.IsUsualyUse = (bool)row["IsUsualyUse"];
                 item.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 item.Sys4Version = (long)row["Sys4Version"];
-                item.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], (short)0);
+                item.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0);
                 item.AreaCode = row["AreaCode"].ToString();
                 item.PrinterName2 = row["PrinterName2"].ToString();
                 item.PrinterName3 = row["PrinterName3"].ToString();
@@ -604,7 +604,7 @@ namespace Wellario.EMS.Models.BDC
                 ArrayList list = new ArrayList();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is PrintSpec4Shop item) list.Add(item);
                 }
                 return list;
             }
@@ -621,7 +621,7 @@ namespace Wellario.EMS.Models.BDC
                 IList<PrintSpec4Shop> list = new List<PrintSpec4Shop>();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is PrintSpec4Shop item) list.Add(item);
                 }
                 return list;
             }

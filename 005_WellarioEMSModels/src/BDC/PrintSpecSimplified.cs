@@ -77,9 +77,9 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // A row that fails to load adds a null item and the loop goes on; an empty
+                    // A row that fails to load is left out and the loop goes on; an empty
                     // table gives an empty list.
-                    list.Add(PrintSpecSimplified.AE_GetModelInstance(row));
+                    if (PrintSpecSimplified.AE_GetModelInstance(row) is PrintSpecSimplified item) list.Add(item);
                 }
 
                 return list;
@@ -94,7 +94,7 @@ namespace Wellario.EMS.Models.BDC
         }
 
         /// <summary>
-        /// Typed form of the same loop; any null items from failed rows carry over.
+        /// Typed form of the same loop; failed rows are left out here too.
         /// </summary>
         public static System.Collections.Generic.IList<PrintSpecSimplified> AE_GetModelInstanceIList(DataTable table)
         {
@@ -104,7 +104,7 @@ namespace Wellario.EMS.Models.BDC
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(PrintSpecSimplified.AE_GetModelInstance(row));
+                    if (PrintSpecSimplified.AE_GetModelInstance(row) is PrintSpecSimplified item) list.Add(item);
                 }
 
                 return list;

@@ -101,7 +101,7 @@ namespace Wellario.EMS.Models.BYW
                 ArrayList models = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BYWConfig item) models.Add(item);
                 }
                 return models;
             }
@@ -124,7 +124,7 @@ namespace Wellario.EMS.Models.BYW
                 IList<BYWConfig> models = new List<BYWConfig>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BYWConfig item) models.Add(item);
                 }
                 return models;
             }

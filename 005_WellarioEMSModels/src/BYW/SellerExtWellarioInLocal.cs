@@ -270,7 +270,7 @@ namespace Wellario.EMS.Models.BYW
                 ArrayList pArrayList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    pArrayList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SellerExtWellarioInLocal item) pArrayList.Add(item);
                 }
                 return pArrayList;
             }
@@ -290,7 +290,7 @@ namespace Wellario.EMS.Models.BYW
                 IList<SellerExtWellarioInLocal> pSellerExtWellarioInLocal_IList = new List<SellerExtWellarioInLocal>();
                 foreach (DataRow row in table.Rows)
                 {
-                    pSellerExtWellarioInLocal_IList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SellerExtWellarioInLocal item) pSellerExtWellarioInLocal_IList.Add(item);
                 }
                 return pSellerExtWellarioInLocal_IList;
             }

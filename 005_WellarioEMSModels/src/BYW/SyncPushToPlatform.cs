@@ -245,7 +245,7 @@ namespace Wellario.EMS.Models.BYW
                 ArrayList models = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SyncPushToPlatform item) models.Add(item);
                 }
                 return models;
             }
@@ -268,7 +268,7 @@ namespace Wellario.EMS.Models.BYW
                 IList<SyncPushToPlatform> models = new List<SyncPushToPlatform>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SyncPushToPlatform item) models.Add(item);
                 }
                 return models;
             }

@@ -143,7 +143,7 @@ namespace Wellario.EMS.Models.CRM
                 model.InnerOrder = (int)(row["InnerOrder"]);
                 model.Sys4CreateTime = (DateTime)(row["Sys4CreateTime"]);
                 model.Sys4Version = (long)(row["Sys4Version"]);
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], default(short));
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], default(int));
                 model.ExchangeCode = (row["ExchangeCode"]).ToString();
                 model.Acc4ExName = (row["Acc4ExName"]).ToString();
                 model.Acc4ExBP = (long)(row["Acc4ExBP"]);
@@ -171,7 +171,7 @@ namespace Wellario.EMS.Models.CRM
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BonusPointsExchangeBillDetail item) list.Add(item);
                 }
                 return list;
             }
@@ -193,7 +193,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<BonusPointsExchangeBillDetail> list = new List<BonusPointsExchangeBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BonusPointsExchangeBillDetail item) list.Add(item);
                 }
                 return list;
             }

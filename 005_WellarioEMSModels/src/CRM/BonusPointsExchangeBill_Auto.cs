@@ -372,7 +372,7 @@ namespace Wellario.EMS.Models.CRM
                 m.Acc4CheckUserName = row["Acc4CheckUserName"].ToString();
                 m.Remark = row["Remark"].ToString();
                 // PrintCounter and ShopCode are read through DataConvertHelper.StoneConvert with 0
-                // as the second argument, not with a direct Int16 cast.
+                // as the second argument, not with a direct cast.
                 m.PrintCounter = DataConvertHelper.StoneConvert<Int16>(row["PrintCounter"], 0);					
                 m.CanUpdate = (bool)row["CanUpdate"];
                 m.CanDelete = (bool)row["CanDelete"];
@@ -388,7 +388,7 @@ namespace Wellario.EMS.Models.CRM
                 // DBNull, throws here and the row maps to null.
                 m.Sys4Version = (Int64)row["Sys4Version"];
                 m.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                m.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);					
+                m.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);					
                 m.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 m.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 m.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -431,11 +431,11 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList al = new ArrayList();
 
                 // Each row goes through the single-row overload, which catches its own errors. A
-                // bad row therefore adds a null element instead of ending the loop, and this catch
+                // bad row is therefore left out instead of ending the loop, and this catch
                 // sees only errors from the table itself, such as a null table.
                 foreach (DataRow row in table.Rows)
                 {
-                    al.Add(BonusPointsExchangeBill.AE_GetModelInstance(row));
+                    if (BonusPointsExchangeBill.AE_GetModelInstance(row) is BonusPointsExchangeBill item) al.Add(item);
                 }
                 return al;
             }
@@ -458,10 +458,10 @@ namespace Wellario.EMS.Models.CRM
                 IList<BonusPointsExchangeBill> aeList = new List<BonusPointsExchangeBill>();
 
                 // This loop works the same way as the ArrayList overload but gives a typed list.
-                // Elements can still be null for rows that failed to map.
+                // Rows that failed to map are left out here too.
                 foreach (DataRow row in table.Rows)
                 {
-                    aeList.Add(BonusPointsExchangeBill.AE_GetModelInstance(row));
+                    if (BonusPointsExchangeBill.AE_GetModelInstance(row) is BonusPointsExchangeBill item) aeList.Add(item);
                 }
                 return aeList;
             }

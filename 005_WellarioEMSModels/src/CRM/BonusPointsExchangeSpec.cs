@@ -157,7 +157,7 @@ namespace Wellario.EMS.Models.CRM
             }
         }
         /// <summary>
-        /// Because the row overload catches its own errors, a bad row adds a null element and the
+        /// Because the row overload catches its own errors, a bad row is left out and the
         /// loop continues. This catch is reached only when the table itself cannot be enumerated,
         /// for example when it is null.
         /// </summary>
@@ -168,7 +168,7 @@ namespace Wellario.EMS.Models.CRM
                 System.Collections.ArrayList returnValue = new System.Collections.ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    returnValue.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BonusPointsExchangeSpec item) returnValue.Add(item);
                 }
                 return returnValue;
             }
@@ -179,7 +179,7 @@ namespace Wellario.EMS.Models.CRM
             }
         }
         /// <summary>
-        /// Same loop as the ArrayList overload but typed, so it can likewise hold null elements for
+        /// Same loop as the ArrayList overload but typed, so it likewise leaves out
         /// rows that fail to convert.
         /// </summary>
         public static IList<BonusPointsExchangeSpec> AE_GetModelInstanceIList(System.Data.DataTable table)
@@ -189,7 +189,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<BonusPointsExchangeSpec> returnValue = new List<BonusPointsExchangeSpec>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    returnValue.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BonusPointsExchangeSpec item) returnValue.Add(item);
                 }
                 return returnValue;
             }

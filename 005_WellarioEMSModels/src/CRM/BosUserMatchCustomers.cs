@@ -79,7 +79,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList al = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    al.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BosUserMatchCustomers item) al.Add(item);
                 }
                 return al;
             }
@@ -102,7 +102,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<BosUserMatchCustomers> list = new List<BosUserMatchCustomers>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BosUserMatchCustomers item) list.Add(item);
                 }
                 return list;
             }

@@ -500,8 +500,8 @@ namespace Wellario.EMS.Models.CRM
         }
 
         /// <summary>
-        /// Converts each row through the single-row overload. A failing row adds a null rather than
-        /// stopping the loop: three rows with a NULL ExpDate in the second give [card, null, card].
+        /// Converts each row through the single-row overload. A failing row is left out rather than
+        /// stopping the loop: three rows with a NULL ExpDate in the second give [card, card].
         /// The whole method returns null only if the table itself cannot be enumerated.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -511,7 +511,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList mIList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    mIList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Card item) mIList.Add(item);
                 }
                 return mIList;
             }
@@ -533,7 +533,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<Card> mIList = new List<Card>();
                 foreach (DataRow row in table.Rows)
                 {
-                    mIList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Card item) mIList.Add(item);
                 }
                 return mIList;
             }

@@ -185,7 +185,7 @@ namespace Wellario.EMS.Models.CRM
             {
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CardCached4Basic item) list.Add(item);
 
                 return list;
             }
@@ -206,7 +206,7 @@ namespace Wellario.EMS.Models.CRM
         {
             try {
                 IList<CardCached4Basic> list = new List<CardCached4Basic>();
-                foreach (DataRow row in table.Rows) list.Add(AE_GetModelInstance(row));
+                foreach (DataRow row in table.Rows) if (AE_GetModelInstance(row) is CardCached4Basic item) list.Add(item);
                 return list;
             }
             catch (Exception exp) {

@@ -108,7 +108,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList resultList = new ArrayList();
                 foreach (DataRow dr in table.Rows)
                 {
-                    resultList.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is CardCoder item) resultList.Add(item);
                 }
                 return resultList;
             }
@@ -131,7 +131,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CardCoder> resultList = new List<CardCoder>();
                 foreach (DataRow dr in table.Rows)
                 {
-                    resultList.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is CardCoder item) resultList.Add(item);
                 }
                 return resultList;
             }

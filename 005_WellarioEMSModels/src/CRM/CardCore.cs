@@ -88,7 +88,7 @@ namespace Wellario.EMS.Models.CRM
         }
 
         /// <summary>
-        /// A failing row adds null to the list instead of ending the loop. The whole result is null
+        /// A failing row is left out of the list instead of ending the loop. The whole result is null
         /// only when the table cannot be enumerated.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -98,7 +98,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList mIList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    mIList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CardCore item) mIList.Add(item);
                 }
                 return mIList;
             }
@@ -119,7 +119,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CardCore> mIList = new List<CardCore>();
                 foreach (DataRow row in table.Rows)
                 {
-                    mIList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CardCore item) mIList.Add(item);
                 }
                 return mIList;
             }

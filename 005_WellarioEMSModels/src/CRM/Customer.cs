@@ -928,7 +928,7 @@ namespace Wellario.EMS.Models.CRM
         [ModelPropertyData(DefaultValue = 0, IsAllowNull = false, DataLength = 100)]
         public int ShopCode
 		{
-            // Declared as int, but AE_GetModelInstance reads the column through a short conversion
+            // Declared as int; AE_GetModelInstance reads the column through an int conversion
             // with 0 as the second argument before assigning it.
             get { return mShopCode; }
             set
@@ -2239,9 +2239,8 @@ namespace Wellario.EMS.Models.CRM
                 obj.ZiDingYiC= row["ZiDingYiC"].ToString();
                 obj.ZiDingYiD= row["ZiDingYiD"].ToString();
                 obj.ZiDingYiE= row["ZiDingYiE"].ToString();
-                // The value goes through a short conversion with 0 as the second argument, and the
-                // short result is widened to int on assignment.
-                obj.ShopCode= DataConvertHelper.StoneConvert<short>(row["ShopCode"],(short)0);
+                // The value goes through an int conversion with 0 as the second argument.
+                obj.ShopCode= DataConvertHelper.StoneConvert<int>(row["ShopCode"],0);
                 obj.IsShare = (bool)row["IsShare"];
                 obj.ICCardNumbers = (int)row["ICCardNumbers"];
                 obj.ChargeUserCode = row["ChargeUserCode"].ToString();
@@ -2334,14 +2333,14 @@ namespace Wellario.EMS.Models.CRM
         public static ArrayList AE_GetModelInstance(DataTable table)
         {
             // A row that fails does not stop this loop. The row overload returns null, and that
-            // null is added, so the list has one entry per row and some entries may be null.
+            // row is left out of the list.
             try
             {
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Calls the DataRow overload; the result is added even when it is null.
-                    list.Add(AE_GetModelInstance(row));
+                    // Calls the DataRow overload; the result is added only when it is not null.
+                    if (AE_GetModelInstance(row) is Customer item) list.Add(item);
                 }
                 return list;
             }
@@ -2364,13 +2363,13 @@ namespace Wellario.EMS.Models.CRM
         public static IList<Customer> AE_GetModelInstanceIList(DataTable table)
         {
             // Same behaviour as the ArrayList version, but the result is a List<Customer> returned
-            // as IList. Rows that fail to map appear as null entries.
+            // as IList. Rows that fail to map are left out.
             try
             {
                 IList<Customer> list = new List<Customer>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(Customer.AE_GetModelInstance(row));
+                    if (Customer.AE_GetModelInstance(row) is Customer item) list.Add(item);
                 }
                 return list;
             }

@@ -451,7 +451,7 @@ namespace Wellario.EMS.Models.CRM
                 instance.Mode = row["Mode"].ToString();
                 instance.IsLockInNewJobBill = (bool)row["IsLockInNewJobBill"];
                 instance.GoodDistance = (decimal)row["GoodDistance"];
-                instance.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                instance.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 instance.IsShare = (bool)row["IsShare"];
                 instance.ICCardNumbers = (int)row["ICCardNumbers"];
                 instance.ChargeUserCode = row["ChargeUserCode"].ToString();

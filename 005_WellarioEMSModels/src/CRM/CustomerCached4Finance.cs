@@ -213,7 +213,7 @@ namespace Wellario.EMS.Models.CRM
                 {
                     model.PrereceivedAccountCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<System.String>(row["PrereceivedAccountCode"], ((System.String)(null)));
                 }
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.BOSSUserCode = row["BOSSUserCode"].ToString();
                 model.IsCanPreGathering = (Boolean)row["IsCanPreGathering"];
                 return model;
@@ -235,7 +235,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList models = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerCached4Finance item) models.Add(item);
                 }
                 return models;
             }
@@ -256,7 +256,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CustomerCached4Finance> models = new List<CustomerCached4Finance>();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerCached4Finance item) models.Add(item);
                 }
                 return models;
             }

@@ -203,7 +203,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList models = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerCached4NBS item) models.Add(item);
                 }
                 return models;
             }
@@ -224,7 +224,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CustomerCached4NBS> models = new List<CustomerCached4NBS>();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerCached4NBS item) models.Add(item);
                 }
                 return models;
             }

@@ -115,7 +115,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList models = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerCached4Position item) models.Add(item);
                 }
                 return models;
             }
@@ -136,7 +136,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CustomerCached4Position> models = new List<CustomerCached4Position>();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerCached4Position item) models.Add(item);
                 }
                 return models;
             }

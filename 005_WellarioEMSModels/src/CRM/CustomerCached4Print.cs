@@ -351,7 +351,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList models = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerCached4Print item) models.Add(item);
                 }
                 return models;
             }
@@ -372,7 +372,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CustomerCached4Print> models = new List<CustomerCached4Print>();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerCached4Print item) models.Add(item);
                 }
                 return models;
             }

@@ -939,9 +939,9 @@ namespace Wellario.EMS.Models.CRM
                 // catch turns into null.
                 foreach (DataRow row in table.Rows)
                 {
-                    // A row that fails to map adds a null entry instead of stopping the loop,
-                    // because the row method catches its own errors. Callers must skip nulls.
-                    mList.Add(AE_GetModelInstance(row));
+                    // A row that fails to map is left out instead of stopping the loop,
+                    // because the row method catches its own errors.
+                    if (AE_GetModelInstance(row) is CustomerGroupSpec item) mList.Add(item);
                 }
                 return mList;
             }
@@ -966,9 +966,9 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // The same null entries can appear here for bad rows, so the list count always
-                    // equals the table's row count.
-                    mList.Add(AE_GetModelInstance(row));
+                    // Bad rows are left out here too, so the list count can be less than
+                    // the table's row count.
+                    if (AE_GetModelInstance(row) is CustomerGroupSpec item) mList.Add(item);
                 }
                 return mList;
             }

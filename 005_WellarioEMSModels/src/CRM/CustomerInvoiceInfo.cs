@@ -194,7 +194,7 @@ namespace Wellario.EMS.Models.CRM
 
                 mModel.IsNew = false;
                 mModel.Id = new Guid(row["Id"].ToString());
-                mModel.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], (Int16)0);
+                mModel.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0);
                 mModel.CustomerCode = row["CustomerCode"].ToString();
                 mModel.Title = row["Title"].ToString();
                 mModel.TaxId = row["TaxId"].ToString();
@@ -230,7 +230,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    mModelInstanceList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerInvoiceInfo item) mModelInstanceList.Add(item);
                 }
 
                 return mModelInstanceList;
@@ -250,7 +250,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    mModelInstanceList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerInvoiceInfo item) mModelInstanceList.Add(item);
                 }
 
                 return mModelInstanceList;

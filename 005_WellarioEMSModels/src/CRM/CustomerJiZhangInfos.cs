@@ -106,7 +106,7 @@ namespace Wellario.EMS.Models.CRM
 				ArrayList rea = new ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					rea.Add(CustomerJiZhangInfos.AE_GetModelInstance(row));
+					if (CustomerJiZhangInfos.AE_GetModelInstance(row) is CustomerJiZhangInfos item) rea.Add(item);
 				}
 				return rea;
 			}
@@ -124,7 +124,7 @@ namespace Wellario.EMS.Models.CRM
 				IList<CustomerJiZhangInfos> rea = new List<CustomerJiZhangInfos>();
 				foreach (DataRow row in table.Rows)
 				{
-					rea.Add(CustomerJiZhangInfos.AE_GetModelInstance(row));
+					if (CustomerJiZhangInfos.AE_GetModelInstance(row) is CustomerJiZhangInfos item) rea.Add(item);
 				}
 				return rea;
 			}

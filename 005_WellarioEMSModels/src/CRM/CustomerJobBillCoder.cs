@@ -91,7 +91,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (DataRow aRow in table.Rows)
                 { 
-                    retALst.Add(AE_GetModelInstance(aRow));
+                    if (AE_GetModelInstance(aRow) is CustomerJobBillCoder item) retALst.Add(item);
                 }
                 return retALst;
             }
@@ -110,7 +110,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (DataRow aRow in table.Rows)
                 { 
-                    retList.Add(AE_GetModelInstance(aRow));
+                    if (AE_GetModelInstance(aRow) is CustomerJobBillCoder item) retList.Add(item);
                 }
                 return retList;
             }

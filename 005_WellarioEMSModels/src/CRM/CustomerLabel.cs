@@ -94,7 +94,7 @@ namespace Wellario.EMS.Models.CRM
                 aInst.ExpireDate = (row["ExpireDate"]).ToString();
                 aInst.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 aInst.Sys4Version = (Int64)row["Sys4Version"];
-                aInst.ShopCode = (DataConvertHelper.StoneConvert<Int16>( row["ShopCode"] ,  (Int16)0));
+                aInst.ShopCode = (DataConvertHelper.StoneConvert<Int32>( row["ShopCode"] ,  0));
                 aInst.ChargeUserCode = (row["ChargeUserCode"]).ToString();
                 aInst.Acc4ChargeUserName = (row["Acc4ChargeUserName"]).ToString();
                 aInst.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
@@ -116,7 +116,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (DataRow aRow in table.Rows)
                 { 
-                    retALst.Add(AE_GetModelInstance(aRow));
+                    if (AE_GetModelInstance(aRow) is CustomerLabel item) retALst.Add(item);
                 }
                 return retALst;
             }
@@ -135,7 +135,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (DataRow aRow in table.Rows)
                 { 
-                    retList.Add(AE_GetModelInstance(aRow));
+                    if (AE_GetModelInstance(aRow) is CustomerLabel item) retList.Add(item);
                 }
                 return retList;
             }

@@ -187,7 +187,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach(System.Data.DataRow tRow in table.Rows)
                 {
-                    tResult.Add(AE_GetModelInstance(tRow));
+                    if (AE_GetModelInstance(tRow) is CustomerLabelSpec item) tResult.Add(item);
                 }
                 return tResult;
                 
@@ -218,7 +218,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (System.Data.DataRow tRow in table.Rows)
                 {
-                    tResult.Add(AE_GetModelInstance(tRow));
+                    if (AE_GetModelInstance(tRow) is CustomerLabelSpec item) tResult.Add(item);
                 }
                 return tResult;
                 

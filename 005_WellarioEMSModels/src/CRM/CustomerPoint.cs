@@ -37,8 +37,7 @@ namespace Wellario.EMS.Models.CRM
        #region 字段属性 
 
         /// <summary>
-        /// The row reader reads this back through StoneConvert&lt;short&gt; with a fallback of 0,
-        /// so it treats the value as a short even though the property is an int.
+        /// The row reader reads this back through StoneConvert&lt;int&gt; with a fallback of 0.
         /// </summary>
         [Dalsalia.Data.Attributes.ModelPropertyCommon(ChinaName = "连锁门店")]
         [Dalsalia.Data.Attributes.ModelPropertyData(DefaultValue = 0)]
@@ -158,7 +157,7 @@ namespace Wellario.EMS.Models.CRM
                 tModelInstance.CustomC         =   (long)(row["CustomC"]);
                 // ShopCode is the only column read through a converter with a fallback value
                 // instead of a direct cast.
-                tModelInstance.ShopCode        = DataConvertHelper.StoneConvert<short>(row["ShopCode"],0);
+                tModelInstance.ShopCode        = DataConvertHelper.StoneConvert<int>(row["ShopCode"],0);
                 tModelInstance.Sys4CreateTime  =   (DateTime)(row["Sys4CreateTime"]);
                 tModelInstance.Sys4Version     =   (long)(row["Sys4Version"]);
                 tModelInstance.Sys4EditVersion =   (int)(row["Sys4EditVersion"]);
@@ -172,7 +171,7 @@ namespace Wellario.EMS.Models.CRM
         }
 
         /// <summary>
-        /// The single-row method catches its own errors, so a bad row adds a null entry and the
+        /// The single-row method catches its own errors, so a bad row is left out and the
         /// loop goes on. An empty table gives an empty list. A null table throws on Rows; the catch
         /// here turns that into null.
         /// </summary>
@@ -183,7 +182,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList tList = new ArrayList(); 
                 foreach (DataRow row in table.Rows)
                 {
-                            tList.Add(AE_GetModelInstance(row));
+                            if (AE_GetModelInstance(row) is CustomerPoint item) tList.Add(item);
                 }
                 return tList;
             }
@@ -196,7 +195,7 @@ namespace Wellario.EMS.Models.CRM
         
         /// <summary>
         /// Same loop as the ArrayList overload, but it builds a typed list; rows that fail
-        /// conversion likewise become null entries.
+        /// conversion are likewise left out.
         /// </summary>
         public static IList<CustomerPoint> AE_GetModelInstanceIList(DataTable table)
         {
@@ -205,7 +204,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CustomerPoint> tList = new List<CustomerPoint>(); 
                 foreach (DataRow row in table.Rows)
                 {
-                           tList.Add(AE_GetModelInstance(row));
+                           if (AE_GetModelInstance(row) is CustomerPoint item) tList.Add(item);
                 }
                 return tList;
             }

@@ -274,7 +274,7 @@ namespace Wellario.EMS.Models.CRM
                 CustomerPointChangeHistory_instance.After4CustomB = (int)row["After4CustomB"];
                 CustomerPointChangeHistory_instance.After4CustomC = (int)row["After4CustomC"];
                 CustomerPointChangeHistory_instance.After4Details = row["After4Details"].ToString();
-                CustomerPointChangeHistory_instance.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                CustomerPointChangeHistory_instance.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 CustomerPointChangeHistory_instance.Sys4Version = (long)row["Sys4Version"];
                 CustomerPointChangeHistory_instance.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 CustomerPointChangeHistory_instance.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
@@ -299,7 +299,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList returnCollection = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    returnCollection.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerPointChangeHistory item) returnCollection.Add(item);
                 }
                 return returnCollection;
             }
@@ -322,7 +322,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CustomerPointChangeHistory> returnCollection = new List<CustomerPointChangeHistory>();
                 foreach (DataRow row in table.Rows)
                 {
-                    returnCollection.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerPointChangeHistory item) returnCollection.Add(item);
                 }
                 return returnCollection;
             }

@@ -115,7 +115,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (DataRow aRow in table.Rows)
                 { 
-                    retALst.Add(AE_GetModelInstance(aRow));
+                    if (AE_GetModelInstance(aRow) is CustomerRemand item) retALst.Add(item);
                 }
                 return retALst;
             }
@@ -134,7 +134,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (DataRow aRow in table.Rows)
                 { 
-                    retList.Add(AE_GetModelInstance(aRow));
+                    if (AE_GetModelInstance(aRow) is CustomerRemand item) retList.Add(item);
                 }
                 return retList;
             }

@@ -58,7 +58,7 @@ namespace Wellario.EMS.Models.CRM
                 model.IsLockInNewJobBill = (bool) row["IsLockInNewJobBill"];
                 model.IsEnableInnerSourcing = (bool) row["IsEnableInnerSourcing"];
                 model.LockInNewJobBillReson = row["LockInNewJobBillReson"].ToString();
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 if (row["Remand4SelectedWhenNewJobBillPop"] == DBNull.Value)
                 {
                     model.Remand4SelectedWhenNewJobBillPop = 0;
@@ -113,7 +113,7 @@ namespace Wellario.EMS.Models.CRM
                 var list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerSelector item) list.Add(item);
                 }
                 return list;
             }
@@ -138,7 +138,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CustomerSelector> list = new List<CustomerSelector>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerSelector item) list.Add(item);
                 }
                 return list;
             }

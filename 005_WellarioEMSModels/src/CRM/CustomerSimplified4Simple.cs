@@ -151,7 +151,7 @@ namespace Wellario.EMS.Models.CRM
                 entity.Name = row["Name"].ToString();
                 entity.Phone = row["Phone"].ToString();
                 entity.Mode = row["Mode"].ToString();
-                entity.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], (short) 0);
+                entity.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0);
                 entity.ChargeUserCode = row["ChargeUserCode"].ToString();
                 entity.Acc4ChargeUserName = row["Acc4ChargeUserName"].ToString();
                 entity.ServiceUserCode = row["ServiceUserCode"].ToString();
@@ -178,7 +178,7 @@ namespace Wellario.EMS.Models.CRM
             {
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerSimplified4Simple item) list.Add(item);
 
                 return list;
             }
@@ -199,7 +199,7 @@ namespace Wellario.EMS.Models.CRM
         {
             try {
                 IList<CustomerSimplified4Simple> list = new List<CustomerSimplified4Simple>();
-                foreach (DataRow row in table.Rows) list.Add(AE_GetModelInstance(row));
+                foreach (DataRow row in table.Rows) if (AE_GetModelInstance(row) is CustomerSimplified4Simple item) list.Add(item);
                 return list;
             }
             catch (Exception exp) {

@@ -73,7 +73,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (System.Data.DataRow tRow in table.Rows)
                 {
-                    tResult.Add(AE_GetModelInstance(tRow));
+                    if (AE_GetModelInstance(tRow) is CustomerSonCodesInfo item) tResult.Add(item);
                 }
 
                 return tResult;
@@ -102,7 +102,7 @@ namespace Wellario.EMS.Models.CRM
 
                 foreach (System.Data.DataRow tRow in table.Rows)
                 {
-                    tResult.Add(AE_GetModelInstance(tRow));
+                    if (AE_GetModelInstance(tRow) is CustomerSonCodesInfo item) tResult.Add(item);
                 }
 
                 return tResult;

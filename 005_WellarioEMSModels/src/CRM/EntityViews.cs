@@ -794,7 +794,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerNamesQuery item) list.Add(item);
                 }
                 return list;
             }
@@ -811,7 +811,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<CustomerNamesQuery> list = new List<CustomerNamesQuery>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CustomerNamesQuery item) list.Add(item);
                 }
                 return list;
             }

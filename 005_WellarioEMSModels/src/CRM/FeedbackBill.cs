@@ -273,7 +273,7 @@ namespace Wellario.EMS.Models.CRM
                 // Sys4CorporateStatus and Sys4EditVersion below must arrive as int.
                 returnObj.Sys4Version = (Int64)row["Sys4Version"];
                 returnObj.IsMatchedByPaperBill = (Boolean)row["IsMatchedByPaperBill"];
-                returnObj.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                returnObj.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 returnObj.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 returnObj.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 returnObj.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -318,9 +318,8 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList returnList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // A row that fails to convert adds a null entry rather than stopping the loop,
-                    // so the list can contain nulls at the positions of bad rows.
-                    returnList.Add(AE_GetModelInstance(row));
+                    // A row that fails to convert is left out rather than stopping the loop.
+                    if (AE_GetModelInstance(row) is FeedbackBill item) returnList.Add(item);
                 }
                 return returnList;
             }
@@ -340,12 +339,11 @@ namespace Wellario.EMS.Models.CRM
         {
             try
             {
-                // Same contract as the ArrayList overload, but typed. Bad rows still appear as
-                // null elements.
+                // Same contract as the ArrayList overload, but typed. Bad rows are left out too.
                 IList<FeedbackBill> returnList = new List<FeedbackBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    returnList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is FeedbackBill item) returnList.Add(item);
                 }
                 return returnList;
             }

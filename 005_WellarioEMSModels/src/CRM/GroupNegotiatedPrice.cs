@@ -140,7 +140,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList ret = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    ret.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is GroupNegotiatedPrice item) ret.Add(item);
                 }
                 return ret;
             }
@@ -161,7 +161,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<GroupNegotiatedPrice> ret = new List<GroupNegotiatedPrice>();
                 foreach (DataRow row in table.Rows)
                 {
-                    ret.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is GroupNegotiatedPrice item) ret.Add(item);
                 }
                 return ret;
             }

@@ -103,8 +103,8 @@ namespace Wellario.EMS.Models.CRM
                 // parsed from their text. FunDate, Acc4RefLinkLinkedNumbers, Sys4CreateTime,
                 // Sys4Version and Sys4EditVersion are unboxed with direct casts, which throw
                 // unless the stored type matches exactly; an int value in a long column is enough
-                // to fail. ShopCode alone goes through the conversion helper, as a short with 0
-                // passed as its second argument, and is then widened to the int property.
+                // to fail. ShopCode alone goes through the conversion helper, as an int with 0
+                // passed as its second argument.
                 Linkman model = new Linkman
                 {
                     IsNew = false,
@@ -137,7 +137,7 @@ namespace Wellario.EMS.Models.CRM
                     ZiDingYiE = row["ZiDingYiE"].ToString(),
                     Sys4CreateTime = (System.DateTime)row["Sys4CreateTime"],
                     Sys4Version = (long)row["Sys4Version"],
-                    ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0),
+                    ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0),
                     EPAFileRootPath = row["EPAFileRootPath"].ToString(),
                     BOSSUserCode = row["BOSSUserCode"].ToString(),
                     Sys4EditVersion = (int)row["Sys4EditVersion"],
@@ -154,8 +154,7 @@ namespace Wellario.EMS.Models.CRM
                 // The exception is recorded under a label naming the table and this method, then
                 // swallowed.
                 Dalsalia.GTException.ExceptionHelper.RecordException(ex, "CRM_Linkman.AE_GetModelInstance");
-                // Null signals failure; both list overloads add this null to their result as an
-                // ordinary element.
+                // Null signals failure; both list overloads leave such a row out of their result.
                 return null;
             }
         }
@@ -168,16 +167,15 @@ namespace Wellario.EMS.Models.CRM
             // such as a null table.
             try
             {
-                // The list is untyped, so callers cast each element back to Linkman and must allow
-                // for null elements.
+                // The list is untyped, so callers cast each element back to Linkman.
                 ArrayList list = new ArrayList();
-                // Rows are read in table order and each adds exactly one element, so the list
-                // length always equals the row count; an empty table gives an empty list.
+                // Rows are read in table order and each readable row adds one element, so the list
+                // length can be less than the row count; an empty table gives an empty list.
                 foreach (DataRow row in table.Rows)
                 {
-                    // A row that fails to map adds null at its position and the loop goes on:
-                    // three rows with a bad second row give [model, null, model].
-                    list.Add(AE_GetModelInstance(row));
+                    // A row that fails to map is left out and the loop goes on:
+                    // three rows with a bad second row give [model, model].
+                    if (AE_GetModelInstance(row) is Wellario.EMS.Models.CRM.Linkman item) list.Add(item);
                 }
                 return list;
             }
@@ -185,8 +183,7 @@ namespace Wellario.EMS.Models.CRM
             {
                 // The label differs from the row overload, so the log shows which overload failed.
                 Dalsalia.GTException.ExceptionHelper.RecordException(ex, "CRM_Linkman.AE_GetModelInstance(DataTable table)");
-                // Null here means the table itself could not be walked, unlike a null element,
-                // which marks one bad row.
+                // Null here means the table itself could not be walked, not that one row was bad.
                 return null;
             }
         }
@@ -196,14 +193,14 @@ namespace Wellario.EMS.Models.CRM
         public static IList<Linkman> AE_GetModelInstanceIList(DataTable table)
         {
             // Same contract as the ArrayList overload, but the result is typed; a failing row
-            // still adds a null element.
+            // is still left out.
             try
             {
                 IList<Linkman> IList = new List<Linkman>();
-                // One element per row in table order, so positions in the list match row indexes.
+                // One element per readable row, in table order.
                 foreach (DataRow row in table.Rows)
                 {
-                    IList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wellario.EMS.Models.CRM.Linkman item) IList.Add(item);
                 }
                 return IList;
             }
@@ -615,8 +612,7 @@ namespace Wellario.EMS.Models.CRM
         [ModelPropertyData(DefaultValue = 0)]
         public int ShopCode
         {
-            // Held as int, but the loader converts the column as short, so any value read from a
-            // row fits the short range; it defaults to 0.
+            // Held as int, and the loader converts the column as int; it defaults to 0.
             get { return mShopCode; }
             set { mShopCode = value; }
         }

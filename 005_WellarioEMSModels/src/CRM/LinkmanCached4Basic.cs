@@ -167,7 +167,7 @@ namespace Wellario.EMS.Models.CRM
             {
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is LinkmanCached4Basic item) list.Add(item);
 
                 return list;
             }
@@ -188,7 +188,7 @@ namespace Wellario.EMS.Models.CRM
         {
             try {
                 IList<LinkmanCached4Basic> list = new List<LinkmanCached4Basic>();
-                foreach (DataRow row in table.Rows) list.Add(AE_GetModelInstance(row));
+                foreach (DataRow row in table.Rows) if (AE_GetModelInstance(row) is LinkmanCached4Basic item) list.Add(item);
                 return list;
             }
             catch (Exception exp) {

@@ -59,7 +59,7 @@ namespace Wellario.EMS.Models.CRM
                 model.负责 = row[ "负责" ].ToString( );
                 model.Id = new Guid(row[ "Id" ].ToString());
                 model.ShopOrder = Convert.ToInt64( row[ "ShopOrder" ] );
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.CustomerCode = row[ "CustomerCode" ].ToString( );
                 return model;
             }

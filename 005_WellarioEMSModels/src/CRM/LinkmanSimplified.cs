@@ -124,8 +124,8 @@ namespace Wellario.EMS.Models.CRM
 		}
 
 		/// <summary>
-		/// Each row is converted on its own and catches its own errors, so a bad row adds a null
-		/// entry instead of stopping the loop. The whole call returns null only when reading the
+		/// Each row is converted on its own and catches its own errors, so a bad row is left out
+		/// instead of stopping the loop. The whole call returns null only when reading the
 		/// table itself fails, for example when table is null.
 		/// </summary>
 		public static ArrayList AE_GetModelInstance(DataTable table)
@@ -135,7 +135,7 @@ namespace Wellario.EMS.Models.CRM
 				ArrayList results = new ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					results.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is LinkmanSimplified item) results.Add(item);
 				}
 				return results;
 			}
@@ -147,8 +147,8 @@ namespace Wellario.EMS.Models.CRM
 		}
 
 		/// <summary>
-		/// Works like the ArrayList overload but returns a typed list. It can also hold null
-		/// entries for rows that failed to load.
+		/// Works like the ArrayList overload but returns a typed list. It also leaves out
+		/// rows that failed to load.
 		/// </summary>
 		public static IList<LinkmanSimplified> AE_GetModelInstanceIList(DataTable table)
 		{
@@ -157,7 +157,7 @@ namespace Wellario.EMS.Models.CRM
 				IList<LinkmanSimplified> results = new List<LinkmanSimplified>();
 				foreach(DataRow row in table.Rows)
 				{
-					results.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is LinkmanSimplified item) results.Add(item);
 				}
 				return results;
 			}

@@ -1,7 +1,7 @@
 /*
  * Maps one row of the CRM_NegotiatedPrice table to and from a NegotiatedPrice object. The two
  * AE_GetModelInstance overloads and AE_GetModelInstanceIList turn DataRow or DataTable results
- * into objects, leaving a null where a row cannot be read. The insert statement, its sixteen
+ * into objects, leaving out a row that cannot be read. The insert statement, its sixteen
  * parameters, and the delete statement built from the shared primary-key fragment give the base
  * Info machinery what it needs to write a record. The class and property attributes declare
  * sharing, reference, uniqueness and edit rules for other components to read, while the property
@@ -114,9 +114,8 @@ namespace Wellario.EMS.Models.CRM
                 temp.Remark = row["Remark"].ToString();
                 temp.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 temp.Sys4Version = (Int64)row["Sys4Version"];
-                // ShopCode is converted as Int16 with 0 as the fallback, then widened into the
-                // Int32 property.
-                temp.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], (Int16)0);
+                // ShopCode is converted as Int32 with 0 as the fallback.
+                temp.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 temp.EPAFileRootPath = row["EPAFileRootPath"].ToString();
                 temp.IsLocked = (Boolean)row["IsLocked"];
                 temp.AreaCode = row["AreaCode"].ToString();
@@ -146,11 +145,10 @@ namespace Wellario.EMS.Models.CRM
             {
                 System.Collections.ArrayList temp = new System.Collections.ArrayList();
                 // Each row goes through the single-row overload, which catches its own errors. A
-                // bad row therefore adds a null entry rather than ending the loop, and the list
-                // keeps one slot per row.
+                // bad row is therefore left out rather than ending the loop.
                 foreach (DataRow row in table.Rows)
                 {
-                    temp.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NegotiatedPrice item) temp.Add(item);
                 }
                 return temp;
             }
@@ -171,12 +169,12 @@ namespace Wellario.EMS.Models.CRM
         {
             try
             {
-                // Builds the same result as the ArrayList overload, including null entries for
+                // Builds the same result as the ArrayList overload, leaving out
                 // unreadable rows, but as a typed list.
                 IList<NegotiatedPrice> temp = new List<NegotiatedPrice>();
                 foreach (DataRow row in table.Rows)
                 {
-                    temp.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NegotiatedPrice item) temp.Add(item);
                 }
                 return temp;
             }
@@ -285,8 +283,7 @@ namespace Wellario.EMS.Models.CRM
         /// </summary>
         private decimal mPrice = 0.0000m;
         /// <summary>
-        /// Stored as Int32 even though rows are read through an Int16 conversion, so values set in
-        /// code can exceed what a row read can produce.
+        /// Stored as Int32, and rows are read through an Int32 conversion.
         /// </summary>
         private Int32 mShopCode = 0;
         private Boolean mIsLocked = false;

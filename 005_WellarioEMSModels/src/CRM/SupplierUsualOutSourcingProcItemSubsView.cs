@@ -39,7 +39,7 @@ namespace Wellario.EMS.Models.CRM
                 ArrayList pArrayList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    pArrayList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SupplierUsualOutSourcingProcItemSubsView item) pArrayList.Add(item);
                 }
                 return pArrayList;
             }
@@ -59,7 +59,7 @@ namespace Wellario.EMS.Models.CRM
                 IList<SupplierUsualOutSourcingProcItemSubsView> pSupplierUsualOutSourcingProcItemSubsView_IList = new List<SupplierUsualOutSourcingProcItemSubsView>();
                 foreach (DataRow row in table.Rows)
                 {
-                    pSupplierUsualOutSourcingProcItemSubsView_IList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SupplierUsualOutSourcingProcItemSubsView item) pSupplierUsualOutSourcingProcItemSubsView_IList.Add(item);
                 }
                 return pSupplierUsualOutSourcingProcItemSubsView_IList;
             }

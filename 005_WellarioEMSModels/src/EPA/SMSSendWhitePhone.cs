@@ -111,7 +111,7 @@ namespace Wellario.EMS.Models.EPA
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SMSSendWhitePhone item) list.Add(item);
                 }
                 return list;
             }
@@ -134,7 +134,7 @@ namespace Wellario.EMS.Models.EPA
                 IList<SMSSendWhitePhone> list = new List<SMSSendWhitePhone>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SMSSendWhitePhone item) list.Add(item);
                 }
                 return list;
             }

@@ -136,7 +136,7 @@ namespace Wellario.EMS.Models.FAM
                 if (row["EndTime"] == DBNull.Value) model.EndTime = default(DateTime); else model.EndTime = Dalsalia.GTCore.DataConvertHelper.StoneConvert<DateTime>(row["EndTime"], DateTime.MinValue);
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (long)row["Sys4Version"];
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 model.Sys4CreateUserCode = row["Sys4CreateUserCode"].ToString();
                 model.Acc4Sys4CreateUserName = row["Acc4Sys4CreateUserName"].ToString();
@@ -161,7 +161,7 @@ namespace Wellario.EMS.Models.FAM
                 System.Collections.ArrayList alResult = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    alResult.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AccPCalendar item) alResult.Add(item);
                 }
                 return alResult;
             }
@@ -184,7 +184,7 @@ namespace Wellario.EMS.Models.FAM
                 System.Collections.Generic.IList<AccPCalendar> alResult = new System.Collections.Generic.List<AccPCalendar>();
                 foreach (DataRow row in table.Rows)
                 {
-                    alResult.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AccPCalendar item) alResult.Add(item);
                 }
                 return alResult;
             }

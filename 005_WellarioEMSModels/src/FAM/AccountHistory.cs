@@ -218,7 +218,7 @@ namespace Wellario.EMS.Models.FAM
             }
         }
         /// <summary>
-        /// This returns an untyped ArrayList with one entry per row, in the table's row order.
+        /// This returns an untyped ArrayList with one entry per readable row, in the table's row order.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
         {
@@ -229,10 +229,9 @@ namespace Wellario.EMS.Models.FAM
                 // an empty list.
                 foreach (DataRow row in table.Rows)
                 {
-                    // The row overload catches its own errors, so a bad row adds a null entry
-                    // rather than stopping the loop. The list keeps its full length but may
-                    // contain nulls.
-                    list.Add(AE_GetModelInstance(row));
+                    // The row overload catches its own errors, so a bad row is left out
+                    // rather than stopping the loop.
+                    if (AE_GetModelInstance(row) is AccountHistory item) list.Add(item);
                 }
                 return list;
             }
@@ -241,7 +240,7 @@ namespace Wellario.EMS.Models.FAM
         }
         /// <summary>
         /// This does the same as the ArrayList overload but returns a typed list, with the same
-        /// null-entry and null-table behaviour.
+        /// skipped-row and null-table behaviour.
         /// </summary>
         public static IList<AccountHistory> AE_GetModelInstanceIList(DataTable table)
         {
@@ -250,7 +249,7 @@ namespace Wellario.EMS.Models.FAM
                 IList<AccountHistory> list = new List<AccountHistory>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AccountHistory item) list.Add(item);
                 }
                 return list;
             }

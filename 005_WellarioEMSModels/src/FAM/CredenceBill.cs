@@ -242,7 +242,7 @@ namespace Wellario.EMS.Models.FAM
                 model.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 model.Sys4Version = (Int64)row["Sys4Version"];
                 model.IsMatchedByPaperBill = (Boolean)row["IsMatchedByPaperBill"];
-                model.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 model.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 model.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 model.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -268,8 +268,8 @@ namespace Wellario.EMS.Models.FAM
 
         /// <summary>
         /// Converts every row through the row overload, keeping table order. A failing row does not
-        /// stop the loop: it comes back as null and is added as a null entry, so callers must
-        /// expect nulls in the list. Only a failure outside row conversion, such as a null table,
+        /// stop the loop: it comes back as null and is left out of the list.
+        /// Only a failure outside row conversion, such as a null table,
         /// returns null for the whole list.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -279,7 +279,7 @@ namespace Wellario.EMS.Models.FAM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CredenceBill item) list.Add(item);
                 }
                 return list;
             }
@@ -291,7 +291,7 @@ namespace Wellario.EMS.Models.FAM
         }
 
         /// <summary>
-        /// Typed form of the ArrayList overload. Null entries from failed rows appear here too.
+        /// Typed form of the ArrayList overload. Failed rows are left out here too.
         /// </summary>
         public static IList<CredenceBill> AE_GetModelInstanceIList(DataTable table)
         {
@@ -300,7 +300,7 @@ namespace Wellario.EMS.Models.FAM
                 IList<CredenceBill> list = new List<CredenceBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CredenceBill item) list.Add(item);
                 }
                 return list;
             }

@@ -173,7 +173,7 @@ namespace Wellario.EMS.Models.FAM
                 model.Credit = (Decimal)row["Credit"];
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (Int64)row["Sys4Version"];
-                model.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 model.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
                 // The payment-mode column is nullable but read with ToString, so NULL loads as an
                 // empty string and is later inserted as an empty string rather than NULL.
@@ -188,7 +188,7 @@ namespace Wellario.EMS.Models.FAM
         }
 
         /// <summary>
-        /// Keeps row order. A failing row becomes a null entry rather than ending the loop, and
+        /// Keeps row order. A failing row is left out rather than ending the loop, and
         /// only a table-level failure returns null.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -198,7 +198,7 @@ namespace Wellario.EMS.Models.FAM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CredenceBillDetail item) list.Add(item);
                 }
                 return list;
             }
@@ -210,7 +210,7 @@ namespace Wellario.EMS.Models.FAM
         }
 
         /// <summary>
-        /// Typed form of the overload above, with the same null-entry behaviour.
+        /// Typed form of the overload above, with the same skipped-row behaviour.
         /// </summary>
         public static IList<CredenceBillDetail> AE_GetModelInstanceIList(DataTable table)
         {
@@ -219,7 +219,7 @@ namespace Wellario.EMS.Models.FAM
                 IList<CredenceBillDetail> list = new List<CredenceBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CredenceBillDetail item) list.Add(item);
                 }
                 return list;
             }

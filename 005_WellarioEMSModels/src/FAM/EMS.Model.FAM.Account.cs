@@ -113,8 +113,8 @@ namespace Wellario.EMS.Models.FAM
 		}
 
 		/// <summary>
-		/// AE_GetModelInstance reads this column through a short conversion with 0 as its second
-		/// argument, so stored values pass through a 16-bit type before widening back to this int.
+		/// AE_GetModelInstance reads this column through an int conversion with 0 as its second
+		/// argument.
 		/// </summary>
 		private int mShopCode = 0;
 		/// <summary> 连锁门店代码 </summary>
@@ -226,7 +226,7 @@ namespace Wellario.EMS.Models.FAM
 				// A DBNull or malformed Id throws here, which the catch below turns into a null
 				// result.
 				model.Id = new Guid(row["Id"].ToString());
-				model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+				model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
 				model.Code = row["Code"].ToString();
 				model.Name = row["Name"].ToString();
 				model.NameFPI = row["NameFPI"].ToString();
@@ -263,9 +263,9 @@ namespace Wellario.EMS.Models.FAM
 				ArrayList arr = new ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					// A row that fails conversion adds null instead of stopping the loop; for
-					// three rows where the second is bad, the list is [account, null, account].
-					arr.Add(AE_GetModelInstance(row));
+					// A row that fails conversion is left out instead of stopping the loop; for
+					// three rows where the second is bad, the list is [account, account].
+					if (AE_GetModelInstance(row) is Account item) arr.Add(item);
 				}
 				return arr;
 			}
@@ -282,12 +282,12 @@ namespace Wellario.EMS.Models.FAM
 		{
 			try
 			{
-				// Same loop as the ArrayList overload, including null entries for bad rows, but
+				// Same loop as the ArrayList overload, leaving out bad rows too, but
 				// typed as Account.
 				IList<Account> ilist = new List<Account>();
 				foreach (DataRow row in table.Rows)
 				{
-					ilist.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Account item) ilist.Add(item);
 				}
 				return ilist;
 			}

@@ -333,7 +333,7 @@ namespace Wellario.EMS.Models.FAM
                 // Sys4CorporateStatus and Sys4EditVersion below must likewise arrive as Int32.
                 m.Sys4Version = (long)row["Sys4Version"];
                 m.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                m.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"],(short)0);
+                m.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"],0);
                 m.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 m.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 m.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -377,11 +377,11 @@ namespace Wellario.EMS.Models.FAM
             {
                 ArrayList list = new ArrayList();
                 // Each row goes through the single-row reader, which handles its own errors, so a
-                // bad row becomes a null entry and the list holds one element per row. For three
-                // rows with NULL in the second row's Amount, the result is [bill, null, bill].
+                // bad row is left out and the list holds one element per readable row. For three
+                // rows with NULL in the second row's Amount, the result is [bill, bill].
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is TransferBill item) list.Add(item);
                 }
                 return list;
             }
@@ -403,12 +403,12 @@ namespace Wellario.EMS.Models.FAM
         {
             try
             {
-                // The same loop as the ArrayList overload, but typed; null entries for bad rows
-                // are kept here as well.
+                // The same loop as the ArrayList overload, but typed; bad rows
+                // are left out here as well.
                 IList<TransferBill> list = new List<TransferBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is TransferBill item) list.Add(item);
                 }
                 return list;
             }

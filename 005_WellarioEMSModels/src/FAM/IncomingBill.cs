@@ -395,7 +395,7 @@ namespace Wellario.EMS.Models.FAM
                 // throws and the row yields null.
                 EntityIncomingBill.Sys4Version = (long)row["Sys4Version"];
                 EntityIncomingBill.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                EntityIncomingBill.ShopCode = DataConvertHelper.StoneConvert<System.Int16>(row["ShopCode"], 0);
+                EntityIncomingBill.ShopCode = DataConvertHelper.StoneConvert<System.Int32>(row["ShopCode"], 0);
                 EntityIncomingBill.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 EntityIncomingBill.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 EntityIncomingBill.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -436,7 +436,7 @@ namespace Wellario.EMS.Models.FAM
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
         {
-            // The row overload catches its own errors, so a bad row adds a null entry and the loop
+            // The row overload catches its own errors, so a bad row is left out and the loop
             // continues. This catch only sees failures outside it, such as a null table, which
             // makes the whole method return null.
             try
@@ -444,7 +444,7 @@ namespace Wellario.EMS.Models.FAM
                 ArrayList EntityList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    EntityList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is IncomingBill item) EntityList.Add(item);
                 }
                 return EntityList;
             }
@@ -462,12 +462,12 @@ namespace Wellario.EMS.Models.FAM
         {
             try
             {
-                // Same traversal as the ArrayList overload, but typed. Entries can likewise be
-                // null, and their order follows table.Rows.
+                // Same traversal as the ArrayList overload, but typed. Bad rows are likewise
+                // left out, and the order follows table.Rows.
                 IList<IncomingBill> EntityList = new List<IncomingBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    EntityList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is IncomingBill item) EntityList.Add(item);
                 }
                 return EntityList;
             }

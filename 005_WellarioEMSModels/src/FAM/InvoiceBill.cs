@@ -460,7 +460,7 @@ namespace Wellario.EMS.Models.FAM
                 fam_invoicebill.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 fam_invoicebill.Sys4Version = (long)row["Sys4Version"];
                 fam_invoicebill.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                fam_invoicebill.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"]);
+                fam_invoicebill.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"]);
                 fam_invoicebill.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 fam_invoicebill.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 fam_invoicebill.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -520,7 +520,7 @@ namespace Wellario.EMS.Models.FAM
                 ArrayList ret = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    ret.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InvoiceBill item) ret.Add(item);
                 }
                 return ret;
             }
@@ -541,7 +541,7 @@ namespace Wellario.EMS.Models.FAM
                 IList<InvoiceBill> ret = new List<InvoiceBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    ret.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InvoiceBill item) ret.Add(item);
                 }
                 return ret;
             }

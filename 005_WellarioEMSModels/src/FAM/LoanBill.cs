@@ -52,7 +52,7 @@ namespace Wellario.EMS.Models.FAM
                 aimObject.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 aimObject.Sys4Version = (long)row["Sys4Version"];
                 aimObject.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                aimObject.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                aimObject.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 aimObject.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 aimObject.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 aimObject.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -91,7 +91,7 @@ namespace Wellario.EMS.Models.FAM
                 ArrayList objResult = new ArrayList();
                 foreach (DataRow objDataRow in table.Rows)
                 {
-                    objResult.Add(LoanBill.AE_GetModelInstance(objDataRow));
+                    if (LoanBill.AE_GetModelInstance(objDataRow) is LoanBill item) objResult.Add(item);
                 }
                 return objResult;
             }
@@ -113,7 +113,7 @@ namespace Wellario.EMS.Models.FAM
                 IList<LoanBill> objList = new List<LoanBill>();
                 foreach (DataRow objDataRow in table.Rows)
                 {
-                    objList.Add(LoanBill.AE_GetModelInstance(objDataRow));
+                    if (LoanBill.AE_GetModelInstance(objDataRow) is LoanBill item) objList.Add(item);
                 }
                 return objList;
             }

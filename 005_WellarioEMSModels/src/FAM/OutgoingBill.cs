@@ -530,7 +530,7 @@ namespace Wellario.EMS.Models.FAM
                 }
                 _OutgoingBill.Acc4CheckUserName = row["Acc4CheckUserName"].ToString();
                 _OutgoingBill.Remark = row["Remark"].ToString();
-                // PrintCounter and ShopCode go through StoneConvert with a short default of 0.
+                // PrintCounter and ShopCode go through StoneConvert with a default of 0.
                 // Most text columns use ToString, which turns DBNull into an empty string.
                 _OutgoingBill.PrintCounter = DataConvertHelper.StoneConvert<short>(row["PrintCounter"], (short)0);
                 // The (bool), (DateTime), (long), (int) and (decimal) casts are unboxing
@@ -552,7 +552,7 @@ namespace Wellario.EMS.Models.FAM
                 _OutgoingBill.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
                 // ShopCode is the value the account delete checks compare against the account's
                 // shop.
-                _OutgoingBill.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                _OutgoingBill.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 _OutgoingBill.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 _OutgoingBill.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 _OutgoingBill.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -615,10 +615,9 @@ namespace Wellario.EMS.Models.FAM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // The row overload swallows its own errors, so a bad row becomes a null entry
-                    // and the loop goes on. The list always has one entry per row, in table order,
-                    // and may contain nulls.
-                    aDataList.Add(AE_GetModelInstance(row));
+                    // The row overload swallows its own errors, so a bad row is left out
+                    // and the loop goes on. The list has one entry per readable row, in table order.
+                    if (AE_GetModelInstance(row) is OutgoingBill item) aDataList.Add(item);
                 }
 
                 return aDataList;
@@ -638,7 +637,7 @@ namespace Wellario.EMS.Models.FAM
         /// <returns>对象实例集合。</returns>
         public static System.Collections.Generic.IList<OutgoingBill> AE_GetModelInstanceIList(DataTable table)
         {
-            // Generic twin of the ArrayList overload, with the same per-row null entries and the
+            // Generic twin of the ArrayList overload, with the same skipped bad rows and the
             // same null result for a null table.
             try
             {
@@ -646,9 +645,8 @@ namespace Wellario.EMS.Models.FAM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // A failed row is added as null here too, so the typed list can still hold
-                    // null elements.
-                    aDataList.Add(AE_GetModelInstance(row));
+                    // A failed row is left out here too.
+                    if (AE_GetModelInstance(row) is OutgoingBill item) aDataList.Add(item);
                 }
 
                 return aDataList;

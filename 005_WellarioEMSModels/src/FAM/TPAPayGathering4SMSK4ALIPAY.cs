@@ -406,7 +406,7 @@ namespace Wellario.EMS.Models.FAM
                 foreach (DataRow row in table.Rows)
                 {
 
-				    al.Add(AE_GetModelInstance(row));
+				    if (AE_GetModelInstance(row) is TPAPayGathering4SMSK4ALIPAY item) al.Add(item);
 
                 }
 
@@ -432,7 +432,7 @@ namespace Wellario.EMS.Models.FAM
                 foreach (DataRow row in table.Rows)
                 {
 
-				    list.Add(AE_GetModelInstance(row));
+				    if (AE_GetModelInstance(row) is TPAPayGathering4SMSK4ALIPAY item) list.Add(item);
 
                 }
 

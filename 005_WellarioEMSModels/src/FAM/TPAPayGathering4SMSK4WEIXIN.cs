@@ -380,7 +380,7 @@ namespace Wellario.EMS.Models.FAM
 				}
 				cm.Sys4PayStatus = (int)row["Sys4PayStatus"];
 				cm.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
-				cm.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"],(short)0);
+				cm.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"],0);
 				cm.Sys4Version = (long)row["Sys4Version"];
 				cm.Sys4EditVersion = (int)row["Sys4EditVersion"];
 				return cm;
@@ -404,7 +404,7 @@ namespace Wellario.EMS.Models.FAM
                 ArrayList instances = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    instances.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is TPAPayGathering4SMSK4WEIXIN item) instances.Add(item);
                 }
                 return instances;
             }
@@ -425,7 +425,7 @@ namespace Wellario.EMS.Models.FAM
 				IList<TPAPayGathering4SMSK4WEIXIN> instances = new List<TPAPayGathering4SMSK4WEIXIN>();
 				foreach (DataRow row in table.Rows)
 				{
-					instances.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is TPAPayGathering4SMSK4WEIXIN item) instances.Add(item);
 				}
 				return instances;
 			}

@@ -188,7 +188,7 @@ namespace Wellario.EMS.Models.FAM
                 TPAPayGatheringConfig m = new TPAPayGatheringConfig();
                 m.IsNew = false;
                 m.Id= new Guid(row["Id"].ToString());
-                m.ShopCode= Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                m.ShopCode= Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 m.GByALIPAY4PID= row["GByALIPAY4PID"].ToString();
                 m.GByALIPAY4KEY= row["GByALIPAY4KEY"].ToString();
                 m.GByALIPAY4Account= row["GByALIPAY4Account"].ToString();
@@ -222,7 +222,7 @@ namespace Wellario.EMS.Models.FAM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is TPAPayGatheringConfig item) list.Add(item);
                 }
                 return list;
             }
@@ -241,7 +241,7 @@ namespace Wellario.EMS.Models.FAM
                 IList<TPAPayGatheringConfig> list = new List<TPAPayGatheringConfig>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is TPAPayGatheringConfig item) list.Add(item);
                 }
                 return list;
             }

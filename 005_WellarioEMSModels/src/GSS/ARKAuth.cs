@@ -129,7 +129,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList arrList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    arrList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ARKAuth item) arrList.Add(item);
                 }
 
                 return arrList;
@@ -148,7 +148,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<ARKAuth> list = new List<ARKAuth>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ARKAuth item) list.Add(item);
                 }
 
                 return list;

@@ -88,7 +88,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ARKSetting item) list.Add(item);
                 }
                 return list;
             }
@@ -106,7 +106,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<ARKSetting> list = new List<ARKSetting>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ARKSetting item) list.Add(item);
                 }
                 return list;
             }

@@ -97,7 +97,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList arrList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    arrList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BillCoder item) arrList.Add(item);
                 }
 
                 return arrList;
@@ -116,7 +116,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<BillCoder> list = new List<BillCoder>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BillCoder item) list.Add(item);
                 }
 
                 return list;

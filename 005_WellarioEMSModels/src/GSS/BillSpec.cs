@@ -381,7 +381,7 @@ namespace Wellario.EMS.Models.GSS {
             try {
                 ArrayList items = new ArrayList();
                 foreach (DataRow row in table.Rows) {
-                    items.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BillSpec item) items.Add(item);
                 }
                 return items;
             } catch (Exception E) {
@@ -401,7 +401,7 @@ namespace Wellario.EMS.Models.GSS {
             try {
                 IList<BillSpec> items = new List<BillSpec>();
                 foreach (DataRow row in table.Rows) {
-                    items.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BillSpec item) items.Add(item);
                 }
                 return items;
             } catch (Exception E) {

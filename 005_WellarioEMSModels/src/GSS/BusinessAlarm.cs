@@ -215,7 +215,7 @@ namespace Wellario.EMS.Models.GSS {
             try {
                 ArrayList items = new ArrayList();
                 foreach (DataRow row in table.Rows) {
-                    items.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessAlarm item) items.Add(item);
                 }
                 return items;
             } catch (Exception E) {
@@ -235,7 +235,7 @@ namespace Wellario.EMS.Models.GSS {
             try {
                 IList<BusinessAlarm> items = new List<BusinessAlarm>();
                 foreach (DataRow row in table.Rows) {
-                    items.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessAlarm item) items.Add(item);
                 }
                 return items;
             } catch (Exception E) {

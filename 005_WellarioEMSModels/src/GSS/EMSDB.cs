@@ -2,8 +2,8 @@
  * Maps rows of the GSS_EMSDB table to EMSDB objects and builds the parameterised SQL that writes
  * or removes one such row. The static AE_GetModelInstance overloads read each column by name from
  * a DataRow. Each column is cast or converted to the property's type. Any failure is logged and
- * turned into a null result. The list builders loop over a DataTable and collect whatever the row
- * builder returns. The instance methods build SQL from the private backing fields, and the delete
+ * turned into a null result. The list builders loop over a DataTable and collect whatever non-null
+ * result the row builder returns. The instance methods build SQL from the private backing fields, and the delete
  * text and the primary-key parameters must be used together, because the delete's WHERE clause
  * refers to @PK_Id, which only AE_GetPrimaryKeySqlParameters supplies.
  */
@@ -74,8 +74,7 @@ namespace Wellario.EMS.Models.GSS
             }
         }
         /// <summary>
-        /// Stored as int, but AE_GetModelInstance reads the column through a short conversion, so
-        /// values read from a row pass through the short type first.
+        /// Stored as int, and AE_GetModelInstance reads the column through an int conversion.
         /// </summary>
         private int mShopCode = 0;
 
@@ -493,9 +492,9 @@ namespace Wellario.EMS.Models.GSS
                 // String columns use ToString, so a database NULL turns into an empty string
                 // rather than null or an exception.
                 entity.Code = row["Code"].ToString();
-                // Converted through DataConvertHelper.StoneConvert as a short, with (short)0 as
-                // the second argument, then widened to the int property.
-                entity.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                // Converted through DataConvertHelper.StoneConvert as an int, with 0 as
+                // the second argument.
+                entity.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 entity.InfoBreak = row["InfoBreak"].ToString();
                 // A direct unbox needs the boxed value to be exactly long. For example, a boxed
                 // int 5 here throws InvalidCastException, which the catch logs before returning
@@ -550,10 +549,10 @@ namespace Wellario.EMS.Models.GSS
                 // giving null instead of a list.
                 foreach (DataRow row in table.Rows)
                 {
-                    // The row builder catches its own errors, so a bad row adds a null entry
+                    // The row builder catches its own errors, so a bad row is left out
                     // rather than stopping the loop. For example, three rows where only the second
-                    // has a NULL Version give [entity, null, entity].
-                    list.Add(AE_GetModelInstance(row));
+                    // has a NULL Version give [entity, entity].
+                    if (AE_GetModelInstance(row) is EMSDB item) list.Add(item);
                 }//for
                 return list;
             }
@@ -575,12 +574,12 @@ namespace Wellario.EMS.Models.GSS
         {
             try
             {
-                // Same flow as the ArrayList overload, but typed, and it can likewise hold null
-                // entries for rows that failed to map.
+                // Same flow as the ArrayList overload, but typed, and it likewise leaves out
+                // rows that failed to map.
                 IList<EMSDB> list = new List<EMSDB>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is EMSDB item) list.Add(item);
                 }//for
                 return list;
             }

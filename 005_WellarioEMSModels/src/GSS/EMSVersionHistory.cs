@@ -143,7 +143,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList oArrayList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    oArrayList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is EMSVersionHistory item) oArrayList.Add(item);
                 }
 
                 return oArrayList;
@@ -167,7 +167,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<EMSVersionHistory> oList = new List<EMSVersionHistory>();
                 foreach (DataRow row in table.Rows)
                 {
-                    oList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is EMSVersionHistory item) oList.Add(item);
                 }
 
                 return oList;

@@ -234,7 +234,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is EMSVersionPrompt item) list.Add(item);
                 }
                 return list;
             }
@@ -252,7 +252,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<EMSVersionPrompt> list = new List<EMSVersionPrompt>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is EMSVersionPrompt item) list.Add(item);
                 }
                 return list;
             }

@@ -51,7 +51,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList ilist = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ExamineFlow item) ilist.Add(item);
                 }
                 return ilist;
             }
@@ -68,7 +68,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<ExamineFlow> ilist = new List<ExamineFlow>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ExamineFlow item) ilist.Add(item);
                 }
                 return ilist;
             }

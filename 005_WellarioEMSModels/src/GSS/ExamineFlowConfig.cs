@@ -47,7 +47,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList ilist = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ExamineFlowConfig item) ilist.Add(item);
                 }
                 return ilist;
             }
@@ -64,7 +64,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<ExamineFlowConfig> ilist = new List<ExamineFlowConfig>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ExamineFlowConfig item) ilist.Add(item);
                 }
                 return ilist;
             }

@@ -59,7 +59,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList ilist = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ExamineNode item) ilist.Add(item);
                 }
                 return ilist;
             }
@@ -76,7 +76,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<ExamineNode> ilist = new List<ExamineNode>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ExamineNode item) ilist.Add(item);
                 }
                 return ilist;
             }

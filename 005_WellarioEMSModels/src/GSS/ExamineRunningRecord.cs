@@ -31,7 +31,7 @@ namespace Wellario.EMS.Models.GSS
                 model.Id = new Guid(row["Id"].ToString());
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (long)row["Sys4Version"];
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.ObjectKeyFieldValue = row["ObjectKeyFieldValue"].ToString();
                 model.FlowCode = row["FlowCode"].ToString();
                 model.NodeCode = row["NodeCode"].ToString();
@@ -57,7 +57,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList ilist = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ExamineRunningRecord item) ilist.Add(item);
                 }
                 return ilist;
             }
@@ -74,7 +74,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<ExamineRunningRecord> ilist = new List<ExamineRunningRecord>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ExamineRunningRecord item) ilist.Add(item);
                 }
                 return ilist;
             }

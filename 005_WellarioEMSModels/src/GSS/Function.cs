@@ -221,7 +221,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Function item) list.Add(item);
 				}
 				return list;
 			}
@@ -242,7 +242,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.Generic.IList<Function> list = new System.Collections.Generic.List<Function>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Function item) list.Add(item);
 				}
 				return list;
 			}

@@ -170,7 +170,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is ImplOperMode item) list.Add(item);
 				}
 				return list;
 			}
@@ -191,7 +191,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.Generic.IList<ImplOperMode> list = new System.Collections.Generic.List<ImplOperMode>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is ImplOperMode item) list.Add(item);
 				}
 				return list;
 			}

@@ -120,7 +120,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is ImplScope item) list.Add(item);
 				}
 				return list;
 			}
@@ -141,7 +141,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.Generic.IList<ImplScope> list = new System.Collections.Generic.List<ImplScope>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is ImplScope item) list.Add(item);
 				}
 				return list;
 			}

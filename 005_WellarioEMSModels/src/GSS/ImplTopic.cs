@@ -200,7 +200,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is ImplTopic item) list.Add(item);
 				}
 				return list;
 			}
@@ -221,7 +221,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.Generic.IList<ImplTopic> list = new System.Collections.Generic.List<ImplTopic>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is ImplTopic item) list.Add(item);
 				}
 				return list;
 			}

@@ -2,7 +2,7 @@
  * Maps rows of the GSS_InfoCoder table, which keeps one running Counter per Code, to InfoCoder
  * objects, and supplies the SQL to store or remove them. Reading goes row by row through
  * AE_GetModelInstance(DataRow), which both table methods call, so a row that fails to convert
- * becomes a null entry instead of stopping the list. Insert and delete are keyed on the Id value.
+ * is left out instead of stopping the list. Insert and delete are keyed on the Id value.
  * The insert text and its parameter array must name the same six columns, and the delete text must
  * be run with the primary key parameters.
  */
@@ -106,13 +106,13 @@ namespace Wellario.EMS.Models.GSS
             try
             {
                 ArrayList res = new ArrayList();
-                // The row method catches its own errors, so a bad row adds null instead of ending
+                // The row method catches its own errors, so a bad row is left out instead of ending
                 // the loop. For example, a three-row table whose second row has a NULL Counter
-                // gives [record, null, record]. Only failures outside the row method, such as a
+                // gives [record, record]. Only failures outside the row method, such as a
                 // null table, reach the catch below.
                 foreach (DataRow row in table.Rows)
                 {
-                    res.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InfoCoder item) res.Add(item);
                 }
                 return res;
             }
@@ -132,12 +132,12 @@ namespace Wellario.EMS.Models.GSS
         {
             try
             {
-                // This list is built the same way as the ArrayList, so it can also hold null
-                // entries.
+                // This list is built the same way as the ArrayList, so it also leaves out bad
+                // rows.
                 IList<InfoCoder> res = new List<InfoCoder>();
                 foreach (DataRow row in table.Rows)
                 {
-                    res.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InfoCoder item) res.Add(item);
                 }
                 return res;
             }

@@ -103,7 +103,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is InfoNameKeyValueFilterSpec item) list.Add(item);
 				}
 				return list;
 			}
@@ -124,7 +124,7 @@ namespace Wellario.EMS.Models.GSS
 				System.Collections.Generic.IList<InfoNameKeyValueFilterSpec> list = new System.Collections.Generic.List<InfoNameKeyValueFilterSpec>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is InfoNameKeyValueFilterSpec item) list.Add(item);
 				}
 				return list;
 			}

@@ -1,7 +1,7 @@
 /*
  * Holds the numbering rule for one kind of document, keyed by Code, and builds it from rows of the
  * GSS_InfoSpec table. The single-row reader is the only place that reads fields from data. Both
- * table readers call it, so a row that fails to convert becomes a null entry in their result. Only
+ * table readers call it, so a row that fails to convert is left out of their result. Only
  * Code and the four rule settings are read, and no Id or version values are taken from the row.
  */
 using System;
@@ -142,11 +142,11 @@ namespace Wellario.EMS.Models.GSS
             {
                 ArrayList res = new ArrayList();
                 // A bad row does not end the loop. For example, two rows where the first has a
-                // NULL Step produce [null, rule]. Only failures outside the row method, such as a
+                // NULL Step produce [rule]. Only failures outside the row method, such as a
                 // null table, reach the catch and make the whole result null.
                 foreach (DataRow row in table.Rows)
                 {
-                    res.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InfoSpec item) res.Add(item);
                 }
                 return res;
             }
@@ -166,12 +166,12 @@ namespace Wellario.EMS.Models.GSS
         {
             try
             {
-                // This typed list is built the same way as the ArrayList, so it can also contain
-                // null entries.
+                // This typed list is built the same way as the ArrayList, so it also leaves out
+                // bad rows.
                 IList<InfoSpec> res = new List<InfoSpec>();
                 foreach (DataRow row in table.Rows)
                 {
-                    res.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InfoSpec item) res.Add(item);
                 }
                 return res;
             }

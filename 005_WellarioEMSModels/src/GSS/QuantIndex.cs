@@ -215,7 +215,7 @@ namespace Wellario.EMS.Models.GSS
                 System.Collections.ArrayList retList = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    retList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is QuantIndex item) retList.Add(item);
                 }
                 return retList;
             }
@@ -238,7 +238,7 @@ namespace Wellario.EMS.Models.GSS
                 System.Collections.Generic.IList<QuantIndex> retList = new System.Collections.Generic.List<QuantIndex>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    retList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is QuantIndex item) retList.Add(item);
                 }
                 return retList;
             }

@@ -207,7 +207,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList list = new ArrayList();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is RolePurview item) list.Add(item);
                 }
                 return list;
             }
@@ -224,7 +224,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<RolePurview> list = new List<RolePurview>();
                 foreach (DataRow dr in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is RolePurview item) list.Add(item);
                 }
                 return list;
             }

@@ -126,7 +126,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList itemMList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    itemMList.Add(RoleUIMenuGroup.AE_GetModelInstance(row));
+                    if (RoleUIMenuGroup.AE_GetModelInstance(row) is RoleUIMenuGroup item) itemMList.Add(item);
                 }
                 return itemMList;
             }
@@ -146,7 +146,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<RoleUIMenuGroup> itemMList = new List<RoleUIMenuGroup>();
                 foreach (DataRow row in table.Rows)
                 {
-                    itemMList.Add(RoleUIMenuGroup.AE_GetModelInstance(row));
+                    if (RoleUIMenuGroup.AE_GetModelInstance(row) is RoleUIMenuGroup item) itemMList.Add(item);
                 }
                 return itemMList;
             }

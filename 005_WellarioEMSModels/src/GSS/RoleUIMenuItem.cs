@@ -178,7 +178,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList itemMList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    itemMList.Add(RoleUIMenuItem.AE_GetModelInstance(row));
+                    if (RoleUIMenuItem.AE_GetModelInstance(row) is RoleUIMenuItem item) itemMList.Add(item);
                 }
                 return itemMList;
             }
@@ -198,7 +198,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<RoleUIMenuItem> itemMList = new List<RoleUIMenuItem>();
                 foreach (DataRow row in table.Rows)
                 {
-                    itemMList.Add(RoleUIMenuItem.AE_GetModelInstance(row));
+                    if (RoleUIMenuItem.AE_GetModelInstance(row) is RoleUIMenuItem item) itemMList.Add(item);
                 }
                 return itemMList;
             }

@@ -113,7 +113,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList itemMList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    itemMList.Add(RoleUIMenuPage.AE_GetModelInstance(row));
+                    if (RoleUIMenuPage.AE_GetModelInstance(row) is RoleUIMenuPage item) itemMList.Add(item);
                 }
                 return itemMList;
             }
@@ -133,7 +133,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<RoleUIMenuPage> itemMList = new List<RoleUIMenuPage>();
                 foreach (DataRow row in table.Rows)
                 {
-                    itemMList.Add(RoleUIMenuPage.AE_GetModelInstance(row));
+                    if (RoleUIMenuPage.AE_GetModelInstance(row) is RoleUIMenuPage item) itemMList.Add(item);
                 }
                 return itemMList;
             }

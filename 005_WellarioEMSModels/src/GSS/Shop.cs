@@ -37,9 +37,8 @@ namespace Wellario.EMS.Models.GSS
         #region 属性
 
         /// <summary>
-        /// Typed int, but AE_GetModelInstance requests the stored value as a short with a fallback
-        /// argument of 0 and widens it on assignment, so loaded codes go through the short type; 0
-        /// is also the starting code of a shop built in code.
+        /// Typed int, and AE_GetModelInstance requests the stored value as an int with a fallback
+        /// argument of 0, which is also the starting code of a shop built in code.
         /// </summary>
         private int mCode=0;
         /// <summary>
@@ -699,7 +698,7 @@ namespace Wellario.EMS.Models.GSS
                 // constructor rejects with FormatException, which ends in the catch and a null
                 // result.
                 obj.Id= new Guid(row["Id"].ToString());
-                obj.Code= DataConvertHelper.StoneConvert<short>(row["Code"],0);
+                obj.Code= DataConvertHelper.StoneConvert<int>(row["Code"],0);
                 // Text columns go through ToString, so DBNull arrives as an empty string without
                 // an exception; every ToString line below behaves the same way.
                 obj.Name= row["Name"].ToString();
@@ -785,9 +784,8 @@ namespace Wellario.EMS.Models.GSS
         ///<returns>连锁门店 实例数组。</returns>
         public static ArrayList AE_GetModelInstance(DataTable table)
         {
-            // The row overload already catches its own failures, so a bad row adds a null entry at
-            // that row's position rather than reaching this catch; the list keeps the table's row
-            // count.
+            // The row overload already catches its own failures, so a bad row is left out
+            // rather than reaching this catch.
             try
             {
                 //实例数组容器
@@ -797,7 +795,7 @@ namespace Wellario.EMS.Models.GSS
                 // below returns null.
                 foreach (DataRow r in table.Rows)
                 {
-                    objs.Add(AE_GetModelInstance(r));
+                    if (AE_GetModelInstance(r) is Shop item) objs.Add(item);
                 }
 
                 return objs;
@@ -818,8 +816,8 @@ namespace Wellario.EMS.Models.GSS
         ///<returns>连锁门店 实例泛型数组。</returns>
         public static IList<Shop> AE_GetModelInstanceIList(DataTable table)
         {
-            // Same loop as the ArrayList overload but with a typed list; null entries for failed
-            // rows can appear here as well, so code that iterates the result tests each item.
+            // Same loop as the ArrayList overload but with a typed list; failed rows are
+            // left out here as well.
             try
             {
                 //实例数组容器
@@ -827,7 +825,7 @@ namespace Wellario.EMS.Models.GSS
 
                 foreach (DataRow r in table.Rows)
                 {
-                    objs.Add(AE_GetModelInstance(r));
+                    if (AE_GetModelInstance(r) is Shop item) objs.Add(item);
                 }
 
                 return objs;

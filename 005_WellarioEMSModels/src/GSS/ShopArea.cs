@@ -115,7 +115,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ShopArea item) list.Add(item);
                 }
                 return list;
             }
@@ -133,7 +133,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<ShopArea> list = new List<ShopArea>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ShopArea item) list.Add(item);
                 }
                 return list;
             }

@@ -130,7 +130,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ShopCluster item) list.Add(item);
                 }
                 return list;
             }
@@ -148,7 +148,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<ShopCluster> list = new List<ShopCluster>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ShopCluster item) list.Add(item);
                 }
                 return list;
             }

@@ -278,7 +278,7 @@ namespace Wellario.EMS.Models.GSS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SyncPushToARK item) list.Add(item);
                 }
                 return list;
             }
@@ -296,7 +296,7 @@ namespace Wellario.EMS.Models.GSS
                 IList<SyncPushToARK> list = new List<SyncPushToARK>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SyncPushToARK item) list.Add(item);
                 }
                 return list;
             }

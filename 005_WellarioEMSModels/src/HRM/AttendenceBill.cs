@@ -258,7 +258,7 @@ namespace Wellario.EMS.Models.HRM
 				// InvalidCastException even though the number would fit.
 				coreIns.Sys4Version = (long)row["Sys4Version"];
 				coreIns.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-				coreIns.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+				coreIns.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
 				coreIns.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
 				coreIns.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
 				coreIns.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -293,10 +293,10 @@ namespace Wellario.EMS.Models.HRM
 				System.Collections.ArrayList iList = new System.Collections.ArrayList();
 				foreach (System.Data.DataRow row in table.Rows)
 				{
-					// The row overload catches its own errors, so a bad row adds a null entry
+					// The row overload catches its own errors, so a bad row is left out
 					// instead of stopping the loop; for example, three rows with a bad second row
-					// give a list of bill, null, bill.
-					iList.Add(AE_GetModelInstance(row));
+					// give a list of bill, bill.
+					if (AE_GetModelInstance(row) is AttendenceBill item) iList.Add(item);
 				}
 				return iList;
 			}
@@ -320,9 +320,9 @@ namespace Wellario.EMS.Models.HRM
 				System.Collections.Generic.IList<AttendenceBill> iList = new System.Collections.Generic.List<AttendenceBill>();
 				foreach (System.Data.DataRow row in table.Rows)
 				{
-					// Behaves like the ArrayList overload: a failing row contributes a null
-					// element, and only table-level errors make the method return null.
-					iList.Add(AE_GetModelInstance(row));
+					// Behaves like the ArrayList overload: a failing row is left out,
+					// and only table-level errors make the method return null.
+					if (AE_GetModelInstance(row) is AttendenceBill item) iList.Add(item);
 				}
 				return iList;
 			}

@@ -199,7 +199,7 @@ namespace Wellario.EMS.Models.HRM
 
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (long)row["Sys4Version"];
-                model.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], (short)0);
+                model.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0);
 
 
                 model.AttendenceSpecCode = row["AttendenceSpecCode"].ToString();
@@ -227,7 +227,7 @@ namespace Wellario.EMS.Models.HRM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AttendenceBillDetail item) list.Add(item);
                 }
                 return list;
             }
@@ -244,7 +244,7 @@ namespace Wellario.EMS.Models.HRM
                 IList<AttendenceBillDetail> list = new List<AttendenceBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AttendenceBillDetail item) list.Add(item);
                 }
                 return list;
             }

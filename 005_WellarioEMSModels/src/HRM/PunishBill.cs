@@ -330,7 +330,7 @@ namespace Wellario.EMS.Models.HRM
                 else model.CheckUserCode = string.Empty;
                 model.Acc4CheckUserName = dr["Acc4CheckUserName"].ToString();
                 model.Remark = dr["Remark"].ToString();
-                // PrintCounter and, further down, ShopCode are read as Int16 through the converter
+                // PrintCounter as Int16 and, further down, ShopCode as int are read through the converter
                 // with 0 as the fallback, rather than by the direct casts used for the bool and
                 // date columns.
                 model.PrintCounter = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(dr["PrintCounter"], 0);
@@ -351,7 +351,7 @@ namespace Wellario.EMS.Models.HRM
                 // other boxed type.
                 model.Sys4Version = (Int64)dr["Sys4Version"];
                 model.IsMatchedByPaperBill = (bool)dr["IsMatchedByPaperBill"];
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(dr["ShopCode"], 0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(dr["ShopCode"], 0);
                 model.Sys4ProduceBancCiCode = dr["Sys4ProduceBancCiCode"].ToString();
                 model.Sys4ProduceBancCiName = dr["Sys4ProduceBancCiName"].ToString();
                 model.Sys4ProduceGroupId = dr["Sys4ProduceGroupId"].ToString();
@@ -394,7 +394,7 @@ namespace Wellario.EMS.Models.HRM
         public static System.Collections.ArrayList AE_GetModelInstance(DataTable table)
         {
             // Each row goes through the single-row overload, whose own catch turns a bad row into
-            // a null entry. So the list keeps one slot per row, and this outer catch only sees
+            // a null, which is left out. This outer catch only sees
             // errors such as a null table.
             try
             {
@@ -402,7 +402,7 @@ namespace Wellario.EMS.Models.HRM
 
                 foreach (DataRow dr in table.Rows)
                 {
-                    r.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is PunishBill item) r.Add(item);
                 }
 
                 return r;
@@ -421,15 +421,14 @@ namespace Wellario.EMS.Models.HRM
         /// <returns>模型对象实例(DataTable)(IList)</returns>
         public static IList<PunishBill> AE_GetModelInstanceIList(DataTable table)
         {
-            // Works like the ArrayList overload but typed. A row that fails to map still adds a
-            // null element, so callers iterating the list should expect nulls.
+            // Works like the ArrayList overload but typed. A row that fails to map is left out.
             try
             {
                 IList<PunishBill> r = new List<PunishBill>();
 
                 foreach (DataRow dr in table.Rows)
                 {
-                    r.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is PunishBill item) r.Add(item);
                 }
 
                 return r;

@@ -214,7 +214,7 @@ namespace Wellario.EMS.Models.HRM
                 model.InnerOrder = (Int32)dr["InnerOrder"];
                 model.Sys4CreateTime = (DateTime)dr["Sys4CreateTime"];
                 model.Sys4Version = (Int64)dr["Sys4Version"];
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(dr["ShopCode"], 0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(dr["ShopCode"], 0);
                 model.PunishSpecCode = dr["PunishSpecCode"].ToString();
                 model.Acc4PunishSpecName = dr["Acc4PunishSpecName"].ToString();
                 // The amount must be a non-null column that comes back as Decimal; a null value
@@ -232,8 +232,7 @@ namespace Wellario.EMS.Models.HRM
             catch (Exception ex)
             {
                 Dalsalia.GTException.ExceptionHelper.RecordException(ex, "HRM_PunishBillDetail.AE_GetModelInstance");
-                // A row that fails to map gives null. The list loaders below add that null as an
-                // element instead of skipping it.
+                // A row that fails to map gives null. The list loaders below leave that row out.
                 return null;
             }
         }
@@ -248,12 +247,12 @@ namespace Wellario.EMS.Models.HRM
             try
             {
                 // Each row is mapped by the single-row overload, so the result keeps one entry per
-                // row, null for any row that failed.
+                // readable row; a row that failed is left out.
                 System.Collections.ArrayList r = new System.Collections.ArrayList();
 
                 foreach (DataRow dr in table.Rows)
                 {
-                    r.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is PunishBillDetail item) r.Add(item);
                 }
 
                 return r;
@@ -274,13 +273,13 @@ namespace Wellario.EMS.Models.HRM
         {
             try
             {
-                // A typed version of the loader above. A failing row still yields a null element,
+                // A typed version of the loader above. A failing row is still left out,
                 // and a null table is caught and returns null.
                 IList<PunishBillDetail> r = new List<PunishBillDetail>();
 
                 foreach (DataRow dr in table.Rows)
                 {
-                    r.Add(AE_GetModelInstance(dr));
+                    if (AE_GetModelInstance(dr) is PunishBillDetail item) r.Add(item);
                 }
 
                 return r;

@@ -326,7 +326,7 @@ namespace Wellario.EMS.Models.HRM
 				
 				r.IsMatchedByPaperBill = (bool)row ["IsMatchedByPaperBill"];
 				
-				r.ShopCode = DataConvertHelper.StoneConvert<short> (row["ShopCode"], (short)0);
+				r.ShopCode = DataConvertHelper.StoneConvert<int> (row["ShopCode"], 0);
 				
 				r.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
 				

@@ -122,7 +122,7 @@ namespace Wellario.EMS.Models.HRM
                 model.InnerOrder = (int)row["InnerOrder"];
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (Int64)row["Sys4Version"];
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.RewardSpecCode = row["RewardSpecCode"].ToString();
                 model.Acc4RewardSpecName = row["Acc4RewardSpecName"].ToString();
                 model.Acc4RewardSpecAmount = (decimal)row["Acc4RewardSpecAmount"];
@@ -152,7 +152,7 @@ namespace Wellario.EMS.Models.HRM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is RewardBillDetail item) list.Add(item);
                 }
                 return list;
             }
@@ -174,7 +174,7 @@ namespace Wellario.EMS.Models.HRM
                 IList<RewardBillDetail> list = new List<RewardBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is RewardBillDetail item) list.Add(item);
                 }
                 return list;
             }

@@ -37,8 +37,7 @@ namespace  Wellario.EMS.Models.HRM
 		/// </summary>
 		private string mCode=string.Empty;
 	    /// <summary>
-	    /// ShopCode is held as int, but AE_GetModelInstance reads it through a short conversion, so
-	    /// any value loaded from a row passes through the short range (-32768 to 32767) first.
+	    /// ShopCode is held as int, and AE_GetModelInstance reads it through an int conversion.
 	    /// </summary>
 	    private int mShopCode=0;
         private string mEducationRecord=string.Empty;
@@ -927,9 +926,8 @@ namespace  Wellario.EMS.Models.HRM
 				// Unboxing needs the exact type, so the column must be bigint; an int column would
 				// throw here even though its value fits in a long.
 				instance.Sys4Version=(long)(row["Sys4Version"]);
-				// Converted to short with (short)0 as the fallback argument, then widened to int
-				// by the ShopCode setter.
-				instance.ShopCode=DataConvertHelper.StoneConvert<short>(row["ShopCode"],(short)0);
+				// Converted to int with 0 as the fallback argument.
+				instance.ShopCode=DataConvertHelper.StoneConvert<int>(row["ShopCode"],0);
 				instance.GroupEnumItemCode=row["GroupEnumItemCode"].ToString();
 				instance.Acc4GroupEnumItemName=row["Acc4GroupEnumItemName"].ToString();
 				instance.DefaultStoreHouseEnumItemCode=row["DefaultStoreHouseEnumItemCode"].ToString();
@@ -990,12 +988,12 @@ namespace  Wellario.EMS.Models.HRM
             try
             {
                 // Each element comes from the row overload, which returns null instead of
-                // throwing, so the list always has one entry per row and may contain nulls. A null
+                // throwing; a row that gives null is left out of the list. A null
                 // table throws on table.Rows, which is caught and returns null.
                 System.Collections.ArrayList modelList = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is User item) modelList.Add(item);
                 }
                 return modelList;
 			}
@@ -1015,13 +1013,13 @@ namespace  Wellario.EMS.Models.HRM
         {
             try
             {
-                // Same per-row rules as the ArrayList overload: one entry per row, a null entry
+                // Same per-row rules as the ArrayList overload: one entry per readable row, none
                 // for any row that failed to load, and null overall only if enumerating the table
                 // itself throws.
                 System.Collections.Generic.IList<User> modelList = new System.Collections.Generic.List<User>();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is User item) modelList.Add(item);
                 }
                 return modelList;
 			}

@@ -41,7 +41,7 @@ namespace Wellario.EMS.Models.HRM
                 tModel.Fingerprint5 = (byte[])row["Fingerprint5"];
                 tModel.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 tModel.Sys4Version = (long)row["Sys4Version"];
-                tModel.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                tModel.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 tModel.Sys4EditVersion = (int)row["Sys4EditVersion"];
 
                 return tModel;
@@ -59,7 +59,7 @@ namespace Wellario.EMS.Models.HRM
                 ArrayList lst = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    lst.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserFingerprint item) lst.Add(item);
                 }
                 return lst;
             }
@@ -76,7 +76,7 @@ namespace Wellario.EMS.Models.HRM
                 IList<UserFingerprint> lst = new List<UserFingerprint>();
                 foreach (DataRow row in table.Rows)
                 {
-                    lst.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserFingerprint item) lst.Add(item);
                 }
                 return lst;
             }

@@ -240,7 +240,7 @@ namespace Wellario.EMS.Models.HRM
             set { this.mShopCode = value; }
         }
         /// <summary>
-        /// Stored as an int, but read through DataConvertHelper.StoneConvert&lt;Int16&gt; with 0 as
+        /// Stored as an int, but read through DataConvertHelper.StoneConvert&lt;Int32&gt; with 0 as
         /// its second argument rather than by a plain cast like the other integers.
         /// </summary>
         private int mShopCode = 0;
@@ -298,7 +298,7 @@ namespace Wellario.EMS.Models.HRM
                 _Item.Special4SettleGatheringBillMoLingAmount4OverCharged = row["Special4SettleGatheringBillMoLingAmount4OverCharged"].ToString();
                 _Item.Special4SettleGatheringBillMoLingDiscount4OverCharged = row["Special4SettleGatheringBillMoLingDiscount4OverCharged"].ToString();
                 // The only field read through a conversion helper rather than ToString or a cast.
-                _Item.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                _Item.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
 
 				// Model类辅助属性
 				_Item.Sys4EditVersion = (int)row["Sys4EditVersion"];
@@ -344,11 +344,10 @@ namespace Wellario.EMS.Models.HRM
                 foreach (DataRow _Row in table.Rows)
                 {
                     // The single-row reader returns null for a bad row instead of throwing. A
-                    // failed row therefore adds a null entry and the loop carries on, so on normal
-                    // return the count always equals the row count. For example, three rows with
-                    // the second unreadable give a list holding an instance, null, and an
-                    // instance.
-                    _Items.Add(AE_GetModelInstance(_Row));
+                    // failed row is therefore left out and the loop carries on, so on normal
+                    // return the count can be less than the row count. For example, three rows with
+                    // the second unreadable give a list holding two instances.
+                    if (AE_GetModelInstance(_Row) is UserPurview item) _Items.Add(item);
                 }
 
                 return _Items;
@@ -371,13 +370,13 @@ namespace Wellario.EMS.Models.HRM
         {
             try
             {
-                // Same conversion as the ArrayList overload but typed. Entries for failed rows are
-                // still null.
+                // Same conversion as the ArrayList overload but typed. Failed rows are
+                // still left out.
                 IList<UserPurview> _Items = new List<UserPurview>();
 
                 foreach (DataRow _Row in table.Rows)
                 {
-                    _Items.Add(AE_GetModelInstance(_Row));
+                    if (AE_GetModelInstance(_Row) is UserPurview item) _Items.Add(item);
                 }
 
                 return _Items;
@@ -386,7 +385,7 @@ namespace Wellario.EMS.Models.HRM
             {
                 ExceptionHelper.RecordException(ex, "HRM_UserPurview.AE_GetModelInstanceIList");
                 // Null here means the table itself could not be walked, not that a row failed. Row
-                // failures show up as null entries inside the list instead.
+                // failures are left out of the list instead.
                 return null;
             }
         }

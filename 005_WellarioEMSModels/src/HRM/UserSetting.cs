@@ -2,7 +2,7 @@
  * Maps one per-employee setting, made of a user code, an item code and a text value, to and from
  * the HRM_UserSetting table. The single-row reader fills every field from a DataRow, and it logs
  * and returns null if any read fails. The two table readers loop over the rows through it, so an
- * unreadable row becomes a null entry. The insert covers seven columns. Deletion reuses the
+ * unreadable row is left out. The insert covers seven columns. Deletion reuses the
  * Id-based key fragment with its PK_Id parameter.
  */
 using Dalsalia.Data.Attributes;
@@ -157,9 +157,9 @@ namespace Wellario.EMS.Models.HRM
 
                 foreach (DataRow _Row in table.Rows)
                 {
-                    // A bad row adds null rather than stopping the loop, so on normal return the
-                    // list length always equals the row count.
-                    _Items.Add(AE_GetModelInstance(_Row));
+                    // A bad row is left out rather than stopping the loop, so on normal return the
+                    // list length can be less than the row count.
+                    if (AE_GetModelInstance(_Row) is UserSetting item) _Items.Add(item);
                 }
 
                 return _Items;
@@ -180,13 +180,13 @@ namespace Wellario.EMS.Models.HRM
         {
             try
             {
-                // Typed counterpart of the ArrayList overload, with the same null entries for
+                // Typed counterpart of the ArrayList overload, which likewise leaves out
                 // unreadable rows.
                 IList<UserSetting> _Items = new List<UserSetting>();
 
                 foreach (DataRow _Row in table.Rows)
                 {
-                    _Items.Add(AE_GetModelInstance(_Row));
+                    if (AE_GetModelInstance(_Row) is UserSetting item) _Items.Add(item);
                 }
 
                 return _Items;

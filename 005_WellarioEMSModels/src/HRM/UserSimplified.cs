@@ -49,8 +49,8 @@ namespace Wellario.EMS.Models.HRM
         private string mEmail;//电子邮件
         private string mParentQuarterCode;//部门岗位
         /// <summary>
-        /// Stored as int, but the row loader converts the column through a short, so the values it
-        /// can load are limited to the short range (-32768 to 32767).
+        /// Stored as int; the row loader reads the column as an int with 0 as the
+        /// fallback.
         /// </summary>
         private int mShopCode;//连锁门店
         private string mGroupEnumItemCode;//生产班组
@@ -212,7 +212,7 @@ namespace Wellario.EMS.Models.HRM
         [ModelPropertyData(DefaultValue = 0)]
         public int ShopCode
         {
-            // Holds whatever the loader produced after its short conversion; a caller can still
+            // Holds whatever the loader produced after its int conversion; a caller can still
             // assign any int here directly.
             get { return mShopCode; }
             set { mShopCode = value; }
@@ -508,9 +508,9 @@ namespace Wellario.EMS.Models.HRM
                 model.IsLock = (bool)row["IsLock"];
                 model.IsLeave = (bool)row["IsLeave"];
                 // Unlike the other columns, ShopCode passes through DataConvertHelper.StoneConvert
-                // with a short zero as its second argument; the result is cast to short and then
-                // widened into the int property.
-                model.ShopCode = (short)Dalsalia.GTCore.DataConvertHelper.StoneConvert(row["ShopCode"], (short)0);
+                // with an int zero as its second argument; the result goes straight into the
+                // int property.
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert(row["ShopCode"], 0);
                 model.GroupEnumItemCode = row["GroupEnumItemCode"].ToString();
                 model.DefaultStoreHouseEnumItemCode = row["DefaultStoreHouseEnumItemCode"].ToString();
                 model.DefaultCashAndBankAccountCode = row["DefaultCashAndBankAccountCode"].ToString();
@@ -559,11 +559,10 @@ namespace Wellario.EMS.Models.HRM
                 // result.
                 foreach (DataRow row in table.Rows)
                 {
-                    // The row overload returns null when a row fails, and that null is still
-                    // added, so the list keeps one entry per row with null in the failed
-                    // positions: a three-row table whose second row has a DBNull IsLock gives
-                    // [model, null, model].
-                    list.Add(AE_GetModelInstance(row));
+                    // The row overload returns null when a row fails, and that row is left
+                    // out: a three-row table whose second row has a DBNull IsLock gives
+                    // [model, model].
+                    if (AE_GetModelInstance(row) is UserSimplified item) list.Add(item);
                 }
                 return list;
             }
@@ -585,12 +584,12 @@ namespace Wellario.EMS.Models.HRM
         {
             try
             {
-                // Same loop as the ArrayList overload, but typed, so callers avoid casting; it can
-                // likewise hold null entries for rows that failed to convert.
+                // Same loop as the ArrayList overload, but typed, so callers avoid casting; it
+                // likewise leaves out rows that failed to convert.
                 IList<UserSimplified> list = new List<UserSimplified>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserSimplified item) list.Add(item);
                 }
                 return list;
             }

@@ -164,11 +164,11 @@ namespace Wellario.EMS.Models.HRM
 			{
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
 				// Each row goes through the single-row overload, whose own catch returns null, so
-				// a bad row adds a null entry at its position instead of ending the loop; an empty
+				// a bad row is left out instead of ending the loop; an empty
 				// table gives an empty list.
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4AttendenceSpec item) list.Add(item);
 				}
 				return list;
 			}
@@ -191,11 +191,11 @@ namespace Wellario.EMS.Models.HRM
 			try
 			{
 				// Same per-row handling as the ArrayList overload but typed, so callers need no
-				// casts; failed rows still appear as null entries.
+				// casts; failed rows are still left out.
 				IList<Wage4AttendenceSpec> list = new List<Wage4AttendenceSpec>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4AttendenceSpec item) list.Add(item);
 				}
 				return list;
 			}

@@ -120,11 +120,11 @@ namespace Wellario.EMS.Models.HRM
 			try
 			{
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
-				// A failing row converts to null and is still added, so list positions stay
-				// aligned with the table's rows; zero rows give an empty list.
+				// A failing row converts to null and is left out of the list;
+				// zero rows give an empty list.
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4BaseSpec item) list.Add(item);
 				}
 				return list;
 			}
@@ -146,12 +146,12 @@ namespace Wellario.EMS.Models.HRM
 		{
 			try
 			{
-				// Typed counterpart of the ArrayList overload with the same null entries for rows
+				// Typed counterpart of the ArrayList overload, likewise leaving out rows
 				// that fail.
 				IList<Wage4BaseSpec> list = new List<Wage4BaseSpec>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4BaseSpec item) list.Add(item);
 				}
 				return list;
 			}

@@ -126,10 +126,10 @@ namespace Wellario.EMS.Models.HRM
 			{
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
 				// Each row runs through the single-row overload, which catches its own errors, so
-				// a failed row appears as a null entry and the rest are still read.
+				// a failed row is left out and the rest are still read.
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4PostSpec item) list.Add(item);
 				}
 				return list;
 			}
@@ -155,7 +155,7 @@ namespace Wellario.EMS.Models.HRM
 				IList<Wage4PostSpec> list = new List<Wage4PostSpec>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4PostSpec item) list.Add(item);
 				}
 				return list;
 			}

@@ -161,11 +161,11 @@ namespace Wellario.EMS.Models.HRM
 			try
 			{
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
-				// A row whose conversion fails still adds an entry, a null, keeping list positions
-				// equal to row positions; an empty table gives an empty list.
+				// A row whose conversion fails is left out of the list;
+				// an empty table gives an empty list.
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4PunishSpec item) list.Add(item);
 				}
 				return list;
 			}
@@ -187,11 +187,11 @@ namespace Wellario.EMS.Models.HRM
 		{
 			try
 			{
-				// Typed form of the same loop, with the same null entries for rows that fail.
+				// Typed form of the same loop, likewise leaving out rows that fail.
 				IList<Wage4PunishSpec> list = new List<Wage4PunishSpec>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4PunishSpec item) list.Add(item);
 				}
 				return list;
 			}

@@ -162,11 +162,11 @@ namespace Wellario.EMS.Models.HRM
 			try
 			{
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
-				// A failing row is added as a null entry instead of stopping the loop, so the
-				// result keeps one entry per row; zero rows give an empty list.
+				// A failing row is left out instead of stopping the loop, so the
+				// result keeps one entry per readable row; zero rows give an empty list.
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4RewardSpec item) list.Add(item);
 				}
 				return list;
 			}
@@ -188,11 +188,11 @@ namespace Wellario.EMS.Models.HRM
 		{
 			try
 			{
-				// Same loop with a typed list, still holding null for rows that fail.
+				// Same loop with a typed list, still leaving out rows that fail.
 				IList<Wage4RewardSpec> list = new List<Wage4RewardSpec>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is Wage4RewardSpec item) list.Add(item);
 				}
 				return list;
 			}

@@ -107,9 +107,9 @@ namespace Wellario.EMS.Models.HRM
                 foreach (DataRow row in table.Rows)
                 {
                     // A bad row does not reach this catch. The row overload returns null for it,
-                    // so the list keeps one entry per row, and some entries may be null. This
+                    // so it is left out of the list. This
                     // catch fires only for failures such as a null table.
-                    result.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wage4SenioritySpec item) result.Add(item);
                 }
                 return result;
             }
@@ -130,9 +130,9 @@ namespace Wellario.EMS.Models.HRM
                 IList<Wage4SenioritySpec> result = new List<Wage4SenioritySpec>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Same per-row behaviour as the ArrayList overload: failed rows appear as null
-                    // items in the typed list.
-                    result.Add(AE_GetModelInstance(row));
+                    // Same per-row behaviour as the ArrayList overload: failed rows are left out of
+                    // the typed list.
+                    if (AE_GetModelInstance(row) is Wage4SenioritySpec item) result.Add(item);
                 }
                 return result;
             }

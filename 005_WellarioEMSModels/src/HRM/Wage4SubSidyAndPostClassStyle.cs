@@ -115,10 +115,10 @@ namespace Wellario.EMS.Models.HRM
                 ArrayList result = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // A row that fails to map adds null rather than ending the loop. The list
-                    // length always equals the row count, and only a failure outside the row
+                    // A row that fails to map is left out rather than ending the loop. The list
+                    // length can be less than the row count, and only a failure outside the row
                     // mapping, such as a null table, returns null.
-                    result.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wage4SubSidyAndPostClassStyle item) result.Add(item);
                 }
                 return result;
             }
@@ -139,9 +139,9 @@ namespace Wellario.EMS.Models.HRM
                 IList<Wage4SubSidyAndPostClassStyle> result = new List<Wage4SubSidyAndPostClassStyle>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Same rule in the typed list: a failed row yields a null element, not a
+                    // Same rule in the typed list: a failed row is left out, giving a
                     // shorter list.
-                    result.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wage4SubSidyAndPostClassStyle item) result.Add(item);
                 }
                 return result;
             }

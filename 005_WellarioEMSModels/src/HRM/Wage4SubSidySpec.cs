@@ -127,9 +127,8 @@ namespace Wellario.EMS.Models.HRM
                 ArrayList result = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Rows that fail to map are added as null, so consumers of the list must skip
-                    // or handle null items.
-                    result.Add(AE_GetModelInstance(row));
+                    // Rows that fail to map are left out of the list.
+                    if (AE_GetModelInstance(row) is Wage4SubSidySpec item) result.Add(item);
                 }
                 return result;
             }
@@ -150,9 +149,9 @@ namespace Wellario.EMS.Models.HRM
                 IList<Wage4SubSidySpec> result = new List<Wage4SubSidySpec>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // The typed list has the same null-per-bad-row rule. Null for the whole result
+                    // The typed list has the same skip-bad-row rule. Null for the whole result
                     // comes only from failures outside row mapping, such as a null table.
-                    result.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wage4SubSidySpec item) result.Add(item);
                 }
                 return result;
             }

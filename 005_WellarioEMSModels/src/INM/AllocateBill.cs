@@ -158,7 +158,7 @@ namespace Wellario.EMS.Models.INM
                 mi.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 mi.Sys4Version = (long)(row["Sys4Version"]);
                 mi.IsMatchedByPaperBill = (bool)(row["IsMatchedByPaperBill"]);
-                mi.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                mi.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 mi.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 mi.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 mi.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -192,7 +192,7 @@ namespace Wellario.EMS.Models.INM
                 System.Collections.ArrayList mis = new System.Collections.ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    mis.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AllocateBill item) mis.Add(item);
                 }
                 return mis;
             }
@@ -216,7 +216,7 @@ namespace Wellario.EMS.Models.INM
                 System.Collections.Generic.IList<AllocateBill> mis = new System.Collections.Generic.List<AllocateBill>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    mis.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AllocateBill item) mis.Add(item);
                 }
                 return mis;
             }

@@ -235,8 +235,8 @@ namespace Wellario.EMS.Models.INM
 				aE_Instance.Sys4CreateTime=(DateTime)row["Sys4CreateTime"];
 				//添加 系统版本号(Int64)
 				aE_Instance.Sys4Version=(long)row["Sys4Version"];
-				//添加 门店编号(Int16)
-				aE_Instance.ShopCode=DataConvertHelper.StoneConvert<short>(row["ShopCode"],(short)0);
+				//添加 门店编号(Int32)
+				aE_Instance.ShopCode=DataConvertHelper.StoneConvert<int>(row["ShopCode"],0);
 				//添加 系统编辑版本(Int32)
 				aE_Instance.Sys4EditVersion=(int)row["Sys4EditVersion"];
 				//添加 说明备注(String)
@@ -262,7 +262,7 @@ namespace Wellario.EMS.Models.INM
 				ArrayList aE_List=new ArrayList();
 				foreach(DataRow row in table.Rows)
 				{
-					aE_List.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is AllocateBillDetail item) aE_List.Add(item);
 				}
 				return aE_List;
 			}
@@ -285,7 +285,7 @@ namespace Wellario.EMS.Models.INM
 				IList<AllocateBillDetail> aE_List=new List<AllocateBillDetail>();
 				foreach(DataRow row in table.Rows)
 				{
-					aE_List.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is AllocateBillDetail item) aE_List.Add(item);
 				}
 				return aE_List;
 			}

@@ -552,7 +552,7 @@ namespace Wellario.EMS.Models.INM
                 // int column would fail this cast.
                 model.Sys4Version = (Int64)row["Sys4Version"];
                 model.IsMatchedByPaperBill = (Boolean)row["IsMatchedByPaperBill"];
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 model.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 model.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 model.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -608,11 +608,10 @@ namespace Wellario.EMS.Models.INM
             {
                 ArrayList list = new ArrayList();
                 // A bad row does not stop the loop. The row overload catches its own error and
-                // returns null, and that null is added, so the list can hold null entries where
-                // rows failed.
+                // returns null, and that row is left out of the list.
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AntiInBill item) list.Add(item);
                 }
                 return list;
             }
@@ -633,12 +632,12 @@ namespace Wellario.EMS.Models.INM
         {
             try
             {
-                // Same loop as the ArrayList overload but strongly typed. It too keeps null
-                // entries for rows that failed to map.
+                // Same loop as the ArrayList overload but strongly typed. It too leaves out
+                // rows that failed to map.
                 IList<AntiInBill> list = new List<AntiInBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AntiInBill item) list.Add(item);
                 }
                 return list;
             }

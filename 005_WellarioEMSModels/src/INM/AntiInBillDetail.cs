@@ -389,9 +389,8 @@ namespace Wellario.EMS.Models.INM
                 theModel.Price = (Decimal)row["Price"];
                 theModel.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 theModel.Sys4Version = (Int64)row["Sys4Version"];
-                // ShopCode uses StoneConvert with 0 as the fallback argument instead of a direct
-                // Int16 cast.
-                theModel.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                // ShopCode uses StoneConvert with 0 as the fallback argument instead of a direct cast.
+                theModel.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 theModel.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
                 theModel.Remark = row["Remark"].ToString();
                 return theModel;
@@ -415,11 +414,11 @@ namespace Wellario.EMS.Models.INM
             {
                 ArrayList list = new ArrayList();
                 // Each row goes through the DataRow overload, which catches its own errors. A bad
-                // row therefore adds a null entry instead of stopping the loop. The outer catch
+                // row is therefore left out instead of stopping the loop. The outer catch
                 // covers failures such as a null table.
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AntiInBillDetail item) list.Add(item);
                 }
                 return list;
             }
@@ -444,7 +443,7 @@ namespace Wellario.EMS.Models.INM
                 IList<AntiInBillDetail> list = new List<AntiInBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AntiInBillDetail item) list.Add(item);
                 }
                 return list;
             }

@@ -193,7 +193,7 @@ namespace Wellario.EMS.Models.INM
                 theModel.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 theModel.Sys4Version = (Int64)row["Sys4Version"];
                 theModel.IsMatchedByPaperBill = (Boolean)row["IsMatchedByPaperBill"];
-                theModel.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                theModel.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 theModel.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 theModel.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 theModel.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -224,12 +224,12 @@ namespace Wellario.EMS.Models.INM
             try
             {
                 ArrayList list = new ArrayList();
-                // Per-row errors are caught inside the DataRow overload, so a bad row adds a null
-                // entry instead of stopping the loop. A null table throws here, and the method
+                // Per-row errors are caught inside the DataRow overload, so a bad row is left out
+                // instead of stopping the loop. A null table throws here, and the method
                 // returns null.
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CheckBill item) list.Add(item);
                 }
                 return list;
             }
@@ -254,7 +254,7 @@ namespace Wellario.EMS.Models.INM
                 IList<CheckBill> list = new List<CheckBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CheckBill item) list.Add(item);
                 }
                 return list;
             }

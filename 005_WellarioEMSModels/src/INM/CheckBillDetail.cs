@@ -445,8 +445,8 @@ namespace Wellario.EMS.Models.INM
                 // works with the row's stored values.
                 model.Sys4CreateTime = (System.DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (System.Int64)row["Sys4Version"];
-                // ShopCode is converted with an Int16 fallback of 0 rather than cast directly.
-                model.ShopCode = (System.Int16)DataConvertHelper.StoneConvert(row["ShopCode"], (System.Int16)0);
+                // ShopCode is converted with an int fallback of 0 rather than cast directly.
+                model.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0);
                 model.Sys4EditVersion = (System.Int32)row["Sys4EditVersion"];
                 model.Remark = row["Remark"].ToString();
 
@@ -476,11 +476,11 @@ namespace Wellario.EMS.Models.INM
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
 
                 // A row that fails to convert does not stop the loop: the row overload returns
-                // null and that null is added, so the list can contain null entries; only an
+                // null and that row is left out; only an
                 // exception from the table itself reaches the catch.
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CheckBillDetail item) list.Add(item);
                 }
 
                 return list;
@@ -501,13 +501,13 @@ namespace Wellario.EMS.Models.INM
         {
             try
             {
-                // Same row-by-row conversion as the ArrayList overload but typed; null entries for
-                // failed rows can appear here too.
+                // Same row-by-row conversion as the ArrayList overload but typed; failed rows
+                // are left out here too.
                 IList<CheckBillDetail> list = new List<CheckBillDetail>();
 
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CheckBillDetail item) list.Add(item);
                 }
 
                 return list;

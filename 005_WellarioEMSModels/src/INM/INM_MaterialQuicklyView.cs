@@ -31,7 +31,7 @@ namespace Wellario.EMS.Models.INM
                 System.Collections.ArrayList r = new System.Collections.ArrayList();
                 foreach(DataRow row in table.Rows)
                 {
-                    r.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is MaterialStockLimited item) r.Add(item);
                 }
                 return r;
             }
@@ -213,7 +213,7 @@ namespace Wellario.EMS.Models.INM
                 System.Collections.ArrayList r = new System.Collections.ArrayList();
                 foreach(DataRow row in table.Rows)
                 {
-                    r.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is MaterialSelector item) r.Add(item);
                 }
                 return r;
             }
@@ -230,7 +230,7 @@ namespace Wellario.EMS.Models.INM
                 IList<MaterialSelector> r = new List<MaterialSelector>();
                 foreach (DataRow row in table.Rows)
                 {
-                    r.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is MaterialSelector item) r.Add(item);
                 }
                 return r;
             }

@@ -537,7 +537,7 @@ namespace Wellario.EMS.Models.INM
                 // 32-bit value in the row would throw.
                 vResult.Sys4Version = (long)row["Sys4Version"];
                 vResult.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                vResult.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"]); //门店编码
+                vResult.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"]); //门店编码
                 vResult.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 vResult.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 vResult.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -602,10 +602,10 @@ namespace Wellario.EMS.Models.INM
                 //
                 foreach (System.Data.DataRow vRow in table.Rows)
                 {
-                    // The single-row overload catches its own errors, so a bad row adds a null
-                    // item instead of stopping the loop; the outer catch only covers failures in
+                    // The single-row overload catches its own errors, so a bad row is left out
+                    // instead of stopping the loop; the outer catch only covers failures in
                     // the loop itself, such as a null table.
-                    vResult.Add(AE_GetModelInstance(vRow));
+                    if (AE_GetModelInstance(vRow) is InBill item) vResult.Add(item);
                 }
                 //
                 return vResult;
@@ -621,7 +621,7 @@ namespace Wellario.EMS.Models.INM
 
         /// <summary>
         /// Same row-by-row conversion as the DataTable overload, but typed as IList of InBill; rows
-        /// that fail to convert still appear as null entries.
+        /// that fail to convert are still left out.
         /// </summary>
         public static System.Collections.Generic.IList<InBill> AE_GetModelInstanceIList(System.Data.DataTable table)
         {
@@ -631,8 +631,8 @@ namespace Wellario.EMS.Models.INM
                 //
                 foreach (System.Data.DataRow vRow in table.Rows)
                 {
-                    // Items keep the table's row order, so index i corresponds to table.Rows[i].
-                    vResult.Add(AE_GetModelInstance(vRow));
+                    // Items keep the table's row order.
+                    if (AE_GetModelInstance(vRow) is InBill item) vResult.Add(item);
                 }
                 //
                 return vResult;

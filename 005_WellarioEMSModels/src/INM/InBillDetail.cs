@@ -303,7 +303,7 @@ namespace Wellario.EMS.Models.INM
                 tmp_model.Price = (Decimal)row["Price"];
                 tmp_model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 tmp_model.Sys4Version = (Int64)row["Sys4Version"];
-                tmp_model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                tmp_model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 tmp_model.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
                 tmp_model.Remark = row["Remark"].ToString();
                 return tmp_model;

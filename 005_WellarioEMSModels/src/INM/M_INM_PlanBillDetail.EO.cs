@@ -307,7 +307,7 @@ namespace Wellario.EMS.Models.INM {
                 NewModel.Price = (decimal)row["Price"];
                 NewModel.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 NewModel.Sys4Version = (long)row["Sys4Version"];
-                NewModel.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                NewModel.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 NewModel.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 NewModel.Remark = row["Remark"].ToString();
 
@@ -326,12 +326,12 @@ namespace Wellario.EMS.Models.INM {
         /// <param name="table">数据表</param>
         public static ArrayList AE_GetModelInstance(DataTable table) {
             // Converts every row in order; an empty table gives an empty list. Rows that fail to
-            // convert are added as null entries instead of stopping the loop, because the row
+            // convert are left out instead of stopping the loop, because the row
             // overload handles its own exceptions. A null table makes the method return null.
             try {
                 ArrayList NewModelArray = new ArrayList();
                 foreach (DataRow row in table.Rows) {
-                    NewModelArray.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is PlanBillDetail item) NewModelArray.Add(item);
                 }
 
                 return NewModelArray;
@@ -346,12 +346,12 @@ namespace Wellario.EMS.Models.INM {
         /// </summary>
         /// <param name="table">数据表</param>
         public static IList<PlanBillDetail> AE_GetModelInstanceIList(DataTable table) {
-            // This is the generic-list form of the overload above, with the same null entries for
+            // This is the generic-list form of the overload above, with the same skipping of
             // failed rows and the same null result on failure.
             try {
                 IList<PlanBillDetail> NewModelArray = new List<PlanBillDetail>();
                 foreach (DataRow row in table.Rows) {
-                    NewModelArray.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is PlanBillDetail item) NewModelArray.Add(item);
                 }
                 return NewModelArray;
             } catch (Exception ex) {

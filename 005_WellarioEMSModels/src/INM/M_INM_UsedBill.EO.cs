@@ -234,7 +234,7 @@ namespace Wellario.EMS.Models.INM {
                 // boxed int here throws InvalidCastException.
                 NewModel.Sys4Version = (long)row["Sys4Version"];
                 NewModel.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                NewModel.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                NewModel.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 NewModel.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 NewModel.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 NewModel.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -265,12 +265,12 @@ namespace Wellario.EMS.Models.INM {
         /// <param name="table">数据表</param>
         public static ArrayList AE_GetModelInstance(DataTable table) {
             // Converts every row in order; an empty table gives an empty list. Rows that fail to
-            // convert are added as null entries, because the row overload handles its own
+            // convert are left out, because the row overload handles its own
             // exceptions. A null table makes the method return null.
             try {
                 ArrayList NewModelArray = new ArrayList();
                 foreach (DataRow row in table.Rows) {
-                    NewModelArray.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UsedBill item) NewModelArray.Add(item);
                 }
 
                 return NewModelArray;
@@ -285,12 +285,12 @@ namespace Wellario.EMS.Models.INM {
         /// </summary>
         /// <param name="table">数据表</param>
         public static IList<UsedBill> AE_GetModelInstanceIList(DataTable table) {
-            // This is the generic-list form of the overload above, with the same null entries and
+            // This is the generic-list form of the overload above, with the same skipped rows and
             // the same null result on failure.
             try {
                 IList<UsedBill> NewModelArray = new List<UsedBill>();
                 foreach (DataRow row in table.Rows) {
-                    NewModelArray.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UsedBill item) NewModelArray.Add(item);
                 }
                 return NewModelArray;
             } catch (Exception ex) {

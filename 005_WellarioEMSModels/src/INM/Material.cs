@@ -414,8 +414,8 @@ namespace Wellario.EMS.Models.INM
         }
 
         /// <summary>
-        /// The row overload catches its own errors, so a bad row adds a null element instead of
-        /// stopping the loop; callers may find nulls in the list. The outer catch returns null only
+        /// The row overload catches its own errors, so a bad row is left out instead of stopping
+        /// the loop; the list can be shorter than the table. The outer catch returns null only
         /// when the table itself fails, for example when it is null. Rows keep their table order.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -425,7 +425,7 @@ namespace Wellario.EMS.Models.INM
                 ArrayList al = new ArrayList();
                 foreach(DataRow row in table.Rows)
                 {
-                    al.Add(Material.AE_GetModelInstance(row));
+                    if (Material.AE_GetModelInstance(row) is Material item) al.Add(item);
                 }
                 return al;
             }
@@ -437,8 +437,8 @@ namespace Wellario.EMS.Models.INM
         }
 
         /// <summary>
-        /// Behaves like the ArrayList overload but returns a typed list, which can also contain
-        /// null entries for rows that failed to load.
+        /// Behaves like the ArrayList overload but returns a typed list, which likewise leaves out
+        /// rows that failed to load.
         /// </summary>
         public static IList<Material> AE_GetModelInstanceIList(DataTable table)
         {
@@ -447,7 +447,7 @@ namespace Wellario.EMS.Models.INM
                 IList<Material> al = new List<Material>();
                 foreach (DataRow row in table.Rows)
                 {
-                    al.Add(Material.AE_GetModelInstance(row));
+                    if (Material.AE_GetModelInstance(row) is Material item) al.Add(item);
                 }
                 return al;
             }

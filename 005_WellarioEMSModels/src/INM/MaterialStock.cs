@@ -134,7 +134,7 @@ namespace Wellario.EMS.Models.INM
 				tModelInstance.Number = (decimal)row["Number"];
 				tModelInstance.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
 				tModelInstance.Sys4Version = (long)row["Sys4Version"];
-				tModelInstance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+				tModelInstance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
 				tModelInstance.Sys4EditVersion = (int)row["Sys4EditVersion"];
 				tModelInstance.OcuppyStyle = Dalsalia.GTCore.DataConvertHelper.StoneConvert<byte>(row["OcuppyStyle"], (byte)0);
 				return tModelInstance;
@@ -153,7 +153,7 @@ namespace Wellario.EMS.Models.INM
                 ArrayList tArray = new ArrayList();
                 foreach(DataRow tDataRow in table.Rows)
                 {
-                    tArray.Add(AE_GetModelInstance(tDataRow));
+                    if (AE_GetModelInstance(tDataRow) is MaterialStock item) tArray.Add(item);
                 }
                 return tArray;
             }
@@ -171,7 +171,7 @@ namespace Wellario.EMS.Models.INM
                 IList<MaterialStock> tArray = new List<MaterialStock>();
                 foreach(DataRow tDataRow in table.Rows)
                 {
-                    tArray.Add(AE_GetModelInstance(tDataRow));
+                    if (AE_GetModelInstance(tDataRow) is MaterialStock item) tArray.Add(item);
                 }
                 return tArray;
             }

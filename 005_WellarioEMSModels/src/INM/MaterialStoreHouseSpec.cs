@@ -117,7 +117,7 @@ namespace Wellario.EMS.Models.INM
 				MaterialStoreHouseSpec model = new MaterialStoreHouseSpec();
 				model.IsNew = false;
 				model.Id = new Guid(row["Id"].ToString());
-                model.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], (short)0);
+                model.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0);
 				model.Code = row["Code"].ToString();
 				model.Name = row["Name"].ToString();
 				model.Description = row["Description"].ToString();
@@ -143,7 +143,7 @@ namespace Wellario.EMS.Models.INM
 				ArrayList retList = new ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					retList.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is MaterialStoreHouseSpec item) retList.Add(item);
 				}
 				return retList;
 			}
@@ -164,7 +164,7 @@ namespace Wellario.EMS.Models.INM
 				IList<MaterialStoreHouseSpec> retList = new List<MaterialStoreHouseSpec>();
 				foreach (DataRow row in table.Rows)
 				{
-					retList.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is MaterialStoreHouseSpec item) retList.Add(item);
 				}
 				return retList;
 			}

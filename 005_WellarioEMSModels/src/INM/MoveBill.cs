@@ -138,7 +138,7 @@ namespace Wellario.EMS.Models.INM
 				tModelInstance.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
 				tModelInstance.Sys4Version = (long)row["Sys4Version"];
 				tModelInstance.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-				tModelInstance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+				tModelInstance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
 				tModelInstance.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
 				tModelInstance.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
 				tModelInstance.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -164,7 +164,7 @@ namespace Wellario.EMS.Models.INM
                 ArrayList tArray = new ArrayList();
                 foreach(DataRow tDataRow in table.Rows)
                 {
-                    tArray.Add(AE_GetModelInstance(tDataRow));
+                    if (AE_GetModelInstance(tDataRow) is MoveBill item) tArray.Add(item);
                 }
                 return tArray;
             }
@@ -182,7 +182,7 @@ namespace Wellario.EMS.Models.INM
                 IList<MoveBill> tArray = new List<MoveBill>();
                 foreach(DataRow tDataRow in table.Rows)
                 {
-                    tArray.Add(AE_GetModelInstance(tDataRow));
+                    if (AE_GetModelInstance(tDataRow) is MoveBill item) tArray.Add(item);
                 }
                 return tArray;
             }

@@ -389,7 +389,7 @@ namespace Wellario.EMS.Models.INM
                 _tempModelInstance.Number = row["Number"] == System.DBNull.Value ? 0.00M : DataConvertHelper.StoneConvert<decimal>(row["Number"], 0.00M);
                 _tempModelInstance.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 _tempModelInstance.Sys4Version = (Int64)row["Sys4Version"];
-                _tempModelInstance.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                _tempModelInstance.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 _tempModelInstance.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 // String columns go through ToString, which turns a DBNull into an empty string
                 // rather than throwing.
@@ -421,10 +421,10 @@ namespace Wellario.EMS.Models.INM
             {
                 ArrayList _myArrayList = new ArrayList();
                 // Each row goes through the single-row overload, which catches its own errors, so
-                // a bad row appears as a null element rather than stopping the loop; an empty
+                // a bad row is left out rather than stopping the loop; an empty
                 // table yields an empty list.
                 foreach (DataRow row in table.Rows)
-                    _myArrayList.Add(MoveBillDetail.AE_GetModelInstance(row));
+                    if (MoveBillDetail.AE_GetModelInstance(row) is MoveBillDetail item) _myArrayList.Add(item);
 
                 return _myArrayList;
             }
@@ -451,9 +451,9 @@ namespace Wellario.EMS.Models.INM
             {
                 IList<MoveBillDetail> _myIList = new List<MoveBillDetail>();
                 // Follows the same per-row path as the ArrayList overload, so the typed list can
-                // also contain nulls for rows that failed.
+                // also omit rows that failed.
                 foreach (DataRow row in table.Rows)
-                    _myIList.Add(MoveBillDetail.AE_GetModelInstance(row));
+                    if (MoveBillDetail.AE_GetModelInstance(row) is MoveBillDetail item) _myIList.Add(item);
 
                 return _myIList;
             }

@@ -331,7 +331,7 @@ namespace Wellario.EMS.Models.INM
                 _tempModelInstance.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 _tempModelInstance.Sys4Version = (Int64)row["Sys4Version"];
                 _tempModelInstance.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                _tempModelInstance.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                _tempModelInstance.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 _tempModelInstance.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 _tempModelInstance.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 _tempModelInstance.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -373,10 +373,10 @@ namespace Wellario.EMS.Models.INM
             {
                 ArrayList _myArrayList = new ArrayList();
                 // Rows are converted one at a time through the single-row overload, which catches
-                // its own errors, so a failing row becomes a null element rather than ending the
+                // its own errors, so a failing row is left out rather than ending the
                 // loop; an empty table gives an empty list.
                 foreach (DataRow row in table.Rows)
-                    _myArrayList.Add(OutBill.AE_GetModelInstance(row));
+                    if (OutBill.AE_GetModelInstance(row) is OutBill item) _myArrayList.Add(item);
 
                 return _myArrayList;
             }
@@ -401,9 +401,9 @@ namespace Wellario.EMS.Models.INM
             {
                 IList<OutBill> _myIList = new List<OutBill>();
                 // Follows the same per-row path as the ArrayList overload and returns a typed list
-                // that can also hold nulls.
+                // that likewise leaves out failed rows.
                 foreach (DataRow row in table.Rows)
-                    _myIList.Add(OutBill.AE_GetModelInstance(row));
+                    if (OutBill.AE_GetModelInstance(row) is OutBill item) _myIList.Add(item);
 
                 return _myIList;
             }

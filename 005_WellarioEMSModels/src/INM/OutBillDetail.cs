@@ -87,7 +87,7 @@ namespace Wellario.EMS.Models.INM
                 
                 outBillDetail.Sys4CreateTime = (DateTime)row["Sys4CreateTime"]; 
                 outBillDetail.Sys4Version = (long)row["Sys4Version"]; 
-                outBillDetail.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], (short)0); 
+                outBillDetail.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0); 
                 outBillDetail.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 outBillDetail.Remark = row["Remark"].ToString(); 
                 return outBillDetail;
@@ -111,7 +111,7 @@ namespace Wellario.EMS.Models.INM
                 ArrayList llist = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    llist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is OutBillDetail item) llist.Add(item);
                 }
 
                 return llist;
@@ -135,7 +135,7 @@ namespace Wellario.EMS.Models.INM
                 IList<OutBillDetail> llist = new List<OutBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    llist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is OutBillDetail item) llist.Add(item);
                 }
 
                 return llist;

@@ -244,7 +244,7 @@ namespace Wellario.EMS.Models.INM
                 model.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 model.Sys4Version = (Int64)row["Sys4Version"];
                 model.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 model.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 model.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -281,10 +281,10 @@ namespace Wellario.EMS.Models.INM
             try
             {
                 ArrayList array = new ArrayList();
-                // A bad row does not throw here: the row overload returns null and that null is
-                // added, so the list can hold null entries; only errors such as a null table reach
+                // A bad row does not throw here: the row overload returns null and that row is
+                // left out; only errors such as a null table reach
                 // the catch and return null for the whole list.
-                foreach (DataRow row in table.Rows) { array.Add(AE_GetModelInstance(row)); }
+                foreach (DataRow row in table.Rows) { if (AE_GetModelInstance(row) is PackagingBill item) array.Add(item); }
                 return array;
             }
             catch (Exception ex)
@@ -305,8 +305,8 @@ namespace Wellario.EMS.Models.INM
             {
                 IList<PackagingBill> array = new List<PackagingBill>();
                 // Same per-row behaviour as the ArrayList overload: a row that fails to convert
-                // leaves a null in the typed list.
-                foreach (DataRow row in table.Rows) { array.Add(AE_GetModelInstance(row)); }
+                // is left out of the typed list.
+                foreach (DataRow row in table.Rows) { if (AE_GetModelInstance(row) is PackagingBill item) array.Add(item); }
                 return array;
             }
             catch (Exception ex)

@@ -299,7 +299,7 @@ namespace Wellario.EMS.Models.INM
                 tmpModel.Sys4Version = (Int64)row["Sys4Version"];
 				
                 //读取'业务发生地/门店'
-                tmpModel.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], (Int16)0);
+                tmpModel.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
 				
                 //读取'编辑版本戳'
                 tmpModel.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
@@ -329,10 +329,9 @@ namespace Wellario.EMS.Models.INM
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 foreach(System.Data.DataRow row in table.Rows)
                 {
-                    // The row overload catches its own errors, so a bad row adds a null entry
-                    // instead of stopping the loop. The list always has as many entries as the
-                    // table has rows.
-                    list.Add(AE_GetModelInstance(row));
+                    // The row overload catches its own errors, so a bad row is left out
+                    // instead of stopping the loop.
+                    if (AE_GetModelInstance(row) is PackagingBillDetail item) list.Add(item);
                 }
                 return list;
             }
@@ -354,9 +353,9 @@ namespace Wellario.EMS.Models.INM
                 IList<PackagingBillDetail> list = new System.Collections.Generic.List<PackagingBillDetail>();
                 foreach(System.Data.DataRow row in table.Rows)
                 {
-                    // As in the ArrayList version, failed rows appear here as null elements of the
+                    // As in the ArrayList version, failed rows are left out of the
                     // typed list.
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is PackagingBillDetail item) list.Add(item);
                 }
                 return list;
             }

@@ -229,7 +229,7 @@ namespace Wellario.EMS.Models.INM
                 tmpModel.IsMatchedByPaperBill = (Boolean)row["IsMatchedByPaperBill"];
 				
                 //读取'业务发生地/门店'
-                tmpModel.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], (Int16)0);
+                tmpModel.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
 				
                 //读取'班次编码'
                 tmpModel.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
@@ -281,9 +281,9 @@ namespace Wellario.EMS.Models.INM
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 foreach(System.Data.DataRow row in table.Rows)
                 {
-                    // Rows that fail to load are added as null entries, so the list length always
-                    // equals the row count.
-                    list.Add(AE_GetModelInstance(row));
+                    // Rows that fail to load are left out, so the list length can be less than
+                    // the row count.
+                    if (AE_GetModelInstance(row) is PlanBill item) list.Add(item);
                 }
                 return list;
             }
@@ -303,8 +303,8 @@ namespace Wellario.EMS.Models.INM
                 IList<PlanBill> list = new System.Collections.Generic.List<PlanBill>();
                 foreach(System.Data.DataRow row in table.Rows)
                 {
-                    // The typed list may also contain null entries for rows that failed to load.
-                    list.Add(AE_GetModelInstance(row));
+                    // The typed list also leaves out rows that failed to load.
+                    if (AE_GetModelInstance(row) is PlanBill item) list.Add(item);
                 }
                 return list;
             }

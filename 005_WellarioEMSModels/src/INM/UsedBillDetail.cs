@@ -421,7 +421,7 @@ namespace Wellario.EMS.Models.INM
                 item.Sys4Version = (long)row["Sys4Version"];// 系统字段:版本	
                 // Converted through DataConvertHelper.StoneConvert with fallback 0 rather than by
                 // a direct cast like the other columns.
-                item.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0); // 系统字段:归属分店	
+                item.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0); // 系统字段:归属分店	
                 item.Sys4EditVersion = (int)row["Sys4EditVersion"];// 系统字段:版本号
 
                 return item;
@@ -446,11 +446,11 @@ namespace Wellario.EMS.Models.INM
             {
                 ArrayList list = new ArrayList();
                 // A bad row does not stop the loop. The row overload catches its own exception and
-                // returns null, which is added as an element, so the list can hold nulls. Only
+                // returns null, and that row is left out. Only
                 // failures outside it, such as a null table, reach this catch.
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row)); //此句调用了这个类的功能
+                    if (AE_GetModelInstance(row) is UsedBillDetail item) list.Add(item); //此句调用了这个类的功能
                 }
                 return list;
             }
@@ -471,11 +471,11 @@ namespace Wellario.EMS.Models.INM
             try
             {
                 IList<UsedBillDetail> list = new List<UsedBillDetail>();
-                // Same per-row behaviour as the ArrayList overload: failed rows appear as null
-                // entries in the typed list.
+                // Same per-row behaviour as the ArrayList overload: failed rows are left out of
+                // the typed list.
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row)); //此句调用了这个类的功能
+                    if (AE_GetModelInstance(row) is UsedBillDetail item) list.Add(item); //此句调用了这个类的功能
                 }
                 return list;
             }

@@ -131,7 +131,7 @@ namespace Wellario.EMS.Models.NBS
                 ArrayList al = new ArrayList();
 				foreach (DataRow row in table.Rows)
                 {
-                    al.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig item) al.Add(item);
                 }
 
                 return al;
@@ -158,7 +158,7 @@ namespace Wellario.EMS.Models.NBS
 
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig item) modelList.Add(item);
                 }
 
                 return modelList;

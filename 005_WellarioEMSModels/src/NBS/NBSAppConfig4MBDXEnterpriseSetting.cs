@@ -94,7 +94,7 @@ namespace Wellario.EMS.Models.NBS
                 ArrayList instances = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    instances.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig4MBDXEnterpriseSetting item) instances.Add(item);
                 }
                 return instances;
 			}
@@ -112,7 +112,7 @@ namespace Wellario.EMS.Models.NBS
                 IList<NBSAppConfig4MBDXEnterpriseSetting> instances = new List<NBSAppConfig4MBDXEnterpriseSetting>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    instances.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig4MBDXEnterpriseSetting item) instances.Add(item);
                 }
                 return instances;
 			}

@@ -204,7 +204,7 @@ namespace Wellario.EMS.Models.NBS
                 ArrayList al = new ArrayList();
 				foreach (DataRow row in table.Rows)
                 {
-                    al.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig4MBDXTemplate item) al.Add(item);
                 }
 
                 return al;
@@ -231,7 +231,7 @@ namespace Wellario.EMS.Models.NBS
 
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig4MBDXTemplate item) modelList.Add(item);
                 }
 
                 return modelList;

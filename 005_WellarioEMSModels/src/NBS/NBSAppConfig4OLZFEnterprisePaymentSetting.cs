@@ -292,7 +292,7 @@ namespace Wellario.EMS.Models.NBS
                 ArrayList instances = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    instances.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig4OLZFEnterprisePaymentSetting item) instances.Add(item);
                 }
                 return instances;
 			}
@@ -310,7 +310,7 @@ namespace Wellario.EMS.Models.NBS
                 IList<NBSAppConfig4OLZFEnterprisePaymentSetting> instances = new List<NBSAppConfig4OLZFEnterprisePaymentSetting>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    instances.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig4OLZFEnterprisePaymentSetting item) instances.Add(item);
                 }
                 return instances;
 			}

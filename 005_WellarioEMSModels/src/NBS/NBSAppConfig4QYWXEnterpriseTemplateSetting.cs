@@ -160,7 +160,7 @@ namespace Wellario.EMS.Models.NBS
                 ArrayList instances = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    instances.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig4QYWXEnterpriseTemplateSetting item) instances.Add(item);
                 }
                 return instances;
 			}
@@ -178,7 +178,7 @@ namespace Wellario.EMS.Models.NBS
                 IList<NBSAppConfig4QYWXEnterpriseTemplateSetting> instances = new List<NBSAppConfig4QYWXEnterpriseTemplateSetting>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    instances.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppConfig4QYWXEnterpriseTemplateSetting item) instances.Add(item);
                 }
                 return instances;
 			}

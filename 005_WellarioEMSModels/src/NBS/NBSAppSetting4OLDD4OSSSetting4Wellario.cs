@@ -165,7 +165,7 @@ namespace Wellario.EMS.Models.NBS
                 ArrayList al = new ArrayList();
 				foreach (DataRow row in table.Rows)
                 {
-                    al.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppSetting4OLDD4OSSSetting4Wellario item) al.Add(item);
                 }
 
                 return al;
@@ -192,7 +192,7 @@ namespace Wellario.EMS.Models.NBS
 
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSAppSetting4OLDD4OSSSetting4Wellario item) modelList.Add(item);
                 }
 
                 return modelList;

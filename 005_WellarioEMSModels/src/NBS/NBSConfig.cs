@@ -118,7 +118,7 @@ namespace Wellario.EMS.Models.NBS
                 ArrayList al = new ArrayList();
 				foreach (DataRow row in table.Rows)
                 {
-                    al.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSConfig item) al.Add(item);
                 }
 
                 return al;
@@ -145,7 +145,7 @@ namespace Wellario.EMS.Models.NBS
 
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSConfig item) modelList.Add(item);
                 }
 
                 return modelList;

@@ -96,7 +96,7 @@ namespace Wellario.EMS.Models.NBS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSRunSetting item) list.Add(item);
                 }
                 return list;
             }
@@ -113,7 +113,7 @@ namespace Wellario.EMS.Models.NBS
                 IList<NBSRunSetting> list = new List<NBSRunSetting>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is NBSRunSetting item) list.Add(item);
                 }
                 return list;
             }

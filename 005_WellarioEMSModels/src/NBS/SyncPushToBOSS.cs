@@ -304,7 +304,7 @@ namespace Wellario.EMS.Models.NBS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SyncPushToBOSS item) list.Add(item);
                 }
                 return list;
             }
@@ -321,7 +321,7 @@ namespace Wellario.EMS.Models.NBS
                 IList<SyncPushToBOSS> list = new List<SyncPushToBOSS>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SyncPushToBOSS item) list.Add(item);
                 }
                 return list;
             }

@@ -483,7 +483,7 @@ namespace Wellario.EMS.Models.NIM
                 instance.mSys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 instance.mSys4Version = (long)row["Sys4Version"];
 
-                instance.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                instance.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 instance.Sync4HasPushToBYW = (bool)row["Sync4HasPushToBYW"];
                 instance.Sys4EditVersion = (int)row["Sys4EditVersion"];
 

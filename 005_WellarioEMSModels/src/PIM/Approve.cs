@@ -674,7 +674,7 @@ namespace Wellario.EMS.Models.PIM
                 Approve mModelData = new Approve();
                 mModelData.IsNew = false;
                 mModelData.Id = new System.Guid(row["Id"].ToString());
-                mModelData.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], default(System.Int16));
+                mModelData.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0);
                 mModelData.Title = row["Title"].ToString();
                 mModelData.Description = row["Description"].ToString();
                 mModelData.CustomerCode = row["CustomerCode"].ToString();
@@ -754,7 +754,7 @@ namespace Wellario.EMS.Models.PIM
                 foreach (System.Data.DataRow row in table.Rows)
                 {
                     {
-                        mGenericCollection.Add(AE_GetModelInstance(row));
+                        if (AE_GetModelInstance(row) is Approve item) mGenericCollection.Add(item);
                     }
                 }
                 return mGenericCollection;
@@ -779,7 +779,7 @@ namespace Wellario.EMS.Models.PIM
                 foreach (System.Data.DataRow row in table.Rows)
                 {
                     {
-                        mGenericCollection.Add(AE_GetModelInstance(row));
+                        if (AE_GetModelInstance(row) is Approve item) mGenericCollection.Add(item);
                     }
                 }
 

@@ -135,7 +135,7 @@ namespace Wellario.EMS.Models.PIM
                 // Id is parsed from the column text. A NULL column gives an empty string, the Guid
                 // constructor throws, and the whole row yields null.
                 model.Id = new Guid(row["Id"].ToString());
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 // String columns go through ToString, so a NULL becomes an empty string instead of
                 // failing.
                 model.Colour = row["Colour"].ToString();
@@ -174,9 +174,8 @@ namespace Wellario.EMS.Models.PIM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // A failed row adds a null element instead of stopping the loop, so callers
-                    // must check each item.
-                    modelLst.Add(AE_GetModelInstance(row));
+                    // A failed row is left out instead of stopping the loop.
+                    if (AE_GetModelInstance(row) is Inform item) modelLst.Add(item);
                 }
 
                 return modelLst;
@@ -199,9 +198,9 @@ namespace Wellario.EMS.Models.PIM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // Same per-row behaviour as the ArrayList overload, so failed rows appear as
-                    // null items in the typed list.
-                    modelLst.Add(AE_GetModelInstance(row));
+                    // Same per-row behaviour as the ArrayList overload, so failed rows are left out of
+                    // the typed list.
+                    if (AE_GetModelInstance(row) is Inform item) modelLst.Add(item);
                 }
 
                 return modelLst;

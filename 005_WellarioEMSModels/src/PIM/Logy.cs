@@ -435,7 +435,7 @@ namespace Wellario.EMS.Models.PIM
                 // constructor throws, and the row yields null.
                 model.Id = new Guid(row["Id"].ToString());
                 // Passes 0 to StoneConvert as the fallback value for ShopCode.
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Colour = row["Colour"].ToString();
                 model.Tag = row["Tag"].ToString();
                 model.Title = row["Title"].ToString();
@@ -494,9 +494,8 @@ namespace Wellario.EMS.Models.PIM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // A failed row adds a null element and the loop continues, so callers must
-                    // check each item.
-                    modelLst.Add(AE_GetModelInstance(row));
+                    // A failed row is left out and the loop continues.
+                    if (AE_GetModelInstance(row) is Logy item) modelLst.Add(item);
                 }
 
                 return modelLst;
@@ -519,9 +518,9 @@ namespace Wellario.EMS.Models.PIM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // Same per-row behaviour as the ArrayList overload: failed rows appear as null
-                    // items.
-                    modelLst.Add(AE_GetModelInstance(row));
+                    // Same per-row behaviour as the ArrayList overload: failed rows are left
+                    // out.
+                    if (AE_GetModelInstance(row) is Logy item) modelLst.Add(item);
                 }
 
                 return modelLst;

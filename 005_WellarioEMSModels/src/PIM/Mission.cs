@@ -387,7 +387,7 @@ namespace Wellario.EMS.Models.PIM
                 t4.Id = new System.Guid(row["Id"].ToString());
                 // ShopCode is the only column passed through StoneConvert with a fallback argument
                 // (0) instead of a direct cast.
-                t4.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<System.Int16>(row["ShopCode"], 0);
+                t4.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<System.Int32>(row["ShopCode"], 0);
                 t4.PRI = row["PRI"].ToString();
                 t4.Colour = row["Colour"].ToString();
                 // The direct unboxing casts need the column to hold exactly a DateTime. Any other
@@ -440,7 +440,7 @@ namespace Wellario.EMS.Models.PIM
 
         /// <summary>
         /// Returns an empty list for an empty table. A row that fails to convert does not stop the
-        /// loop: the row overload catches its own error, so that row appears as a null entry. A
+        /// loop: the row overload catches its own error, so that row is left out. A
         /// null table throws here and the method returns null.
         /// </summary>
         public static System.Collections.ArrayList AE_GetModelInstance(System.Data.DataTable table)
@@ -451,7 +451,7 @@ namespace Wellario.EMS.Models.PIM
 
                 foreach (System.Data.DataRow rw in table.Rows)
                 {
-                    r4.Add(Models.PIM.Mission.AE_GetModelInstance(rw));
+                    if (Models.PIM.Mission.AE_GetModelInstance(rw) is Models.PIM.Mission item) r4.Add(item);
                 }
 
                 return r4;
@@ -465,7 +465,7 @@ namespace Wellario.EMS.Models.PIM
 
         /// <summary>
         /// This typed twin of the ArrayList overload has the same rules: an empty table gives an
-        /// empty list, a bad row becomes a null element, and a failure of the loop itself returns
+        /// empty list, a bad row is left out, and a failure of the loop itself returns
         /// null.
         /// </summary>
         public static System.Collections.Generic.IList<Models.PIM.Mission> AE_GetModelInstanceIList(System.Data.DataTable table)
@@ -476,7 +476,7 @@ namespace Wellario.EMS.Models.PIM
 
                 foreach (System.Data.DataRow rw in table.Rows)
                 {
-                    r2.Add(Models.PIM.Mission.AE_GetModelInstance(rw));
+                    if (Models.PIM.Mission.AE_GetModelInstance(rw) is Models.PIM.Mission item) r2.Add(item);
                 }
 
                 return r2;

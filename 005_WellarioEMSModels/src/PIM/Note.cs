@@ -141,7 +141,7 @@ namespace Wellario.EMS.Models.PIM
         }
 
         /// <summary>
-        /// An empty table gives an empty list. A row that fails to convert is added as null,
+        /// An empty table gives an empty list. A row that fails to convert is left out,
         /// because the row overload catches its own error. Only a failure of the loop itself, such
         /// as a null table, returns null.
         /// </summary>
@@ -153,7 +153,7 @@ namespace Wellario.EMS.Models.PIM
 
                 foreach (System.Data.DataRow rw in table.Rows)
                 {
-                    r4.Add(Models.PIM.Note.AE_GetModelInstance(rw));
+                    if (Models.PIM.Note.AE_GetModelInstance(rw) is Models.PIM.Note item) r4.Add(item);
                 }
 
                 return r4;
@@ -176,7 +176,7 @@ namespace Wellario.EMS.Models.PIM
 
                 foreach (System.Data.DataRow rw in table.Rows)
                 {
-                    r2.Add(Models.PIM.Note.AE_GetModelInstance(rw));
+                    if (Models.PIM.Note.AE_GetModelInstance(rw) is Models.PIM.Note item) r2.Add(item);
                 }
 
                 return r2;

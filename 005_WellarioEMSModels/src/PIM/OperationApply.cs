@@ -431,7 +431,7 @@ namespace Wellario.EMS.Models.PIM
 				ArrayList list = new ArrayList();
 				foreach(DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is OperationApply item) list.Add(item);
 				}
 				return list;
 			}
@@ -450,7 +450,7 @@ namespace Wellario.EMS.Models.PIM
                 IList<OperationApply> list = new List<OperationApply>();
                 foreach(DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is OperationApply item) list.Add(item);
                 }
                 return list;
             }

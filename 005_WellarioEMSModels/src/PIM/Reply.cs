@@ -192,7 +192,7 @@ namespace Wellario.EMS.Models.PIM
     			item.Id = new Guid(row["Id"].ToString());
     			item.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
     			item.Sys4Version = (long)row["Sys4Version"];
-    			item.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)(0));
+    			item.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
     			item.Title = row["Title"].ToString();
     			item.Colour = row["Colour"].ToString();
     			item.ChargeUserCode = row["ChargeUserCode"].ToString();

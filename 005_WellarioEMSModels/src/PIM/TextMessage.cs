@@ -153,7 +153,7 @@ namespace Wellario.EMS.Models.PIM
 						RecieveUserCode =  row["RecieveUserCode"].ToString(),
 						Acc4RecieveUserName =  row["Acc4RecieveUserName"].ToString(),
 						Message =  row["Message"].ToString(),
-						ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"],(short)0),
+						ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"],0),
 						EPAFileRootPath =  row["EPAFileRootPath"].ToString(),
 						Sys4Version =  (long)row["Sys4Version"],
 						Sys4CreateTime =  (DateTime)row["Sys4CreateTime"],
@@ -180,7 +180,7 @@ namespace Wellario.EMS.Models.PIM
                     System.Collections.ArrayList list = new System.Collections.ArrayList();
                     foreach (DataRow row in table.Rows) 
                     { 
-                        list.Add(AE_GetModelInstance(row)); 
+                        if (AE_GetModelInstance(row) is TextMessage item) list.Add(item); 
                     }
                     return list;
                 }
@@ -203,7 +203,7 @@ namespace Wellario.EMS.Models.PIM
                     IList<TextMessage> list = new List<TextMessage>();
                     foreach (DataRow row in table.Rows)
                     {
-                        list.Add(AE_GetModelInstance(row));
+                        if (AE_GetModelInstance(row) is TextMessage item) list.Add(item);
                     }
                     return list;
                 }

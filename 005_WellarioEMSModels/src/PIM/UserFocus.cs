@@ -140,7 +140,7 @@ namespace Wellario.EMS.Models.PIM
 						InnerOrder =  (int)row["InnerOrder"],
 						Sys4CreateTime =  (DateTime)row["Sys4CreateTime"],
 						Sys4Version =  (long)row["Sys4Version"],
-						ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"],(short)0),
+						ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"],0),
 						Sys4EditVersion =  (int)row["Sys4EditVersion"],
                     };
                     return model;
@@ -164,7 +164,7 @@ namespace Wellario.EMS.Models.PIM
                     System.Collections.ArrayList list = new System.Collections.ArrayList();
                     foreach (DataRow row in table.Rows) 
                     { 
-                        list.Add(AE_GetModelInstance(row)); 
+                        if (AE_GetModelInstance(row) is UserFocus item) list.Add(item); 
                     }
                     return list;
                 }
@@ -187,7 +187,7 @@ namespace Wellario.EMS.Models.PIM
                     IList<UserFocus> list = new List<UserFocus>();
                     foreach (DataRow row in table.Rows)
                     {
-                        list.Add(AE_GetModelInstance(row));
+                        if (AE_GetModelInstance(row) is UserFocus item) list.Add(item);
                     }
                     return list;
                 }

@@ -247,7 +247,7 @@ namespace Wellario.EMS.Models.PIM
                 model.Acc4RecieveUserName = row["Acc4RecieveUserName"].ToString();
                 // ShopCode is the only column read through a converter, with 0 passed as the
                 // fallback value.
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Tag = row["Tag"].ToString();
                 model.Colour = row["Colour"].ToString();
                 model.EPAFileRootPath = row["EPAFileRootPath"].ToString();
@@ -292,9 +292,8 @@ namespace Wellario.EMS.Models.PIM
                 foreach (DataRow row in table.Rows)
                 {
                     // Each row is converted by the row overload, which swallows its own errors. A
-                    // bad row therefore adds a null entry rather than stopping the loop, and
-                    // callers must expect nulls in the list.
-                    list.Add(AE_GetModelInstance(row));
+                    // bad row is therefore left out rather than stopping the loop.
+                    if (AE_GetModelInstance(row) is WorkReport item) list.Add(item);
                 }
                 return list;
             }
@@ -316,12 +315,12 @@ namespace Wellario.EMS.Models.PIM
         {
             try
             {
-                // Same loop as the ArrayList overload but typed; it can also hold null entries for
+                // Same loop as the ArrayList overload but typed; it also leaves out
                 // rows that failed to convert.
                 IList<WorkReport> list = new List<WorkReport>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is WorkReport item) list.Add(item);
                 }
                 return list;
             }

@@ -212,11 +212,10 @@ namespace Wellario.EMS.Models.PPM
 				ArrayList list = new ArrayList();
 
 				// A bad row does not stop the loop, because the row loader returns null instead of
-				// throwing. The null is added as an entry, so the list can hold null items between
-				// valid ones.
+				// throwing, and that row is left out of the list.
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is AssignSpec item) list.Add(item);
 				}
 
 				return list;
@@ -243,9 +242,9 @@ namespace Wellario.EMS.Models.PPM
 
 				foreach (DataRow row in table.Rows)
 				{
-					// As in the ArrayList version, an unreadable row adds a null entry here rather
+					// As in the ArrayList version, an unreadable row is left out here rather
 					// than ending the loop.
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is AssignSpec item) list.Add(item);
 				}
 
 				return list;

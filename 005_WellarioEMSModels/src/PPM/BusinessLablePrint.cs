@@ -191,7 +191,7 @@ namespace Wellario.EMS.Models.PPM
                 System.Collections.ArrayList lst = new System.Collections.ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    lst.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wellario.EMS.Models.PPM.BusinessLablePrint item) lst.Add(item);
                 }
                 return lst;
             }
@@ -217,7 +217,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<Wellario.EMS.Models.PPM.BusinessLablePrint> lst = new List<Wellario.EMS.Models.PPM.BusinessLablePrint>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    lst.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wellario.EMS.Models.PPM.BusinessLablePrint item) lst.Add(item);
                 }
                 return lst;
             }

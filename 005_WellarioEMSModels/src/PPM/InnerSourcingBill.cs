@@ -639,7 +639,7 @@ namespace Wellario.EMS.Models.PPM
                 h.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 h.Sys4Version = (Int64)row["Sys4Version"];
                 h.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                h.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                h.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 h.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 h.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 h.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -701,7 +701,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (DataRow r in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(r));
+                    if (AE_GetModelInstance(r) is InnerSourcingBill item) list.Add(item);
                 }
                 return list;
             }
@@ -723,7 +723,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<InnerSourcingBill> lstModel = new List<InnerSourcingBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    lstModel.Add(InnerSourcingBill.AE_GetModelInstance(row));
+                    if (InnerSourcingBill.AE_GetModelInstance(row) is InnerSourcingBill item) lstModel.Add(item);
                 }
 
                 return lstModel;

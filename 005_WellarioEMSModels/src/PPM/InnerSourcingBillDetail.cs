@@ -394,7 +394,7 @@ namespace Wellario.EMS.Models.PPM
                 instance.Acc4Sys4CreateUserName = row["Acc4Sys4CreateUserName"].ToString();
                 instance.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 instance.Sys4Version = (long)row["Sys4Version"];
-                instance.ShopCode = GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                instance.ShopCode = GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
 
                 if (row["InnerJobBillDetail_Id"] == DBNull.Value) { instance.InnerJobBillDetail_Id = new Guid(); } else
                 { instance.InnerJobBillDetail_Id = GTCore.DataConvertHelper.StoneConvert<Guid>(row["InnerJobBillDetail_Id"], new Guid()); }
@@ -428,7 +428,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InnerSourcingBillDetail item) list.Add(item);
                 }
                 return list;
             }
@@ -450,7 +450,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<InnerSourcingBillDetail> list = new List<InnerSourcingBillDetail>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InnerSourcingBillDetail item) list.Add(item);
                 }
                 return list;
             }

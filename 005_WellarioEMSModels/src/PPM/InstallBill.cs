@@ -414,7 +414,7 @@ namespace Wellario.EMS.Models.PPM
                 aModelInstance.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 aModelInstance.Sys4Version = (Int64)row["Sys4Version"];
                 aModelInstance.IsMatchedByPaperBill = (Boolean)row["IsMatchedByPaperBill"];
-                aModelInstance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                aModelInstance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 aModelInstance.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 aModelInstance.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 aModelInstance.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -472,7 +472,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList modelInstanceList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelInstanceList.Add(InstallBill.AE_GetModelInstance(row));
+                    if (InstallBill.AE_GetModelInstance(row) is InstallBill item) modelInstanceList.Add(item);
                 }
 
                 return modelInstanceList;
@@ -490,7 +490,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<InstallBill> modelInstanceList = new List<InstallBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelInstanceList.Add(InstallBill.AE_GetModelInstance(row));
+                    if (InstallBill.AE_GetModelInstance(row) is InstallBill item) modelInstanceList.Add(item);
                 }
 
                 return modelInstanceList;

@@ -149,7 +149,7 @@ namespace Wellario.EMS.Models.PPM
                 m.BuildFilePath = row["BuildFilePath"].ToString();
                 m.FinishThumbnail = (byte[])row["FinishThumbnail"];
                 m.FinishFilePath = row["FinishFilePath"].ToString();
-                m.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                m.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 m.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 m.Sys4Version = (Int64)row["Sys4Version"];
                 m.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
@@ -172,7 +172,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InstallBillDocument item) list.Add(item);
                 }
                 return list;
             }
@@ -193,7 +193,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<InstallBillDocument> list = new List<InstallBillDocument>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is InstallBillDocument item) list.Add(item);
                 }
                 return list;
             }

@@ -1605,7 +1605,7 @@ namespace Wellario.EMS.Models.PPM
                 instance.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 instance.Sys4Version = (long)row["Sys4Version"];
                 instance.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 instance.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 instance.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 instance.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -1709,7 +1709,7 @@ namespace Wellario.EMS.Models.PPM
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBill item) list.Add(item);
                 }
                 return list;
             }
@@ -1732,7 +1732,7 @@ namespace Wellario.EMS.Models.PPM
                 System.Collections.Generic.IList<JobBill> list = new System.Collections.Generic.List<JobBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBill item) list.Add(item);
                 }
                 return list;
             }

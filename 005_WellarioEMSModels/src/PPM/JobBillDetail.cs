@@ -1599,7 +1599,7 @@ namespace Wellario.EMS.Models.PPM
                 model.Acc4Counter4UserExec = DataConvertHelper.StoneConvert<byte>(row["Acc4Counter4UserExec"], (byte)0);
                 model.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 model.Sys4Version = (long)row["Sys4Version"];
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 return model;
             }
             catch (Exception ex)
@@ -1619,7 +1619,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillDetail item) list.Add(item);
                 }
                 return list;
             }
@@ -1640,7 +1640,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<JobBillDetail> list = new List<JobBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillDetail item) list.Add(item);
                 }
                 return list;
             }

@@ -115,7 +115,7 @@ namespace Wellario.EMS.Models.PPM
                 m.Thumbnail = (byte[])row["Thumbnail"];
                 m.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 m.Sys4Version = (Int64)row["Sys4Version"];
-                m.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                m.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 m.FilePath = row["FilePath"].ToString();
                 m.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
                 return m;
@@ -137,7 +137,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillDetailDocument item) list.Add(item);
                 }
                 return list;
             }
@@ -158,7 +158,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<JobBillDetailDocument> list = new List<JobBillDetailDocument>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillDetailDocument item) list.Add(item);
                 }
                 return list;
             }

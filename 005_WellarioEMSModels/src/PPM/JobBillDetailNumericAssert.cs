@@ -348,9 +348,7 @@ namespace Wellario.EMS.Models.PPM
         {
             get
             {
-                // The loader reads the column as a short with 0 passed as the fallback and widens
-                // it into this int, so values outside the short range cannot arrive from a row
-                // load.
+                // The loader reads the column as an int with 0 passed as the fallback.
                 return this.mShopCode;
             }
             set
@@ -458,7 +456,7 @@ namespace Wellario.EMS.Models.PPM
                 aims.Sys4Version = (long)row["Sys4Version"];
                 // This is the only column read through the converter with a fallback; every other
                 // non-string column is unboxed directly.
-                aims.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                aims.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 aims.WasteReason = row["WasteReason"].ToString();
                 aims.NumberBillCode = row["NumberBillCode"].ToString();
                 aims.Sys4EditVersion = (int)row["Sys4EditVersion"];
@@ -484,11 +482,11 @@ namespace Wellario.EMS.Models.PPM
             {
                 ArrayList results = new ArrayList();
                 // The single-row overload catches its own failures and returns null, so a bad row
-                // adds a null entry rather than ending the loop. For example, 3 rows where the
-                // second fails give a list of 3 with null in the middle.
+                // is left out rather than ending the loop. For example, 3 rows where the
+                // second fails give a list of 2.
                 foreach (DataRow r in table.Rows)
                 {
-                    results.Add(AE_GetModelInstance(r));
+                    if (AE_GetModelInstance(r) is JobBillDetailNumericAssert item) results.Add(item);
                 }
                 return results;
             }
@@ -511,11 +509,11 @@ namespace Wellario.EMS.Models.PPM
             try
             {
                 // This behaves the same as the ArrayList overload but returns a typed list, so it
-                // too can hold null entries for rows that failed to map.
+                // too leaves out rows that failed to map.
                 IList<JobBillDetailNumericAssert> results = new List<JobBillDetailNumericAssert>();
                 foreach (DataRow r in table.Rows)
                 {
-                    results.Add(AE_GetModelInstance(r));
+                    if (AE_GetModelInstance(r) is JobBillDetailNumericAssert item) results.Add(item);
                 }
                 return results;
             }

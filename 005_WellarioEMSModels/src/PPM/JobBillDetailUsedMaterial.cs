@@ -77,8 +77,7 @@ namespace Wellario.EMS.Models.PPM
         [ModelPropertyCommon(ChinaName = "连锁门店")]
         public int ShopCode
         {
-            // A plain int here, but the row reader takes it through an Int16 conversion, so values
-            // outside the Int16 range do not round-trip from the database.
+            // A plain int here, and the row reader takes it through an Int32 conversion.
             get
             {
                 return mShopCode;
@@ -557,9 +556,9 @@ namespace Wellario.EMS.Models.PPM
                 // mismatched column type throws and makes the row unreadable.
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (long)row["Sys4Version"];
-                // The ShopCode column goes through DataConvertHelper.StoneConvert as Int16, with 0
-                // as the second argument, and is then widened into the int property.
-                model.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                // The ShopCode column goes through DataConvertHelper.StoneConvert as Int32, with 0
+                // as the second argument.
+                model.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 model.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 return model;
             }
@@ -584,11 +583,10 @@ namespace Wellario.EMS.Models.PPM
             {
                 ArrayList list = new ArrayList();
                 // An empty table gives an empty list. A row that fails to read does not stop the
-                // loop: the single-row overload returns null, so the list can hold null entries
-                // that callers must skip.
+                // loop: the single-row overload returns null, and that row is left out.
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillDetailUsedMaterial item) list.Add(item);
                 }
                 return list;
             }
@@ -613,9 +611,9 @@ namespace Wellario.EMS.Models.PPM
                 IList<JobBillDetailUsedMaterial> list = new List<JobBillDetailUsedMaterial>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Same per-row behaviour as the ArrayList overload, so entries can be null.
+                    // Same per-row behaviour as the ArrayList overload, so failed rows are left out.
                     // The typed list only spares callers a cast.
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillDetailUsedMaterial item) list.Add(item);
                 }
                 return list;
             }

@@ -55,8 +55,7 @@ namespace Wellario.EMS.Models.PPM
         [ModelPropertyCommon(ChinaName = "连锁门店")]
         public int ShopCode
         {
-            // Stored as an int, but the row reader converts it as Int16, so only values in the
-            // Int16 range survive a reload.
+            // Stored as an int, and the row reader converts it as Int32.
             get
             {
                 return mShopCode;
@@ -263,9 +262,9 @@ namespace Wellario.EMS.Models.PPM
                 model.Number = (decimal)row["Number"];
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (long)row["Sys4Version"];
-                // ShopCode goes through DataConvertHelper.StoneConvert as Int16, with 0 as its
+                // ShopCode goes through DataConvertHelper.StoneConvert as Int32, with 0 as its
                 // second argument, and is then stored in the int property.
-                model.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 model.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 // The piece-work columns are read last, but no setter depends on another, so the
                 // order of these assignments does not change the result.
@@ -296,9 +295,9 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // An empty table returns an empty list. A row that fails to read adds a null
-                    // entry instead of stopping the loop.
-                    list.Add(AE_GetModelInstance(row));
+                    // An empty table returns an empty list. A row that fails to read is left out
+                    // instead of stopping the loop.
+                    if (AE_GetModelInstance(row) is JobBillDetailUserExec item) list.Add(item);
                 }
                 return list;
             }
@@ -323,9 +322,8 @@ namespace Wellario.EMS.Models.PPM
                 IList<JobBillDetailUserExec> list = new List<JobBillDetailUserExec>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Like the ArrayList overload, this can add nulls for unreadable rows, so
-                    // callers of the typed list must check entries.
-                    list.Add(AE_GetModelInstance(row));
+                    // Like the ArrayList overload, this leaves out unreadable rows.
+                    if (AE_GetModelInstance(row) is JobBillDetailUserExec item) list.Add(item);
                 }
                 return list;
             }

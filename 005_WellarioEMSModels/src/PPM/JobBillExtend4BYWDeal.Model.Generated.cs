@@ -83,7 +83,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList alist = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    alist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillExtend4BYWDeal item) alist.Add(item);
                 }
                 return alist;
             }
@@ -101,7 +101,7 @@ namespace Wellario.EMS.Models.PPM
 				List<JobBillExtend4BYWDeal> alist = new List<JobBillExtend4BYWDeal>();
 				foreach (DataRow row in table.Rows)
 				{
-					alist.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is JobBillExtend4BYWDeal item) alist.Add(item);
 				}
 				return alist;
 			}

@@ -30,7 +30,7 @@ namespace Wellario.EMS.Models.PPM
                     Id = new Guid(row["Id"].ToString()),
                     Code = row["Code"].ToString(),
                     IsChecked = (bool) row["IsChecked"],
-                    ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short) 0),
+                    ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0),
                     InnerSourcingBillCode = row["InnerSourcingBillCode"].ToString()
                 };
             }
@@ -48,7 +48,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4Inner item) list.Add(item);
                 }
                 return list;
             }
@@ -66,7 +66,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<JobBillSimplified4Inner> list = new List<JobBillSimplified4Inner>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4Inner item) list.Add(item);
                 }
                 return list;
             }
@@ -163,7 +163,7 @@ namespace Wellario.EMS.Models.PPM
                     Sys4CreateTime = (DateTime) row["Sys4CreateTime"],
                     Sys4CheckTime = row["Sys4CheckTime"].ToString(),
                     Sys4Version = (long) row["Sys4Version"],
-                    ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short) 0),
+                    ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0),
                     ProduceFlowSpecCode = row["ProduceFlowSpecCode"].ToString(),
                     Title = row["Title"].ToString(),
                     CustomerCode = row["CustomerCode"].ToString(),
@@ -201,7 +201,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4FULL item) list.Add(item);
                 }
                 return list;
             }
@@ -219,7 +219,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<JobBillSimplified4FULL> list = new List<JobBillSimplified4FULL>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4FULL item) list.Add(item);
                 }
                 return list;
             }

@@ -110,7 +110,7 @@ namespace Wellario.EMS.Models.PPM
                 item.Code = row["Code"].ToString();
                 item.IsChecked = (bool)row["IsChecked"];
 
-                item.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                item.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 item.CustomerCode = row["CustomerCode"].ToString();
                 item.GatheringAmount = (decimal)row["GatheringAmount"];
                 item.GatheredAmount = (decimal)row["GatheredAmount"];
@@ -137,7 +137,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4Basic item) list.Add(item);
                 }
 
                 return list;
@@ -162,7 +162,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4Basic item) list.Add(item);
                 }
 
                 return list;

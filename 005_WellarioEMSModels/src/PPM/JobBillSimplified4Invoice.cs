@@ -104,7 +104,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4Invoice item) list.Add(item);
                 }
 
                 return list;
@@ -129,7 +129,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4Invoice item) list.Add(item);
                 }
 
                 return list;

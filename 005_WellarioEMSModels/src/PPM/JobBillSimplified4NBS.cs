@@ -148,7 +148,7 @@ namespace Wellario.EMS.Models.PPM
                 item.IsChecked = (bool)row["IsChecked"];
                 item.Sys4Version = (long)row["Sys4Version"];
 
-                item.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                item.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 
                 item.GatheringAmount = (decimal)row["GatheringAmount"];
                 item.GatheredAmount = (decimal)row["GatheredAmount"];
@@ -179,7 +179,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4NBS item) list.Add(item);
                 }
 
                 return list;
@@ -204,7 +204,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4NBS item) list.Add(item);
                 }
 
                 return list;

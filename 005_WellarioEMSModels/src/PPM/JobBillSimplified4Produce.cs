@@ -125,7 +125,7 @@ namespace Wellario.EMS.Models.PPM
                 item.CanUpdate = (bool)row["CanUpdate"];
                 item.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
 
-                item.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                item.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 item.ProduceFlowSpecCode = row["ProduceFlowSpecCode"].ToString();
                 item.User4CurDealCode = row["User4CurDealCode"].ToString();
                 return item;
@@ -150,7 +150,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4Produce item) list.Add(item);
                 }
 
                 return list;
@@ -175,7 +175,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is JobBillSimplified4Produce item) list.Add(item);
                 }
 
                 return list;

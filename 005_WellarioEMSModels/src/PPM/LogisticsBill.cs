@@ -923,7 +923,7 @@ namespace Wellario.EMS.Models.PPM
                 ret.Acc4CheckUserName = row["Acc4CheckUserName"].ToString();
                 ret.Remark = row["Remark"].ToString();
                 // PrintCounter, and ShopCode further down, go through
-                // DataConvertHelper.StoneConvert with (short)0 as the second argument instead of a
+                // DataConvertHelper.StoneConvert with 0 as the second argument instead of a
                 // hard cast.
                 ret.PrintCounter = DataConvertHelper.StoneConvert<short>(row["PrintCounter"], (short)0);
                 ret.CanUpdate = (bool)row["CanUpdate"];
@@ -941,7 +941,7 @@ namespace Wellario.EMS.Models.PPM
                 // Sys4EditVersion below must arrive as an int, or the row fails.
                 ret.Sys4Version = (long)row["Sys4Version"];
                 ret.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                ret.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                ret.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 ret.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 ret.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 ret.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -1001,7 +1001,7 @@ namespace Wellario.EMS.Models.PPM
         }
         /// <summary>
         /// Builds an untyped ArrayList in row order. The row overload catches its own errors, so a
-        /// bad row adds a null entry instead of stopping the loop. An empty table gives an empty
+        /// bad row is left out instead of stopping the loop. An empty table gives an empty
         /// list, and a null table throws inside the try and returns null.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -1011,7 +1011,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList ret = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    ret.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is LogisticsBill item) ret.Add(item);
                 }
                 return ret;
             }
@@ -1022,8 +1022,8 @@ namespace Wellario.EMS.Models.PPM
             }
         }
         /// <summary>
-        /// Runs the same loop, typed as IList&lt;LogisticsBill&gt;. Failed rows appear as null
-        /// elements here too, so any returned list has exactly table.Rows.Count entries.
+        /// Runs the same loop, typed as IList&lt;LogisticsBill&gt;. Failed rows are left out
+        /// here too, so a returned list can have fewer than table.Rows.Count entries.
         /// </summary>
         public static IList<LogisticsBill> AE_GetModelInstanceIList(DataTable table)
         {
@@ -1032,7 +1032,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<LogisticsBill> ret = new List<LogisticsBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    ret.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is LogisticsBill item) ret.Add(item);
                 }
                 return ret;
             }

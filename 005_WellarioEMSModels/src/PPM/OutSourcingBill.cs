@@ -795,7 +795,7 @@ namespace Wellario.EMS.Models.PPM
                 // for this cast to succeed.
                 instance.Sys4Version = (System.Int64)row["Sys4Version"];
                 instance.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                instance.ShopCode = (System.Int16)DataConvertHelper.StoneConvert<System.Int16>(row["ShopCode"], (System.Int16)0);
+                instance.ShopCode = DataConvertHelper.StoneConvert<System.Int32>(row["ShopCode"], 0);
                 instance.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 instance.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 instance.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -847,7 +847,7 @@ namespace Wellario.EMS.Models.PPM
         }
         /// <summary>
         /// Each row goes through the single-row loader, which catches its own errors, so a bad row
-        /// adds a null entry instead of stopping the loop. The outer catch covers failures such as
+        /// is left out instead of stopping the loop. The outer catch covers failures such as
         /// a null table and returns null for the whole list.
         /// </summary>
         public static System.Collections.ArrayList AE_GetModelInstance(DataTable table)
@@ -857,7 +857,7 @@ namespace Wellario.EMS.Models.PPM
                 System.Collections.ArrayList arrayList = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    arrayList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is OutSourcingBill item) arrayList.Add(item);
                 }
                 return arrayList;
             }
@@ -868,7 +868,7 @@ namespace Wellario.EMS.Models.PPM
             }
         }
         /// <summary>
-        /// Behaves like the ArrayList overload. The typed list can still hold null entries for rows
+        /// Behaves like the ArrayList overload. The typed list also leaves out rows
         /// that failed to load.
         /// </summary>
         public static System.Collections.Generic.IList<OutSourcingBill> AE_GetModelInstanceIList(DataTable table)
@@ -878,7 +878,7 @@ namespace Wellario.EMS.Models.PPM
                 System.Collections.Generic.IList<OutSourcingBill> arrayList = new System.Collections.Generic.List<OutSourcingBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    arrayList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is OutSourcingBill item) arrayList.Add(item);
                 }
                 return arrayList;
             }

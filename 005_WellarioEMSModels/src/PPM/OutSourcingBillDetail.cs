@@ -735,7 +735,7 @@ namespace Wellario.EMS.Models.PPM
                 instance.Remark = row["Remark"].ToString(); //说明备注
 
                 instance.InnerOrder = (int)row["InnerOrder"]; //同父内排序
-                instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0); //产生门店编号
+                instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0); //产生门店编号
                 instance.Sys4CreateTime = (DateTime)row["Sys4CreateTime"]; //创建时间
                 instance.Sys4Version = (long)row["Sys4Version"]; //[系统]列更新版本
                 instance.Sys4EditVersion = (int)row["Sys4EditVersion"]; //[系统]编辑版本（更新行）
@@ -761,7 +761,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList modelArray = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelArray.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is OutSourcingBillDetail item) modelArray.Add(item);
                 }
 
                 return modelArray;
@@ -785,7 +785,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<OutSourcingBillDetail> modelArray = new List<OutSourcingBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelArray.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is OutSourcingBillDetail item) modelArray.Add(item);
                 }
 
                 return modelArray;

@@ -263,7 +263,7 @@ namespace Wellario.EMS.Models.PPM
                 // below must arrive as Int32.
                 model.Sys4Version = (Int64)row["Sys4Version"];
                 model.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                model.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 model.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 model.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 model.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -298,10 +298,10 @@ namespace Wellario.EMS.Models.PPM
             {
                 ArrayList aryTable= new ArrayList();
                 // Each row goes through the single-row mapper, which returns null on failure, so a
-                // bad row adds a null entry and the rest still load.
+                // bad row is left out and the rest still load.
                 foreach (DataRow currentRow in table.Rows)
                 {
-                    aryTable.Add(ProblemBill.AE_GetModelInstance(currentRow));
+                    if (ProblemBill.AE_GetModelInstance(currentRow) is ProblemBill item) aryTable.Add(item);
                 }
                 return aryTable;
             }
@@ -318,12 +318,12 @@ namespace Wellario.EMS.Models.PPM
         {
             try
             {
-                // Same loop as the ArrayList overload but typed; a failed row still becomes a null
-                // element here.
+                // Same loop as the ArrayList overload but typed; a failed row is again left
+                // out here.
                 IList<ProblemBill> iList_Model = new List<ProblemBill>();
                 foreach (DataRow currentRow in table.Rows)
                 {
-                    iList_Model.Add(ProblemBill.AE_GetModelInstance(currentRow));
+                    if (ProblemBill.AE_GetModelInstance(currentRow) is ProblemBill item) iList_Model.Add(item);
                 }
                 return iList_Model;
             }

@@ -201,7 +201,7 @@ namespace Wellario.EMS.Models.PPM
                 entity.InnerOrder = (int)row["InnerOrder"];
                 entity.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 entity.Sys4Version = (long)row["Sys4Version"];
-                entity.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                entity.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 entity.DutyUserCode = row["DutyUserCode"].ToString();
                 entity.Acc4DutyUserName = row["Acc4DutyUserName"].ToString();
                 entity.DutyUserBurden = (decimal)row["DutyUserBurden"];
@@ -234,7 +234,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList alist = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    alist.Add(ProblemBillDetail.AE_GetModelInstance(row));
+                    if (ProblemBillDetail.AE_GetModelInstance(row) is ProblemBillDetail item) alist.Add(item);
                 }
                 return alist;
             }
@@ -257,7 +257,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<ProblemBillDetail> alist = new List<ProblemBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    alist.Add(ProblemBillDetail.AE_GetModelInstance(row));
+                    if (ProblemBillDetail.AE_GetModelInstance(row) is ProblemBillDetail item) alist.Add(item);
                 }
                 return alist;
             }

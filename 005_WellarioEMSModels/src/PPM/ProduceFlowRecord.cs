@@ -264,7 +264,7 @@ namespace Wellario.EMS.Models.PPM
                 value.CompleteTime = (System.DateTime)row["CompleteTime"];
                 value.Sys4CreateTime = (System.DateTime)row["Sys4CreateTime"];
                 value.Sys4Version = (long)row["Sys4Version"];
-                value.ShopCode = global::Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                value.ShopCode = global::Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 value.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 return value;
             }
@@ -285,7 +285,7 @@ namespace Wellario.EMS.Models.PPM
                 var array = new ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					array.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is ProduceFlowRecord item) array.Add(item);
 				}
 				return array;
 			}
@@ -306,7 +306,7 @@ namespace Wellario.EMS.Models.PPM
 				IList<ProduceFlowRecord> list = new List<ProduceFlowRecord>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is ProduceFlowRecord item) list.Add(item);
 				}
 				return list;
 			}

@@ -138,7 +138,7 @@ namespace Wellario.EMS.Models.PPM
 
         /// <summary>
         /// Returns an untyped ArrayList of ProduceFlowSpec objects. The row overload catches its
-        /// own errors, so a bad row adds a null entry and the loop goes on. The outer catch only
+        /// own errors, so a bad row is left out and the loop goes on. The outer catch only
         /// handles failures of the loop itself, such as a null table.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -148,7 +148,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList models = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProduceFlowSpec item) models.Add(item);
                 }
                 return models;
             }
@@ -160,8 +160,8 @@ namespace Wellario.EMS.Models.PPM
         }
 
         /// <summary>
-        /// Does the same as the ArrayList loader but returns a typed list. A failing row still adds
-        /// a null entry here.
+        /// Does the same as the ArrayList loader but returns a typed list. A failing row is still
+        /// left out here.
         /// </summary>
         public static IList<ProduceFlowSpec> AE_GetModelInstanceIList(DataTable table)
         {
@@ -170,7 +170,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<ProduceFlowSpec> models = new List<ProduceFlowSpec>();
                 foreach (DataRow row in table.Rows)
                 {
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProduceFlowSpec item) models.Add(item);
                 }
                 return models;
             }

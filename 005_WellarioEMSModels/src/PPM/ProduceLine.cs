@@ -176,7 +176,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList modelArray = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelArray.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProduceLine item) modelArray.Add(item);
                 }
 
                 return modelArray;
@@ -200,7 +200,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<ProduceLine> modelArray = new List<ProduceLine>();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelArray.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProduceLine item) modelArray.Add(item);
                 }
 
                 return modelArray;

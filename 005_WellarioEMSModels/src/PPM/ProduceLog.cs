@@ -124,7 +124,7 @@ namespace Wellario.EMS.Models.PPM
         {
             ArrayList list = new ArrayList();
             foreach (DataRow dr in table.Rows)
-                list.Add(AE_GetModelInstance(dr));
+                if (AE_GetModelInstance(dr) is ProduceLog item) list.Add(item);
             return list;
         }
         public override string AE_GetInsertSqlString()

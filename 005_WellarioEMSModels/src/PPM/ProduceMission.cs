@@ -238,7 +238,7 @@ namespace Wellario.EMS.Models.PPM
                 model.User4CurDealCode = row["User4CurDealCode"].ToString();	
                 model.User4CurDealName = row["User4CurDealName"].ToString();	
                 model.CompleteTime = row["CompleteTime"].ToString();	
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);	
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);	
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (Int64)row["Sys4Version"];
                 model.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
@@ -262,7 +262,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProduceMission item) list.Add(item);
                 }
                 return list;
             }
@@ -280,7 +280,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<ProduceMission> list = new List<ProduceMission>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProduceMission item) list.Add(item);
                 }
                 return list;
             }

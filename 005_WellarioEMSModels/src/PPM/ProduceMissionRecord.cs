@@ -222,7 +222,7 @@ namespace Wellario.EMS.Models.PPM
                 model.User4DealName = row["User4DealName"].ToString();	
                 model.CompleteTime = row["CompleteTime"].ToString();	
                 model.Description = row["Description"].ToString();	
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 model.Sys4Version = (Int64)row["Sys4Version"];
                 model.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
@@ -244,7 +244,7 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProduceMissionRecord item) list.Add(item);
                 }
                 return list;
             }
@@ -262,7 +262,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<ProduceMissionRecord> list = new List<ProduceMissionRecord>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProduceMissionRecord item) list.Add(item);
                 }
                 return list;
             }

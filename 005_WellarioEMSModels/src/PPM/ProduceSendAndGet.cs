@@ -80,9 +80,8 @@ namespace Wellario.EMS.Models.PPM
                 local_Model.ContactMan = row["ContactMan"].ToString();
                 local_Model.ContactPhone = row["ContactPhone"].ToString();
                 // ShopCode is the only column read through DataConvertHelper.StoneConvert, as
-                // Int16 with 0 as its second argument. The Int16 result is widened to the int
-                // property, so values outside the Int16 range cannot arrive this way.
-                local_Model.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                // Int32 with 0 as its second argument.
+                local_Model.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 local_Model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 // Sys4Version must be stored as bigint and Sys4EditVersion as int, because the
                 // unboxing casts to long and int accept no other numeric type.
@@ -123,10 +122,10 @@ namespace Wellario.EMS.Models.PPM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // A row that fails to map adds a null entry and does not stop the loop,
+                    // A row that fails to map is left out and does not stop the loop,
                     // because the row overload swallows its own exceptions. A list with three rows
-                    // where one has a NULL Distance holds two models and one null.
-                    list.Add(AE_GetModelInstance(row));
+                    // where one has a NULL Distance holds two models.
+                    if (AE_GetModelInstance(row) is ProduceSendAndGet item) list.Add(item);
                 }
                 return list;
             }
@@ -150,9 +149,9 @@ namespace Wellario.EMS.Models.PPM
                 IList<ProduceSendAndGet> list = new List<ProduceSendAndGet>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Same per-row behaviour as the ArrayList overload: failed rows become null
-                    // elements in the typed list.
-                    list.Add(AE_GetModelInstance(row));
+                    // Same per-row behaviour as the ArrayList overload: failed rows are left out of
+                    // the typed list.
+                    if (AE_GetModelInstance(row) is ProduceSendAndGet item) list.Add(item);
                 }
                 return list;
             }
@@ -396,8 +395,7 @@ namespace Wellario.EMS.Models.PPM
             set { mShopCode = value; }
         }
         /// <summary>
-        /// Declared as int but loaded as Int16 by the row mapper, so a value set above 32767 can be
-        /// inserted but not read back through AE_GetModelInstance.
+        /// Declared as int and loaded as Int32 by the row mapper.
         /// </summary>
         private int mShopCode = 0;
 

@@ -289,7 +289,7 @@ namespace Wellario.EMS.Models.PPM
                 System.Collections.ArrayList lst = new System.Collections.ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    lst.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wellario.EMS.Models.PPM.ProduceStation item) lst.Add(item);
                 }
                 return lst;
             }
@@ -315,7 +315,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<Wellario.EMS.Models.PPM.ProduceStation> lst = new List<Wellario.EMS.Models.PPM.ProduceStation>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    lst.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wellario.EMS.Models.PPM.ProduceStation item) lst.Add(item);
                 }
                 return lst;
             }

@@ -55,9 +55,8 @@ namespace Wellario.EMS.Models.PPM
 
                 local_Model.IsNew = false;
                 local_Model.Id = new Guid(row["Id"].ToString());
-                // Read as Int16 through StoneConvert with 0 as its second argument, then widened
-                // to int. ShopCode values outside the Int16 range don't survive a load.
-                local_Model.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                // Read as Int32 through StoneConvert with 0 as its second argument.
+                local_Model.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 local_Model.Code = row["Code"].ToString();
                 local_Model.BanciCode = row["BanciCode"].ToString();
                 local_Model.Acc4BanciName = row["Acc4BanciName"].ToString();
@@ -101,8 +100,8 @@ namespace Wellario.EMS.Models.PPM
                 // An empty table gives an empty list, and a null table is caught and returns null.
                 foreach (DataRow row in table.Rows)
                 {
-                    // Rows that fail to map add null entries instead of stopping the loop.
-                    list.Add(AE_GetModelInstance(row));
+                    // Rows that fail to map are left out instead of stopping the loop.
+                    if (AE_GetModelInstance(row) is ProduceTakeOver item) list.Add(item);
                 }
                 return list;
             }
@@ -126,8 +125,8 @@ namespace Wellario.EMS.Models.PPM
                 IList<ProduceTakeOver> list = new List<ProduceTakeOver>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Same per-row behaviour: failed rows become null elements.
-                    list.Add(AE_GetModelInstance(row));
+                    // Same per-row behaviour: failed rows are left out.
+                    if (AE_GetModelInstance(row) is ProduceTakeOver item) list.Add(item);
                 }
                 return list;
             }

@@ -146,7 +146,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    collection.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SendAndGetUserLocationRecord item) collection.Add(item);
                 }
 
                 return collection;
@@ -170,7 +170,7 @@ namespace Wellario.EMS.Models.PPM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    collection.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SendAndGetUserLocationRecord item) collection.Add(item);
                 }
 
                 return collection;

@@ -217,8 +217,7 @@ namespace Wellario.EMS.Models.PPM {
         public int ShopCode
         {
             // The column is smallint, but the property is an int. The reader converts through
-            // short, so stored values always fit in an int, while values assigned in code are not
-            // range-checked here.
+            // int; values assigned in code are not range-checked here.
             get
             {
                 return mShopCode;
@@ -287,8 +286,8 @@ namespace Wellario.EMS.Models.PPM {
                 m.AssignSpecComputeScore = row.IsNull("AssignSpecComputeScore") ? 0.00M : (decimal)row["AssignSpecComputeScore"];
                 m.AssignSpecComputePercent = (decimal)row["AssignSpecComputePercent"];
                 // The conversion is given 0 as its second argument, which is the same as the field
-                // default. The short result then widens to the int property without loss.
-                m.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                // default.
+                m.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 // The three Sys4 values are copied from the row so that the object carries the
                 // same creation time and version numbers that the insert parameters later send
                 // back.
@@ -316,12 +315,12 @@ namespace Wellario.EMS.Models.PPM {
             try
             {
                 ArrayList list = new ArrayList();
-                // A row that fails to convert returns null from the row method and is still added
-                // to the list. For example, three rows where the second has NULL in
-                // AssignSpecComputePercent give a list of object, null, object.
+                // A row that fails to convert returns null from the row method and is left out
+                // of the list. For example, three rows where the second has NULL in
+                // AssignSpecComputePercent give a list of object, object.
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserAssign item) list.Add(item);
                 }
                 return list;
             }
@@ -343,11 +342,11 @@ namespace Wellario.EMS.Models.PPM {
             try
             {
                 // This does the same work as the ArrayList overload but returns a typed list. Rows
-                // that fail to convert still appear as null elements.
+                // that fail to convert are still left out.
                 IList<UserAssign> list = new List<UserAssign>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserAssign item) list.Add(item);
                 }
                 return list;
             }

@@ -188,7 +188,7 @@ namespace Wellario.EMS.Models.PPM
                 System.Collections.ArrayList lst = new System.Collections.ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    lst.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wellario.EMS.Models.PPM.UserPieceWorkSpec item) lst.Add(item);
                 }
                 return lst;
             }
@@ -214,7 +214,7 @@ namespace Wellario.EMS.Models.PPM
                 IList<Wellario.EMS.Models.PPM.UserPieceWorkSpec> lst = new List<Wellario.EMS.Models.PPM.UserPieceWorkSpec>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    lst.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Wellario.EMS.Models.PPM.UserPieceWorkSpec item) lst.Add(item);
                 }
                 return lst;
             }

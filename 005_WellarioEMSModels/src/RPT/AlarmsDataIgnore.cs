@@ -53,7 +53,7 @@ namespace Wellario.EMS.Models.RPT
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AlarmsDataIgnore item) list.Add(item);
                 }
                 return list;
             }
@@ -72,7 +72,7 @@ namespace Wellario.EMS.Models.RPT
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is AlarmsDataIgnore item) list.Add(item);
                 }
                 return list;
             }

@@ -94,7 +94,7 @@ namespace Wellario.EMS.Models.RPT
                 System.Collections.ArrayList AECustomAL = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    AECustomAL.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Report4GEN2_CustomerFinanceStatus item) AECustomAL.Add(item);
                 }
                 return AECustomAL;
             }
@@ -116,7 +116,7 @@ namespace Wellario.EMS.Models.RPT
                 IList<Report4GEN2_CustomerFinanceStatus> AECustomAL = new List<Report4GEN2_CustomerFinanceStatus>();
                 foreach (DataRow row in table.Rows)
                 {
-                    AECustomAL.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Report4GEN2_CustomerFinanceStatus item) AECustomAL.Add(item);
                 }
                 return AECustomAL;
             }

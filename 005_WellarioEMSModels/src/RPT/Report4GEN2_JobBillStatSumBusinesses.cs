@@ -112,7 +112,7 @@ namespace Wellario.EMS.Models.RPT
                 System.Collections.ArrayList AECustomAL = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    AECustomAL.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Report4GEN2_JobBillStatSumBusinesses item) AECustomAL.Add(item);
                 }
                 return AECustomAL;
             }
@@ -134,7 +134,7 @@ namespace Wellario.EMS.Models.RPT
                 IList<Report4GEN2_JobBillStatSumBusinesses> AECustomAL = new List<Report4GEN2_JobBillStatSumBusinesses>();
                 foreach (DataRow row in table.Rows)
                 {
-                    AECustomAL.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Report4GEN2_JobBillStatSumBusinesses item) AECustomAL.Add(item);
                 }
                 return AECustomAL;
             }

@@ -91,7 +91,7 @@ namespace Wellario.EMS.Models.RPT
                 System.Collections.ArrayList AECustomAL = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    AECustomAL.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Report4GEN2_UserStatExecs_Assigns item) AECustomAL.Add(item);
                 }
                 return AECustomAL;
             }
@@ -113,7 +113,7 @@ namespace Wellario.EMS.Models.RPT
                 IList<Report4GEN2_UserStatExecs_Assigns> AECustomAL = new List<Report4GEN2_UserStatExecs_Assigns>();
                 foreach (DataRow row in table.Rows)
                 {
-                    AECustomAL.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Report4GEN2_UserStatExecs_Assigns item) AECustomAL.Add(item);
                 }
                 return AECustomAL;
             }

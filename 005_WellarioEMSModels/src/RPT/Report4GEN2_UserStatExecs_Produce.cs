@@ -103,7 +103,7 @@ namespace Wellario.EMS.Models.RPT
                 System.Collections.ArrayList AECustomAL = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    AECustomAL.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Report4GEN2_UserStatExecs_Produce item) AECustomAL.Add(item);
                 }
                 return AECustomAL;
             }
@@ -125,7 +125,7 @@ namespace Wellario.EMS.Models.RPT
                 IList<Report4GEN2_UserStatExecs_Produce> AECustomAL = new List<Report4GEN2_UserStatExecs_Produce>();
                 foreach (DataRow row in table.Rows)
                 {
-                    AECustomAL.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Report4GEN2_UserStatExecs_Produce item) AECustomAL.Add(item);
                 }
                 return AECustomAL;
             }

@@ -182,7 +182,7 @@ namespace Wellario.EMS.Models.RPT
                     ArrayList modelArray = new System.Collections.ArrayList();
                     foreach (DataRow row in table.Rows)
                     {
-                        modelArray.Add(Report4GEN2_UserStatExecs_Recieve.AE_GetModelInstance(row));
+                        if (Report4GEN2_UserStatExecs_Recieve.AE_GetModelInstance(row) is Report4GEN2_UserStatExecs_Recieve item) modelArray.Add(item);
                     }
                     return modelArray;
                 }
@@ -200,7 +200,7 @@ namespace Wellario.EMS.Models.RPT
                     IList<Report4GEN2_UserStatExecs_Recieve> modelList = new List<Report4GEN2_UserStatExecs_Recieve>();
                     foreach (DataRow row in table.Rows)
                     {
-                        modelList.Add(Report4GEN2_UserStatExecs_Recieve.AE_GetModelInstance(row));
+                        if (Report4GEN2_UserStatExecs_Recieve.AE_GetModelInstance(row) is Report4GEN2_UserStatExecs_Recieve item) modelList.Add(item);
                     }
                     return modelList;
                 }

@@ -349,17 +349,16 @@ namespace Wellario.EMS.Models.RSM
         public static ArrayList AE_GetModelInstance(DataTable table)
         {
             // The try covers the loop, but the row overload catches its own errors, so a bad row
-            // adds a null element rather than ending the loop. The list keeps one entry per row,
+            // is left out rather than ending the loop. The list keeps one entry per readable row,
             // in table order. A null table makes table.Rows throw, which the catch turns into a
             // null result.
             try
             {
-                // Because this is an ArrayList, callers must cast each element back to Business
-                // and check it for null.
+                // Because this is an ArrayList, callers must cast each element back to Business.
                 ArrayList ArrayList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    ArrayList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Business item) ArrayList.Add(item);
                 }
                 return ArrayList;
             }
@@ -374,13 +373,13 @@ namespace Wellario.EMS.Models.RSM
         public static IList<Business> AE_GetModelInstanceIList(DataTable table)
         {
             // Same loop as the non-generic overload, but it yields List<Business>; rows that fail
-            // to load still appear as null entries. An empty table gives an empty list, not null.
+            // to load are still left out. An empty table gives an empty list, not null.
             try
             {
                 IList<Business> Ilist = new List<Business>();
                 foreach (DataRow row in table.Rows)
                 {
-                    Ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Business item) Ilist.Add(item);
                 }
                 return Ilist;
             }

@@ -177,7 +177,7 @@ namespace Wellario.EMS.Models.RSM
         /// <summary>AE_获取模型实例集合(非泛型)</summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
         {
-            // A row that fails to load adds null to the list rather than stopping the loop,
+            // A row that fails to load is left out of the list rather than stopping the loop,
             // because the row overload returns null instead of throwing. An empty table gives an
             // empty list.
             try
@@ -185,7 +185,7 @@ namespace Wellario.EMS.Models.RSM
                 ArrayList ArrayList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    ArrayList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessSpec item) ArrayList.Add(item);
                 }
                 return ArrayList;
             }
@@ -205,7 +205,7 @@ namespace Wellario.EMS.Models.RSM
                 IList<BusinessSpec> Ilist = new List<BusinessSpec>();
                 foreach (DataRow row in table.Rows)
                 {
-                    Ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessSpec item) Ilist.Add(item);
                 }
                 return Ilist;
             }

@@ -632,14 +632,14 @@ namespace Wellario.EMS.Models.RSM
         {
             try
             {
-                // Builds an untyped list in row order. A row that fails to load is added as a null
-                // entry, because the single-row overload returns null instead of throwing. Only a
+                // Builds an untyped list in row order. A row that fails to load is left out,
+                // because the single-row overload returns null instead of throwing. Only a
                 // failure outside the per-row call, such as a null table, reaches this catch and
                 // returns null for the whole list.
                 ArrayList list = new ArrayList();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessSub item) list.Add(item);
                 }
                 return list;
             }
@@ -658,12 +658,12 @@ namespace Wellario.EMS.Models.RSM
         {
             try
             {
-                // Works the same as the ArrayList overload but returns a typed list. Null entries
-                // for failed rows can appear here as well, since List<BusinessSub> accepts null.
+                // Works the same as the ArrayList overload but returns a typed list. Failed rows
+                // are left out here as well.
                 System.Collections.Generic.IList<BusinessSub> list = new System.Collections.Generic.List<BusinessSub>();
                 foreach (System.Data.DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessSub item) list.Add(item);
                 }
                 return list;
             }

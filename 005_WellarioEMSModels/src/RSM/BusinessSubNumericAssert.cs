@@ -216,9 +216,8 @@ namespace Wellario.EMS.Models.RSM
 				// throws InvalidCastException, and the method then returns null.
 				model.NumericRate = (decimal)row["NumericRate"];
 				model.IsMustUse = (bool)row["IsMustUse"];
-				// The conversion targets Int16 with 0 as the fallback, so the int property only
-				// receives values in the 16-bit range here.
-				model.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+				// The conversion targets Int32 with 0 as the fallback.
+				model.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
 				model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
 				model.Sys4Version = (long)row["Sys4Version"];
 				model.AreaCode = row["AreaCode"].ToString();
@@ -245,12 +244,12 @@ namespace Wellario.EMS.Models.RSM
             try
             {
                 ArrayList arrRtn = new ArrayList();
-                // Failures in a single row are caught inside the row mapper, so a bad row adds a
-                // null element instead of stopping the loop. For example, three rows where the
-                // second has DBNull in IsMustUse give a three-item list with null in the middle.
+                // Failures in a single row are caught inside the row mapper, so a bad row is
+                // left out instead of stopping the loop. For example, three rows where the
+                // second has DBNull in IsMustUse give a two-item list.
                 foreach (DataRow iRow in table.Rows)
                 {
-                    arrRtn.Add(AE_GetModelInstance(iRow));
+                    if (AE_GetModelInstance(iRow) is BusinessSubNumericAssert item) arrRtn.Add(item);
                 }
 
                 return arrRtn;
@@ -274,11 +273,11 @@ namespace Wellario.EMS.Models.RSM
             try
             {
                 IList<BusinessSubNumericAssert> arrRtn = new List<BusinessSubNumericAssert>();
-                // The same per-row behaviour applies here, so the typed list can also hold null
-                // elements.
+                // The same per-row behaviour applies here, so the typed list also leaves out
+                // bad rows.
                 foreach (DataRow iRow in table.Rows)
                 {
-                    arrRtn.Add(AE_GetModelInstance(iRow));
+                    if (AE_GetModelInstance(iRow) is BusinessSubNumericAssert item) arrRtn.Add(item);
                 }
 
                 return arrRtn;

@@ -182,7 +182,7 @@ namespace Wellario.EMS.Models.RSM
                 ArrayList tModelList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    tModelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessSubRelatedUserPieceWorkSpec item) tModelList.Add(item);
                 }
                 return tModelList;
             }
@@ -206,7 +206,7 @@ namespace Wellario.EMS.Models.RSM
                 IList<BusinessSubRelatedUserPieceWorkSpec> tModelList = new List<BusinessSubRelatedUserPieceWorkSpec>();
                 foreach (DataRow row in table.Rows)
                 {
-                    tModelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessSubRelatedUserPieceWorkSpec item) tModelList.Add(item);
                 }
                 return tModelList;
             }

@@ -192,7 +192,7 @@ namespace Wellario.EMS.Models.RSM
                 ArrayList tModelList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    tModelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessSubShopExtend item) tModelList.Add(item);
                 }
                 return tModelList;
             }
@@ -216,7 +216,7 @@ namespace Wellario.EMS.Models.RSM
                 IList<BusinessSubShopExtend> tModelList = new List<BusinessSubShopExtend>();
                 foreach (DataRow row in table.Rows)
                 {
-                    tModelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessSubShopExtend item) tModelList.Add(item);
                 }
                 return tModelList;
             }

@@ -164,9 +164,9 @@ namespace Wellario.EMS.Models.RSM
                 System.Collections.ArrayList models = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // The single-row overload catches its own errors, so a bad row adds a null
-                    // entry and the loop continues; callers must allow nulls in the list.
-                    models.Add(AE_GetModelInstance(row));
+                    // The single-row overload catches its own errors, so a bad row is left out
+                    // and the loop continues.
+                    if (AE_GetModelInstance(row) is BusinessSubUsedMaterial item) models.Add(item);
                 }
                 return models;
             }
@@ -186,9 +186,9 @@ namespace Wellario.EMS.Models.RSM
                 IList<BusinessSubUsedMaterial> models = new List<BusinessSubUsedMaterial>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // As in the ArrayList version, an unreadable row adds a null element instead
+                    // As in the ArrayList version, an unreadable row is left out instead
                     // of stopping the load.
-                    models.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is BusinessSubUsedMaterial item) models.Add(item);
                 }
                 return models;
             }

@@ -656,7 +656,7 @@ namespace Wellario.EMS.Models.RSM
 				tInstance.Acc4Sys4LastUpdateUserName    = row["Acc4Sys4LastUpdateUserName"].ToString();
 				tInstance.Sys4Version				    =(long)row["Sys4Version"];
 				tInstance.IsMatchedByPaperBill		    =(bool)row["IsMatchedByPaperBill"];
-				tInstance.ShopCode				        =(short)DataConvertHelper.StoneConvert<short>(row["ShopCode"],0);
+				tInstance.ShopCode				        =DataConvertHelper.StoneConvert<int>(row["ShopCode"],0);
 				tInstance.Sys4ProduceBancCiCode		    = row["Sys4ProduceBancCiCode"].ToString();
 				tInstance.Sys4ProduceBancCiName		    = row["Sys4ProduceBancCiName"].ToString();
 				tInstance.Sys4ProduceGroupId			= row["Sys4ProduceGroupId"].ToString();
@@ -723,7 +723,7 @@ namespace Wellario.EMS.Models.RSM
                 ArrayList tList = new ArrayList();
                 foreach (DataRow tRow in table.Rows)
                 {
-                    tList.Add(AE_GetModelInstance(tRow));
+                    if (AE_GetModelInstance(tRow) is GatheringBill item) tList.Add(item);
                 }
                 return tList;
             }
@@ -746,7 +746,7 @@ namespace Wellario.EMS.Models.RSM
                 IList<GatheringBill> tList = new List<GatheringBill>();
                 foreach (DataRow tRow in table.Rows)
                 {
-                    tList.Add(AE_GetModelInstance(tRow));
+                    if (AE_GetModelInstance(tRow) is GatheringBill item) tList.Add(item);
                 }
                 return tList;
             }

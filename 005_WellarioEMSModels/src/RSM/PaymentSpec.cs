@@ -56,7 +56,7 @@ namespace Wellario.EMS.Models.RSM
 				ArrayList v_ArrayList = new ArrayList();
 				foreach (DataRow v_DataRow in table.Rows)
 				{
-					v_ArrayList.Add(PaymentSpec.AE_GetModelInstance(v_DataRow));
+					if (PaymentSpec.AE_GetModelInstance(v_DataRow) is PaymentSpec item) v_ArrayList.Add(item);
 				}
 				return v_ArrayList;
 			}
@@ -74,7 +74,7 @@ namespace Wellario.EMS.Models.RSM
 				IList<PaymentSpec> _IList = new List<PaymentSpec>();
 				foreach (DataRow v_DataRow in table.Rows)
 				{
-					_IList.Add(PaymentSpec.AE_GetModelInstance(v_DataRow));
+					if (PaymentSpec.AE_GetModelInstance(v_DataRow) is PaymentSpec item) _IList.Add(item);
 				}
 				return _IList;
 			}

@@ -868,7 +868,7 @@ namespace Wellario.EMS.Models.RSM
                 model.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
                 model.Sys4Version = (Int64)row["Sys4Version"];
                 model.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                model.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                model.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 model.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 model.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 model.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -947,14 +947,14 @@ namespace Wellario.EMS.Models.RSM
         {
             try
             {
-                // Returns an untyped list; each element is a PettyGatheringBill or null.
+                // Returns an untyped list; each element is a PettyGatheringBill.
                 ArrayList models = new ArrayList();
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // The row method catches its own errors, so a bad row adds a null entry rather
-                    // than stopping the loop; callers must allow for null items.
-                    models.Add(PettyGatheringBill.AE_GetModelInstance(row));
+                    // The row method catches its own errors, so a bad row is left out rather
+                    // than stopping the loop; the list can be shorter than the table.
+                    if (PettyGatheringBill.AE_GetModelInstance(row) is PettyGatheringBill item) models.Add(item);
                 }
 
                 return models;
@@ -983,9 +983,9 @@ namespace Wellario.EMS.Models.RSM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // As in the ArrayList overload, a row that fails to convert is added as a null
-                    // element, so the count always equals the table's row count.
-                    models.Add(PettyGatheringBill.AE_GetModelInstance(row));
+                    // As in the ArrayList overload, a row that fails to convert is left out,
+                    // so the count can be less than the table's row count.
+                    if (PettyGatheringBill.AE_GetModelInstance(row) is PettyGatheringBill item) models.Add(item);
                 }
 
                 // The list order follows table.Rows, so any sort order from the query is kept.

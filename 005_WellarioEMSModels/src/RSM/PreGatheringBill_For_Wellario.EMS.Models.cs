@@ -872,9 +872,9 @@ namespace Wellario.EMS.Models.RSM
                 // would fit.
                 Model.Sys4Version = (long)row["Sys4Version"];
                 Model.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                // Read through StoneConvert with a short zero as the second argument. Its value is
+                // Read through StoneConvert with zero as the second argument. Its value is
                 // the ShopCode that the reference checks on the account fields compare against.
-                Model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                Model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 Model.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 Model.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 Model.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -954,12 +954,12 @@ namespace Wellario.EMS.Models.RSM
             try
             {
                 // Each row goes through the single-row reader. A row that fails to convert is
-                // therefore added as a null entry rather than stopping the loop, and the list
+                // therefore left out rather than stopping the loop, and the list
                 // keeps the table's row order.
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is PreGatheringBill item) list.Add(item);
                 }
                 return list;
             }
@@ -981,12 +981,12 @@ namespace Wellario.EMS.Models.RSM
             try
             {
                 // Builds the same sequence of models as the ArrayList version, typed as
-                // PreGatheringBill, including null entries for rows that failed to convert. An
+                // PreGatheringBill, leaving out rows that failed to convert. An
                 // empty table gives an empty list, not null.
                 IList<PreGatheringBill> list = new List<PreGatheringBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is PreGatheringBill item) list.Add(item);
                 }
                 return list;
             }

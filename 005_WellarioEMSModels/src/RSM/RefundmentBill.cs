@@ -140,9 +140,9 @@ namespace Wellario.EMS.Models.RSM
                 // value would fit.
                 instance.Sys4Version = (Int64)row["Sys4Version"];
                 instance.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                // Like PrintCounter, the shop code goes through the conversion helper with an
-                // Int16 zero as its second argument.
-                instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], (Int16)0);
+                // Like PrintCounter, the shop code goes through the conversion helper with zero as
+                // its second argument.
+                instance.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 instance.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 instance.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 instance.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -229,10 +229,10 @@ namespace Wellario.EMS.Models.RSM
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // A row that fails to convert adds a null entry instead of stopping the loop.
-                    // The list length therefore always equals the row count, and callers must skip
-                    // nulls; for example, 3 rows with one bad row give [bill, null, bill].
-                    list.Add(RefundmentBill.AE_GetModelInstance(row));
+                    // A row that fails to convert is left out instead of stopping the loop.
+                    // The list length can therefore be less than the row count; for example,
+                    // 3 rows with one bad row give [bill, bill].
+                    if (RefundmentBill.AE_GetModelInstance(row) is RefundmentBill item) list.Add(item);
                 }
                 return list;
             }
@@ -257,9 +257,9 @@ namespace Wellario.EMS.Models.RSM
                 IList<RefundmentBill> list = new List<RefundmentBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Failed rows again become null elements, so a List<RefundmentBill> can hold
-                    // nulls at the positions of unconvertible rows.
-                    list.Add(RefundmentBill.AE_GetModelInstance(row));
+                    // Failed rows are again left out, so a List<RefundmentBill> can be shorter
+                    // than the table.
+                    if (RefundmentBill.AE_GetModelInstance(row) is RefundmentBill item) list.Add(item);
                 }
                 return list;
             }

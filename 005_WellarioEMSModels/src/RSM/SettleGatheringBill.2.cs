@@ -409,7 +409,7 @@ namespace Wellario.EMS.Models.RSM
                 ArrayList eos = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    eos.Add(GatheringBillSimplified4Ext.AE_GetModelInstance(row));
+                    if (GatheringBillSimplified4Ext.AE_GetModelInstance(row) is GatheringBillSimplified4Ext item) eos.Add(item);
                 }
                 return eos;
             }
@@ -432,7 +432,7 @@ namespace Wellario.EMS.Models.RSM
                 IList<GatheringBillSimplified4Ext> eos = new List<GatheringBillSimplified4Ext>();
                 foreach (DataRow row in table.Rows)
                 {
-                    eos.Add(GatheringBillSimplified4Ext.AE_GetModelInstance(row));
+                    if (GatheringBillSimplified4Ext.AE_GetModelInstance(row) is GatheringBillSimplified4Ext item) eos.Add(item);
                 }
                 return eos;
             }
@@ -574,7 +574,7 @@ namespace Wellario.EMS.Models.RSM
                 ArrayList eos = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    eos.Add(GatheringBillSimplified4Basic.AE_GetModelInstance(row));
+                    if (GatheringBillSimplified4Basic.AE_GetModelInstance(row) is GatheringBillSimplified4Basic item) eos.Add(item);
                 }
                 return eos;
             }
@@ -597,7 +597,7 @@ namespace Wellario.EMS.Models.RSM
                 IList<GatheringBillSimplified4Basic> eos = new List<GatheringBillSimplified4Basic>();
                 foreach (DataRow row in table.Rows)
                 {
-                    eos.Add(GatheringBillSimplified4Basic.AE_GetModelInstance(row));
+                    if (GatheringBillSimplified4Basic.AE_GetModelInstance(row) is GatheringBillSimplified4Basic item) eos.Add(item);
                 }
                 return eos;
             }

@@ -59,7 +59,7 @@ namespace Wellario.EMS.Models.RSM
         private bool mIsInvoiced = false;
         private string mTicketsRemark = string.Empty;
         /// <summary>
-        /// Kept as an int, although AE_GetModelInstance reads the column through a short conversion
+        /// Kept as an int, and AE_GetModelInstance reads the column through an int conversion
         /// before storing it here.
         /// </summary>
         private int mDaiShouShopCode = 0;
@@ -483,8 +483,8 @@ namespace Wellario.EMS.Models.RSM
                 // here and return null.
                 rowModel.Sys4Version = (long)row["Sys4Version"];
                 rowModel.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                // ShopCode uses the same helper conversion to short with a fallback argument of 0.
-                rowModel.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                // ShopCode uses the same helper conversion, to int, with a fallback argument of 0.
+                rowModel.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 rowModel.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 rowModel.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 rowModel.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -512,9 +512,8 @@ namespace Wellario.EMS.Models.RSM
                 // TicketsRemark gets the same DBNull-to-empty treatment as CheckUserCode.
                 if (row["TicketsRemark"] == DBNull.Value) rowModel.TicketsRemark = string.Empty;
                 else rowModel.TicketsRemark = DataConvertHelper.StoneConvert<string>(row["TicketsRemark"], null);
-                // The value is converted as a short and then widened to the int property, so it
-                // must fit within the short range.
-                rowModel.DaiShouShopCode = DataConvertHelper.StoneConvert<short>(row["DaiShouShopCode"], 0);
+                // The value is converted as an int.
+                rowModel.DaiShouShopCode = DataConvertHelper.StoneConvert<int>(row["DaiShouShopCode"], 0);
                 rowModel.DaiShouCredenceBillCode = row["DaiShouCredenceBillCode"].ToString();
                 rowModel.DaiShouCredenceBillIsCheck = (bool)row["DaiShouCredenceBillIsCheck"];
                 rowModel.CashPoundageAmount = (decimal)row["CashPoundageAmount"];
@@ -563,9 +562,9 @@ namespace Wellario.EMS.Models.RSM
                 // result.
                 foreach (DataRow row in table.Rows)
                 {
-                    // The row overload catches its own errors, so a bad row adds a null entry at
-                    // its position instead of stopping the loop.
-                    returnValue.Add(AE_GetModelInstance(row));
+                    // The row overload catches its own errors, so a bad row is left out
+                    // instead of stopping the loop.
+                    if (AE_GetModelInstance(row) is SettleGatheringBill item) returnValue.Add(item);
                 }
                 return returnValue;
             }
@@ -579,7 +578,7 @@ namespace Wellario.EMS.Models.RSM
         }
         /// <summary>
         /// Does the same work as the ArrayList overload but returns a typed list. A failed row
-        /// still shows up as a null element.
+        /// is still left out.
         /// </summary>
         public static IList<SettleGatheringBill> AE_GetModelInstanceIList(DataTable table)
         {
@@ -591,7 +590,7 @@ namespace Wellario.EMS.Models.RSM
                 {
                     // Delegates to the row overload, so every conversion rule of
                     // AE_GetModelInstance(DataRow) applies to each row.
-                    returnValue.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SettleGatheringBill item) returnValue.Add(item);
                 }
                 return returnValue;
             }

@@ -133,7 +133,7 @@ namespace Wellario.EMS.Models.RSM
                 tmpItem.Sys4Version = (long)row["Sys4Version"];
                 // Unlike the other numeric columns, ShopCode is not cast directly; it goes through
                 // DataConvertHelper.StoneConvert with 0 as the default argument.
-                tmpItem.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                tmpItem.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 tmpItem.Sys4EditVersion = (int)row["Sys4EditVersion"];
                 return tmpItem;
             }
@@ -163,8 +163,8 @@ namespace Wellario.EMS.Models.RSM
                 foreach (DataRow row in table.Rows)
                 {
                     // The single-row method catches its own errors, so a row that fails to convert
-                    // adds a null entry rather than stopping the loop.
-                    collection.Add(AE_GetModelInstance(row));
+                    // is left out rather than stopping the loop.
+                    if (AE_GetModelInstance(row) is SettleGatheringBillDetail item) collection.Add(item);
                 }
                 return collection;
             }
@@ -191,18 +191,18 @@ namespace Wellario.EMS.Models.RSM
             try
             {
                 // This works like the ArrayList overload but returns a typed list; a failed row
-                // still becomes a null element.
+                // is still left out.
                 IList<SettleGatheringBillDetail> collection = new List<SettleGatheringBillDetail>();
                 foreach (DataRow row in table.Rows)
                 {
-                    collection.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SettleGatheringBillDetail item) collection.Add(item);
                 }
                 return collection;
             }
             catch (Exception ex)
             {
                 // As with the ArrayList overload, null here means the whole table failed, while
-                // individual bad rows appear as null elements.
+                // individual bad rows are left out.
                 ExceptionHelper.RecordException(ex, "RSM_SettleGatheringBillDetail.AE_GetModelInstanceIList");
                 return null;
             }

@@ -236,7 +236,7 @@ namespace Wellario.EMS.Models.SMM
                 m.Acc4ChargeUserName = row["Acc4ChargeUserName"].ToString();
                 m.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 m.Sys4Version = (Int64)row["Sys4Version"];
-                m.ShopCode = DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0);
+                m.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 m.IsShare = (Boolean)row["IsShare"];
                 m.IsLocked = (Boolean)row["IsLocked"];
                 m.EPAFileRootPath = row["EPAFileRootPath"].ToString();
@@ -263,7 +263,7 @@ namespace Wellario.EMS.Models.SMM
                 ArrayList m = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    m.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is MarketingActivity item) m.Add(item);
                 }
                 return m;
             }
@@ -285,7 +285,7 @@ namespace Wellario.EMS.Models.SMM
                 IList<MarketingActivity> m = new List<MarketingActivity>();
                 foreach (DataRow row in table.Rows)
                 {
-                    m.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is MarketingActivity item) m.Add(item);
                 }
                 return m;
             }

@@ -284,7 +284,7 @@ namespace Wellario.EMS.Models.SMM
 				model.Acc4ChargeUserName = row["Acc4ChargeUserName"].ToString();
 				model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
 				model.Sys4Version = (long)row["Sys4Version"];
-				model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+				model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
 				model.Sys4EditVersion = (int)row["Sys4EditVersion"];
 				return model;
 			}
@@ -306,7 +306,7 @@ namespace Wellario.EMS.Models.SMM
 				ArrayList list = new ArrayList();
 				foreach(DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is MarketingActivityRespondCustomer item) list.Add(item);
 				}
 				return list;
 			}
@@ -328,7 +328,7 @@ namespace Wellario.EMS.Models.SMM
 				IList<MarketingActivityRespondCustomer> list = new List<MarketingActivityRespondCustomer>();
 				foreach(DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is MarketingActivityRespondCustomer item) list.Add(item);
 				}
 				return list;
 			}

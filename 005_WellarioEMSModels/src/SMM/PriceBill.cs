@@ -497,7 +497,7 @@ namespace Wellario.EMS.Models.SMM
 				model.Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString();
 				model.Sys4Version = (Int64)row["Sys4Version"];
 				model.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-				model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], (Int16)0);
+				model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
 				model.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
 				model.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
 				model.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -551,7 +551,7 @@ namespace Wellario.EMS.Models.SMM
 				ArrayList list = new ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is PriceBill item) list.Add(item);
 				}
 				return list;
 			}
@@ -574,7 +574,7 @@ namespace Wellario.EMS.Models.SMM
 				IList<PriceBill> list = new List<PriceBill>();
 				foreach (DataRow row in table.Rows)
 				{
-					list.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is PriceBill item) list.Add(item);
 				}
 				return list;
 			}

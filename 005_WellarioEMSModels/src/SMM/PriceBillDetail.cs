@@ -670,7 +670,7 @@ namespace Wellario.EMS.Models.SMM
 				model.Acc4Sys4CreateUserName = row["Acc4Sys4CreateUserName"].ToString();
 				model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
 				model.Sys4Version = DataConvertHelper.StoneConvert<long>(row["Sys4Version"], 0L);
-				model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+				model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
 				model.IsOutSourcing = DataConvertHelper.StoneConvert<bool>(row["IsOutSourcing"], false);
 				model.NumberAdjust4Gear = DataConvertHelper.StoneConvert<decimal>(row["NumberAdjust4Gear"], 0.00M);
 				model.Acc4BusinessSubAreaCode = row["Acc4BusinessSubAreaCode"].ToString();
@@ -690,7 +690,7 @@ namespace Wellario.EMS.Models.SMM
 				System.Collections.ArrayList modelList = new System.Collections.ArrayList();
 				foreach (DataRow row in table.Rows)
 				{
-					modelList.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is PriceBillDetail item) modelList.Add(item);
 				}
 				return modelList;
 			}
@@ -708,7 +708,7 @@ namespace Wellario.EMS.Models.SMM
 					new System.Collections.Generic.List<PriceBillDetail>();
 				foreach (DataRow row in table.Rows)
 				{
-					modelList.Add(AE_GetModelInstance(row));
+					if (AE_GetModelInstance(row) is PriceBillDetail item) modelList.Add(item);
 				}
 				return modelList;
 			}

@@ -469,7 +469,7 @@ namespace Wellario.EMS.Models.SMM
 				model.Status				= row["Status"].ToString();
 				model.Sys4CreateTime		= (DateTime)row["Sys4CreateTime"];
 				model.Sys4Version			= (Int64)row["Sys4Version"];
-				model.ShopCode				= row["ShopCode"].StoneConvert<Int16>(0);
+				model.ShopCode				= row["ShopCode"].StoneConvert<Int32>(0);
 				model.IsShare				= (Boolean)row["IsShare"];
                 model.IsLocked				= (Boolean)row["IsLocked"];
 				model.EPAFileRootPath		= row["EPAFileRootPath"].ToString();
@@ -500,7 +500,7 @@ namespace Wellario.EMS.Models.SMM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SaleOpportunity item) list.Add(item);
                 }
                 return list;
             }
@@ -524,7 +524,7 @@ namespace Wellario.EMS.Models.SMM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SaleOpportunity item) list.Add(item);
                 }
                 return list;
             }

@@ -212,7 +212,7 @@ namespace Wellario.EMS.Models.SMM
 				model.SatificationAfterSale = (int)row["SatificationAfterSale"];
 				model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
 				model.Sys4Version = (long)row["Sys4Version"];
-				model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+				model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
 				model.Sys4EditVersion = (int)row["Sys4EditVersion"];
 				return model;
 			}

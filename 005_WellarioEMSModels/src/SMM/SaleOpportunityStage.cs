@@ -193,7 +193,7 @@ namespace Wellario.EMS.Models.SMM
                 m.ProbabilityPercent = (Int32)row["ProbabilityPercent"];
                 m.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 m.Sys4Version = (Int64)row["Sys4Version"];
-                m.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], (Int16)0);
+                m.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 m.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
 
                 return m;
@@ -217,7 +217,7 @@ namespace Wellario.EMS.Models.SMM
                 ArrayList al = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    al.Add(SaleOpportunityStage.AE_GetModelInstance(row));
+                    if (SaleOpportunityStage.AE_GetModelInstance(row) is SaleOpportunityStage item) al.Add(item);
                 }
                 return al;
             }
@@ -240,7 +240,7 @@ namespace Wellario.EMS.Models.SMM
                 IList<SaleOpportunityStage> il = new List<SaleOpportunityStage>();
                 foreach (DataRow row in table.Rows)
                 {
-                    il.Add(SaleOpportunityStage.AE_GetModelInstance(row));
+                    if (SaleOpportunityStage.AE_GetModelInstance(row) is SaleOpportunityStage item) il.Add(item);
                 }
                 return il;
             }

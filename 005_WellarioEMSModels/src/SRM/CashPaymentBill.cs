@@ -418,9 +418,9 @@ namespace Wellario.EMS.Models.SRM
                 // Int64, and an Int32 value here would throw even though it would fit.
                 robj.Sys4Version = (Int64)row["Sys4Version"];
                 robj.IsMatchedByPaperBill = (Boolean)row["IsMatchedByPaperBill"];
-                // ShopCode uses the same Int16 conversion as PrintCounter, with zero as the
+                // ShopCode uses the same helper as PrintCounter, read as an int, with zero as the
                 // fallback.
-                robj.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], (Int16)0);
+                robj.ShopCode = DataConvertHelper.StoneConvert(row["ShopCode"], 0);
 
                 #region 2025-04-23 【产销存】工作单据相关改造 - 新增属性
 
@@ -508,11 +508,10 @@ namespace Wellario.EMS.Models.SRM
             try
             {
                 var al = new ArrayList();
-                // Each row is converted on its own, and a row that fails adds a null element, so
-                // the list keeps one entry per row, in row order, with nulls where a row could not
-                // be read.
+                // Each row is converted on its own, and a row that fails is left out, so
+                // the list keeps one entry per readable row, in row order.
                 foreach (DataRow row in table.Rows)
-                    al.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CashPaymentBill item) al.Add(item);
                 // An empty table gives an empty ArrayList, not null.
                 return al;
             }
@@ -520,7 +519,7 @@ namespace Wellario.EMS.Models.SRM
             {
                 ExceptionHelper.RecordException(se, "SRM_CashPaymentBill.AE_GetModelInstance(DataTable table)");
                 // Null here means the table itself could not be enumerated. Individual row
-                // failures show up as null elements instead.
+                // failures are left out instead.
                 return null;
             }
         }
@@ -539,10 +538,9 @@ namespace Wellario.EMS.Models.SRM
                 // A List<CashPaymentBill> is built and returned through the IList interface, so
                 // callers can still add or remove items.
                 IList<CashPaymentBill> al = new List<CashPaymentBill>();
-                // A row that fails to load still adds a null entry, so callers walking the list
-                // must skip nulls.
+                // A row that fails to load is left out here too.
                 foreach (DataRow row in table.Rows)
-                    al.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is CashPaymentBill item) al.Add(item);
                 return al;
             }
             catch (Exception se)

@@ -419,7 +419,7 @@ namespace Wellario.EMS.Models.SRM
                     Acc4Sys4LastUpdateUserName = row["Acc4Sys4LastUpdateUserName"].ToString(),
                     Sys4Version = (long)row["Sys4Version"],
                     IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"],
-                    ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"], 0),
+                    ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0),
                     Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString(),
                     Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString(),
                     Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString(),
@@ -467,8 +467,7 @@ namespace Wellario.EMS.Models.SRM
         {
             // Hides the base static overload with `new`, so the overload that runs depends on the
             // type named at the call site. A failing row does not throw here, because the row
-            // overload already returns null for it. The returned ArrayList can therefore hold null
-            // entries, one for each bad row, in table order.
+            // overload already returns null for it, and that row is left out.
             try
             {
                 System.Collections.ArrayList arrl = new System.Collections.ArrayList();
@@ -476,9 +475,8 @@ namespace Wellario.EMS.Models.SRM
                 // is caught below.
                 foreach (DataRow row in table.Rows)
                 {
-                    // Adds the result even when it is null, which keeps positions aligned with the
-                    // table's rows.
-                    arrl.Add(AE_GetModelInstance(row));
+                    // Adds the result only when it is not null.
+                    if (AE_GetModelInstance(row) is ChargeUpPaymentBill item) arrl.Add(item);
                 }
                 return arrl;
             }
@@ -498,16 +496,15 @@ namespace Wellario.EMS.Models.SRM
         public static IList<ChargeUpPaymentBill> AE_GetModelInstanceIList(DataTable table)
         {
             // Typed counterpart of the ArrayList overload with the same rules: rows that fail
-            // become null entries, an empty table gives an empty list, and only a failure of the
+            // are left out, an empty table gives an empty list, and only a failure of the
             // loop itself returns null.
             try
             {
                 IList<ChargeUpPaymentBill> list = new List<ChargeUpPaymentBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // A null from the row reader is stored as is, so consumers of the list must
-                    // skip or handle null items.
-                    list.Add(AE_GetModelInstance(row));
+                    // A null from the row reader is not stored.
+                    if (AE_GetModelInstance(row) is ChargeUpPaymentBill item) list.Add(item);
                 }
                 return list;
             }

@@ -302,7 +302,7 @@ namespace Wellario.EMS.Models.SRM
                 // throw InvalidCastException even though the number fits.
                 md.Sys4Version = (long)row["Sys4Version"];
                 md.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                md.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                md.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 md.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 md.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 md.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -364,9 +364,9 @@ namespace Wellario.EMS.Models.SRM
                 ArrayList result = new ArrayList();
                 foreach (DataRow r in table.Rows)
                 {
-                    // A row that fails conversion adds a null entry and the loop goes on, so the
-                    // list count always equals the row count and entries may be null.
-                    result.Add(PrePaymentBill.AE_GetModelInstance(r));
+                    // A row that fails conversion is left out and the loop goes on, so the
+                    // list count can be less than the row count.
+                    if (PrePaymentBill.AE_GetModelInstance(r) is PrePaymentBill item) result.Add(item);
                 }
                 return result;
             }
@@ -392,8 +392,8 @@ namespace Wellario.EMS.Models.SRM
                 IList<PrePaymentBill> result = new List<PrePaymentBill>();
                 foreach (DataRow r in table.Rows)
                 {
-                    // As in the ArrayList overload, a failed row adds a null element to the list.
-                    result.Add(AE_GetModelInstance(r));
+                    // As in the ArrayList overload, a failed row is left out of the list.
+                    if (AE_GetModelInstance(r) is PrePaymentBill item) result.Add(item);
                 }
                 return result;
             }

@@ -133,7 +133,7 @@ namespace Wellario.EMS.Models.SRM
                 ArrayList modelList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProcurementItem item) modelList.Add(item);
                 }
                 return modelList;
             }
@@ -155,7 +155,7 @@ namespace Wellario.EMS.Models.SRM
                 IList<ProcurementItem> modelList = new List<ProcurementItem>();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProcurementItem item) modelList.Add(item);
                 }
                 return modelList;
             }

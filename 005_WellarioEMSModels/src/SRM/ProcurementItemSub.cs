@@ -222,7 +222,7 @@ namespace Wellario.EMS.Models.SRM
                 ArrayList modelList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProcurementItemSub item) modelList.Add(item);
                 }
                 return modelList;
             }
@@ -244,7 +244,7 @@ namespace Wellario.EMS.Models.SRM
                 IList<ProcurementItemSub> modelList = new List<ProcurementItemSub>();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ProcurementItemSub item) modelList.Add(item);
                 }
                 return modelList;
             }

@@ -134,7 +134,7 @@ namespace Wellario.EMS.Models.SRM
                 model.可应付 = row["可应付"].ToString();
                 model.可预付 = row["可预付"].ToString();
                 model.ShopOrder = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int64>(row["ShopOrder"], 0); 
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int16>(row["ShopCode"],0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<Int32>(row["ShopCode"],0);
                 model.InvoiceTaxPoint = Dalsalia.GTCore.DataConvertHelper.StoneConvert<decimal>(row["InvoiceTaxPoint"], 0);
                 return model;
             }
@@ -151,7 +151,7 @@ namespace Wellario.EMS.Models.SRM
                 ArrayList array = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    array.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SupplierSelector item) array.Add(item);
                 }
                 return array;
             }
@@ -168,7 +168,7 @@ namespace Wellario.EMS.Models.SRM
                 IList<SupplierSelector> list = new List<SupplierSelector>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SupplierSelector item) list.Add(item);
                 }
                 return list;
             }

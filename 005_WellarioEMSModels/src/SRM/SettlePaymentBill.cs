@@ -448,7 +448,7 @@ namespace Wellario.EMS.Models.SRM
                 // bill would load as null.
                 singleModel.Sys4Version = (long)row["Sys4Version"];
                 singleModel.IsMatchedByPaperBill = (bool)row["IsMatchedByPaperBill"];
-                singleModel.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                singleModel.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 singleModel.Sys4ProduceBancCiCode = row["Sys4ProduceBancCiCode"].ToString();
                 singleModel.Sys4ProduceBancCiName = row["Sys4ProduceBancCiName"].ToString();
                 singleModel.Sys4ProduceGroupId = row["Sys4ProduceGroupId"].ToString();
@@ -498,16 +498,16 @@ namespace Wellario.EMS.Models.SRM
         public static ArrayList AE_GetModelInstance(DataTable table)
         {
             // A bad row does not stop the loop, because the row overload returns null and that
-            // null is added to the list. The outer catch only covers failures such as a null
+            // row is left out of the list. The outer catch only covers failures such as a null
             // table.
             try
             {
                 ArrayList modelList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Callers must allow for null entries. A table of three rows where the second
-                    // has a DBNull IsChecked gives a list of bill, null, bill.
-                    modelList.Add(AE_GetModelInstance(row));
+                    // Failed rows are left out. A table of three rows where the second
+                    // has a DBNull IsChecked gives a list of bill, bill.
+                    if (AE_GetModelInstance(row) is SettlePaymentBill item) modelList.Add(item);
                 }
                 return modelList;
             }
@@ -528,9 +528,8 @@ namespace Wellario.EMS.Models.SRM
                 IList<SettlePaymentBill> modelList = new List<SettlePaymentBill>();
                 foreach (DataRow row in table.Rows)
                 {
-                    // Null results from failed rows are still added, so the typed list can contain
-                    // null elements.
-                    modelList.Add(AE_GetModelInstance(row));
+                    // Null results from failed rows are left out of the typed list too.
+                    if (AE_GetModelInstance(row) is SettlePaymentBill item) modelList.Add(item);
                 }
                 return modelList;
             }

@@ -177,7 +177,7 @@ namespace Wellario.EMS.Models.SRM
                 model.Sys4Version = (long)row["Sys4Version"];
                 // ShopCode goes through the conversion helper with 0 as its second argument, not
                 // through a direct cast to short like the other columns.
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Sys4EditVersion = (int)row["Sys4EditVersion"];
 
                 return model;
@@ -204,9 +204,9 @@ namespace Wellario.EMS.Models.SRM
                 // instead of an empty list.
                 foreach (DataRow row in table.Rows)
                 {
-                    // The row converter catches its own failures. A bad row therefore adds a null
-                    // entry instead of stopping the loop, and the returned list can hold nulls.
-                    list.Add(AE_GetModelInstance(row));
+                    // The row converter catches its own failures. A bad row is therefore left out
+                    // instead of stopping the loop.
+                    if (AE_GetModelInstance(row) is SettlePaymentBillDetail item) list.Add(item);
                 }
 
                 return list;
@@ -231,8 +231,8 @@ namespace Wellario.EMS.Models.SRM
                 foreach (DataRow row in table.Rows)
                 {
                     // This works like the ArrayList version but returns a typed list. A row that
-                    // fails to convert still becomes a null item.
-                    list.Add(AE_GetModelInstance(row));
+                    // fails to convert is still left out.
+                    if (AE_GetModelInstance(row) is SettlePaymentBillDetail item) list.Add(item);
                 }
 
                 return list;

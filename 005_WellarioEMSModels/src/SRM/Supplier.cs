@@ -934,9 +934,9 @@ namespace Wellario.EMS.Models.SRM
                 // returns null.
                 fSRM_Supplier.Sys4Version = (Int64)row["Sys4Version"];
                 fSRM_Supplier.QQNumber = row["QQNumber"].ToString();
-                // ShopCode is read as a short through DataConvertHelper.StoneConvert, with 0 as
-                // the second argument, and then widened to the int property.
-                fSRM_Supplier.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                // ShopCode is read as an int through DataConvertHelper.StoneConvert, with 0 as
+                // the second argument.
+                fSRM_Supplier.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 // The stored path is loaded as it is and is not rebuilt with
                 // OnBuildEPAFileRootPath.
                 fSRM_Supplier.EPAFileRootPath = row["EPAFileRootPath"].ToString();
@@ -966,7 +966,7 @@ namespace Wellario.EMS.Models.SRM
         }
         /// <summary>
         /// Converts every row into an untyped ArrayList in table order. Because the row overload
-        /// handles its own errors, a bad row adds a null element and the loop carries on; this
+        /// handles its own errors, a bad row is left out and the loop carries on; this
         /// catch only sees errors outside the row conversion, such as a null table.
         /// </summary>
         public static ArrayList AE_GetModelInstance(DataTable table)
@@ -976,22 +976,22 @@ namespace Wellario.EMS.Models.SRM
                 ArrayList arrModels = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    arrModels.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Supplier item) arrModels.Add(item);
                 }
                 // An empty table gives an empty list, not null.
                 return arrModels;
             }
             catch (Exception err)
             {
-                // On failure the whole result is null, which differs from the null element that a
-                // single bad row adds.
+                // On failure the whole result is null, unlike a single bad row, which is only
+                // left out.
                 ExceptionHelper.RecordException(err, "SRM_Supplier.AE_GetModelInstance(DataTable table)");
                 return null;
             }
         }
         /// <summary>
-        /// Does the same as the ArrayList overload but returns a typed list; a row that fails still
-        /// adds a null entry, and an empty table gives an empty list.
+        /// Does the same as the ArrayList overload but returns a typed list; a row that fails is still
+        /// left out, and an empty table gives an empty list.
         /// </summary>
         public static IList<Supplier> AE_GetModelInstanceIList(DataTable table)
         {
@@ -1000,7 +1000,7 @@ namespace Wellario.EMS.Models.SRM
                 IList<Supplier> arrModels = new List<Supplier>();
                 foreach (DataRow row in table.Rows)
                 {
-                    arrModels.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Supplier item) arrModels.Add(item);
                 }
                 return arrModels;
             }

@@ -92,7 +92,7 @@ namespace Wellario.EMS.Models.SRM
                 ArrayList modelList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SupplierBusiness item) modelList.Add(item);
                 }
                 return modelList;
             }
@@ -114,7 +114,7 @@ namespace Wellario.EMS.Models.SRM
                 IList<SupplierBusiness> modelList = new List<SupplierBusiness>();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SupplierBusiness item) modelList.Add(item);
                 }
                 return modelList;
             }

@@ -100,7 +100,7 @@ namespace Wellario.EMS.Models.SRM
                 model.IsNew = false;
                 model.Id = new Guid(row["Id"].ToString());
                 model.SupplierCode = row["SupplierCode"].ToString();
-                model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], (short)0);
+                model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.PrepayAccountCode = row["PrepayAccountCode"].ToString();
                 model.PayableAccountCode = row["PayableAccountCode"].ToString();
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
@@ -126,7 +126,7 @@ namespace Wellario.EMS.Models.SRM
                 ArrayList modelList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SupplierExtend item) modelList.Add(item);
                 }
                 return modelList;
             }
@@ -148,7 +148,7 @@ namespace Wellario.EMS.Models.SRM
                 IList<SupplierExtend> modelList = new List<SupplierExtend>();
                 foreach (DataRow row in table.Rows)
                 {
-                    modelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SupplierExtend item) modelList.Add(item);
                 }
                 return modelList;
             }

@@ -320,7 +320,7 @@ namespace Wellario.EMS.Models.SSM
                 m.Status = row["Status"].ToString();
                 m.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 m.Sys4Version = (long)row["Sys4Version"];
-                m.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                m.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 m.IsShare = (bool)row["IsShare"];
                 m.IsLocked = (bool)row["IsLocked"];
                 m.EPAFileRootPath = row["EPAFileRootPath"].ToString();
@@ -355,7 +355,7 @@ namespace Wellario.EMS.Models.SSM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ServiceProcess item) list.Add(item);
                 }
 
                 return list;
@@ -380,7 +380,7 @@ namespace Wellario.EMS.Models.SSM
 
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ServiceProcess item) list.Add(item);
                 }
 
                 return list;

@@ -298,7 +298,7 @@ namespace Wellario.EMS.Models.SSM
                 aModel.Remark = row["Remark"].ToString();
                 aModel.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 aModel.Sys4Version = (Int64)row["Sys4Version"];
-                aModel.ShopCode = row["ShopCode"].StoneConvert<short>((short)0);
+                aModel.ShopCode = row["ShopCode"].StoneConvert<int>(0);
                 aModel.LinkmanId = row["LinkmanId"].ToString();
                 aModel.Acc4LinkmanPhone = row["Acc4LinkmanPhone"].ToString();
                 aModel.Acc4LinkmanName = row["Acc4LinkmanName"].ToString();
@@ -320,7 +320,7 @@ namespace Wellario.EMS.Models.SSM
                 System.Collections.ArrayList _result = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    _result.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ServiceProcessStage item) _result.Add(item);
                 }
                 return _result;
             }
@@ -338,7 +338,7 @@ namespace Wellario.EMS.Models.SSM
                 System.Collections.Generic.IList<ServiceProcessStage> _result = new System.Collections.Generic.List<ServiceProcessStage>();
                 foreach (DataRow row in table.Rows)
                 {
-                    _result.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ServiceProcessStage item) _result.Add(item);
                 }
                 return _result;
             }

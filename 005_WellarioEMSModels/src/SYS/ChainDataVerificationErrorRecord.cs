@@ -108,7 +108,7 @@ namespace Wellario.EMS.Models.SYS
 
                 item.Id = new Guid(row["Id"].ToString());
                 item.Code = row["Code"].ToString();
-                item.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                item.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 item.ModelFullName = row["ModelFullName"].ToString();
                 item.VerificationTime = row["VerificationTime"].ToString();
                 item.DifferenceDescribe = row["DifferenceDescribe"].ToString();
@@ -133,7 +133,7 @@ namespace Wellario.EMS.Models.SYS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ChainDataVerificationErrorRecord item) list.Add(item);
                 }
                 return list;
             }
@@ -153,7 +153,7 @@ namespace Wellario.EMS.Models.SYS
                 IList<ChainDataVerificationErrorRecord> ilist = new List<ChainDataVerificationErrorRecord>();
                 foreach (DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ChainDataVerificationErrorRecord item) ilist.Add(item);
                 }
                 return ilist;
             }

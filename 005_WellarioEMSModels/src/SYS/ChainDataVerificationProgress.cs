@@ -96,7 +96,7 @@ namespace Wellario.EMS.Models.SYS
 
                 item.Id = new Guid(row["Id"].ToString());
                 item.Code = row["Code"].ToString();
-                item.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                item.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 item.ModelFullName = row["ModelFullName"].ToString();
                 item.VerificationFinishDate = row["VerificationFinishDate"].ToString();
                 item.Sys4LastUpdateTime = (DateTime)row["Sys4LastUpdateTime"];
@@ -120,7 +120,7 @@ namespace Wellario.EMS.Models.SYS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ChainDataVerificationProgress item) list.Add(item);
                 }
                 return list;
             }
@@ -140,7 +140,7 @@ namespace Wellario.EMS.Models.SYS
                 IList<ChainDataVerificationProgress> ilist = new List<ChainDataVerificationProgress>();
                 foreach (DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is ChainDataVerificationProgress item) ilist.Add(item);
                 }
                 return ilist;
             }

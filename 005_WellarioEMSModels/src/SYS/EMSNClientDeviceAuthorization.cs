@@ -188,7 +188,7 @@ namespace Wellario.EMS.Models.SYS
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is EMSNClientDeviceAuthorization item) list.Add(item);
                 }
                 return list;
             }
@@ -209,7 +209,7 @@ namespace Wellario.EMS.Models.SYS
                 System.Collections.Generic.IList<EMSNClientDeviceAuthorization> list = new System.Collections.Generic.List<EMSNClientDeviceAuthorization>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is EMSNClientDeviceAuthorization item) list.Add(item);
                 }
                 return list;
             }

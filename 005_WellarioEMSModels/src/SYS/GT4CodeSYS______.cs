@@ -393,13 +393,13 @@ namespace Wellario.EMS.Models.SYS
             {
                 System.Collections.ArrayList datas = new System.Collections.ArrayList();
                 // Each row goes through the single-row overload, which catches its own errors. A
-                // bad row therefore adds a null entry instead of stopping the loop, and the outer
+                // bad row is therefore left out instead of stopping the loop, and the outer
                 // catch is left mostly for a null table.
                 foreach (DataRow row in table.Rows)
                 {
                     // Example: three rows where the second has DBNull in PRI give a list of Count
-                    // 3 with null at index 1, not a shorter list and not an exception.
-                    datas.Add(AE_GetModelInstance(row));
+                    // 2, not an exception.
+                    if (AE_GetModelInstance(row) is SyncPushToBase item) datas.Add(item);
                 }
                 return datas;
             }
@@ -417,11 +417,11 @@ namespace Wellario.EMS.Models.SYS
             try
             {
                 // Same loop as the ArrayList overload but typed. The bad-row rule holds too, so
-                // the typed list can still contain null elements.
+                // the typed list leaves out bad rows as well.
                 IList<SyncPushToBase> datas = new List<SyncPushToBase>();
                 foreach (DataRow row in table.Rows)
                 {
-                    datas.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SyncPushToBase item) datas.Add(item);
                 }
                 return datas;
             }
@@ -850,9 +850,9 @@ namespace Wellario.EMS.Models.SYS
                 System.Collections.ArrayList datas = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    // A failing row contributes null rather than aborting, so the returned
-                    // ArrayList keeps one entry per table row.
-                    datas.Add(AE_GetModelInstance(row));
+                    // A failing row is left out rather than aborting, so the returned
+                    // ArrayList keeps one entry per readable table row.
+                    if (AE_GetModelInstance(row) is SyncPushToShare item) datas.Add(item);
                 }
                 return datas;
             }
@@ -869,12 +869,12 @@ namespace Wellario.EMS.Models.SYS
         {
             try
             {
-                // Typed counterpart of the loop above with the same null-entry behaviour per bad
+                // Typed counterpart of the loop above with the same skipping of each bad
                 // row.
                 IList<SyncPushToShare> datas = new List<SyncPushToShare>();
                 foreach (DataRow row in table.Rows)
                 {
-                    datas.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SyncPushToShare item) datas.Add(item);
                 }
                 return datas;
             }

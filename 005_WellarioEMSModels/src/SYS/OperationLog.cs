@@ -175,7 +175,7 @@ namespace Wellario.EMS.Models.SYS
                 model.Action = row["Action"].ToString();
                 model.Description = row["Description"].ToString();
                 model.KeyCode = row["KeyCode"].ToString();
-                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+                model.ShopCode = Dalsalia.GTCore.DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 model.Sys4CreateTime = (System.DateTime)row["Sys4CreateTime"];
                 model.UserCode = row["UserCode"].ToString();
                 model.Acc4UserName = row["Acc4UserName"].ToString();
@@ -204,7 +204,7 @@ namespace Wellario.EMS.Models.SYS
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is OperationLog item) list.Add(item);
                 }
                 return list;
             }
@@ -225,7 +225,7 @@ namespace Wellario.EMS.Models.SYS
                 System.Collections.Generic.IList<OperationLog> list = new System.Collections.Generic.List<OperationLog>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is OperationLog item) list.Add(item);
                 }
                 return list;
             }

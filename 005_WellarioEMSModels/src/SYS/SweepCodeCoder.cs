@@ -72,7 +72,7 @@ namespace Wellario.EMS.Models.SYS
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SweepCodeCoder item) list.Add(item);
                 }
                 return list;
             }
@@ -93,7 +93,7 @@ namespace Wellario.EMS.Models.SYS
                 System.Collections.Generic.IList<SweepCodeCoder> list = new System.Collections.Generic.List<SweepCodeCoder>();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is SweepCodeCoder item) list.Add(item);
                 }
                 return list;
             }

@@ -233,7 +233,7 @@ namespace Wellario.EMS.Models.SYS
                 model.SweepMode = (int)row["SweepMode"];
                 model.IsDelete = (bool)row["IsDelete"];
 				
-				model.ShopCode = DataConvertHelper.StoneConvert<short>(row["ShopCode"], 0);
+				model.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
                 
 
                 model.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];

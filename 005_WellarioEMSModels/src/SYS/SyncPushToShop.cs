@@ -357,10 +357,9 @@ namespace Wellario.EMS.Models.SYS
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // A row that fails mapping adds a null entry rather than stopping the loop,
-                    // because the single-row overload catches its own errors; callers must allow
-                    // for null items.
-                    list.Add(AE_GetModelInstance(row));
+                    // A row that fails mapping is left out rather than stopping the loop,
+                    // because the single-row overload catches its own errors.
+                    if (AE_GetModelInstance(row) is SyncPushToShop item) list.Add(item);
                 }
 
                 return list;
@@ -388,9 +387,9 @@ namespace Wellario.EMS.Models.SYS
 
                 foreach (DataRow row in table.Rows)
                 {
-                    // Same behaviour as the ArrayList overload: rows that fail to map become null
-                    // items in the typed list.
-                    list.Add(AE_GetModelInstance(row));
+                    // Same behaviour as the ArrayList overload: rows that fail to map are left out of
+                    // the typed list.
+                    if (AE_GetModelInstance(row) is SyncPushToShop item) list.Add(item);
                 }
 
                 return list;

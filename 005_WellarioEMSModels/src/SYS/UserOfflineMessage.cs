@@ -77,7 +77,7 @@ namespace Wellario.EMS.Models.SYS
                 ArrayList nList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    nList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserOfflineMessage item) nList.Add(item);
                 }
                 return nList;
             }
@@ -100,7 +100,7 @@ namespace Wellario.EMS.Models.SYS
                 IList<UserOfflineMessage> nList = new List<UserOfflineMessage>();
                 foreach (DataRow row in table.Rows)
                 {
-                    nList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserOfflineMessage item) nList.Add(item);
                 }
                 return nList;
             }

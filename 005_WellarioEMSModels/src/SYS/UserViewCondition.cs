@@ -107,7 +107,7 @@ namespace Wellario.EMS.Models.SYS
                 ArrayList l = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    l.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserViewCondition item) l.Add(item);
                 }
                 return l;
             }
@@ -125,7 +125,7 @@ namespace Wellario.EMS.Models.SYS
                 IList<UserViewCondition> l = new List<UserViewCondition>();
                 foreach (DataRow row in table.Rows)
                 {
-                    l.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserViewCondition item) l.Add(item);
                 }
                 return l;
             }

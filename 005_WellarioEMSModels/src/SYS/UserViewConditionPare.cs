@@ -78,7 +78,7 @@ namespace Wellario.EMS.Models.SYS
                 ArrayList l = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    l.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserViewConditionPare item) l.Add(item);
                 }
                 return l;
             }
@@ -96,7 +96,7 @@ namespace Wellario.EMS.Models.SYS
                 IList<UserViewConditionPare> l = new List<UserViewConditionPare>();
                 foreach (DataRow row in table.Rows)
                 {
-                    l.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserViewConditionPare item) l.Add(item);
                 }
                 return l;
             }

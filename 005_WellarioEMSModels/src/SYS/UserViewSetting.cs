@@ -78,7 +78,7 @@ namespace Wellario.EMS.Models.SYS
                 ArrayList nList = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    nList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserViewSetting item) nList.Add(item);
                 }
                 return nList;
             }
@@ -101,7 +101,7 @@ namespace Wellario.EMS.Models.SYS
                 IList<UserViewSetting> nList = new List<UserViewSetting>();
                 foreach (DataRow row in table.Rows)
                 {
-                    nList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is UserViewSetting item) nList.Add(item);
                 }
                 return nList;
             }

@@ -144,7 +144,7 @@ namespace Wellario.EMS.Models.ZCS
                 ArrayList dbModelArray = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    dbModelArray.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Quareria4AdReport4Compute item) dbModelArray.Add(item);
                 }
                 return dbModelArray;
             }
@@ -165,7 +165,7 @@ namespace Wellario.EMS.Models.ZCS
                 IList<Quareria4AdReport4Compute> dbModelList = new List<Quareria4AdReport4Compute>();
                 foreach (DataRow row in table.Rows)
                 {
-                    dbModelList.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Quareria4AdReport4Compute item) dbModelList.Add(item);
                 }
                 return dbModelList;
             }

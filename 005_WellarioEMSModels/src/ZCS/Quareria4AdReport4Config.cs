@@ -89,7 +89,7 @@ namespace Wellario.EMS.Models.ZCS
                 ArrayList list = new ArrayList();
                 foreach (DataRow row in table.Rows)
                 {
-                    list.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Quareria4AdReport4Config item) list.Add(item);
                 }
                 return list;
             }
@@ -109,7 +109,7 @@ namespace Wellario.EMS.Models.ZCS
                 IList<Quareria4AdReport4Config> ilist = new List<Quareria4AdReport4Config>();
                 foreach (DataRow row in table.Rows)
                 {
-                    ilist.Add(AE_GetModelInstance(row));
+                    if (AE_GetModelInstance(row) is Quareria4AdReport4Config item) ilist.Add(item);
                 }
                 return ilist;
             }
