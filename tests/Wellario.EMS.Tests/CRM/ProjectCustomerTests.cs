@@ -34,6 +34,9 @@ namespace Wellario.EMS.Tests.CRM
                 FormProjectCustomer card = Application.OpenForms.OfType<FormProjectCustomer>().Single();
                 Application.DoEvents();
                 Assert.Equal("2024-01-01", CustomerTests.Find<DXTextEdit>(card, "Project_StartDate").Text);
+                CustomerTests.Find<DXTextEdit>(card, "Project_StartDate").Text = "";
+                CustomerTests.DoSave(card);
+                Assert.Equal("", ((Customer)TestServer.Leon.Load(typeof(ProjectCustomer).FullName, "c4-p").Data).Project_StartDate);
                 card.Close();
             }
         }

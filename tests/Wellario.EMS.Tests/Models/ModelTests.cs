@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Wellario.EMS.Models.HRM;
+using Wellario.EMS.Models.INM;
 using Wellario.EMS.Models.PPM;
 using Wellario.EMS.Models.SMM;
 using Xunit;
@@ -55,6 +56,22 @@ namespace Wellario.EMS.Tests.Models
             User loaded = User.AE_GetModelInstance(table.Rows[0]);
             Assert.False(loaded.IsNew);
             Assert.Equal(new object[] { user.Id, "U01", "张三", "secret" }, new object[] { loaded.Id, loaded.Code, loaded.Name, loaded.Password });
+        }
+
+        [Fact]
+        public void UsedBillDetailRowsLoadTheirStoredWasteAndShopAndARowThatCannotBeBuiltIsLeftOut()
+        {
+            UsedBillDetail detail = new UsedBillDetail { Acc4MaterialPrice = 1m, NumberOut = 10m, NumberUsed = 7m, NumberBackIn = 2m, ShopCode = 40000 };
+            detail.NumberWaste = 3m;
+            SqlParameter[] insert = detail.AE_GetInsertSqlParameters();
+            DataTable table = new DataTable();
+            foreach (SqlParameter p in insert)
+                table.Columns.Add(p.ParameterName, p.Value is DBNull || p.Value == null ? typeof(string) : p.Value.GetType());
+            table.Rows.Add(insert.Select(p => p.Value ?? DBNull.Value).ToArray());
+            table.Rows.Add(insert.Select(p => p.ParameterName == "NumberUsed" ? DBNull.Value : p.Value ?? DBNull.Value).ToArray());
+
+            UsedBillDetail loaded = UsedBillDetail.AE_GetModelInstance(table).Cast<UsedBillDetail>().Single();
+            Assert.Equal(new object[] { 3m, 10m, 40000 }, new object[] { loaded.NumberWaste, loaded.NOSAVE_SubTotal, loaded.ShopCode });
         }
 
         [Fact]
