@@ -20,7 +20,7 @@ using CounterBill = Wellario.EMS.Models.ASM.CounterBill;
 namespace Wellario.EMS.Tests.Busi
 {
     /// <summary>
-    /// Bill and card boxes show and save the record's own values (issue 40 points 1, 3, 5, 6).
+    /// Bill and card boxes show and save the record's own values.
     /// </summary>
     [Collection("WinForms")]
     public class ShownValuesTests
