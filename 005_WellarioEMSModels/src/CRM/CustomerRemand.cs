@@ -95,7 +95,7 @@ namespace Wellario.EMS.Models.CRM
                 aInst.RoleCodes = (row["RoleCodes"]).ToString();
                 aInst.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
                 aInst.Sys4Version = (Int64)row["Sys4Version"];
-                aInst.ShopCode = (DataConvertHelper.StoneConvert<Int32>( row["ShopCode"] ,  (Int32)0));
+                aInst.ShopCode = DataConvertHelper.StoneConvert<Int32>(row["ShopCode"], 0);
                 aInst.Sys4EditVersion = (Int32)row["Sys4EditVersion"];
 
                 return aInst;

@@ -114,7 +114,7 @@ namespace Wellario.EMS.Models.GSS
 
                 oItem.Id = new Guid(row["Id"].ToString());
                 oItem.Code = row["Code"].ToString();
-                oItem.ShopCode = row["ShopCode"].StoneConvert<int>(default(int));
+                oItem.ShopCode = row["ShopCode"].StoneConvert<int>(0);
                 oItem.Version = (long)row["Version"];
                 oItem.Version1 = (int)row["Version1"];
                 oItem.Version2 = (int)row["Version2"];

@@ -408,7 +408,7 @@ namespace Wellario.EMS.Models.PIM
     			item.Result4DealStatus = (int)row["Result4DealStatus"];
     			item.Result4DealTime = row["Result4DealTime"].ToString();
     			item.Result4DealUserCode = row["Result4DealUserCode"].ToString();
-    			item.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], (int)(0));
+    			item.ShopCode = DataConvertHelper.StoneConvert<int>(row["ShopCode"], 0);
     			item.Sys4CreateTime = (DateTime)row["Sys4CreateTime"];
     			item.Sys4Version = (long)row["Sys4Version"];
     			item.Sys4EditVersion = (int)row["Sys4EditVersion"];
