@@ -57,18 +57,18 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// </summary>
         private void BusinessCheck_Click(object sender, EventArgs e) { CheckBusinessWorking(); }
         /// <summary>
-        /// Every right-click entry passes its own sender to the same handler Ollll111lOllOOlO01l10,
+        /// Every right-click entry passes its own sender to the same handler HandleRightMenuItem,
         /// so that handler can tell which menu item was clicked. A new menu item needs only its own
         /// wrapper that forwards sender like this.
         /// </summary>
-        private void RightMenuItem1_Click(object sender, EventArgs e) { Ollll111lOllOOlO01l10(sender); }
-        private void RightMenuItem2_Click(object sender, EventArgs e) { Ollll111lOllOOlO01l10(sender); }
-        private void RightMenuItem3_Click(object sender, EventArgs e) { Ollll111lOllOOlO01l10(sender); }
-        private void RightMenuItem4_Click(object sender, EventArgs e) { Ollll111lOllOOlO01l10(sender); }
-        private void RightMenuItem5_Click(object sender, EventArgs e) { Ollll111lOllOOlO01l10(sender); }
-        private void RightMenuItem6_Click(object sender, EventArgs e) { Ollll111lOllOOlO01l10(sender); }
-        private void RightMenuItem7_Click(object sender, EventArgs e) { Ollll111lOllOOlO01l10(sender); }
-        private void RightMenuItem8_Click(object sender, EventArgs e) { Ollll111lOllOOlO01l10(sender); }
+        private void RightMenuItem1_Click(object sender, EventArgs e) { HandleRightMenuItem(sender); }
+        private void RightMenuItem2_Click(object sender, EventArgs e) { HandleRightMenuItem(sender); }
+        private void RightMenuItem3_Click(object sender, EventArgs e) { HandleRightMenuItem(sender); }
+        private void RightMenuItem4_Click(object sender, EventArgs e) { HandleRightMenuItem(sender); }
+        private void RightMenuItem5_Click(object sender, EventArgs e) { HandleRightMenuItem(sender); }
+        private void RightMenuItem6_Click(object sender, EventArgs e) { HandleRightMenuItem(sender); }
+        private void RightMenuItem7_Click(object sender, EventArgs e) { HandleRightMenuItem(sender); }
+        private void RightMenuItem8_Click(object sender, EventArgs e) { HandleRightMenuItem(sender); }
 
         #endregion
 
@@ -105,7 +105,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// <summary>
         /// 右击菜单：新增一行、删除当前行、重新载入
         /// </summary>
-        private void Ollll111lOllOOlO01l10(object sender)
+        private void HandleRightMenuItem(object sender)
         {
             if (sender == this.menuItem3 || this.dataTable == null)
             {

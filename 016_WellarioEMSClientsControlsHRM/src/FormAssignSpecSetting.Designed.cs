@@ -145,7 +145,7 @@ namespace Wellario.EMS.ClientsControls.PPM
 		/// <summary>
 		/// 提交设定：编辑框写入所选规则（编号不同时为新规则）并保存
 		/// </summary>
-		private void OO01()
+		private void SaveSpec()
 		{
 			if (!isChanged) return;
 			if (textEdit1.Text.Trim().Length == 0 || textEdit2.Text.Trim().Length == 0)
@@ -172,13 +172,13 @@ namespace Wellario.EMS.ClientsControls.PPM
 
 		public override void OnCommit()
 		{
-			OO01();
+			SaveSpec();
 		}
 
 		/// <summary>
 		/// 退出设定
 		/// </summary>
-		private void OO1ll00()
+		private void ExitSetting()
 		{
 			this.Close();
 		}

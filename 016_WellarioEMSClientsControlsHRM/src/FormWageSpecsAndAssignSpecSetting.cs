@@ -272,22 +272,22 @@ namespace Wellario.EMS.ClientsControls.PPM
 
 		private void OnFirstActionClick(object sender, EventArgs e)
 		{
-			this.OO01();
+			this.SaveSpec();
 		}
 
 		private void OnFirstActionMenuClick(object sender, EventArgs e)
 		{
-			this.OO01();
+			this.SaveSpec();
 		}
 
 		private void OnSecondActionClick(object sender, EventArgs e)
 		{
-			this.OO1ll00();
+			this.ExitSetting();
 		}
 
 		private void OnSecondActionMenuClick(object sender, EventArgs e)
 		{
-			this.OO1ll00();
+			this.ExitSetting();
 		}
 	}
 }

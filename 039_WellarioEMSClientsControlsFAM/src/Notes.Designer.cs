@@ -134,12 +134,12 @@ namespace Wellario.EMS.ClientsControls.FAM {
 			this.label1.Text = "科目";
 			this.cmbAccounts = new BusiWinForms.CmbAccounts( );
 			this.cmbAccounts.Size = new System.Drawing.Size( 200, 20 );
-			this.cmbAccounts.OnSelectedItemChanged += new EventHandler( this.OOO11lO1OO1O000O0l10Oll1l1001O11l00l1 );
+			this.cmbAccounts.OnSelectedItemChanged += new EventHandler( this.cmbAccounts_SelectedItemChanged );
 			this.label2 = new DevExpress.XtraEditors.LabelControl( );
 			this.label2.Text = "会计期间";
 			this.pnlAccPIDScope = new BusiWinForms.PnlAccPIDScope( );
 			this.pnlAccPIDScope.Size = new System.Drawing.Size( 200, 56 );
-			this.pnlAccPIDScope.OnSelectedScopeChanged += new EventHandler( this.O11010Ol0l1Ol11OO1l0Oll001OO0001l );
+			this.pnlAccPIDScope.OnSelectedScopeChanged += new EventHandler( this.pnlAccPIDScope_SelectedScopeChanged );
 			this.label3 = new DevExpress.XtraEditors.LabelControl( );
 			this.label3.Text = "门店";
 			this.cmbShops = new BusiWinForms.CmbShops( );

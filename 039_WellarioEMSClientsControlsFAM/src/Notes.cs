@@ -101,13 +101,13 @@ namespace Wellario.EMS.ClientsControls.FAM {
 			ResetAndQuery( null, null );
 		} // proc Reset_Click
 
-		private void OOO11lO1OO1O000O0l10Oll1l1001O11l00l1( object O0110O, EventArgs O ) {
+		private void cmbAccounts_SelectedItemChanged( object sender, EventArgs e ) {
 			base.QueryAutoImmediately( );
-		} // proc OOO11lO1OO1O000O0l10Oll1l1001O11l00l1
+		} // proc cmbAccounts_SelectedItemChanged
 
-		private void O11010Ol0l1Ol11OO1l0Oll001OO0001l( object O01001, EventArgs O ) {
+		private void pnlAccPIDScope_SelectedScopeChanged( object sender, EventArgs e ) {
 			base.QueryAutoImmediately( );
-		} // proc O11010Ol0l1Ol11OO1l0Oll001OO0001l
+		} // proc pnlAccPIDScope_SelectedScopeChanged
 
 		/// <summary>
 		/// 查询事件

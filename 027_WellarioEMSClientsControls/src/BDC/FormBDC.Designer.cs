@@ -97,7 +97,7 @@ namespace Wellario.EMS.ClientsControls.BDC
         /// <summary>
         /// 选中规格时在明细区打开它的面板；未提交的修改先确认
         /// </summary>
-        private void O1OO0l0l01l1(TreeNode node)
+        private void ShowSpecPanel(TreeNode node)
         {
             if (node.Tag == null || (mCurPanel != null && mCurPanel.Tag == node.Tag)) return;
             if (!OnConfirmClose()) return;

@@ -52,7 +52,7 @@ namespace Wellario.EMS.ClientsControls.BDC
         private void treeView_NodeChanged(object sender, TreeViewEventArgs e)
         {
             // Hands over the newly selected tree node so the detail panel follows the selection.
-            O1OO0l0l01l1(e.Node);
+            ShowSpecPanel(e.Node);
         }
     }
 }

@@ -54,27 +54,27 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// </summary>
         private void Handler_Refresh1(object sender, EventArgs e)
         {
-            OlOlll00OOl0();
+            RefreshCoderDisplay();
         }
 
         private void Handler_Refresh2(object sender, EventArgs e)
         {
-            OlOlll00OOl0();
+            RefreshCoderDisplay();
         }
 
         private void Handler_Refresh3(object sender, EventArgs e)
         {
-            OlOlll00OOl0();
+            RefreshCoderDisplay();
         }
 
         private void Handler_Refresh4(object sender, EventArgs e)
         {
-            OlOlll00OOl0();
+            RefreshCoderDisplay();
         }
 
         private void Handler_Refresh5(object sender, EventArgs e)
         {
-            OlOlll00OOl0();
+            RefreshCoderDisplay();
         }
 
         #region 编码设置
@@ -104,13 +104,13 @@ namespace Wellario.EMS.ClientsControls.CRM
             foreach (string vCode in this.infoSpecs.Keys) this.rdgMode.Properties.Items.Add(new RadioGroupItem(vCode, vCode));
             this.rdgMode.EditValue = vShown;
             if (this.rdgMode.SelectedIndex < 0 && this.infoSpecs.Count > 0) this.rdgMode.SelectedIndex = 0;
-            OlOlll00OOl0();
+            RefreshCoderDisplay();
         }
 
         /// <summary>
         /// 刷新：所选资料改变时显示它的设置，再按前缀、长度与计数显示下一编号
         /// </summary>
-        private void OlOlll00OOl0()
+        private void RefreshCoderDisplay()
         {
             if (this.isLoading) return;
             this.isLoading = true;

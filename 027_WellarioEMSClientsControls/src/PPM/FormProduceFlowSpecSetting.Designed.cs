@@ -147,7 +147,7 @@ namespace Wellario.EMS.ClientsControls.PPM
         /// <summary>
         /// 应用：编辑框写入所选流程（未选时为新流程）并保存；closeAfter 时保存后关闭
         /// </summary>
-        private void OOl1(bool closeAfter)
+        private void ApplySpec(bool closeAfter)
         {
             if (txtName.Text.Trim().Length == 0)
             {
@@ -174,7 +174,7 @@ namespace Wellario.EMS.ClientsControls.PPM
         /// <summary>
         /// 新增：清除选择与编辑框，以编辑新流程
         /// </summary>
-        private void OOOOlO0()
+        private void StartNewSpec()
         {
             treeSpecs.FocusedNode = null;
             ShowSpec(null);
@@ -187,12 +187,12 @@ namespace Wellario.EMS.ClientsControls.PPM
 
         private void ConfirmSetting()
         {
-            OOl1(true);
+            ApplySpec(true);
         }
 
         private void OperateSetting()
         {
-            OOOOlO0();
+            StartNewSpec();
         }
     }
 }

@@ -95,12 +95,12 @@ namespace Wellario.EMS.ClientsControls.PPM
         /// </summary>
         private void Handler_Apply1(object sender, EventArgs e)
         {
-            OOl1(false);
+            ApplySpec(false);
         }
 
         private void Handler_Apply2(object sender, EventArgs e)
         {
-            OOl1(false);
+            ApplySpec(false);
         }
 
         /// <summary>
@@ -108,17 +108,17 @@ namespace Wellario.EMS.ClientsControls.PPM
         /// </summary>
         private void Handler_Update1(object sender, EventArgs e)
         {
-            OOOOlO0();
+            StartNewSpec();
         }
 
         private void Handler_Update2(object sender, EventArgs e)
         {
-            OOOOlO0();
+            StartNewSpec();
         }
 
         private void Handler_ApplyAll(object sender, EventArgs e)
         {
-            OOl1(true);
+            ApplySpec(true);
         }
     }
 }

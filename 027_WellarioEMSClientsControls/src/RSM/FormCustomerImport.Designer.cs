@@ -12,7 +12,7 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// <summary>
         /// 设计器支持所需的方法（构造函数以此名调用）
         /// </summary>
-        private void OlOl1l0OO11l1lOO01O()
+        private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             this.grpFile = new DevExpress.XtraEditors.GroupControl();

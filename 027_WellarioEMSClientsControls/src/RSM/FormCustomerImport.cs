@@ -47,7 +47,7 @@ namespace Wellario.EMS.ClientsControls.RSM
         /// </summary>
         public FormCustomerImport()
         {
-            this.OlOl1l0OO11l1lOO01O();
+            this.InitializeComponent();
         }
 
         void IDXFrmTitle.OnCommit()

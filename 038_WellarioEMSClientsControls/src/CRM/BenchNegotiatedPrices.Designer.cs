@@ -106,7 +106,7 @@ namespace Wellario.EMS.ClientsControls.CRM
             this.dgvViewer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvViewer.KeyColumnName = "Id";
             this.dgvViewer.ContextMenuStrip = this.contextMenu;
-            this.dgvViewer.OnUserStrike += new System.EventHandler<System.EventArgs>(this.OOOOlO0lO10OlO);
+            this.dgvViewer.OnUserStrike += new System.EventHandler<System.EventArgs>(this.EditSelectedPrice);
             // 
             // splitContainer
             // 
@@ -146,7 +146,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// <summary>
         /// 编辑选定的协议价格
         /// </summary>
-        private void OOOOlO0lO10OlO(object sender, EventArgs e)
+        private void EditSelectedPrice(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(this.dgvViewer.SelectedKeyValue)) return;
             Dalsalia.Common.Interoperation.Result vResult = Wellario.EMS.ClientsCore.Majordomo.CurRemoteProxy.OnLoad(typeof(NegotiatedPrice).FullName, new Guid(this.dgvViewer.SelectedKeyValue));

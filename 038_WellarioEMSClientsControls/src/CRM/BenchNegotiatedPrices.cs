@@ -65,7 +65,7 @@ namespace Wellario.EMS.ClientsControls.CRM
         }
         private void menuEdit_Click(object sender, EventArgs e)
         {//编辑
-            OOOOlO0lO10OlO(null, null);
+            EditSelectedPrice(null, null);
         }
         private void menuCopy_Click(object sender, EventArgs e)
         {//复制

@@ -249,12 +249,12 @@ namespace Wellario.EMS.ClientsControls.SYS
 
         private void menuAction1_Click(object sender, EventArgs e)
         {
-            Oll101Oll0Ol001l1l10O1O1O11(sender, e);
+            NewIncomingBill(sender, e);
         }
 
         private void menuAction2_Click(object sender, EventArgs e)
         {
-            OOOOOlllO1O1O01lOOO0lOOO01O(sender, e);
+            NewOutgoingBill(sender, e);
         }
 
         public BenchAppCenter4FAM()
@@ -506,7 +506,7 @@ namespace Wellario.EMS.ClientsControls.SYS
         /// <summary>
         /// 新建收入单(如办公中心的新建任务, 以新的单据经单据窗体呈现)
         /// </summary>
-        private void Oll101Oll0Ol001l1l10O1O1O11(object sender, EventArgs e)
+        private void NewIncomingBill(object sender, EventArgs e)
         {
             FormBill.Present(new Wellario.EMS.Models.FAM.IncomingBill());
         }
@@ -514,7 +514,7 @@ namespace Wellario.EMS.ClientsControls.SYS
         /// <summary>
         /// 新建支出单
         /// </summary>
-        private void OOOOOlllO1O1O01lOOO0lOOO01O(object sender, EventArgs e)
+        private void NewOutgoingBill(object sender, EventArgs e)
         {
             FormBill.Present(new Wellario.EMS.Models.FAM.OutgoingBill());
         }
