@@ -289,6 +289,9 @@ namespace Wellario.EMS.ClientsCore
                             //缓存保存
                             mParents = new Dictionary<string,BilayerParent>();
                             mParents4SameSpecList = new Dictionary<string, ArrayList>();
+                            mSubs = new Dictionary<string, BilayerSub>();
+                            mSubs4SameSpecList = new Dictionary<string, ArrayList>();
+                            mSubs4Default = new Dictionary<string, BilayerSub>();
                             foreach (BilayerParent item in als)
                             {
                                 // Parents are keyed by Id as a string, while the per-spec list is
@@ -309,11 +312,6 @@ namespace Wellario.EMS.ClientsCore
                                 //成员下加载子类
                                 BilayerSub[] bss = item.Subs;
 
-                                // These three sub maps are rebuilt on every parent in the loop, so
-                                // when it finishes they hold only the last parent's subs.
-                                mSubs = new Dictionary<string, BilayerSub>();
-                                mSubs4SameSpecList = new Dictionary<string, ArrayList>();
-                                mSubs4Default = new Dictionary<string, BilayerSub>();
                                 // A parent whose Subs is null makes this foreach throw.
                                 foreach (BilayerSub itemIn in bss)
                                 {
@@ -352,8 +350,8 @@ namespace Wellario.EMS.ClientsCore
                 {
                     get
                     {
-                        // If Parents has already run, mSubs is no longer null, so this query is
-                        // skipped and only the last parent's subs are returned.
+                        // If Parents has already run, mSubs already holds every parent's subs, so
+                        // this query is skipped.
                         if (mSubs == null)
                         {
                             SimpleQuery sq = new SimpleQuery("BDC.BilayerSub", "");

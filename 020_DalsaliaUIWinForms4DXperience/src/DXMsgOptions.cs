@@ -33,8 +33,7 @@ namespace Dalsalia.UI.WinForms4DXperience
 
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-            // The Cancel button returns DialogResult.Yes, not Cancel; callers must test for Yes.
-            this.DialogResult = DialogResult.Yes; this.Close();
+            this.DialogResult = DialogResult.Cancel; this.Close();
         } 
         #endregion
 

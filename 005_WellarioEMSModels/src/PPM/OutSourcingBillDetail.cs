@@ -96,8 +96,8 @@ namespace Wellario.EMS.Models.PPM
         /// </summary>
         [ModelPropertyCommon(ChinaName = "采购子项编号")]//采购子项编号
         [ModelPropertyData(DataLength = 20, DefaultValue = "", IsAllowNull = true)]
-        [EMSModelPropertyRefUpdate(RefTableName = "ProcurementItemSub", RelatedConditions = "((Select SupplierCode From PPM_OutSourcingBill Where PPM_OutSourcingBill.Code = PPM_OutSourcingBillDetail.ParentBillCode) = (Select SupplierCode From SRM_ProcurementItem Where Id = '#[RefTableName.ID]#'))")]
-        [EMSModelPropertyRefDeleteCheck(RefTableName = "ProcurementItemSub", CheckConditions = "((Select IsChecked From PPM_OutSourcingBill Where PPM_OutSourcingBill.Code = PPM_OutSourcingBillDetail.ParentBillCode)='0' and ((Select SupplierCode From PPM_OutSourcingBill Where PPM_OutSourcingBill.Code = PPM_OutSourcingBillDetail.ParentBillCode) = (Select SupplierCode From SRM_ProcurementItem Where Id = '#[RefTableName.ID]#')) )", Reason4NotAllowedDelete = "尚有未审核的外协单制作明细引用当前采购子项，不可删除。")]
+        [EMSModelPropertyRefUpdate(RefTableName = "ProcurementItemSub", RelatedConditions = "((Select SupplierCode From PPM_OutSourcingBill Where PPM_OutSourcingBill.Code = PPM_OutSourcingBillDetail.ParentBillCode) = (Select SupplierCode From SRM_ProcurementItemSub Where Id = '#[RefTableName.ID]#'))")]
+        [EMSModelPropertyRefDeleteCheck(RefTableName = "ProcurementItemSub", CheckConditions = "((Select IsChecked From PPM_OutSourcingBill Where PPM_OutSourcingBill.Code = PPM_OutSourcingBillDetail.ParentBillCode)='0' and ((Select SupplierCode From PPM_OutSourcingBill Where PPM_OutSourcingBill.Code = PPM_OutSourcingBillDetail.ParentBillCode) = (Select SupplierCode From SRM_ProcurementItemSub Where Id = '#[RefTableName.ID]#')) )", Reason4NotAllowedDelete = "尚有未审核的外协单制作明细引用当前采购子项，不可删除。")]
         public string ProcItemSubCode
         {
             get

@@ -41,14 +41,14 @@ namespace Wellario.EMS.ClientsControls.CRM
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility
             .Hidden)]
-        internal string LinkmanAllPhone { get; }
+        internal string LinkmanAllPhone { get { return Selected == null ? null : Selected.Phone; } }
 
         /// <summary>
         ///     选择的联系人手机号
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility
             .Hidden)]
-        internal string LinkmanMobilePhone { get; }
+        internal string LinkmanMobilePhone { get { return Selected == null ? null : Selected.MobilePhone; } }
 
         /// <summary>
         ///     选择的ID

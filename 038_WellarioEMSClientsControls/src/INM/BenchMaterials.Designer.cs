@@ -19,7 +19,7 @@ namespace Wellario.EMS.ClientsControls.INM
             this.separator3 = new System.Windows.Forms.ToolStripSeparator();
             this.separator4 = new System.Windows.Forms.ToolStripSeparator();
             this.menuItem1 = new System.Windows.Forms.ToolStripMenuItem("新建物料(&N)", null, new System.EventHandler(this.menuNew_Click));
-            this.menuItem2 = new System.Windows.Forms.ToolStripMenuItem("编辑(&E)", null, new System.EventHandler(this.menuEdit_Click));
+            this.menuItem2 = new System.Windows.Forms.ToolStripMenuItem("刷新(&R)", null, new System.EventHandler(this.menuEdit_Click));
             this.menuItem3 = new System.Windows.Forms.ToolStripMenuItem("查询(&Q)", null, new System.EventHandler(this.menuQuery_Click));
             this.menuItem4 = new System.Windows.Forms.ToolStripMenuItem("清除条件(&C)", null, new System.EventHandler(this.menuClearCondition_Click));
             this.menuItem5 = new System.Windows.Forms.ToolStripMenuItem("全部分类(&A)", null, new System.EventHandler(this.menu_MatCat_Click));

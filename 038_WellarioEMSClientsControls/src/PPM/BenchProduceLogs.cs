@@ -47,7 +47,7 @@ namespace Wellario.EMS.ClientsControls.PPM
             this.tssSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiCopy = new System.Windows.Forms.ToolStripMenuItem("复制(&C)");
             this.tssSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.tsmiExcelResultExport = new System.Windows.Forms.ToolStripMenuItem("导出结果(&E)");
+            this.tsmiExcelResultExport = new System.Windows.Forms.ToolStripMenuItem("刷新结果(&R)");
             this.tsmiExcelResultSave = new System.Windows.Forms.ToolStripMenuItem("保存结果(&S)");
             this.tssSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiPreview = new System.Windows.Forms.ToolStripMenuItem("预览(&V)");
